@@ -1,0 +1,12 @@
+using Dordarel.NET.Domain.Parameters.Base;
+
+namespace Dordarel.NET.Dossier.Parameters
+{
+	/// <summary>
+	/// Shared base for the booking overviews; it adds no members of its own.
+	/// </summary>
+	public class BoekingOverviewParameters : BaseOverviewParameters, IOverviewParameters
+	{
+
+	}
+}

@@ -1,0 +1,30 @@
+namespace Dordarel.NET.Dossier.Parameters.DataContracts
+{
+    /// <summary>
+    /// A detail line of a customer or supplier account; TegenboekingGrootboekRekeningId points at
+    /// the entry it settles, if there is one.
+    /// </summary>
+    public class vw_GrootboekRekeningDetail_Klanten_Leveranciers
+    {
+
+        public int? TegenboekingGrootboekRekeningId { get; set; }
+
+        public string Dagboek { get; set; }
+
+        public int? Nummer { get; set; }
+
+        public DateTime? Boekmaand { get; set; }
+
+        public DateTime Datum { get; set; }
+
+        public string Info { get; set; }
+
+        public int? Boekjaar { get; set; }
+
+        public int GrootboekRekeningDetailId { get; set; }
+
+        public decimal BedragSigned { get; set; }
+
+
+    }
+}

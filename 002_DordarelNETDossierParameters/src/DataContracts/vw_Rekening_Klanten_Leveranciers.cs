@@ -1,0 +1,117 @@
+using System;
+using System.ComponentModel.DataAnnotations;
+using System.ComponentModel.DataAnnotations.Schema;
+
+namespace Dordarel.NET.Dossier.Parameters.DataContracts
+{
+	public partial class  vw_Rekening_Klanten_Leveranciers
+	{
+
+
+
+		/// <summary>Identity-PK GrootboekRekeningId</summary>		
+		public int GrootboekRekeningId { get; set; }
+
+
+
+		/// <summary>
+		/// Journal role of the first booking; the byte values line up with DagboekRollen.
+		/// </summary>
+		public byte DagboekRol { get; set; }
+
+		public string Dagboek1 { get; set; }
+
+		public string DocumentType_Code { get; set; }
+
+		/// <summary>
+		/// Fields ending in 1 describe the first booking, fields ending in 2 the matching
+		/// counter-booking.
+		/// </summary>
+		public DateTime? Boekmaand1 { get; set; }
+
+
+		public DateTime Datum1 { get; set; }
+
+
+		public int? Nummer1 { get; set; }
+
+		public decimal BedragSigned1 { get; set; }
+
+		public int FirmaId { get; set; }
+
+
+		public string Firma_Naam { get; set; }
+
+
+		public string Firma_SortNaam { get; set; }
+
+
+		public int Firma_Nummer { get; set; }
+
+		public string Info1 { get; set; }
+
+		public DateTime? Vervaldag { get; set; }
+
+		public bool Openstaand { get; set; }
+
+
+		public string Referentie { get; set; }
+
+
+		public byte ReferentieType { get; set; }
+
+
+		public int? Boekjaar1 { get; set; }
+
+		public string Naam { get; set; }
+
+		public string Telefoon { get; set; }
+
+		public string GSM { get; set; }
+
+		public string Email { get; set; }
+
+		public string Fax { get; set; }
+
+		public string IBAN { get; set; }
+
+
+		/// <summary>
+		/// Counter-booking fields may all be null when no counter-booking is joined into the view
+		/// row.
+		/// </summary>
+		public string Dagboek2 { get; set; }
+
+		public int? Nummer2 { get; set; }
+
+		public DateTime? Boekmaand2 { get; set; }
+
+		public DateTime? Datum2 { get; set; }
+
+		public decimal? BedragSigned2 { get; set; }
+
+		public string Info2 { get; set; }
+
+		public int? Boekjaar2 { get; set; }
+
+		/// <summary>
+		/// Number of days; how it is counted depends on BetalingsVoorwaardeRol.
+		/// </summary>
+		public int Betalingstermijn { get; set; }
+
+		public string BetalingsVoorwaarde { get; set; }
+
+		public string Firma_Info { get; set; }
+
+		public int GrootboekRekeningDetailId { get; set; }
+
+		/// <summary>
+		/// index and Saldo are not mapped to the view; they are filled in memory, for example as a
+		/// row position and running balance.
+		/// </summary>
+		[NotMapped]
+		public int index { get; set; }
+		[NotMapped]
+		public decimal Saldo { get; set; }
+	}
+}

@@ -1,0 +1,8 @@
+namespace Dordarel.NET.DataLayer.Dossier;
+
+/// <summary>
+/// Reference class for the group of a supplier.
+/// </summary>
+public class LeverancierGroep2 : FirmaGroep2
+{
+}

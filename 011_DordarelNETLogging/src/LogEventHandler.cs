@@ -1,0 +1,7 @@
+namespace Dordarel.NET.Logging
+{
+    /// <summary>
+    /// A handler for events that occur during logging.
+    /// </summary>
+    public delegate void LogEventHandler(LogEventArgs logEventArgs);
+}

@@ -1,0 +1,578 @@
+using Dordarel.NET.BasicForms.Controls;
+
+namespace Dordarel.NET.BaseOrders {
+    partial class VerkoopBestellingOverviewVorige {
+        /// <summary>
+        /// Required designer variable.
+        /// </summary>
+        private System.ComponentModel.IContainer components = null;
+
+        /// <summary>
+        /// Clean up any resources being used.
+        /// </summary>
+        /// <param name="disposing">true if managed resources should be disposed; otherwise, false.</param>
+        protected override void Dispose(bool disposing) {
+            if (disposing && (components != null)) {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        #region Windows Form Designer generated code
+
+        /// <summary>
+        /// Required method for Designer support - do not modify
+        /// the contents of this method with the code editor.
+        /// </summary>
+        private void InitializeComponent() {
+            components = new System.ComponentModel.Container();
+            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(VerkoopBestellingOverviewVorige));
+            this.layoutControl1 = new DevExpress.XtraLayout.LayoutControl();
+            this.layoutControlGroup1 = new DevExpress.XtraLayout.LayoutControlGroup();
+            this.splitContainerControl1 = new DevExpress.XtraEditors.SplitContainerControl();
+            this.masterGridControlBase = new Dordarel.NET.BasicForms.Controls.RxGridControlBase();
+            this.orderTypeOverviewVMBindingSource = new System.Windows.Forms.BindingSource(this.components);
+            this.masterGridViewBase = new Dordarel.NET.BasicForms.Controls.RxGridViewBase();
+            this.colOrderTypeId = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colDocumentType_Code = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colDatum = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colTotaal = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colNummer = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colFirma_Naam = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colFirma_Nummer = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colInfo = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colReferentie = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colKostenplaatsCode = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colProjectCode = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.detailGridControlBase = new Dordarel.NET.BasicForms.Controls.RxGridControlBase();
+            this.orderDetailVMBindingSource = new System.Windows.Forms.BindingSource(this.components);
+            this.detailGridViewBase = new Dordarel.NET.BasicForms.Controls.RxGridViewBase();
+            this.colArtikelcode = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colOmschrijving = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colAantal1 = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colAantal2 = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colAantal3 = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colAantal = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colEenheidsprijs = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colKorting = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colTotaal1 = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colInfo1 = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colAard = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colEenheid = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colVolgorde = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.ribbonPageGroup1 = new DevExpress.XtraBars.Ribbon.RibbonPageGroup();
+            this.takeBarEditItem = new DevExpress.XtraBars.BarEditItem();
+            this.barButtonItemDetails = new DevExpress.XtraBars.BarButtonItem();
+            ((System.ComponentModel.ISupportInitialize)(this.ribbonControl)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.layoutControl1)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.layoutControlGroup1)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.splitContainerControl1)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.splitContainerControl1.Panel1)).BeginInit();
+            this.splitContainerControl1.Panel1.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.splitContainerControl1.Panel2)).BeginInit();
+            this.splitContainerControl1.Panel2.SuspendLayout();
+            this.splitContainerControl1.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.masterGridControlBase)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.orderTypeOverviewVMBindingSource)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.masterGridViewBase)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.detailGridControlBase)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.orderDetailVMBindingSource)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.detailGridViewBase)).BeginInit();
+            this.SuspendLayout();
+            // 
+            // defaultToolTipController1
+            // 
+            this.defaultToolTipController1.DefaultController.AutoPopDelay = 10000;
+            // 
+            // barButtonItemSelect
+            // 
+            ((DevExpress.Utils.ImageOptions)(this.barButtonItemSelect.ImageOptions)).Image = ((System.Drawing.Image)(resources.GetObject("barButtonItemSelect.ImageOptions.Image")));
+            this.barButtonItemSelect.ImageOptions.LargeImage = ((System.Drawing.Image)(resources.GetObject("barButtonItemSelect.ImageOptions.LargeImage")));
+            // 
+            // ribbonControl
+            // 
+            this.ribbonControl.ExpandCollapseItem.Id = 0;
+            this.ribbonControl.Items.AddRange(new DevExpress.XtraBars.BarItem[] {
+            this.takeBarEditItem,
+            this.barButtonItemDetails});
+            this.ribbonControl.MaxItemId = 30;
+            this.ribbonControl.Size = new System.Drawing.Size(1658, 141);
+            this.ribbonControl.Toolbar.ShowCustomizeItem = false;
+            // 
+            // ribbonPageTools
+            // 
+            this.ribbonPageTools.Groups.AddRange(new DevExpress.XtraBars.Ribbon.RibbonPageGroup[] {
+            this.ribbonPageGroup1});
+            // 
+            // ribbonPageCategoryDocument
+            // 
+            this.ribbonPageCategoryDocument.Appearance.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(192)))));
+            this.ribbonPageCategoryDocument.Appearance.Options.UseBackColor = true;
+            // 
+            // ribbonPageGroupCRUD
+            // 
+            this.ribbonPageGroupCRUD.ItemLinks.Add(this.barButtonItemDetails);
+            // 
+            // layoutControl1
+            // 
+            this.layoutControl1.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.layoutControl1.Location = new System.Drawing.Point(0, 141);
+            this.layoutControl1.Margin = new System.Windows.Forms.Padding(3, 4, 3, 4);
+            this.layoutControl1.Name = "layoutControl1";
+            this.layoutControl1.Root = this.layoutControlGroup1;
+            this.layoutControl1.Size = new System.Drawing.Size(1658, 627);
+            this.layoutControl1.TabIndex = 0;
+            this.layoutControl1.Text = "layoutControl1";
+            // 
+            // layoutControlGroup1
+            // 
+            this.layoutControlGroup1.CustomizationFormText = "layoutControlGroup1";
+            this.layoutControlGroup1.EnableIndentsWithoutBorders = DevExpress.Utils.DefaultBoolean.True;
+            this.layoutControlGroup1.GroupBordersVisible = false;
+            this.layoutControlGroup1.Name = "layoutControlGroup1";
+            this.layoutControlGroup1.Size = new System.Drawing.Size(1658, 627);
+            this.layoutControlGroup1.TextVisible = false;
+            // 
+            // splitContainerControl1
+            // 
+            this.splitContainerControl1.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.splitContainerControl1.Horizontal = false;
+            this.splitContainerControl1.Location = new System.Drawing.Point(0, 141);
+            this.splitContainerControl1.Margin = new System.Windows.Forms.Padding(3, 4, 3, 4);
+            this.splitContainerControl1.Name = "splitContainerControl1";
+            this.splitContainerControl1.Panel1.Controls.Add(this.masterGridControlBase);
+            this.splitContainerControl1.Panel2.Controls.Add(this.detailGridControlBase);
+            this.splitContainerControl1.Size = new System.Drawing.Size(1658, 627);
+            this.splitContainerControl1.SplitterPosition = 243;
+            this.splitContainerControl1.TabIndex = 2;
+            this.splitContainerControl1.Text = "splitContainerControl1";
+            this.splitContainerControl1.ToolTipController = this.defaultToolTipController1.DefaultController;
+            // 
+            // masterGridControlBase
+            // 
+            this.masterGridControlBase.DataSource = this.orderTypeOverviewVMBindingSource;
+            this.masterGridControlBase.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.masterGridControlBase.EmbeddedNavigator.Appearance.BackColor = System.Drawing.Color.White;
+            this.masterGridControlBase.EmbeddedNavigator.Appearance.ForeColor = System.Drawing.Color.Black;
+            this.masterGridControlBase.EmbeddedNavigator.Appearance.Options.UseBackColor = true;
+            this.masterGridControlBase.EmbeddedNavigator.Appearance.Options.UseFont = true;
+            this.masterGridControlBase.EmbeddedNavigator.Appearance.Options.UseForeColor = true;
+            this.masterGridControlBase.EmbeddedNavigator.Buttons.Append.Enabled = false;
+            this.masterGridControlBase.EmbeddedNavigator.Buttons.Append.Visible = false;
+            this.masterGridControlBase.EmbeddedNavigator.Buttons.CancelEdit.Enabled = false;
+            this.masterGridControlBase.EmbeddedNavigator.Buttons.CancelEdit.Visible = false;
+            this.masterGridControlBase.EmbeddedNavigator.Buttons.Edit.Enabled = false;
+            this.masterGridControlBase.EmbeddedNavigator.Buttons.Edit.Visible = false;
+            this.masterGridControlBase.EmbeddedNavigator.Buttons.EndEdit.Enabled = false;
+            this.masterGridControlBase.EmbeddedNavigator.Buttons.EndEdit.Visible = false;
+            this.masterGridControlBase.EmbeddedNavigator.Buttons.First.Hint = "Eerste";
+            this.masterGridControlBase.EmbeddedNavigator.Buttons.Last.Hint = "Laatste";
+            this.masterGridControlBase.EmbeddedNavigator.Buttons.Next.Hint = "Volgende";
+            this.masterGridControlBase.EmbeddedNavigator.Buttons.NextPage.Hint = "Volgende pg";
+            this.masterGridControlBase.EmbeddedNavigator.Buttons.Prev.Hint = "Vorige";
+            this.masterGridControlBase.EmbeddedNavigator.Buttons.PrevPage.Hint = "Vorige pg";
+            this.masterGridControlBase.EmbeddedNavigator.Buttons.Remove.Enabled = false;
+            this.masterGridControlBase.EmbeddedNavigator.Buttons.Remove.Visible = false;
+            this.masterGridControlBase.EmbeddedNavigator.Margin = new System.Windows.Forms.Padding(3, 4, 3, 4);
+            this.masterGridControlBase.EmbeddedNavigator.TextStringFormat = "Item {0} van {1}";
+            this.masterGridControlBase.Location = new System.Drawing.Point(0, 0);
+            this.masterGridControlBase.MainView = this.masterGridViewBase;
+            this.masterGridControlBase.Margin = new System.Windows.Forms.Padding(3, 4, 3, 4);
+            this.masterGridControlBase.Name = "masterGridControlBase";
+            this.masterGridControlBase.Size = new System.Drawing.Size(1658, 243);
+            this.masterGridControlBase.TabIndex = 0;
+            this.masterGridControlBase.UseEmbeddedNavigator = true;
+            this.masterGridControlBase.ViewCollection.AddRange(new DevExpress.XtraGrid.Views.Base.BaseView[] {
+            this.masterGridViewBase});
+            // 
+            // orderTypeOverviewVMBindingSource
+            // 
+            this.orderTypeOverviewVMBindingSource.DataSource = typeof(Dordarel.NET.Dossier.WebApi.ViewModels.OrderTypeOverviewVM);
+            // 
+            // masterGridViewBase
+            // 
+            this.masterGridViewBase.Columns.AddRange(new DevExpress.XtraGrid.Columns.GridColumn[] {
+            this.colOrderTypeId,
+            this.colDocumentType_Code,
+            this.colDatum,
+            this.colTotaal,
+            this.colNummer,
+            this.colFirma_Naam,
+            this.colFirma_Nummer,
+            this.colInfo,
+            this.colReferentie,
+            this.colKostenplaatsCode,
+            this.colProjectCode});
+            this.masterGridViewBase.DetailViewPadding = 0;
+            this.masterGridViewBase.DetailViewPaddingColumns = 0;
+            this.masterGridViewBase.GridControl = this.masterGridControlBase;
+            this.masterGridViewBase.IndicatorWidth = 18;
+            this.masterGridViewBase.Name = "masterGridViewBase";
+            this.masterGridViewBase.OptionsBehavior.AllowAddRows = DevExpress.Utils.DefaultBoolean.False;
+            this.masterGridViewBase.OptionsBehavior.AllowDeleteRows = DevExpress.Utils.DefaultBoolean.False;
+            this.masterGridViewBase.OptionsBehavior.Editable = false;
+            this.masterGridViewBase.OptionsCustomization.AllowColumnMoving = true;
+            this.masterGridViewBase.OptionsView.NewItemRowPosition = DevExpress.XtraGrid.Views.Grid.NewItemRowPosition.None;
+            this.masterGridViewBase.OptionsView.ShowGroupPanel = true;
+            // 
+            // colOrderTypeId
+            // 
+            this.colOrderTypeId.Caption = "ID";
+            this.colOrderTypeId.FieldName = "OrderTypeId";
+            this.colOrderTypeId.Name = "colOrderTypeId";
+            this.colOrderTypeId.Visible = true;
+            this.colOrderTypeId.VisibleIndex = 0;
+            this.colOrderTypeId.Width = 80;
+            // 
+            // colDocumentType_Code
+            // 
+            this.colDocumentType_Code.Caption = "Code";
+            this.colDocumentType_Code.FieldName = "DocumentType_Code";
+            this.colDocumentType_Code.Name = "colDocumentType_Code";
+            this.colDocumentType_Code.Visible = true;
+            this.colDocumentType_Code.VisibleIndex = 1;
+            this.colDocumentType_Code.Width = 80;
+            // 
+            // colDatum
+            // 
+            this.colDatum.FieldName = "Datum";
+            this.colDatum.Name = "colDatum";
+            this.colDatum.Visible = true;
+            this.colDatum.VisibleIndex = 2;
+            this.colDatum.Width = 120;
+            // 
+            // colTotaal
+            // 
+            this.colTotaal.FieldName = "Totaal";
+            this.colTotaal.Name = "colTotaal";
+            this.colTotaal.Visible = true;
+            this.colTotaal.VisibleIndex = 3;
+            this.colTotaal.Width = 120;
+            // 
+            // colNummer
+            // 
+            this.colNummer.Caption = "Ordernummer";
+            this.colNummer.FieldName = "Nummer";
+            this.colNummer.Name = "colNummer";
+            this.colNummer.Visible = true;
+            this.colNummer.VisibleIndex = 4;
+            this.colNummer.Width = 120;
+            // 
+            // colFirma_Naam
+            // 
+            this.colFirma_Naam.Caption = "Klant";
+            this.colFirma_Naam.FieldName = "Firma_Naam";
+            this.colFirma_Naam.Name = "colFirma_Naam";
+            this.colFirma_Naam.Visible = true;
+            this.colFirma_Naam.VisibleIndex = 5;
+            this.colFirma_Naam.Width = 240;
+            // 
+            // colFirma_Nummer
+            // 
+            this.colFirma_Nummer.Caption = "Nummer";
+            this.colFirma_Nummer.FieldName = "Firma_Nummer";
+            this.colFirma_Nummer.Name = "colFirma_Nummer";
+            this.colFirma_Nummer.Visible = true;
+            this.colFirma_Nummer.VisibleIndex = 6;
+            this.colFirma_Nummer.Width = 80;
+            // 
+            // colInfo
+            // 
+            this.colInfo.FieldName = "Info";
+            this.colInfo.Name = "colInfo";
+            this.colInfo.Visible = true;
+            this.colInfo.VisibleIndex = 7;
+            this.colInfo.Width = 200;
+            // 
+            // colReferentie
+            // 
+            this.colReferentie.FieldName = "Referentie";
+            this.colReferentie.Name = "colReferentie";
+            this.colReferentie.Visible = true;
+            this.colReferentie.VisibleIndex = 8;
+            this.colReferentie.Width = 200;
+            // 
+            // colKostenplaatsCode
+            // 
+            this.colKostenplaatsCode.Caption = "Kostenplaats";
+            this.colKostenplaatsCode.FieldName = "KostenplaatsCode";
+            this.colKostenplaatsCode.Name = "colKostenplaatsCode";
+            this.colKostenplaatsCode.Visible = true;
+            this.colKostenplaatsCode.VisibleIndex = 9;
+            this.colKostenplaatsCode.Width = 160;
+            // 
+            // colProjectCode
+            // 
+            this.colProjectCode.Caption = "Staat";
+            this.colProjectCode.FieldName = "ProjectCode";
+            this.colProjectCode.Name = "colProjectCode";
+            this.colProjectCode.Visible = true;
+            this.colProjectCode.VisibleIndex = 10;
+            this.colProjectCode.Width = 80;
+            // 
+            // detailGridControlBase
+            // 
+            this.detailGridControlBase.DataSource = this.orderDetailVMBindingSource;
+            this.detailGridControlBase.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.detailGridControlBase.EmbeddedNavigator.Buttons.Append.Enabled = false;
+            this.detailGridControlBase.EmbeddedNavigator.Buttons.Append.Visible = false;
+            this.detailGridControlBase.EmbeddedNavigator.Buttons.CancelEdit.Enabled = false;
+            this.detailGridControlBase.EmbeddedNavigator.Buttons.CancelEdit.Visible = false;
+            this.detailGridControlBase.EmbeddedNavigator.Buttons.Edit.Enabled = false;
+            this.detailGridControlBase.EmbeddedNavigator.Buttons.Edit.Visible = false;
+            this.detailGridControlBase.EmbeddedNavigator.Buttons.EndEdit.Enabled = false;
+            this.detailGridControlBase.EmbeddedNavigator.Buttons.EndEdit.Visible = false;
+            this.detailGridControlBase.EmbeddedNavigator.Buttons.First.Hint = "Eerste";
+            this.detailGridControlBase.EmbeddedNavigator.Buttons.Last.Hint = "Laatste";
+            this.detailGridControlBase.EmbeddedNavigator.Buttons.Next.Hint = "Volgende";
+            this.detailGridControlBase.EmbeddedNavigator.Buttons.NextPage.Hint = "Volgende pg";
+            this.detailGridControlBase.EmbeddedNavigator.Buttons.Prev.Hint = "Vorige";
+            this.detailGridControlBase.EmbeddedNavigator.Buttons.PrevPage.Hint = "Vorige pg";
+            this.detailGridControlBase.EmbeddedNavigator.Buttons.Remove.Enabled = false;
+            this.detailGridControlBase.EmbeddedNavigator.Buttons.Remove.Visible = false;
+            this.detailGridControlBase.EmbeddedNavigator.Margin = new System.Windows.Forms.Padding(3, 4, 3, 4);
+            this.detailGridControlBase.EmbeddedNavigator.TextStringFormat = "Item {0} van {1}";
+            this.detailGridControlBase.Location = new System.Drawing.Point(0, 0);
+            this.detailGridControlBase.MainView = this.detailGridViewBase;
+            this.detailGridControlBase.Margin = new System.Windows.Forms.Padding(3, 4, 3, 4);
+            this.detailGridControlBase.Name = "detailGridControlBase";
+            this.detailGridControlBase.Size = new System.Drawing.Size(1658, 379);
+            this.detailGridControlBase.TabIndex = 0;
+            this.detailGridControlBase.UseEmbeddedNavigator = true;
+            this.detailGridControlBase.ViewCollection.AddRange(new DevExpress.XtraGrid.Views.Base.BaseView[] {
+            this.detailGridViewBase});
+            // 
+            // orderDetailVMBindingSource
+            // 
+            this.orderDetailVMBindingSource.DataSource = typeof(Dordarel.NET.Dossier.WebApi.ViewModels.OrderDetailVM);
+            // 
+            // detailGridViewBase
+            // 
+            this.detailGridViewBase.Columns.AddRange(new DevExpress.XtraGrid.Columns.GridColumn[] {
+            this.colArtikelcode,
+            this.colOmschrijving,
+            this.colAantal1,
+            this.colAantal2,
+            this.colAantal3,
+            this.colAantal,
+            this.colEenheidsprijs,
+            this.colKorting,
+            this.colTotaal1,
+            this.colInfo1,
+            this.colAard,
+            this.colEenheid,
+            this.colVolgorde});
+            this.detailGridViewBase.DetailViewPadding = 0;
+            this.detailGridViewBase.DetailViewPaddingColumns = 0;
+            this.detailGridViewBase.GridControl = this.detailGridControlBase;
+            this.detailGridViewBase.IndicatorWidth = 18;
+            this.detailGridViewBase.Name = "detailGridViewBase";
+            this.detailGridViewBase.OptionsBehavior.AllowAddRows = DevExpress.Utils.DefaultBoolean.False;
+            this.detailGridViewBase.OptionsBehavior.AllowDeleteRows = DevExpress.Utils.DefaultBoolean.False;
+            this.detailGridViewBase.OptionsBehavior.Editable = false;
+            this.detailGridViewBase.OptionsCustomization.AllowColumnMoving = true;
+            this.detailGridViewBase.OptionsSelection.MultiSelect = true;
+            this.detailGridViewBase.OptionsView.NewItemRowPosition = DevExpress.XtraGrid.Views.Grid.NewItemRowPosition.None;
+            this.detailGridViewBase.OptionsView.ShowGroupPanel = true;
+            // 
+            // colArtikelcode
+            // 
+            this.colArtikelcode.FieldName = "Artikelcode";
+            this.colArtikelcode.Name = "colArtikelcode";
+            this.colArtikelcode.Visible = true;
+            this.colArtikelcode.VisibleIndex = 0;
+            this.colArtikelcode.Width = 120;
+            // 
+            // colOmschrijving
+            // 
+            this.colOmschrijving.FieldName = "Omschrijving";
+            this.colOmschrijving.Name = "colOmschrijving";
+            this.colOmschrijving.Visible = true;
+            this.colOmschrijving.VisibleIndex = 1;
+            this.colOmschrijving.Width = 300;
+            // 
+            // colAantal1
+            // 
+            this.colAantal1.FieldName = "Aantal1";
+            this.colAantal1.Name = "colAantal1";
+            this.colAantal1.Visible = true;
+            this.colAantal1.VisibleIndex = 2;
+            this.colAantal1.Width = 100;
+            // 
+            // colAantal2
+            // 
+            this.colAantal2.FieldName = "Aantal2";
+            this.colAantal2.Name = "colAantal2";
+            this.colAantal2.Visible = true;
+            this.colAantal2.VisibleIndex = 3;
+            this.colAantal2.Width = 100;
+            // 
+            // colAantal3
+            // 
+            this.colAantal3.FieldName = "Aantal3";
+            this.colAantal3.Name = "colAantal3";
+            this.colAantal3.Visible = true;
+            this.colAantal3.VisibleIndex = 4;
+            this.colAantal3.Width = 100;
+            // 
+            // colAantal
+            // 
+            this.colAantal.FieldName = "Aantal";
+            this.colAantal.Name = "colAantal";
+            this.colAantal.Visible = true;
+            this.colAantal.VisibleIndex = 5;
+            this.colAantal.Width = 100;
+            // 
+            // colEenheidsprijs
+            // 
+            this.colEenheidsprijs.FieldName = "Eenheidsprijs";
+            this.colEenheidsprijs.Name = "colEenheidsprijs";
+            this.colEenheidsprijs.Visible = true;
+            this.colEenheidsprijs.VisibleIndex = 6;
+            this.colEenheidsprijs.Width = 120;
+            // 
+            // colKorting
+            // 
+            this.colKorting.Caption = "-%";
+            this.colKorting.DisplayFormat.FormatString = "p";
+            this.colKorting.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
+            this.colKorting.FieldName = "Korting";
+            this.colKorting.Name = "colKorting";
+            this.colKorting.Visible = true;
+            this.colKorting.VisibleIndex = 7;
+            this.colKorting.Width = 60;
+            // 
+            // colTotaal1
+            // 
+            this.colTotaal1.DisplayFormat.FormatString = "### ### ###.##";
+            this.colTotaal1.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
+            this.colTotaal1.FieldName = "Totaal";
+            this.colTotaal1.Name = "colTotaal1";
+            this.colTotaal1.Visible = true;
+            this.colTotaal1.VisibleIndex = 8;
+            this.colTotaal1.Width = 120;
+            // 
+            // colInfo1
+            // 
+            this.colInfo1.FieldName = "Info";
+            this.colInfo1.Name = "colInfo1";
+            this.colInfo1.Visible = true;
+            this.colInfo1.VisibleIndex = 9;
+            this.colInfo1.Width = 200;
+            // 
+            // colAard
+            // 
+            this.colAard.FieldName = "Aard";
+            this.colAard.Name = "colAard";
+            this.colAard.Visible = true;
+            this.colAard.VisibleIndex = 11;
+            // 
+            // colEenheid
+            // 
+            this.colEenheid.FieldName = "Eenheid";
+            this.colEenheid.Name = "colEenheid";
+            this.colEenheid.Visible = true;
+            this.colEenheid.VisibleIndex = 12;
+            // 
+            // colVolgorde
+            // 
+            this.colVolgorde.FieldName = "Volgorde";
+            this.colVolgorde.Name = "colVolgorde";
+            this.colVolgorde.Visible = true;
+            this.colVolgorde.VisibleIndex = 10;
+            this.colVolgorde.Width = 80;
+            // 
+            // ribbonPageGroup1
+            // 
+            this.ribbonPageGroup1.ItemLinks.Add(this.takeBarEditItem);
+            this.ribbonPageGroup1.Name = "ribbonPageGroup1";
+            // 
+            // takeBarEditItem
+            // 
+            this.takeBarEditItem.Edit = null;
+            this.takeBarEditItem.Id = 29;
+            this.takeBarEditItem.Name = "takeBarEditItem";
+            // 
+            // barButtonItemDetails
+            // 
+            this.barButtonItemDetails.Caption = "Details";
+            this.barButtonItemDetails.Id = 28;
+            ((DevExpress.Utils.ImageOptions)(this.barButtonItemDetails.ImageOptions)).Image = global::Dordarel.NET.BaseOrders.Properties.Resources.binoculars_24;
+            this.barButtonItemDetails.ImageOptions.LargeImage = global::Dordarel.NET.BaseOrders.Properties.Resources.binoculars;
+            this.barButtonItemDetails.Name = "barButtonItemDetails";
+            this.barButtonItemDetails.Visibility = DevExpress.XtraBars.BarItemVisibility.Never;
+            this.barButtonItemDetails.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.barButtonItemDetails_ItemClick);
+            // 
+            // VerkoopBestellingOverviewVorige
+            // 
+            this.defaultToolTipController1.SetAllowHtmlText(this, DevExpress.Utils.DefaultBoolean.Default);
+            this.Appearance.Options.UseFont = true;
+            this.ClientSize = new System.Drawing.Size(1658, 768);
+            this.Controls.Add(this.splitContainerControl1);
+            this.Controls.Add(this.layoutControl1);
+            this.IconOptions.Icon = ((System.Drawing.Icon)(resources.GetObject("VerkoopBestellingOverviewVorige.IconOptions.Icon")));
+            this.Margin = new System.Windows.Forms.Padding(3, 7, 3, 7);
+            this.Name = "VerkoopBestellingOverviewVorige";
+            this.Text = "Vorige orders";
+            this.Controls.SetChildIndex(this.ribbonControl, 0);
+            this.Controls.SetChildIndex(this.layoutControl1, 0);
+            this.Controls.SetChildIndex(this.splitContainerControl1, 0);
+            ((System.ComponentModel.ISupportInitialize)(this.ribbonControl)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.layoutControl1)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.layoutControlGroup1)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.splitContainerControl1.Panel1)).EndInit();
+            this.splitContainerControl1.Panel1.ResumeLayout(false);
+            ((System.ComponentModel.ISupportInitialize)(this.splitContainerControl1.Panel2)).EndInit();
+            this.splitContainerControl1.Panel2.ResumeLayout(false);
+            ((System.ComponentModel.ISupportInitialize)(this.splitContainerControl1)).EndInit();
+            this.splitContainerControl1.ResumeLayout(false);
+            ((System.ComponentModel.ISupportInitialize)(this.masterGridControlBase)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.orderTypeOverviewVMBindingSource)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.masterGridViewBase)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.detailGridControlBase)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.orderDetailVMBindingSource)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.detailGridViewBase)).EndInit();
+            this.ResumeLayout(false);
+            this.PerformLayout();
+
+        }
+        #endregion
+
+        private DevExpress.XtraLayout.LayoutControl layoutControl1;
+        private DevExpress.XtraLayout.LayoutControlGroup layoutControlGroup1;
+        private DevExpress.XtraEditors.SplitContainerControl splitContainerControl1;
+        private RxGridControlBase masterGridControlBase;
+        private RxGridViewBase masterGridViewBase;
+        private RxGridControlBase detailGridControlBase;
+        private RxGridViewBase detailGridViewBase;
+        private DevExpress.XtraBars.BarEditItem takeBarEditItem;
+        private DevExpress.XtraBars.Ribbon.RibbonPageGroup ribbonPageGroup1;
+        private System.Windows.Forms.BindingSource orderTypeOverviewVMBindingSource;
+        private DevExpress.XtraGrid.Columns.GridColumn colNummer;
+        private DevExpress.XtraGrid.Columns.GridColumn colDatum;
+        private DevExpress.XtraGrid.Columns.GridColumn colTotaal;
+        private DevExpress.XtraGrid.Columns.GridColumn colInfo;
+        private DevExpress.XtraGrid.Columns.GridColumn colReferentie;
+        private System.Windows.Forms.BindingSource orderDetailVMBindingSource;
+        private DevExpress.XtraGrid.Columns.GridColumn colOmschrijving;
+        private DevExpress.XtraGrid.Columns.GridColumn colAantal;
+        private DevExpress.XtraGrid.Columns.GridColumn colEenheidsprijs;
+        private DevExpress.XtraGrid.Columns.GridColumn colKorting;
+        private DevExpress.XtraGrid.Columns.GridColumn colTotaal1;
+        private DevExpress.XtraGrid.Columns.GridColumn colInfo1;
+        private DevExpress.XtraGrid.Columns.GridColumn colVolgorde;
+        private DevExpress.XtraGrid.Columns.GridColumn colArtikelcode;
+        private DevExpress.XtraGrid.Columns.GridColumn colAantal1;
+        private DevExpress.XtraGrid.Columns.GridColumn colAantal2;
+        private DevExpress.XtraGrid.Columns.GridColumn colAantal3;
+        private DevExpress.XtraBars.BarButtonItem barButtonItemDetails;
+        private DevExpress.XtraGrid.Columns.GridColumn colOrderTypeId;
+        private DevExpress.XtraGrid.Columns.GridColumn colDocumentType_Code;
+        private DevExpress.XtraGrid.Columns.GridColumn colFirma_Naam;
+        private DevExpress.XtraGrid.Columns.GridColumn colFirma_Nummer;
+        private DevExpress.XtraGrid.Columns.GridColumn colKostenplaatsCode;
+        private DevExpress.XtraGrid.Columns.GridColumn colProjectCode;
+        private DevExpress.XtraGrid.Columns.GridColumn colAard;
+        private DevExpress.XtraGrid.Columns.GridColumn colEenheid;
+    }
+}

@@ -1,0 +1,52 @@
+using System.Threading.Tasks;
+using System.Windows.Forms;
+using DevExpress.XtraEditors;
+using Dordarel.NET.BasicForms;
+using Dordarel.NET.Dossier.Proxy;
+using Dordarel.NET.Dossier.WebApi.ViewModels;
+
+namespace Dordarel.NET.Boekhouding.Plugin;
+
+public partial class AankoopFactuurEdit : BaseEditFormNew0
+{
+    /// <summary>
+    /// Runs the base field validation first, then checks that the document type agrees with the
+    /// sign of the signed amount and offers to switch it.
+    /// </summary>
+    private async Task CheckDocumentTypeAsync(object? sender, string bindingField, object? oldEditValue)
+    {
+        await base.ValidateField(sender, bindingField, oldEditValue).ConfigureAwait(continueOnCapturedContext: true);
+        FactuurVM factuurVM = editObject;
+
+
+        DocumentTypeVM documentType = await ViewModelStore.GetDocumentTypeDefault((Dordarel.NET.Dossier.Parameters.DocumentRollen_Factuur)2, (Dordarel.NET.Dossier.Parameters.DagboekRollen)(int)factuurVM.Dagboek.DagboekRol).ConfigureAwait(continueOnCapturedContext: true);
+        // True when the invoice already carries the journal's default for role 2, the type
+        // expected for a negative amount.
+        bool flag = factuurVM.DocumentTypeId == documentType.DocumentTypeId;
+        bool flag2 = true;
+        // A mismatch is a positive amount with the role 2 default, or a negative amount without
+        // it; a zero amount never counts as a mismatch.
+        if (factuurVM.BedragSigned > 0m && flag || factuurVM.BedragSigned < 0m && !flag)
+            {
+                flag2 = false;
+            }
+
+            if (!flag2 && XtraMessageBox.Show("Documenttype lijkt niet overeen te stemmen met het teken van de factuur (+ of -). DocumentType aanpassen ?", "Opslaan", MessageBoxButtons.YesNo, MessageBoxIcon.Question, MessageBoxDefaultButton.Button1) == DialogResult.Yes)
+            {
+                if (factuurVM.BedragSigned > 0m && flag)
+                {
+                    // A positive amount switches to the journal's default for role 1.
+                    DocumentTypeVM documentTypeVM = await ViewModelStore.GetDocumentTypeDefault((Dordarel.NET.Dossier.Parameters.DocumentRollen_Factuur)1, (Dordarel.NET.Dossier.Parameters.DagboekRollen)(int)factuurVM.Dagboek.DagboekRol).ConfigureAwait(continueOnCapturedContext: true);
+                    factuurVM.DocumentType = documentTypeVM;
+                    factuurVM.DocumentTypeId = factuurVM.DocumentType.DocumentTypeId;
+                }
+                else if (factuurVM.BedragSigned < 0m && !flag)
+                {
+                    // A negative amount takes the role 2 default already fetched above, so no
+                    // second lookup is needed.
+                    factuurVM.DocumentTypeId = documentType.DocumentTypeId;
+                    factuurVM.DocumentType = documentType;
+                }
+            }
+        }
+}

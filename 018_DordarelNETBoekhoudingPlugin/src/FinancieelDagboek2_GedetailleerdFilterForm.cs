@@ -1,0 +1,176 @@
+namespace Dordarel.NET.Boekhouding.Plugin
+{
+    using System;
+    using System.Collections;
+    using System.Linq;
+    using System.Linq.Expressions;
+
+    using Dordarel.NET.BasicForms;
+    using Dordarel.NET.BasicForms.WinForms;
+    using Dordarel.NET.BasicForms.WinForms.Docking;
+    using Dordarel.NET.CloudDataLayer.Dossier;
+    using Dordarel.NET.CommunicationClient;
+    using Dordarel.NET.CommunicationClient.Dossier;
+    using Dordarel.NET.DataLayer;
+    using Dordarel.NET.DataLayer.Dossier;
+    using Dordarel.NET.Plugin;
+
+    /// <summary>
+    /// Filter screen that prints every posting in detail for the ledger accounts of the selected
+    /// statements.
+    /// </summary>
+    public class FinancieelDagboek2_GedetailleerdFilterForm : FinancieelDagboekFilterForm
+    {
+        private System.ComponentModel.IContainer components;
+
+        public FinancieelDagboek2_GedetailleerdFilterForm()
+        {
+            InitializeComponent();
+        }
+
+        protected override IEnumerable GetData(Expression<Func<FinancieleBoeking, bool>> wherePredicate)
+        {
+            // Unlike the centralised screen, the detailed print query takes the FinancieleBoeking
+            // predicate unchanged.
+            return ((CommonRepository)Repository).GetFinancieleBoekingAfdruk(wherePredicate);
+        }
+
+        protected override IEnumerable SetQueryResultRows()
+        {
+            var fbaData = Rows.Cast<FinancieleBoekingAfschrift>();
+
+            // An empty selection returns null, so the print gets no rows instead of all postings.
+            if (fbaData.Count() > 0)
+            {
+                // The list fixes the account ids at this moment; later changes to the selection do
+                // not affect an already built predicate.
+                var grBekData = fbaData.SelectMany(el => el.GrootboekRekening).Select(
+                    el2 => el2.GrootboekRekeningId).ToList();
+
+                Expression<Func<FinancieleBoeking, bool>> predicate
+                = (el) => grBekData.Contains((int)el.GrootboekRekeningId);
+
+                return GetData(predicate);
+            }
+            else
+            {
+                return null;
+            }
+        }
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        private void InitializeComponent()
+        {
+            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(FinancieelDagboek2_GedetailleerdFilterForm));
+            ((System.ComponentModel.ISupportInitialize)(this.ribbonControl)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.pnlDetail2)).BeginInit();
+            this.pnlDetail2.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.detail2DataLayoutControl)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.detail2LayoutControlGroup)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.pnlDetail)).BeginInit();
+            this.pnlDetail.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.detailDataLayoutControl)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.detailLayoutControlGroup)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.rsc)).BeginInit();
+            this.SuspendLayout();
+            // 
+            // ribbonControl
+            // 
+            this.ribbonControl.ExpandCollapseItem.Id = 0;
+            this.rsc.SetGuid(this.ribbonControl, new System.Guid("3bf2f3d6-80d9-4348-9ef3-159bcb3a8b0b"));
+            this.ribbonControl.SearchEditItem.Alignment = DevExpress.XtraBars.BarItemLinkAlignment.Right;
+            this.ribbonControl.SearchEditItem.EditWidth = 150;
+            this.ribbonControl.SearchEditItem.Id = -5000;
+            this.ribbonControl.SearchEditItem.ImageOptions.AllowGlyphSkinning = DevExpress.Utils.DefaultBoolean.True;
+            this.ribbonControl.Toolbar.ShowCustomizeItem = false;
+            // 
+            // ribbonPageGroupPrint
+            // 
+            this.rsc.SetGuid(this.ribbonPageGroupPrint, new System.Guid("4c864d02-0c12-4801-ae3b-1e528c65814b"));
+            // 
+            // ribbonPageTools
+            // 
+            this.rsc.SetGuid(this.ribbonPageTools, new System.Guid("de86b379-8c72-448f-b696-973ff395ca50"));
+            // 
+            // ribbonPageCategoryDocument
+            // 
+            this.rsc.SetGuid(this.ribbonPageCategoryDocument, new System.Guid("74a7e7a8-66cd-4eb1-b0fd-ecfdcae3f4c1"));
+            // 
+            // xtraScrollableControl0
+            // 
+            this.rsc.SetGuid(this.xtraScrollableControl0, new System.Guid("238bb7c2-db1f-4094-9366-3a5765fa32d7"));
+            // 
+            // pnlDetail2
+            // 
+            this.rsc.SetGuid(this.pnlDetail2, new System.Guid("acc282c9-dad7-405b-9e2f-10408fce8c31"));
+            // 
+            // detail2DataLayoutControl
+            // 
+            this.rsc.SetGuid(this.detail2DataLayoutControl, new System.Guid("0af01e7a-8a80-4450-bdc2-ef29eaf72cd0"));
+            // 
+            // detail2LayoutControlGroup
+            // 
+            this.rsc.SetGuid(this.detail2LayoutControlGroup, new System.Guid("b29894bc-13b4-4c7c-8d8a-885e057e1014"));
+            // 
+            // pnlDetail
+            // 
+            this.rsc.SetGuid(this.pnlDetail, new System.Guid("866e08f1-920d-4895-879a-5f8bca84188d"));
+            // 
+            // detailDataLayoutControl
+            // 
+            this.rsc.SetGuid(this.detailDataLayoutControl, new System.Guid("4c1482ee-bf4e-4302-ba42-9d701775a2d6"));
+            // 
+            // detailLayoutControlGroup
+            // 
+            this.rsc.SetGuid(this.detailLayoutControlGroup, new System.Guid("8befd2a5-d7b6-42dc-8259-ddca2e4c392e"));
+            // 
+            // printButton
+            // 
+            this.printButton.ImageOptions.Image = ((System.Drawing.Image)(resources.GetObject("printButton.ImageOptions.Image")));
+            this.printButton.ImageOptions.LargeImage = ((System.Drawing.Image)(resources.GetObject("printButton.ImageOptions.LargeImage")));
+            // 
+            // printPreviewButton
+            // 
+            this.printPreviewButton.ImageOptions.Image = ((System.Drawing.Image)(resources.GetObject("printPreviewButton.ImageOptions.Image")));
+            this.printPreviewButton.ImageOptions.LargeImage = ((System.Drawing.Image)(resources.GetObject("printPreviewButton.ImageOptions.LargeImage")));
+            // 
+            // listButton
+            // 
+            this.listButton.ImageOptions.Image = ((System.Drawing.Image)(resources.GetObject("listButton.ImageOptions.Image")));
+            this.listButton.ImageOptions.LargeImage = ((System.Drawing.Image)(resources.GetObject("listButton.ImageOptions.LargeImage")));
+            // 
+            // exportExcelSimpleButton
+            // 
+            this.exportExcelSimpleButton.ImageOptions.Image = ((System.Drawing.Image)(resources.GetObject("exportExcelSimpleButton.ImageOptions.Image")));
+            this.exportExcelSimpleButton.ImageOptions.LargeImage = ((System.Drawing.Image)(resources.GetObject("exportExcelSimpleButton.ImageOptions.LargeImage")));
+            // 
+            // FinancieelDagboek2_GedetailleerdFilterForm
+            // 
+            this.Appearance.Options.UseFont = true;
+            this.ClientSize = new System.Drawing.Size(590, 464);
+            this.rsc.SetGuid(this, new System.Guid("7c964f42-b897-4687-bc92-c0230a037d72"));
+            this.IconOptions.Icon = ((System.Drawing.Icon)(resources.GetObject("FinancieelDagboek2_GedetailleerdFilterForm.IconOptions.Icon")));
+            this.Name = "FinancieelDagboek2_GedetailleerdFilterForm";
+            ((System.ComponentModel.ISupportInitialize)(this.ribbonControl)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.pnlDetail2)).EndInit();
+            this.pnlDetail2.ResumeLayout(false);
+            ((System.ComponentModel.ISupportInitialize)(this.detail2DataLayoutControl)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.detail2LayoutControlGroup)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.pnlDetail)).EndInit();
+            this.pnlDetail.ResumeLayout(false);
+            ((System.ComponentModel.ISupportInitialize)(this.detailDataLayoutControl)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.detailLayoutControlGroup)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.rsc)).EndInit();
+            this.ResumeLayout(false);
+            this.PerformLayout();
+        }
+    }
+}

@@ -1,0 +1,44 @@
+using System;
+using System.Collections;
+using System.Collections.Generic;
+
+using Dordarel.NET.Dossier.Parameters;
+using Dordarel.NET.Dossier.Proxy.Requests;
+using Dordarel.NET.Dossier.WebApi.ViewModels;
+
+namespace Dordarel.NET.Boekhouding.Plugin
+{
+	public class Ver_Aankoopboek_GecentraliseerdFilterForm : Ver_AankoopboekFilterForm
+	{
+		private System.ComponentModel.IContainer components;
+
+		public Ver_Aankoopboek_GecentraliseerdFilterForm()
+		{
+			InitializeComponent();
+		}
+
+		protected override async System.Threading.Tasks.Task<IEnumerable> GetData(FactuurReportParameters parameters)
+		{
+			// Only the Verkoop role gets the sales printout. Every other journal role falls
+			// through to the purchase centralised printout.
+			if (dagboekrol == DagboekRollen.Verkoop)
+				return await RapportenRequests.GetVerkoopCentralisatieAfdruk(parameters);
+			else
+				return await RapportenRequests.GetAankoopCentralisatieAfdruk(parameters);
+		}
+
+		protected override void Dispose(bool disposing)
+		{
+			if (disposing && (components != null))
+			{
+				components.Dispose();
+			}
+			base.Dispose(disposing);
+		}
+
+		private void InitializeComponent()
+		{
+			this.components = new System.ComponentModel.Container();
+		}
+	}
+}

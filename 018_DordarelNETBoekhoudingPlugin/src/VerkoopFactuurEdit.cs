@@ -1,0 +1,54 @@
+using System.Threading.Tasks;
+using System.Windows.Forms;
+using DevExpress.XtraEditors;
+using Dordarel.NET.BasicForms;
+using Dordarel.NET.Dossier.Parameters;
+using Dordarel.NET.Dossier.Proxy;
+
+namespace Dordarel.NET.Boekhouding.Plugin
+{
+    public partial class VerkoopFactuurEdit : BaseEditFormNew0
+    {
+        /// <summary>
+        /// Runs when the invoice is checked, and only touches the document type once the user
+        /// agrees, so declining keeps the mismatch.
+        /// </summary>
+        private async Task ValidateDocumentType(object sender, string bindingField, object oldEditValue)
+        {
+            var factuur = editObject;
+            var documentTypeVM = await ViewModelStore.GetDocumentTypeDefault(DocumentRollen_Factuur.Verkoopfactuur, (DagboekRollen)factuur.Dagboek.DagboekRol);
+            // b means the invoice already has the default sales-invoice type for this journal's
+            // role; the sign of BedragSigned is checked against it.
+            var b = factuur.DocumentTypeId == documentTypeVM.DocumentTypeId;
+            var isValid = true;
+            // A zero amount never counts as a mismatch. Any type other than the default invoice
+            // type is taken as a credit type.
+            if (factuur.BedragSigned > 0 && b) { isValid = false; }
+            else if (factuur.BedragSigned < 0 && !b) { isValid = false; }
+
+            if (!isValid)
+            {
+                var result = XtraMessageBox.Show("Documenttype lijkt niet overeen te stemmen met het teken van de factuur (+ of -). DocumentType aanpassen ?", "Opslaan", MessageBoxButtons.YesNo, MessageBoxIcon.Question, MessageBoxDefaultButton.Button1);
+                if (result == DialogResult.Yes)
+                { 
+                    // The same conditions are tested again because the dialog answer alone does
+                    // not say which way to switch.
+                    if (factuur.BedragSigned > 0 && b) { 
+                        // Positive amount on the invoice type switches to the default credit type
+                        // for the same journal role.
+                        var dt = await ViewModelStore.GetDocumentTypeDefault(DocumentRollen_Factuur.Verkoopkrediet, (DagboekRollen)factuur.Dagboek.DagboekRol);
+                        factuur.DocumentType = dt;
+                        factuur.DocumentTypeId = factuur.DocumentType.DocumentTypeId;
+                    }
+                    else if (factuur.BedragSigned < 0 && !b)
+                    {
+                        // Negative amount on a non-default type goes back to the default invoice
+                        // type, keeping the id and the object in step.
+                        factuur.DocumentTypeId = documentTypeVM.DocumentTypeId;
+                        factuur.DocumentType = documentTypeVM;
+                    }
+                }
+            }
+        }
+    }
+}

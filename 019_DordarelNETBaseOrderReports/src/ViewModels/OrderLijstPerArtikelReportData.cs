@@ -1,0 +1,43 @@
+namespace Dordarel.NET.BaseOrderReports.ViewModels
+{
+    using System;
+    using System.Collections.Generic;
+
+    /// <summary>
+    /// One row of the order list per article: order header fields repeated on each article line.
+    /// The nullable amounts may be null when the source has no value.
+    /// </summary>
+    public class OrderLijstPerArtikelReportData
+    {
+        public int OrderTypeId { get; set; }
+        public string DocumentTypeOrder_Code { get; set; }
+        public int Nummer { get; set; }
+        public DateTime Datum { get; set; }
+        public decimal? OrderType_Totaal { get; set; }
+        public int Firma_Nummer { get; set; }
+        public string Firma_Naam { get; set; }
+        public int Volgorde { get; set; }
+        public string Artikelcode { get; set; }
+        public string Omschrijving { get; set; }
+        public bool IsOffered { get; set; }
+        public bool IsOrdered { get; set; }
+        public decimal? Aantal { get; set; }
+        public decimal? Aantal1 { get; set; }
+        public decimal? Aantal2 { get; set; }
+        public decimal? Aantal3 { get; set; }
+        public decimal? Verpakkingsaantal { get; set; }
+        public decimal? Eenheidsprijs { get; set; }
+        public decimal? Korting { get; set; }
+        public decimal? Totaal { get; set; }
+        public string BTWcode1 { get; set; }
+        public string Info { get; set; }
+        public decimal? Taks { get; set; }
+        public string TaksRol_Code { get; set; }
+        public string Memo { get; set; }
+        /// <summary>
+        /// Holds one delivered quantity per entry; it may be null or empty when nothing was
+        /// delivered.
+        /// </summary>
+        public List<decimal> AantalGeleverd { get; set; }
+    }
+}

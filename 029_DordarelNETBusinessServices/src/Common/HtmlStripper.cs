@@ -1,0 +1,33 @@
+using System;
+using System.Threading.Channels;
+using DevExpress.XtraRichEdit;
+
+namespace Dordarel.NET.BusinessServices.Common
+{
+    public class HtmlStripper
+    {
+        private static RichEditDocumentServer richEditDocumentServer;
+
+        static HtmlStripper()
+        {
+            richEditDocumentServer = new RichEditDocumentServer();
+        }
+
+        public static string Convert2PlainText(string text)
+        {
+            try
+            {
+                // Only text starting with "<!DOCTYPE html" is converted; any other text, null
+                // included, is returned unchanged.
+                if (text != null && text.StartsWith("<!DOCTYPE html"))
+                {
+                    // One shared document server is reused, so concurrent calls can interfere.
+                    richEditDocumentServer.HtmlText = text;
+                    return richEditDocumentServer.Text;
+                }
+            }
+            catch (Exception) {}
+            return text;
+        }
+    }
+}

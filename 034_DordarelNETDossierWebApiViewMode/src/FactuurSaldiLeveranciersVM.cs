@@ -1,0 +1,9 @@
+namespace Dordarel.NET.Dossier.WebApi.ViewModels
+{
+	/// <summary>
+	/// A separate type with no members of its own. It behaves exactly as FactuurSaldiVM.
+	/// </summary>
+	public class FactuurSaldiLeveranciersVM : FactuurSaldiVM
+    {
+    }
+}

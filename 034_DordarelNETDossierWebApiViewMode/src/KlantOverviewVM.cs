@@ -1,0 +1,10 @@
+namespace Dordarel.NET.Dossier.WebApi.ViewModels
+{
+    /// <summary>
+    /// Overview row for a company with role 1.
+    /// </summary>
+    public class KlantOverviewVM: FirmaOverviewVM
+    {
+        public override byte FirmaRol => 1;
+    }
+}

@@ -1,0 +1,10 @@
+namespace Dordarel.NET.Dossier.WebApi.ViewModels
+{
+    /// <summary>
+    /// Company with role 1.
+    /// </summary>
+    public class KlantVM: FirmaVM
+    {
+        public override byte FirmaRol => 1;
+    }
+}

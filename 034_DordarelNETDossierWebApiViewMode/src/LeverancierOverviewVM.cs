@@ -1,0 +1,10 @@
+namespace Dordarel.NET.Dossier.WebApi.ViewModels
+{
+    /// <summary>
+    /// Overview row for a company with role 2.
+    /// </summary>
+    public class LeverancierOverviewVM: FirmaOverviewVM
+    {
+        public override byte FirmaRol => 2;
+    }
+}

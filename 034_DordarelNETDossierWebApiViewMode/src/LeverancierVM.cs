@@ -1,0 +1,10 @@
+namespace Dordarel.NET.Dossier.WebApi.ViewModels
+{
+    /// <summary>
+    /// Company with role 2.
+    /// </summary>
+    public class LeverancierVM : FirmaVM
+    {
+        public override byte FirmaRol => 2;
+    }
+}

@@ -1,0 +1,8 @@
+#if NETCOREAPP
+
+namespace System.Windows.Forms
+{
+    public delegate void Func();
+}
+
+#endif

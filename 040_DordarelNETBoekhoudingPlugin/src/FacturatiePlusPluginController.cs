@@ -1,0 +1,616 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+
+using System.Windows.Forms;
+
+using DevExpress.XtraEditors;
+using DevExpress.XtraReports.UI;
+using Dordarel.NET.BasicForms;
+using Dordarel.NET.Common;
+using Dordarel.NET.DataLayer.Dossier;
+using Dordarel.NET.Logging;
+using Dordarel.NET.PluginHost;
+using Dordarel.NET.Plugin;
+using Dordarel.NET.Security;
+using Dordarel.NET.Business.Helpers;
+using Dordarel.NET.Boekhouding.Plugin.Klanten;
+using Dordarel.NET.Boekhouding.Plugin.Leveranciers;
+using Dordarel.NET.Settings;
+using Dordarel.NET.Plugin.Loader;
+using Dordarel.NET.Plugin.Command;
+using DevExpress.XtraBars;
+using Dordarel.NET.Boekhouding.Plugin.BTWintralisting;
+using Dordarel.NET.Boekhouding.Plugin.BTWaangifte;
+using Dordarel.NET.Boekhouding.Plugin.Reports;
+using Dordarel.NET.Boekhouding.Plugin.Miscellaneous;
+
+namespace Dordarel.NET.Boekhouding.Plugin
+{
+    public partial class FacturatiePlusPluginController : DevExpress.XtraEditors.XtraUserControl
+    {
+        /// <summary>
+        /// Created lazily on first access. The constructor is private, so every caller shares this
+        /// single controller and its ribbon.
+        /// </summary>
+        private static FacturatiePlusPluginController instance = null;
+        internal static FacturatiePlusPluginController Instance { get { if (instance == null) instance = new FacturatiePlusPluginController(); return instance; } }
+
+        private FacturatiePlusPluginController()
+        {
+            InitializeComponent();
+        }
+
+        /// <summary>
+        /// Each list holds the journals behind the quick-entry buttons of one kind. A button's Id
+        /// minus its range base is its index here: 1000 for sales, 2000 for purchase, 3000 for
+        /// financial, 4000 for miscellaneous and 5000 for daily receipts. The designer's item Ids
+        /// stay below 66, so they never reach these ranges.
+        /// </summary>
+        List<Dagboek> verkoopDagboeken { get; set; } = new List<Dagboek>();
+        List<Dagboek> dagontvangstenDagboeken { get; set; } = new List<Dagboek>();
+        List<Dagboek> aankoopDagboeken { get; set; } = new List<Dagboek>();
+        List<Dagboek> financieleDagboeken { get; set; } = new List<Dagboek>();
+        List<Dagboek> diverseDagboeken { get; set; } = new List<Dagboek>();
+
+        /// <summary>
+        /// Registers reports and builds the journal buttons before the ribbon is merged, so the
+        /// first set of buttons is carried into the host ribbon by MergeRibbon itself.
+        /// </summary>
+        internal void InitPlugin()
+        {
+            InitReports();
+
+            UIhost.MergeRibbon(ribbonControl1, rsc);
+            ComponentInvoker.Instance.Publish += Instance_Publish;
+
+            afpuntenWachtrekeningenPopupMenu.AddMenuItem("Klanten", klantenWachtrekeningen_ItemClick);
+            afpuntenWachtrekeningenPopupMenu.AddMenuItem("Leveranciers", leveranciersWachtrekeningen_ItemClick);
+
+            barButtonItemFinancieleBoekingAfschrift1.ItemClick += financieleBoekingAfschrift_ItemClick;
+            barButtonItemFinancieleBoekingAfschrift2.ItemClick += financieleBoeking_ItemClick;
+            barButtonItemFinancieleBoekingAfschrift.ItemClick += barButtonItemFinancieleBoekingAfschrift_ItemClick;
+            // The report menus list everything in ReportsSet for a type. They are built only once
+            // plugin loading has finished, so every entry registered up to that point appears.
+            PluginLoadController.Instance.Finished += (object sender, EventArgs e) => InitMenus();
+        }
+
+        public void InitMenus()
+        {
+            SetVerkoopboekRapporten();
+            SetAankoopboekRapporten();
+            SetFinancieelDagboekRapporten();
+            SetDiversDagboekRapporten();
+            SetGrootboekRekeningRapporten();
+        }
+
+        /// <summary>
+        /// The drop-down button and its first menu item open the same per-statement overview.
+        /// </summary>
+        void barButtonItemFinancieleBoekingAfschrift_ItemClick(object sender, ItemClickEventArgs e)
+        {
+            new AddFormCommand(new FinancieleBoekingAfschriftOverView()).Execute();
+        }
+
+        void financieleBoekingAfschrift_ItemClick(object sender, ItemClickEventArgs e)
+        {
+            new AddFormCommand(new FinancieleBoekingAfschriftOverView()).Execute();
+        }
+
+        void financieleBoeking_ItemClick(object sender, ItemClickEventArgs e)
+        {
+            new AddFormCommand(new FinancieleBoekingOverView()).Execute();
+        }
+
+        void leveranciersWachtrekeningen_ItemClick(object sender, ItemClickEventArgs e)
+        {
+            WachtrekeningLeverancierOverview overZicht = new WachtrekeningLeverancierOverview();
+            // The type and name must match a registration in InitReports. The cast holds because
+            // that entry was registered with WachtrekeningenFilterForm as its filter form.
+            FilterForm filterForm = ReportsSet.GetReportInfo(typeof(Leverancier), "Wachtrekeningen").NewFilterForm();
+            overZicht.FilterForm = (WachtrekeningenFilterForm)filterForm;
+            new AddFormCommand(overZicht).Execute();
+        }
+
+        void klantenWachtrekeningen_ItemClick(object sender, ItemClickEventArgs e)
+        {
+            WachtrekeningKlantOverview overZicht = new WachtrekeningKlantOverview();
+            FilterForm filterForm = ReportsSet.GetReportInfo(typeof(Klant), "Wachtrekeningen").NewFilterForm();
+            overZicht.FilterForm = (WachtrekeningenFilterForm)filterForm;
+            new AddFormCommand(overZicht).Execute();
+        }
+
+        /// <summary>
+        /// Opens an account overview for the entity another component publishes. The four cases
+        /// differ only in entity type, journal role and whether only open items are shown. Any
+        /// other component name is ignored.
+        /// </summary>
+        void Instance_Publish(ComponentContract c)
+        {
+            switch (c.ComponentName)
+            {
+                case "RekeningKlant":
+                    RekeningenFilterForm rekeningenFilterForm = (RekeningenFilterForm)ReportsSet.GetReportInfo(typeof(Klant), "Klanten_Leveranciers_RekeningenShort").NewFilterForm();
+                    // Locked pins the filter to the published entity alone.
+                    rekeningenFilterForm.SetRows(new List<object>() { c.EntityObject }, RowsSetEnum.Locked);
+                    rekeningenFilterForm.Dagboekrol = DagboekRollen.Verkoopdagboek;
+                    rekeningenFilterForm.typeRapport = TypeRapport.NietOpenstaande;
+                    new AddFormCommand(new RekeningKlantOverview2() { FilterForm = rekeningenFilterForm }).Execute();
+                    break;
+                case "OpenstaandeRekeningKlant":
+                    RekeningenFilterForm rekeningenFilterForm2 = (RekeningenFilterForm)ReportsSet.GetReportInfo(typeof(Klant), "Klanten_Leveranciers_RekeningenShort").NewFilterForm();
+                    rekeningenFilterForm2.SetRows(new List<object>() { c.EntityObject }, RowsSetEnum.Locked);
+                    rekeningenFilterForm2.Dagboekrol = DagboekRollen.Verkoopdagboek;
+                    rekeningenFilterForm2.typeRapport = TypeRapport.Openstaande;
+                    new AddFormCommand(new RekeningKlantOverview2() { FilterForm = rekeningenFilterForm2 }).Execute();
+                    break;
+                case "RekeningLeverancier":
+                    RekeningenFilterForm rekeningenFilterForm3 = (RekeningenFilterForm)ReportsSet.GetReportInfo(typeof(Leverancier), "Klanten_Leveranciers_RekeningenShort").NewFilterForm();
+                    rekeningenFilterForm3.SetRows(new List<object>() { c.EntityObject }, RowsSetEnum.Locked);
+                    rekeningenFilterForm3.Dagboekrol = DagboekRollen.Aankoopdagboek;
+                    rekeningenFilterForm3.typeRapport = TypeRapport.NietOpenstaande;
+                    new AddFormCommand(new RekeningLeverancierOverview2() { FilterForm = rekeningenFilterForm3 }).Execute();
+                    break;
+                case "OpenstaandeRekeningLeverancier":
+                    RekeningenFilterForm rekeningenFilterForm4 = (RekeningenFilterForm)ReportsSet.GetReportInfo(typeof(Leverancier), "Klanten_Leveranciers_RekeningenShort").NewFilterForm();
+                    rekeningenFilterForm4.SetRows(new List<object>() { c.EntityObject }, RowsSetEnum.Locked);
+                    rekeningenFilterForm4.Dagboekrol = DagboekRollen.Aankoopdagboek;
+                    rekeningenFilterForm4.typeRapport = TypeRapport.Openstaande;
+                    new AddFormCommand(new RekeningLeverancierOverview2() { FilterForm = rekeningenFilterForm4 }).Execute();
+                    break;
+                default:
+                    break;
+            }
+        }
+
+        /// <summary>
+        /// Reports are registered only when the user has report rights on bookkeeping. Without
+        /// those rights the report menus built later stay empty. The journal buttons are rebuilt
+        /// either way.
+        /// </summary>
+        public void InitReports()
+        {
+            if (SettingsController.Instance.Properties.HasUserSecurityRights(SecurityCategory.Boekhouding, SecurityLevel.Rapport))
+            {
+                ReportsSet.Add(new ReportInfo<WachtrekeningenFilterForm, Wachtrekeningen>(typeof(Klant), "Wachtrekeningen"));
+                ReportsSet.Add(new ReportInfo<WachtrekeningenFilterForm, Wachtrekeningen>(typeof(Leverancier), "Wachtrekeningen"));
+                ReportsSet.Add(new ReportInfo<VervaldagenbalansFilterForm, Vervaldagenbalans>(typeof(Klant), "Vervaldagenbalans"));
+                ReportsSet.Add(new ReportInfo<VervaldagenbalansFilterForm, Vervaldagenbalans>(typeof(Leverancier), "Vervaldagenbalans"));
+                ReportsSet.Add(new ReportInfo<OpenstaandeFacturenFilterForm, FacturenBetalingenRapport>(typeof(Klant), "Openstaande facturen"));
+                ReportsSet.Add(new ReportInfo<OpenstaandeFacturenFilterForm, FacturenBetalingenRapport>(typeof(Leverancier), "Openstaande facturen"));
+                ReportsSet.Add(new ReportInfo<RekeningenFilterForm, Klantenrekeningen>(typeof(Klant), "Rekeningen"));
+                ReportsSet.Add(new ReportInfo<RekeningenFilterForm, Leveranciersrekeningen>(typeof(Leverancier), "Rekeningen"));
+                ReportsSet.Add(new ReportInfo<CreditTransferFilterForm, SEPA_overschrijvingen>(typeof(CTGroupHeader), "SEPA-overschrijvingen"));
+
+                ReportsSet.Add(new ReportInfo<Ver_Aankoopboek_GedetailleerdFilterForm, Ver_Aankoopboek_Gedetailleerd>(typeof(VerkoopFactuur), "Verkoopboek - gedetailleerd"));
+                ReportsSet.Add(new ReportInfo<Ver_Aankoopboek_GedetailleerdFilterForm, Ver_Aankoopboek_Gedetailleerd>(typeof(AankoopFactuur), "Aankoopboek - gedetailleerd"));
+                ReportsSet.Add(new ReportInfo<Ver_Aankoopboek_GecentraliseerdFilterForm, Dagboek_Gecentraliseerd>(typeof(VerkoopFactuur), "Verkoopboek - gecentraliseerd"));
+                ReportsSet.Add(new ReportInfo<Ver_Aankoopboek_GecentraliseerdFilterForm, Dagboek_Gecentraliseerd>(typeof(AankoopFactuur), "Aankoopboek - gecentraliseerd"));
+                ReportsSet.Add(new ReportInfo<Ver_Aankoopboek_BtwCentralisatieFilterForm, Dagboek_BtwCentralisatie>(typeof(VerkoopFactuur), "Verkoopboek - BTW-centralisatie"));
+                ReportsSet.Add(new ReportInfo<Ver_Aankoopboek_BtwCentralisatieFilterForm, Dagboek_BtwCentralisatie>(typeof(AankoopFactuur), "Aankoopboek - BTW-centralisatie"));
+                ReportsSet.Add(new ReportInfo<Facturen_BetalingenFilterForm, FacturenBetalingenRapport>(typeof(VerkoopFactuur), "Verkoopboek - betalingen"));
+                ReportsSet.Add(new ReportInfo<Facturen_BetalingenFilterForm, FacturenBetalingenRapport>(typeof(AankoopFactuur), "Aankoopboek - betalingen"));
+                ReportsSet.Add(new ReportInfo<GrootboekRekeningAantallenFilterForm, Aantal_Gedetailleerd>(typeof(AankoopFactuur), "Aankoopboek - Aantallen"));
+                ReportsSet.Add(new ReportInfo<GrootboekRekeningAantallenFilterForm, Aantal_Gedetailleerd>(typeof(VerkoopFactuur), "Verkoopboek - Aantallen"));
+                ReportsSet.Add(new ReportInfo<InvesteringFilterForm, Investering_Afschrijving>(typeof(AankoopFactuur), "Investering - Afschrijvingen"));
+
+                ReportsSet.Add(new ReportInfo<FinancieelDagboek_GedetailleerdFilterForm, Financieeldagboek_Gedetailleerd>(typeof(FinancieleBoeking), "Financieel dagboek - gedetailleerd"));
+                // This caption is also registered for FinancieleBoeking. The menus here list by
+                // type, so only the FinancieleBoeking entry appears in the financial journal menu.
+                ReportsSet.Add(new ReportInfo<FinancieelDagboek2_GedetailleerdFilterForm, Financieeldagboek_Gedetailleerd>(typeof(FinancieleBoekingAfschrift), "Financieel dagboek - gedetailleerd"));
+                ReportsSet.Add(new ReportInfo<DiversDagboek_GedetailleerdFilterForm, Diversdagboek_Gedetailleerd>(typeof(DiverseBoeking), "Divers dagboek - gedetailleerd"));
+                ReportsSet.Add(new ReportInfo<FinancieelDagboek_GecentraliseerdFilterForm, Dagboek_Gecentraliseerd>(typeof(FinancieleBoeking), "Financieel dagboek - gecentraliseerd"));
+                ReportsSet.Add(new ReportInfo<FinancieelDagboek2_GecentraliseerdFilterForm, Dagboek_Gecentraliseerd>(typeof(FinancieleBoekingAfschrift), "Financieel dagboek - gecentraliseerd"));
+                ReportsSet.Add(new ReportInfo<DiversDagboek_GecentraliseerdFilterForm, Dagboek_Gecentraliseerd>(typeof(DiverseBoeking), "Divers dagboek - gecentraliseerd"));
+                ReportsSet.Add(new ReportInfo<GrootboekFilterForm, Grootboek>(typeof(Rekening), "Grootboek"));
+                ReportsSet.Add(new ReportInfo<Proef_en_SaldiBalansFilterForm1, SaldiBalans>(typeof(Rekening), "Saldibalans"));
+                ReportsSet.Add(new ReportInfo<Proef_en_SaldiBalansFilterForm2, SaldiBalans2>(typeof(Rekening), "Saldibalans over 2 boekjaren"));
+                ReportsSet.Add(new ReportInfo<Proef_en_SaldiBalansFilterForm, ProefEnSaldiBalans>(typeof(Rekening), "Proef- en saldibalans"));
+                ReportsSet.Add(new ReportInfo<ResultatenrekeningFilterForm, Resultatenrekening>(typeof(Rekening), "Resultatenrekening"));
+                ReportsSet.Add(new ReportInfo<NacalculatieFilterForm, Nacalculatie>(typeof(Rekening), "Nacalculatie per kostenplaats"));
+                ReportsSet.Add(new ReportInfo<VerkoopsAnalyseFilterForm, RekeningAnalyse>(typeof(Rekening), "Verkoopsanalyse"));
+                ReportsSet.Add(new ReportInfo<KostenAnalyseFilterForm, RekeningAnalyse>(typeof(Rekening), "Aankoop- en kostenanalyse"));
+                ReportsSet.Add(new ReportInfo<MaandomzettenFilterForm, MaandomzettenCompared>(typeof(Rekening), "Maandomzetten"));
+                ReportsSet.Add(new ReportInfo<FinancieleBarometerFilterForm, FinancieleBarometer>(typeof(Rekening), "Financiële barometer"));
+                ReportsSet.Add(new ReportInfo<EindbalansFilterForm, Eindbalans>(typeof(Rekening), "Eindbalans"));
+                ReportsSet.Add(new ReportInfo<ProjectFilterForm, ProjectGedetailleerd>(typeof(Rekening), "Nacalculatie per project"));
+            }
+
+            // Each Show method first removes the buttons from its previous run, so calling
+            // InitReports again replaces the quick-entry buttons instead of duplicating them.
+            ShowAankoopDagboeken();
+            ShowVerkoopDagboeken();
+            ShowDagboekDagontvangsten();
+            ShowDiverseDagboeken();
+            ShowFinancieleDagboeken();
+        }
+
+        #region EventHandlers
+
+        void barButtonItemVerkoopFactuur_ItemClick(object sender, ItemClickEventArgs e)
+        {
+            new AddFormCommand(new VerkoopFactuurOverview()).Execute();
+        }
+
+        void barButtonItemGrootboek_ItemClick(object sender, ItemClickEventArgs e)
+        {
+        }
+
+        void barButtonItemAankoopFactuur_ItemClick(object sender, ItemClickEventArgs e)
+        {
+            new AddFormCommand(new AankoopFactuurOverview()).Execute();
+        }
+
+        void investeringBarButtonItem_ItemClick(object sender, ItemClickEventArgs e)
+        {
+            new AddFormCommand(new InvesteringOverview()).Execute();
+        }
+
+        void diverseBoekingBarButtonItem_ItemClick(object sender, ItemClickEventArgs e)
+        {
+            new AddFormCommand(new DiverseBoekingOverView()).Execute();
+        }
+
+        void afpuntenAlgemeneRekeningenBarButtonItem_ItemClick(object sender, ItemClickEventArgs e)
+        {
+            new AddFormCommand(new AfpuntenAlgemeneRekeningen()).Execute();
+        }
+
+        void saldiKlantenBarButtonItem_ItemClick(object sender, ItemClickEventArgs e)
+        {
+            new AddFormCommand(new SaldiKlantenOverview()).Execute();
+        }
+
+        void saldiLeveranciersBarButtonItem_ItemClick(object sender, ItemClickEventArgs e)
+        {
+            new AddFormCommand(new SaldiLeveranciersOverview()).Execute();
+        }
+
+        void dagontvangstenBarButtonItem_ItemClick(object sender, ItemClickEventArgs e)
+        {
+            new AddFormCommand(new DagontvangstenOverview()).Execute();
+        }
+
+        void SetVerkoopboekRapporten()
+        {
+            // Cleared first so a repeated InitMenus does not list the same report twice. The other
+            // Set methods do the same.
+            verkoopboekRapportenPopupMenu.ClearLinks();
+
+            foreach (var item in ReportsSet.GetReportInfo(typeof(VerkoopFactuur)))
+            {
+                verkoopboekRapportenPopupMenu.AddMenuItem(item, verkoopboekRapportenPopupMenu_ItemClick);
+            }
+        }
+
+        void SetAankoopboekRapporten()
+        {
+            aankoopboekRapportenPopupMenu.ClearLinks();
+
+            foreach (var item in ReportsSet.GetReportInfo(typeof(AankoopFactuur)))
+            {
+                aankoopboekRapportenPopupMenu.AddMenuItem(item, aankoopboekRapportenPopupMenu_ItemClick);
+            }
+        }
+
+        void SetFinancieelDagboekRapporten()
+        {
+            financieelDagboekRapportenPopupMenu.ClearLinks();
+
+            foreach (var item in ReportsSet.GetReportInfo(typeof(FinancieleBoeking)))
+            {
+                financieelDagboekRapportenPopupMenu.AddMenuItem(item, financieelDagboekRapportenPopupMenu_ItemClick);
+            }
+        }
+
+        void SetDiversDagboekRapporten()
+        {
+            diversDagboekRapportenPopupMenu.ClearLinks();
+
+            foreach (var item in ReportsSet.GetReportInfo(typeof(DiverseBoeking)))
+            {
+                diversDagboekRapportenPopupMenu.AddMenuItem(item, diversDagboekRapportenPopupMenu_ItemClick);
+            }
+        }
+
+        void SetGrootboekRekeningRapporten()
+        {
+            grootboekRekeningRapportenPopupMenu.ClearLinks();
+
+            foreach (var item in ReportsSet.GetReportInfo(typeof(Rekening)))
+            {
+                grootboekRekeningRapportenPopupMenu.AddMenuItem(item, grootboekRekeningRapportenRapportenPopupMenu_ItemClick);
+            }
+        }
+
+        /// <summary>
+        /// The clicked item's Tag is read as the report info. If it is not one, null is passed on
+        /// and AddFilterForm catches the resulting exception.
+        /// </summary>
+        void verkoopboekRapportenPopupMenu_ItemClick(object sender, ItemClickEventArgs e)
+        {
+            AddFilterForm(e.Item.Tag as IReportInfo<FilterForm, XtraReport>);
+        }
+
+        void aankoopboekRapportenPopupMenu_ItemClick(object sender, ItemClickEventArgs e)
+        {
+            AddFilterForm(e.Item.Tag as IReportInfo<FilterForm, XtraReport>);
+        }
+
+        void financieelDagboekRapportenPopupMenu_ItemClick(object sender, ItemClickEventArgs e)
+        {
+            AddFilterForm(e.Item.Tag as IReportInfo<FilterForm, XtraReport>);
+        }
+
+        void diversDagboekRapportenPopupMenu_ItemClick(object sender, ItemClickEventArgs e)
+        {
+            AddFilterForm(e.Item.Tag as IReportInfo<FilterForm, XtraReport>);
+        }
+
+        void grootboekRekeningRapportenRapportenPopupMenu_ItemClick(object sender, ItemClickEventArgs e)
+        {
+            AddFilterForm(e.Item.Tag as IReportInfo<FilterForm, XtraReport>);
+        }
+
+        /// <summary>
+        /// Any failure while creating or showing the filter form is logged and handled here instead
+        /// of escaping the click handler.
+        /// </summary>
+        void AddFilterForm(IReportInfo<FilterForm, XtraReport> info)
+        {
+            try
+            {
+                new AddFormCommand(info.NewFilterForm()).Execute();
+            }
+            catch (Exception ex)
+            {
+                LogHelper.HandleException(ex, true);
+            }
+        }
+        void creditTransferBarButtonItem_ItemClick(object sender, ItemClickEventArgs e)
+        {
+            new AddFormCommand(new CreditTransferOverview()).Execute();
+        }
+
+        /// <summary>
+        /// Rebuilds one quick-entry button per sales journal returned by the repository. Buttons
+        /// take consecutive Ids from 1000 in list order.
+        /// </summary>
+        void ShowVerkoopDagboeken()
+        {
+            BaseRepository repo = new BaseRepository();
+            bool toAdd = false;
+            int firstId = 1000;
+            // Removes as many buttons as the previous run created, starting at 1000. The new
+            // buttons reuse those Ids, so leaving the old ones would give two items the same Id.
+            // On the first run the list is empty and nothing is removed.
+            foreach (var item in verkoopDagboeken)
+            {
+                var oldItem = ribbonControl1.Items.FindById(firstId++);
+                ribbonControl1.Items.Remove(oldItem);
+                // A non-empty previous list means the ribbon was already merged into the host, so
+                // new buttons must also be added to the host ribbon directly.
+                toAdd = true;
+            }
+            var list = repo.GetDagboek_WhereDagboekRolAndGenummerd(DagboekRollen.Verkoopdagboek);
+            firstId = 1000;
+            foreach (var item in list)
+            {
+                var button = new BarButtonItem();
+                button.Glyph = barButtonItemVerkoopFactuur.Glyph;
+                var caption = item.Dagboek1.TrimEnd();
+                button.Caption = "Verkoopboek (" + caption + ")";
+                // For example, the third journal in the list gets Id 1002 and maps back to index
+                // 2.
+                button.Id = firstId++;
+                ribbonControl1.Items.Add(button);
+                button.ItemClick += verkoopDagboekBarbutton_ItemClick;
+                vRibbonPageGroup.ItemLinks.Add(button);
+                if (toAdd)
+                {
+                    UIhost.MainRibbon.AddBarItem(button, vRibbonPageGroup); ;
+                }
+            }
+
+            // Replaced only after the buttons exist, so each button's index points at the journal
+            // it was built for.
+            verkoopDagboeken = list;
+        }
+
+        /// <summary>
+        /// Same rebuild scheme as the sales buttons, with Ids from 5000. The list always holds
+        /// exactly one journal.
+        /// </summary>
+        void ShowDagboekDagontvangsten()
+        {
+            BaseRepository repo = new BaseRepository();
+            bool toAdd = false;
+            int firstId = 5000;
+            foreach (var item in dagontvangstenDagboeken)
+            {
+                var oldItem = ribbonControl1.Items.FindById(firstId++);
+                ribbonControl1.Items.Remove(oldItem);
+                toAdd = true;
+            }
+            var dagontvangstenDagboek = repo.GetDagboek_Dagontvangsten();
+            // Wrapped in a list so the removal loop on the next run removes exactly one button.
+            var list = new List<Dagboek>() { dagontvangstenDagboek };
+            firstId = 5000;
+            foreach (var item in list)
+            {
+                var button = new BarButtonItem();
+                button.Glyph = dagontvangstenBarButtonItem.Glyph;
+                var caption = item.Dagboek1;
+                button.Caption = caption;
+                button.Id = firstId++;
+                ribbonControl1.Items.Add(button);
+                button.ItemClick += dagboekDagontvangstenBarbutton_ItemClick;
+                vRibbonPageGroup.ItemLinks.Add(button);
+                if (toAdd)
+                {
+                    UIhost.MainRibbon.AddBarItem(button, vRibbonPageGroup); ;
+                }
+            }
+
+            dagontvangstenDagboeken = list;
+        }
+
+        void ShowAankoopDagboeken()
+        {
+            BaseRepository repo = new BaseRepository();
+            int firstId = 2000;
+            foreach (var item in aankoopDagboeken)
+            {
+                var oldItem = ribbonControl1.Items.FindById(firstId++);
+                ribbonControl1.Items.Remove(oldItem);
+            }
+        }
+        void ShowDiverseDagboeken()
+        {
+            BaseRepository repo = new BaseRepository();
+            bool toAdd = false;
+            int firstId = 4000;
+            foreach (var item in diverseDagboeken)
+            {
+                var oldItem = ribbonControl1.Items.FindById(firstId++);
+                ribbonControl1.Items.Remove(oldItem);
+                toAdd = true;
+            }
+            var list = repo.GetDagboek_WhereDagboekRol(DagboekRollen.Diversdagboek).ToList();
+            firstId = 4000;
+            foreach (var item in list)
+            {
+                var button = new BarButtonItem();
+                button.Glyph = barButtonItemDiverseBoeking.Glyph;
+                var caption = item.Dagboek1.TrimEnd();
+                button.Caption = "Divers dagboek (" + caption + ")";
+                button.Id = firstId++;
+                ribbonControl1.Items.Add(button);
+                button.ItemClick += diversDagboekBarbutton_ItemClick;
+                dRibbonPageGroup.ItemLinks.Add(button);
+
+                if (toAdd)
+                {
+                    UIhost.MainRibbon.AddBarItem(button, dRibbonPageGroup); ;
+                }
+            }
+
+            diverseDagboeken = list;
+        }
+
+        void ShowFinancieleDagboeken()
+        {
+            BaseRepository repo = new BaseRepository();
+            bool toAdd = false;
+            int firstId = 3000;
+            foreach (var item in financieleDagboeken)
+            {
+                var oldItem = ribbonControl1.Items.FindById(firstId++);
+                ribbonControl1.Items.Remove(oldItem);
+                toAdd = true;
+            }
+            var list = repo.GetDagboek_WhereDagboekRol(DagboekRollen.Financieeldagboek).ToList();
+            firstId = 3000;
+            foreach (var item in list)
+            {
+                var button = new BarButtonItem();
+                button.Glyph = barButtonItemFinancieleBoekingAfschrift.Glyph;
+                button.Caption = item.Dagboek1;
+                button.Id = firstId++;
+                ribbonControl1.Items.Add(button);
+                button.ItemClick += financieelDagboekBarbutton_ItemClick;
+                fRibbonPageGroup.ItemLinks.Add(button);
+
+                if (toAdd)
+                {
+                    UIhost.MainRibbon.AddBarItem(button, fRibbonPageGroup);
+                }
+            }
+
+            financieleDagboeken = list;
+        }
+
+
+        /// <summary>
+        /// The index comes from the Id assigned in ShowVerkoopDagboeken. For example, Id 1002 gives
+        /// 1002 - 1000 = 2.
+        /// </summary>
+        void verkoopDagboekBarbutton_ItemClick(object sender, ItemClickEventArgs e)
+        {
+            var index = e.Item.Id - 1000;
+            VerkoopFactuurEditFormHelper.Execute(verkoopDagboeken[index]);
+        }
+
+        /// <summary>
+        /// There is only one daily-receipts journal, so the button's Id is not needed.
+        /// </summary>
+        void dagboekDagontvangstenBarbutton_ItemClick(object sender, ItemClickEventArgs e)
+        {
+            DagontvangstEditFormHelper.Execute();
+        }
+
+        void aankoopDagboekBarbutton_ItemClick(object sender, ItemClickEventArgs e)
+        {
+            var index = e.Item.Id - 2000;
+            AankoopFactuurEditFormHelper.Execute(aankoopDagboeken[index]);
+        }
+        void diversDagboekBarbutton_ItemClick(object sender, ItemClickEventArgs e)
+        {
+            var index = e.Item.Id - 4000;
+            DiverseBoekingEditFormHelper.Execute(diverseDagboeken[index]);
+        }
+
+        void financieelDagboekBarbutton_ItemClick(object sender, ItemClickEventArgs e)
+        {
+            var index = e.Item.Id - 3000;
+            FinancieleBoekingHelper.Execute(financieleDagboeken[index]);
+        }
+
+        void intraListingBarButtonItem_ItemClick(object sender, ItemClickEventArgs e)
+        {
+            new AddFormCommand(new IntraListingSelectForm()).Execute();
+        }
+
+        void btwAangifteBarButtonItem_ItemClick(object sender, ItemClickEventArgs e)
+        {
+            new AddFormCommand(new BTWaangifteSelectForm()).Execute();
+        }
+
+        /// <summary>
+        /// Both BTWaangifte and BTWintralisting are imported and define forms with these names, so
+        /// the namespace prefix picks the right one. "Manueel" sets Alle, while "Automatisch"
+        /// clears it on a different form.
+        /// </summary>
+        void selectAlleBarButtonItem_ItemClick(object sender, ItemClickEventArgs e)
+        {
+            new AddFormCommand(new BTWaangifte.BTWDossierSelectForm() { Alle = true }).Execute();
+        }
+
+        void selectGebruikerBarButtonItem_ItemClick(object sender, ItemClickEventArgs e)
+        {
+            new AddFormCommand(new BTWaangifte.BTWSelectForm() { Alle = false }).Execute();
+        }
+
+        void selectAlleBarButtonItem2_ItemClick(object sender, ItemClickEventArgs e)
+        {
+            new AddFormCommand(new BTWintralisting.BTWDossierSelectForm() { Alle = true }).Execute();
+        }
+
+        void selectGebruikerBarButtonItem2_ItemClick(object sender, ItemClickEventArgs e)
+        {
+            new AddFormCommand(new BTWintralisting.BTWSelectForm() { Alle = false }).Execute();
+        }
+
+        void exportJaarrekeningBarButtonItem_ItemClick(object sender, ItemClickEventArgs e)
+        {
+            new AddFormCommand(new ExportJaarrekeningForm()).Execute();
+        }
+
+        void projectBarButtonItem_ItemClick(object sender, ItemClickEventArgs e)
+        {
+            new AddFormCommand(new ProjectOverview()).Execute();
+        }
+
+        #endregion EventHandlers
+    }
+}

@@ -1,0 +1,10 @@
+namespace Dordarel.NET.Common
+{
+	public class FirmaRekeningenOverviewParameters : BaseOverviewParameters, IOverviewParameters
+	{
+		/// <summary>
+		/// Nullable, so an unset FirmaID is null rather than 0.
+		/// </summary>
+		public int? FirmaID { get; set; }
+	}
+}

@@ -1,0 +1,18 @@
+using Dordarel.NET.Common;
+using Dordarel.NET.Domain;
+using Dordarel.NET.Dossier.Parameters;
+using Dordarel.NET.Dossier.ReportVM;
+using Dordarel.NET.Dossier.ReportVM.Histogram;
+
+namespace Dordarel.NET.DataLayer.Dossier
+{
+    public class InstellingRepositoryTransient : InstellingBaseRepository
+    {
+        /// <summary>
+        /// Same repository logic, built on the transient context instead of the scoped one.
+        /// </summary>
+        public InstellingRepositoryTransient(IDossierContextTransient context) : base(context)
+        {
+        }
+    }
+}

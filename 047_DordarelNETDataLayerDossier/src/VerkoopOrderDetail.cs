@@ -1,0 +1,4 @@
+namespace Dordarel.NET.DataLayer.Dossier {
+    public class VerkoopOrderDetail : OrderDetail {
+    }
+}

@@ -1,0 +1,54 @@
+using System;
+using System.ComponentModel.DataAnnotations.Schema;
+
+namespace Dordarel.NET.DataLayer.Dossier {
+    /// <summary>
+    /// Joins each posting (suffix 1) to a matching counter-booking (suffix 2). The suffix-2 fields
+    /// are nullable because a posting may have no match.
+    /// </summary>
+    public class vw_Rekening_Klanten_Leveranciers {
+        public int GrootboekRekeningId { get; set; }
+        public byte DagboekRol { get; set; }
+        public string Dagboek1 { get; set; }
+        public string DocumentType_Code { get; set; }
+        public DateTime? Boekmaand1 { get; set; }
+        public DateTime Datum1 { get; set; }
+        public int? Nummer1 { get; set; }
+        public decimal BedragSigned1 { get; set; }
+        public int FirmaId { get; set; }
+        public string Firma_Naam { get; set; }
+        public string Firma_SortNaam { get; set; }
+        public int Firma_Nummer { get; set; }
+        public string Info1 { get; set; }
+        public DateTime? Vervaldag { get; set; }
+        public bool Openstaand { get; set; }
+        public string Referentie { get; set; }
+        public byte ReferentieType { get; set; }
+        public int? Boekjaar1 { get; set; }
+        public string Naam { get; set; }
+        public string Telefoon { get; set; }
+        public string GSM { get; set; }
+        public string Email { get; set; }
+        public string Fax { get; set; }
+        public string IBAN { get; set; }
+        public string Dagboek2 { get; set; }
+        public int? Nummer2 { get; set; }
+        public DateTime? Boekmaand2 { get; set; }
+        public DateTime? Datum2 { get; set; }
+        public decimal? BedragSigned2 { get; set; }
+        public string Info2 { get; set; }
+        public int? Boekjaar2 { get; set; }
+        public int Betalingstermijn { get; set; }
+        public string BetalingsVoorwaarde { get; set; }
+        public string Firma_Info { get; set; }
+        public int GrootboekRekeningDetailId { get; set; }
+        /// <summary>
+        /// index and Saldo are not in the view; they are filled in memory, for example as a running
+        /// balance.
+        /// </summary>
+        [NotMapped]
+        public int index { get; set; }
+        [NotMapped]
+        public decimal Saldo { get; set; }
+    }
+}

@@ -1,0 +1,5 @@
+public interface IPartyType
+{
+    PartyType Party { get; set; }
+    CustomerAssignedAccountIDType CustomerAssignedAccountID { get; set; }
+}
