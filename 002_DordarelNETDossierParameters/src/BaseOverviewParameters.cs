@@ -7,5 +7,6 @@ namespace Dordarel.NET.Dossier.Parameters
     {
         public PageInfo PageInfo { get; set; } = null!;
         public int MaxRows { get; set; }
+        public SortInfo SortInfo { get; set; }
     }
 }

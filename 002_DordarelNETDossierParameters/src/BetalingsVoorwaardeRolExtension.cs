@@ -9,7 +9,7 @@ namespace Dordarel.NET.Dossier.Parameters
         /// Finds the enum member whose Description attribute, or its plain name when it has none,
         /// matches exactly and case-sensitively.
         /// </summary>
-        public static BetalingsVoorwaardeRol GetBetalingsVoorwaardeRol(string? CompareTo)
+        public static BetalingsVoorwaardeRol GetBetalingsVoorwaardeRol(this string? CompareTo)
         {
             Type type = typeof(BetalingsVoorwaardeRol);
             foreach (var item in Enum.GetValues(type))

@@ -1,4 +1,3 @@
-using Dordarel.NET.Domain.Parameters.Base;
 
 namespace Dordarel.NET.Dossier.Parameters
 {

@@ -12,6 +12,8 @@ namespace Dordarel.NET.Dossier.Parameters
         /// </summary>
         PageInfo PageInfo { get; set; }
 
+        SortInfo SortInfo { get; set; }
+
         /// <summary>
         /// Default is 0 waardoor initiele waarde uit Person.DefaultMaxRows wordt genomen. Zie later
         /// </summary>

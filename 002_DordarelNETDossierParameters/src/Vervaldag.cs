@@ -1,4 +1,3 @@
-using Dordarel.NET.Domain.Parameters.Base;
 using System;
 
 namespace Dordarel.NET.Dossier.Parameters

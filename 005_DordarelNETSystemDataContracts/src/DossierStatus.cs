@@ -1,7 +1,7 @@
 namespace Dordarel.NET.SystemDataContracts
 {
     /// <summary>
-    /// Members have no explicit values, so they take 0 to 5 in declaration order. Inserting a
+    /// Members have no explicit values, so they take 0 to 7 in declaration order. Inserting a
     /// member shifts the value of every member after it.
     /// </summary>
     public enum DossierStatus
@@ -11,6 +11,8 @@ namespace Dordarel.NET.SystemDataContracts
         Ready,
         Invalid,
         Updating,
-        RequestAccepted
+        RequestAccepted,
+        Created,
+        Repairing
     }
 }

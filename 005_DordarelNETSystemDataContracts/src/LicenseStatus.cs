@@ -10,6 +10,11 @@ namespace Dordarel.NET.SystemDataContracts
         Expired = 2,
         NearToExpire = 3,
         Licensed= 4,
+        GeenLicentie = None,
+        Onbekend = Tampered,
+        Verlopen = Expired,
+        BijnaVerlopen = NearToExpire,
+        Betaald = Licensed,
     }
 
 

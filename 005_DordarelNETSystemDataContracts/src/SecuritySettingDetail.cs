@@ -21,7 +21,7 @@ namespace Dordarel.NET.SystemDataContracts
         /// Used for deserialization. It stores the flags exactly as received, with no licence
         /// masking.
         /// </summary>
-        [JsonConstructor]
+        [JsonConstructor, Newtonsoft.Json.JsonConstructor]
         public SecuritySettingDetail(int securityCategory, bool select, bool insert, bool update, bool delete)
         {
             SecurityCategory = securityCategory;

@@ -4,7 +4,6 @@ namespace Dordarel.NET.DataLayer.Dossier
     using System;
 	using System.ComponentModel.DataAnnotations.Schema;
 	using DevExpress.XtraEditors.DXErrorProvider;
-	using static Dordarel.NET.DataLayer.Dossier.ModelHelper;
     using Dordarel.NET.Common;
 
     /// <summary>

@@ -1,7 +1,6 @@
 namespace Dordarel.NET.DataLayer.Dossier {
     using System.ComponentModel.DataAnnotations.Schema;
     using Dordarel.NET.Common;
-    using Dordarel.NET.Constants;
     using Dordarel.NET.Domain.Interfaces;
 
     // Design POCO implementation
@@ -9,7 +8,6 @@ namespace Dordarel.NET.DataLayer.Dossier {
     using System.Collections.ObjectModel;
     using System.Linq;
     using DevExpress.XtraEditors.DXErrorProvider;
-	using static ModelHelper;
 
 	/// <summary>
 	/// Abstract base for invoices, built on GrootboekRekening. It adds due date, discount,

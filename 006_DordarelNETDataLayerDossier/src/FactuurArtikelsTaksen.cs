@@ -5,7 +5,7 @@ namespace Dordarel.NET.DataLayer.Dossier
     /// <summary>
     /// Levy amount per invoice line and levy role.
     /// </summary>
-    public class FactuurArtikelsTaksen : IPocoWithKey, Dordarel.NET.Common.ITaksen
+    public class FactuurArtikelsTaksen : IPocoWithKey, Dordarel.NET.Dossier.Parameters.ITaksen
     {
         /// <summary>
         /// Composite key, so a line holds at most one row per TaksRolId.

@@ -75,11 +75,11 @@ namespace Dordarel.NET.DataLayer.Dossier
         public byte? FinancieleKortingType { get; set; }
         #region NotMapped Members
         [NotMapped]
-        public Dordarel.NET.Common.FinancieleKortingTypeRol FinancieleKortingType1
+        public Dordarel.NET.Dossier.Parameters.FinancieleKortingTypeRol FinancieleKortingType1
         {
             // A stored null reads as Neto. The setter casts to byte, so enum values must fit
             // 0–255.
-            get => FinancieleKortingType != null ? (Dordarel.NET.Common.FinancieleKortingTypeRol)FinancieleKortingType : Dordarel.NET.Common.FinancieleKortingTypeRol.Neto;
+            get => FinancieleKortingType != null ? (Dordarel.NET.Dossier.Parameters.FinancieleKortingTypeRol)FinancieleKortingType : Dordarel.NET.Dossier.Parameters.FinancieleKortingTypeRol.Neto;
             set => FinancieleKortingType = (byte)value;
         }
 

@@ -1,4 +1,5 @@
 using System.Collections.ObjectModel;
+using Dordarel.NET.Domain.Interfaces;
 
 namespace Dordarel.NET.DataLayer.Dossier;
 

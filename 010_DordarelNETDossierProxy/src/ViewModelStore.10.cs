@@ -96,4 +96,9 @@ public partial class ViewModelStore
         return await GetDagboeken(new DagboekOverviewParameters()
             { DagboekRol = (byte)dagboekRol, IsGenummerd = true });
     }
+
+    public static async Task<BindingList<DagboekOverviewVM>?> GetDagboeken(Func<DagboekOverviewVM, bool> predicate)
+    {
+        return new BindingList<DagboekOverviewVM>((await GetDagboeken()).Where(predicate).ToList());
+    }
 }

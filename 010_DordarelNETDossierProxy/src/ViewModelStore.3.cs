@@ -3,7 +3,6 @@ using Dordarel.NET.Common;
 using Dordarel.NET.Dossier.Parameters;
 using Dordarel.NET.Dossier.Proxy.Requests;
 using Dordarel.NET.Dossier.WebApi.ViewModels;
-using Dordarel.NET.System.Proxy;
 
 namespace Dordarel.NET.Dossier.Proxy;
 
@@ -25,7 +24,7 @@ public partial class ViewModelStore
         return
             briefhoofdingen.Where(i => 
                 i.Dagboek1 == null? false:
-                (DagboekRollen)i.Dagboek1.DagboekRol1!.DagboekRolId == dagboekRollen)
+                (DagboekRollen)i.DagBoekRol == dagboekRollen)
             .ToList();
     }
 

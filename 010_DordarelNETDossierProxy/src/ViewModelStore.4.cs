@@ -193,25 +193,6 @@ namespace Dordarel.NET.Dossier.Proxy
         }
 
         /// <summary>
-        /// Asks the service for one journal role and bypasses the shared cache, so the result can
-        /// differ from a filter over GetDagboeken.
-        /// </summary>
-        public static async Task<BindingList<DagboekOverviewVM>?> GetDagboeken(DagboekRollen dagboekrol)
-        {
-            try
-            {
-                DagboekOverviewParameters args = new DagboekOverviewParameters
-                {
-                    DagboekRol = (byte)dagboekrol
-                };
-                ItemsWrapper<DagboekOverviewVM> itemswrapper = await DagboekRequests.Instance.Get(args);
-                return new BindingList<DagboekOverviewVM>(itemswrapper.Items);
-            }
-            catch (Exception) { }
-            return null;
-        }
-
-        /// <summary>
         /// Returns only receipt-role journals whose code starts with the trimmed prefix; for
         /// example "DAGONT2" matches. On failure it returns whatever was collected so far, never
         /// null.

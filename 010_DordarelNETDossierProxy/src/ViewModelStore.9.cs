@@ -3,7 +3,6 @@ using Dordarel.NET.Dossier.Parameters;
 using Dordarel.NET.Dossier.Parameters.DataContracts;
 using Dordarel.NET.Dossier.Proxy.Requests;
 using Dordarel.NET.Dossier.WebApi.ViewModels;
-using Dordarel.NET.Plugin;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
@@ -15,7 +14,6 @@ namespace Dordarel.NET.Dossier.Proxy;
 
 public partial class ViewModelStore
 {
-    private static InstellingOverviewVM InstellingOverviewVM { get; set; }
 
     public static bool CacheAankoopDocumentTypeOrder { get; set; } = true;
     private static bool IsInitializedAankoopDocumentTypeOrder = false;

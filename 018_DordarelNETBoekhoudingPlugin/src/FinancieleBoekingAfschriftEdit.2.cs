@@ -12,7 +12,7 @@ using Dordarel.NET.Common.DataTransferObjects;
 using Dordarel.NET.DataLayer.Dossier;
 using Dordarel.NET.Dossier.Proxy;
 using Dordarel.NET.Logging;
-using Dordarel.NET.PluginHost;
+using Dordarel.NET.Plugin;
 using System;
 using System.ComponentModel.DataAnnotations;
 using System.Linq;

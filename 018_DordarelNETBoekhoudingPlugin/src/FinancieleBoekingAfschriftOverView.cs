@@ -15,7 +15,7 @@ using Dordarel.NET.Common;
 using Dordarel.NET.Dossier.Proxy;
 using Dordarel.NET.Dossier.WebApi.ViewModels;
 using Dordarel.NET.Plugin.Command;
-using Dordarel.NET.PluginHost;
+using Dordarel.NET.Plugin;
 using Dordarel.NET.Settings;
 using System;
 using System.Collections.Generic;

@@ -3,7 +3,7 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraLayout.Helpers;
 using Dordarel.NET.Common;
 using Dordarel.NET.DataLayer.Dossier;
-using Dordarel.NET.PluginHost;
+using Dordarel.NET.Plugin;
 using System;
 using System.Windows.Forms;
 

@@ -2,7 +2,7 @@ using DevExpress.XtraEditors;
 using Dordarel.NET.BasicForms;
 using Dordarel.NET.Business.Edit;
 using Dordarel.NET.DataLayer.Dossier;
-using Dordarel.NET.PluginHost;
+using Dordarel.NET.Plugin;
 using System;
 using System.Windows.Forms;
 

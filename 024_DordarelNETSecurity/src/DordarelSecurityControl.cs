@@ -157,6 +157,12 @@ namespace Dordarel.NET.Security
             EnsureControlSecurityInfoExists(control).Module = value;
         }
 
+        /// <summary>
+        /// Older screens tag with the licence library's module; both enums share the member names.
+        /// </summary>
+        public void SetModule(Component control, Dordarel.NET.License.DordarelModule value) =>
+            SetModule(control, (DordarelModule)Enum.Parse(typeof(DordarelModule), value.ToString()));
+
         [DefaultValue(true)]
         [Category("Valsavan-e Security")]
         [Description("ReadOnlyOnLevel")]

@@ -22,7 +22,7 @@ using Dordarel.NET.DataLayer.BlobStorage;
 using Dordarel.NET.Domain.Enums;
 using Dordarel.NET.Domain.Models;
 using Dordarel.NET.Logging.Performance;
-using Dordarel.NET.PluginHost;
+using Dordarel.NET.Plugin;
 using Dordarel.NET.Reports.ReportDesigner;
 using Dordarel.NET.UBL.Out;
 using Dordarel.NET.Dossier.Proxy.DataAccess;

@@ -1,6 +1,5 @@
 using System;
 using System.ComponentModel.DataAnnotations;
-using Dordarel.NET.Dossier.Common;
 
 namespace Dordarel.NET.Dossier.ReportViewModels
 {

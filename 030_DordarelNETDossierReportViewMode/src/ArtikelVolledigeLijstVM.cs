@@ -1,4 +1,3 @@
-using Dordarel.NET.Dossier.Common;
 using System.Collections.Generic;
 using System.ComponentModel;
 

@@ -1,4 +1,4 @@
-using Dordarel.NET.Common;
+using Dordarel.NET.Dossier.Parameters;
 using System;
 
 namespace Dordarel.NET.Dossier.ReportViewModels

@@ -1,5 +1,4 @@
 using Dordarel.NET.Common;
-using Dordarel.NET.Dossier.BaseClasses;
 using System.Collections.Generic;
 using System.ComponentModel.DataAnnotations;
 using System.Text.Json.Serialization;

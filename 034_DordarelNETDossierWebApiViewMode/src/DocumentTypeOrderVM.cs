@@ -1,3 +1,4 @@
+using Dordarel.NET.Common;
 namespace Dordarel.NET.Dossier.WebApi.ViewModels
 {
 	public class DocumentTypeOrderVM : DocumentTypeOrderOverviewVM, IModelErrorInfo

@@ -1,3 +1,4 @@
+using Dordarel.NET.Common;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel.DataAnnotations;

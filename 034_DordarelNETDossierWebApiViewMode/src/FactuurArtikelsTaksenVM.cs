@@ -1,3 +1,5 @@
+using Dordarel.NET.Dossier.Parameters;
+
 namespace Dordarel.NET.Dossier.WebApi.ViewModels
 {
 	public class FactuurArtikelsTaksenVM :  ITaksen

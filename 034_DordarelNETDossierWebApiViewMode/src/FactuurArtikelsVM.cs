@@ -2,7 +2,6 @@ using System.ComponentModel;
 using System.Text.Json.Serialization;
 using System.ComponentModel.DataAnnotations;
 using Dordarel.NET.Common;
-using Dordarel.NET.Dossier.BaseClasses;
 using Dordarel.NET.Dossier.Parameters;
 
 namespace Dordarel.NET.Dossier.WebApi.ViewModels

@@ -127,15 +127,15 @@ public class InstellingOverviewVM : IOverviewVM
 
     public FinancieleKortingTypeRol FinancieleKortingType1
     {
-        // Null reads as OnFinancieelePercent, not as the enum's zero value.
-        get => (FinancieleKortingTypeRol?)FinancieleKortingType ?? FinancieleKortingTypeRol.OnFinancieelePercent;
+        // Null reads as Kredietbeperking, not as the enum's zero value.
+        get => (FinancieleKortingTypeRol?)FinancieleKortingType ?? FinancieleKortingTypeRol.Kredietbeperking;
         set => FinancieleKortingType = (byte?)value;
     }
 
     public KortingberekeningRol Kortingberekening1
     {
-        // Null reads as Winstrekenstappen.
-        get => (KortingberekeningRol?)Kortingberekening ?? KortingberekeningRol.Winstrekenstappen;
+        // Null reads as OpVerkoopprijs.
+        get => (KortingberekeningRol?)Kortingberekening ?? KortingberekeningRol.OpVerkoopprijs;
         set => Kortingberekening = (byte?)value;
     }
     

@@ -28,7 +28,7 @@ namespace Dordarel.NET.Dossier.WebApi.ViewModels
                     // passes.
                     if (string.IsNullOrEmpty(instance.Code))
                     {
-                        return new RxErrorInfo("Code invullen", CommonError.MissingField);
+                        return new RxErrorInfo("Code invullen", RxErrorType.Critical);
                     }
                 }
 
@@ -36,7 +36,7 @@ namespace Dordarel.NET.Dossier.WebApi.ViewModels
                 {
                     if (string.IsNullOrEmpty(instance.Omschrijving))
                     {
-                        return new RxErrorInfo("Omschrijving invullen", CommonError.MissingField);
+                        return new RxErrorInfo("Omschrijving invullen", RxErrorType.Critical);
                     }
                 }
 

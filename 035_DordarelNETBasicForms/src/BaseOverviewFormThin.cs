@@ -13,8 +13,6 @@ using DevExpress.XtraEditors;
 using Dordarel.NET.Business.Edit;
 using Dordarel.NET.Dossier.WebApi.ViewModels;
 using Dordarel.NET.BasicForms.Controls;
-using Dordarel.NET.BasicForms.Forms;
-using Dordarel.NET.BasicForms.Helper;
 using Dordarel.NET.BusinessServices.EditHelper;
 using Dordarel.NET.Common.Helpers;
 using Dordarel.NET.Logging;

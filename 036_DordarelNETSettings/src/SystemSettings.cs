@@ -104,7 +104,7 @@ namespace Dordarel.NET.Settings
 		public static async Task<IEnumerable<string>> GetDossierConnectionStrings_WhereBeheerderID(IEnumerable<DossierSummaryII> selectedDossiers = null)
 		{
 			// Without a selection, the cached list of the user's files is used.
-			var gebruikersDossiers = selectedDossiers != null ? selectedDossiers.ToArray() : GebruikerDossiers;
+			var gebruikersDossiers = selectedDossiers != null ? selectedDossiers.ToArray<DossierSummary>() : GebruikerDossiers;
 
 			return await DossierProxy.GetDossierConnectionStrings(gebruikersDossiers);
 		}

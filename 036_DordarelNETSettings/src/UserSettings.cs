@@ -72,7 +72,7 @@ namespace Dordarel.NET.Settings
 			// configured DossierId.
 			selectedDossier.Naam = SystemSettings.GebruikerDossiers.FirstOrDefault(el => el.Id == ApplicationSettings.Instance.DossierId).Naam;
 			selectedDossier.Id = localsettings.DossierId;
-			selectedDossier.Status = DossierStatus.Active;
+			selectedDossier.Status = (int)DossierStatus.Active;
 			selectedDossier.IsDefault = true;
 			// A local database always opens with the Admin role and the eight security settings
 			// below.
@@ -108,7 +108,7 @@ namespace Dordarel.NET.Settings
 				// throws until a file opens.
 				DossierDetail selectedDossier = await DossierProxy.GetByPK(id);
 
-				switch (selectedDossier.Status)
+				switch ((DossierStatus)selectedDossier.Status)
 				{
 					case DossierStatus.Prepairing:
 					case DossierStatus.PrepairingDatabase:
@@ -135,10 +135,10 @@ namespace Dordarel.NET.Settings
 							// database is van een vorige versie, nu database updaten als versie dit toelaat
 							var upgradeResult = await UpdateDossier_CloudHosted_FailOnInvalidVersion(selectedDossier, productVersion);
 
-							if (upgradeResult.Status == DossierStatus.UpdatingPrimaryDatabase)
+							if (upgradeResult.Status == (int)DossierStatus.UpdatingPrimaryDatabase)
 							{
 								MessageBox.Show("Dossier(database) wordt geüpdatet. Even geduld.", "Dossier openen", MessageBoxButtons.OK, MessageBoxIcon.Information);
-								selectedDossier.Status = DossierStatus.UpdatingPrimaryDatabase;
+								selectedDossier.Status = (int)DossierStatus.UpdatingPrimaryDatabase;
 							}
 							// Returns false even after the upgrade is started; Instance stays
 							// unset until the file is opened again.

@@ -16,7 +16,7 @@ namespace Dordarel.NET.BlobStorage
     /// Each instance works on one container for one dossier. Every operation asks the backend for a
     /// fresh access link and builds its BlobClient from that link.
     /// </summary>
-    public class BlobStorage
+    public class BlobStorage : IBlobStorage
     {
         private readonly BlobContainers blobcontainers;
         private string ContainerName;

@@ -10,7 +10,6 @@ using Dordarel.NET.BasicForms;
 using Dordarel.NET.Common;
 using Dordarel.NET.DataLayer.Dossier;
 using Dordarel.NET.Logging;
-using Dordarel.NET.PluginHost;
 using Dordarel.NET.Plugin;
 using Dordarel.NET.Security;
 using Dordarel.NET.Business.Helpers;

@@ -9,7 +9,7 @@ using Dordarel.NET.Common;
 using Dordarel.NET.DataLayer.Dossier;
 using Dordarel.NET.Dossier.Proxy;
 using Dordarel.NET.Dossier.WebApi.ViewModels;
-using Dordarel.NET.PluginHost;
+using Dordarel.NET.Plugin;
 using System;
 using System.Linq;
 using System.Threading.Tasks;

@@ -13,7 +13,7 @@ using System.Threading.Tasks;
 using System.Windows.Forms;
 using Dordarel.NET.Dossier.Proxy;
 using DevExpress.XtraBars;
-using Dordarel.NET.PluginHost;
+using Dordarel.NET.Plugin;
 using Dordarel.NET.DataLayer.Dossier;
 
 namespace Dordarel.NET.Artikels

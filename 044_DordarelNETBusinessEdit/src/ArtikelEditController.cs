@@ -16,9 +16,8 @@ namespace Dordarel.NET.Business.Edit
         /// Initialize with objects
         /// </summary>
         /// <param name="baseRepository"></param>
-        /// <param name="userHelper"></param>
-        /// <param name="systemHelper"></param>
-        public ArtikelEditController(BaseRepository baseRepository, UserHelper userHelper, SystemHelper systemHelper) : base(baseRepository, userHelper, systemHelper) { }
+        /// <param name="globalSettings"></param>
+        public ArtikelEditController(BaseRepository baseRepository, Dordarel.NET.SystemDataContracts.GlobalSettings globalSettings) : base(baseRepository, globalSettings) { }
         public override void Opslaan()
         {
             base.Opslaan();

@@ -17,8 +17,8 @@ namespace Dordarel.NET.Business.Edit
         {
         }
 
-        public ArtikelGroepEditController(BaseRepository baseRepository, UserHelper userHelper, SystemHelper systemHelper)
-            : base(baseRepository, userHelper, systemHelper)
+        public ArtikelGroepEditController(BaseRepository baseRepository, Dordarel.NET.SystemDataContracts.GlobalSettings globalSettings)
+            : base(baseRepository, globalSettings)
         {
         }
 

@@ -6,7 +6,6 @@ using System.Linq;
 using Dordarel.NET.Domain;
 using Dordarel.NET.Dossier.Proxy;
 using System.Data.SqlClient;
-using Dordarel.NET.DataLayer.Common;
 
 namespace Dordarel.NET.Business.Edit
 {
@@ -16,7 +15,7 @@ namespace Dordarel.NET.Business.Edit
         {
         }
 
-        public BTWcodeVoetenEditController(BaseRepository baseRepository, UserHelper userHelper, SystemHelper systemHelper) : base(baseRepository, userHelper, systemHelper)
+        public BTWcodeVoetenEditController(BaseRepository baseRepository, Dordarel.NET.SystemDataContracts.GlobalSettings globalSettings) : base(baseRepository, globalSettings)
         {
         }
 

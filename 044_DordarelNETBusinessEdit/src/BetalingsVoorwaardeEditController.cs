@@ -17,8 +17,8 @@ namespace Dordarel.NET.Business.Edit
         {
         }
 
-        public BetalingsVoorwaardeEditController(BaseRepository baseRepository, UserHelper userHelper, SystemHelper systemHelper)
-            : base(baseRepository, userHelper, systemHelper)
+        public BetalingsVoorwaardeEditController(BaseRepository baseRepository, Dordarel.NET.SystemDataContracts.GlobalSettings globalSettings)
+            : base(baseRepository, globalSettings)
         {
         }
 

@@ -1,5 +1,4 @@
 using DevExpress.XtraEditors.DXErrorProvider;
-using Dordarel.NET.Business.Overview;
 using Dordarel.NET.Common;
 using Dordarel.NET.DataLayer;
 using Dordarel.NET.DataLayer.Dossier;

@@ -7,7 +7,6 @@ using Dordarel.NET.CreditTransfer;
 using Dordarel.NET.Common;
 using Dordarel.NET.DataLayer;
 using Dordarel.NET.DataLayer.Dossier;
-using Dordarel.NET.FrontEndDataLayer;
 using Dordarel.NET.Logging;
 using Dordarel.NET.Security;
 using Dordarel.NET.Settings;

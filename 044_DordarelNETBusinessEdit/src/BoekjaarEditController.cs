@@ -19,8 +19,8 @@ namespace Dordarel.NET.Business.Edit
         {
         }
 
-        public BoekjaarEditController(BaseRepository baseRepository, UserHelper userHelper, SystemHelper systemHelper)
-            : base(baseRepository, userHelper, systemHelper)
+        public BoekjaarEditController(BaseRepository baseRepository, Dordarel.NET.SystemDataContracts.GlobalSettings globalSettings)
+            : base(baseRepository, globalSettings)
         {
         }
 

@@ -1,4 +1,3 @@
-using Dordarel.NET.Business.EntityLib;
 using Dordarel.NET.DataLayer.Dossier;
 using System;
 using System.Collections.Generic;

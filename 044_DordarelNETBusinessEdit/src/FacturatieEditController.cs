@@ -2,17 +2,14 @@ using System;
 using System.Linq;
 using Dordarel.NET.Domain;
 using Dordarel.NET.Common;
-using Dordarel.NET.Common.Extensions;
 using Dordarel.NET.BlobStorage;
 using Dordarel.NET.Settings;
 using SystemWebApi.DataContracts;
 using System.Threading.Tasks;
 using System.Collections.Generic;
 using Dordarel.NET.BusinessServices.EditHelper.Derived;
-using Dordarel.NET.Common.Report;
 using Dordarel.NET.Dossier.WebApi.ViewModels;
 using Dordarel.NET.Dossier.Proxy.Requests;
-using Dordarel.NET.Common.Entity;
 using Dordarel.NET.DataLayer.Dossier;
 
 namespace Dordarel.NET.Business.Edit
@@ -34,8 +31,8 @@ namespace Dordarel.NET.Business.Edit
         /// <summary>
         /// FacturatieEditController constructor
         /// </summary>
-        public FacturatieEditController(BaseRepository baseRepository, UserHelper userHelper, SystemHelper systemHelper, IBlobStorage blobStorage) :
-            base(baseRepository, userHelper, systemHelper, blobStorage)
+        public FacturatieEditController(BaseRepository baseRepository, Dordarel.NET.SystemDataContracts.GlobalSettings globalSettings, IBlobStorage blobStorage) :
+            base(baseRepository, globalSettings, blobStorage)
         {
         }
         /// <summary>

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Linq;
 using Dordarel.NET.Common;
 using Dordarel.NET.DataLayer.Dossier;
-using Dordarel.NET.DataLayer.Common;
 using Dordarel.NET.DataLayer;
 using SystemWebApi.DataContracts;
 

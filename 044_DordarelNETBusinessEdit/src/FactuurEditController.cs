@@ -3,7 +3,7 @@ using DevExpress.XtraEditors.DXErrorProvider;
 using Dordarel.NET.AccountingServices;
 using Dordarel.NET.ApplicationConfiguration;
 using Dordarel.NET.BlobStorage;
-using Dordarel.NET.Business.Utility;
+using Vervaldag = Dordarel.NET.Dossier.Parameters.Vervaldag;
 using Dordarel.NET.Common;
 using Dordarel.NET.DataLayer.Dossier;
 using Dordarel.NET.Dossier.Proxy.Requests;
@@ -19,7 +19,7 @@ using System.IO;
 using System.Linq;
 using System.Threading.Tasks;
 using System.Windows.Forms;
-using static Dordarel.NET.Dossier.Parameters.GetExportParameters;
+using ReferentieTypeRol = Dordarel.NET.Dossier.Parameters.ReferentieTypeRol;
 
 namespace Dordarel.NET.Business.Edit
 {
@@ -167,7 +167,7 @@ namespace Dordarel.NET.Business.Edit
                     {
                         // Empty references are not validated, so clearing the field always clears
                         // the error.
-                        if (currentObject.ReferentieType == (int)ReferentieMagazijnEnum.GestructureerdBelgie && !string.IsNullOrEmpty(currentObject.Referentie))
+                        if (currentObject.ReferentieType == (int)ReferentieTypeRol.OGM && !string.IsNullOrEmpty(currentObject.Referentie))
                         {
                             if (!ISO.ValidateOGM(currentObject.Referentie))
                             {
@@ -175,7 +175,7 @@ namespace Dordarel.NET.Business.Edit
                                 currentObject.referentieErrorInfo = new ErrorInfo("Referentie voldoet niet aan Belgische gestructureerde mededeling", ErrorType.Critical);
                             }
                         }
-                        else if (currentObject.ReferentieType == (int)ReferentieMagazijnEnum.ISO && !string.IsNullOrEmpty(currentObject.Referentie))
+                        else if (currentObject.ReferentieType == (int)ReferentieTypeRol.ISO && !string.IsNullOrEmpty(currentObject.Referentie))
                         {
                             if (!ISO.ValidateISO11649(currentObject.Referentie))
                             {
@@ -275,7 +275,7 @@ namespace Dordarel.NET.Business.Edit
                 if (instelling.FinancieleKortingBetalingstermijn != null)
                     betalingstermijn = instelling.FinancieleKortingBetalingstermijn.Value;
 
-                vervaldag = Vervaldag.BerekenVervaldag(currentObject.Datum, BetalingsVoorwaardeRol.NumDagen, betalingstermijn);
+                vervaldag = Vervaldag.BerekenVervaldag(currentObject.Datum, Dordarel.NET.Dossier.Parameters.BetalingsVoorwaardeRol.FactuurDatum, betalingstermijn);
                 if (vervaldag != currentObject.VervaldagFinancieleKorting)
                     currentObject.VervaldagFinancieleKorting = vervaldag;
 

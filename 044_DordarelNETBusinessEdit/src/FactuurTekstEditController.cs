@@ -4,7 +4,6 @@ using Dordarel.NET.BlobStorage;
 using Dordarel.NET.Common;
 using Dordarel.NET.DataLayer;
 using Dordarel.NET.DataLayer.Dossier;
-using Dordarel.NET.DataLayer.Common;
 using SystemWebApi.DataContracts;
 
 namespace Dordarel.NET.Business.Edit
@@ -28,11 +27,8 @@ namespace Dordarel.NET.Business.Edit
 		{			
 			blobStorage = new BlobStorage.BlobStorage(Dordarel.NET.Common.BlobContainers.ContainerFactuur, UserHelper);
 		}
-		public FactuurTekstEditController(BaseRepository baseRepository, UserHelper userHelper, SystemHelper systemHelper, IBlobStorage blobStorage) :
-		  base(
-		  baseRepository,
-		  userHelper,
-		  systemHelper)
+		public FactuurTekstEditController(BaseRepository baseRepository, Dordarel.NET.SystemDataContracts.GlobalSettings globalSettings, IBlobStorage blobStorage) :
+		  base(baseRepository, globalSettings)
 		{
 			this.blobStorage = blobStorage;
 		}

@@ -1,16 +1,10 @@
 using DevExpress.XtraEditors.DXErrorProvider;
 using Dordarel.NET.ApplicationConfiguration;
-using Dordarel.NET.AppStart;
 using Dordarel.NET.BlobStorage;
-using Dordarel.NET.Business.LayoutFormats;
-using Dordarel.NET.Business.LayoutFormats.Definitions;
 using Dordarel.NET.Common;
 using Dordarel.NET.DataLayer.Dossier;
 using Dordarel.NET.Logging;
 using Dordarel.NET.Settings;
-using Dordarel.NET.CreditTransfer.VM;
-using Dordarel.NET.CreditTransfer.VM.pain_008;
-using Dordarel.NET.CreditTransfer.VM.pain_001;
 using Dordarel.NET.Dossier.Parameters;
 using System;
 using System.Linq;

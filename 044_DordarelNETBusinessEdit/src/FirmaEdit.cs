@@ -4,7 +4,6 @@ using System.Threading.Tasks;
 using Dordarel.NET.DataLayer.Dossier;
 using Dordarel.NET.Common;
 using Dordarel.NET.ApplicationConfiguration;
-using Dordarel.NET.Domain.ViewModels;
 using DevExpress.XtraEditors.DXErrorProvider;
 using SystemWebApi.DataContracts;
 using Dordarel.NET.Dossier.Proxy;

@@ -3,7 +3,6 @@ namespace Dordarel.NET.Business.Edit
     using System;
     using System.Collections.Generic;
     using System.Linq;
-    using Dordarel.NET.Business.Utility;
     using Dordarel.NET.Common;
     using Dordarel.NET.DataLayer.Dossier;
 

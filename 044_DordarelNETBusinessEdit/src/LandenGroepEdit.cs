@@ -1,5 +1,4 @@
 using Dordarel.NET.DataLayer.Dossier;
-using Dordarel.NET.Domain.ViewModels;
 using SystemWebApi.DataContracts;
 
 namespace Dordarel.NET.Business.Edit

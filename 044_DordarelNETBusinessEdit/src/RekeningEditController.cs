@@ -5,7 +5,6 @@ using System.Windows.Forms;
 using Dordarel.NET.DataLayer.Dossier;
 
 using Dordarel.NET.Common;
-using Dordarel.NET.Business.Utility;
 
 namespace Dordarel.NET.Business.Edit
 {

@@ -1,7 +1,6 @@
 namespace Dordarel.NET.Business.Edit
 {
     using System;
-    using Dordarel.NET.Business.Utility;
     using Dordarel.NET.Common;
     using Dordarel.NET.DataLayer.Dossier;
 

@@ -10,7 +10,6 @@ using System.Windows.Forms;
 namespace Dordarel.NET.Business.Edit
 {
 	public delegate void EntityControllerEventHandler(EntityListEventArgs e);
-	public delegate void EntityInvalidateEventhandler(Type t, object o, System.Data.Entity.EntityState originalEntityState, object orginalObject);
 	public delegate void EditControllerDelegate(IEditController editController);
 	public delegate void CancelledEventHandler(bool isNieuw);
 	public delegate void RefreshDictionaryEventHandler<T>();

@@ -1,7 +1,6 @@
 using DevExpress.XtraEditors.DXErrorProvider;
 using Dordarel.NET.Common;
 using Dordarel.NET.DataLayer.Dossier;
-using Dordarel.NET.FrontEndDataLayer.ViewModels;
 using Dordarel.NET.Settings;
 using System;
 

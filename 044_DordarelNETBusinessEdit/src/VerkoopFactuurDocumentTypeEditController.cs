@@ -1,7 +1,6 @@
 using Dordarel.NET.DataLayer.Dossier;
 using Dordarel.NET.Domain;
 using Dordarel.NET.Settings;
-using Dordarel.NET.DataLayer.Common;
 using System.Data.SqlClient;
 using Dordarel.NET.ApplicationConfiguration;
 using Dordarel.NET.CreditTransfer;
@@ -19,7 +18,7 @@ namespace Dordarel.NET.Business.Edit
         {
         }
 
-        public VerkoopFactuurDocumentTypeEditController(BaseRepository baseRepository, UserHelper userHelper, SystemHelper systemHelper) : base(baseRepository, userHelper, systemHelper)
+        public VerkoopFactuurDocumentTypeEditController(BaseRepository baseRepository, Dordarel.NET.SystemDataContracts.GlobalSettings globalSettings) : base(baseRepository, globalSettings)
         {
 
         }

@@ -1,6 +1,5 @@
 using Dordarel.NET.AccountingServices;
 using Dordarel.NET.Common;
-using Dordarel.NET.Common.Helpers;
 using Dordarel.NET.DataLayer.Dossier;
 using Dordarel.NET.SystemDataContracts;
 using System;

@@ -1,20 +1,13 @@
 using System;
 using System.Data.Entity;
-using Dordarel.NET.Domain.Logging;
 using System.Collections.Generic;
 using System.Linq;
 using System.Linq.Expressions;
 using System.Security.Cryptography;
-using Dordarel.NET.Common.Mailing;
-using Dordarel.NET.DataLayer.DTO.VM_Dossier;
 using DevExpress.XtraPrinting;
 using System.Data.Entity.Validation;
-using Dordarel.NET.Domain.Dossier;
 using System.Security.Policy;
-using Dordarel.NET.Settings.Dossier;
 using System.Data.Entity.Infrastructure.Annotations;
-using Dordarel.NET.Domain.Security;
-using Dordarel.NET.Common.Log;
 
 namespace Dordarel.NET.DataLayer.Dossier
 {

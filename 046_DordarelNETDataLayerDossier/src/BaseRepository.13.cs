@@ -1,6 +1,4 @@
 using Dordarel.NET.Common;
-using Dordarel.NET.Dossier.WebApi.VM;
-using Dordarel.NET.Domain.Dossier;
 using System;
 using System.Collections.Generic;
 using System.Data.Entity;
@@ -11,7 +9,6 @@ namespace Dordarel.NET.DataLayer.Dossier
 {
     public partial class BaseRepository : IDisposable
     {
-        internal DossierContext DossierContext { get; }
 
         public decimal GetGeldbewegingenSaldo()
         {

@@ -1,14 +1,3 @@
-using ro_e.Lib.Utils.FinancieleCalculaties;
-using Dordarel.NET.Common.Classes;
-using Dordarel.NET.Common.DataLayer;
-using Dordarel.NET.Common.DataLayer.Insite;
-using Dordarel.NET.DataLayer.Insite;
-using Dordarel.NET.Dossier.WebApi.VM;
-using Dordarel.NET.DossierBIL.LogBookDirector;
-using Dordarel.NET.DossierDomain;
-using Dordarel.NET.DossierDomain.Common;
-using Dordarel.NET.DossierDomain.Vanuit;
-using Dordarel.NET.DossierGridVM;
 using Dordarel.NET.Settings;
 using System;
 using System.Collections.Concurrent;

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Data.Entity;
 using System.Linq;
 using Dordarel.NET.Common;
-using Dordarel.NET.Domain.Dossier;
 
 namespace Dordarel.NET.DataLayer.Dossier
 {

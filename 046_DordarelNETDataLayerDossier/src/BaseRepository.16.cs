@@ -1,4 +1,3 @@
-using Dordarel.NET.Domain.Dossier;
 using System;
 using System.Collections.Generic;
 using System.Data.Entity;
@@ -13,7 +12,6 @@ namespace Dordarel.NET.DataLayer.Dossier
     {        
         #region Constructors and Initialization
                 
-        internal DossierContext DossierContext { get; }
 
         #endregion
 

@@ -6,11 +6,6 @@ using System.Data.Entity;
 using System.Linq;
 using System.Linq.Expressions;
 using DevExpress.XtraRichEdit.Utils;
-using Dordarel.NET.Common.Dossier;
-using Dordarel.NET.Domain.Common;
-using Dordarel.NET.Domain.Dossier;
-using Dordarel.NET.Dossier.WebApi.VM;
-using DataLayer.Infrastructure;
 using Dordarel.NET.DataLayer;
 using SystemWebApi.DataContracts;
 

@@ -1,19 +1,8 @@
-using Dordarel.NET.Domain.BoekhoudingsPakket;
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using Dordarel.NET.Domain.Dossier;
-using Dordarel.NET.Domain.Dossier.Factuur;
-using Dordarel.NET.Domain.Dossier.GrootboekRekening;
-using RekeningDefinition = Dordarel.NET.Common.RekeningDefinition;
-using FactuurRepository = Dordarel.NET.DataLayer.Dossier.Factuur.FactuurRepository;
-using BTWbaremaat = Dordarel.NET.DataLayer.BoekhoudingsPakket.BTWbaremaat;
+using RekeningDefinition = Dordarel.NET.Dossier.Parameters.RekeningDefinition;
 using Dordarel.NET.Common;
-using Dordarel.NET.DataLayer.Dossier.Factuur;
-using Dordarel.NET.DataLayer.Dossier.GrootboekRekening;
-using Dordarel.NET.Dossier.WebApi.VM.Enums;
-using Dordarel.NET.Domain.Dossier.Dagboek;
-using VerkoopFactuur = Dordarel.NET.Domain.Dossier.Factuur.VerkoopFactuur;
 using System.Data.Entity;
 using System.Data;
 

@@ -1,10 +1,8 @@
+using Dordarel.NET.Dossier.Parameters.Data;
 using Dordarel.NET.Common;
-using Dordarel.NET.Domain.Dossier;
-using Dordarel.NET.DataLayer.Attributes;
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using Dordarel.NET.DataLayer.Extensions;
 using System.Data.Entity;
 
 namespace Dordarel.NET.DataLayer.Dossier

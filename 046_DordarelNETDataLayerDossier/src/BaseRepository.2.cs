@@ -1,4 +1,3 @@
-using Dordarel.NET.Dossier.WebApi.VM.Predicates;
 using System;
 using System.Linq;
 using System.Threading.Tasks;

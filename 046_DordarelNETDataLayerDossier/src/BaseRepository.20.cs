@@ -1,5 +1,4 @@
 using Dordarel.NET.Common;
-using Dordarel.NET.Domain.Dossier;
 using System;
 using System.Data.Entity;
 using System.Data.Entity.Infrastructure;
@@ -11,7 +10,6 @@ namespace Dordarel.NET.DataLayer.Dossier
     /// <summary>Haalt de standaard data op</summary>
     public partial class BaseRepository : IDisposable
     {
-        internal DossierContext DossierContext { get; }
 
         /// <summary>Haalt de factuur op obv verschillende informaties</summary>
         public async Task<T> GetFactuurLight_WhereGrootboekRekeningIdAsync<T>(int grootboekRekeningId)

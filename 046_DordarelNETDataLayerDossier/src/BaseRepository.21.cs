@@ -6,7 +6,6 @@ using System.Collections.Generic;
 using System.Data.Entity;
 using System.Linq;
 using System.Threading.Tasks;
-using Dordarel.NET.Domain.Dossier;
 
 
 namespace Dordarel.NET.DataLayer.Dossier

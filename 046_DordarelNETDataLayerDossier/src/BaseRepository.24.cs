@@ -1,5 +1,3 @@
-using Dordarel.NET.Domain.Dossier.Entities.Common;
-using Dordarel.NET.Domain.Dossier.Entities.Dossier;
 using System;
 using System.Data.Entity;
 using System.Linq;

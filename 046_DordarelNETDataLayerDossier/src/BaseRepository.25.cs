@@ -3,12 +3,10 @@ namespace Dordarel.NET.DataLayer.Dossier
     using System;
     using System.Linq;
     using System.Collections.Generic;
-    using Dordarel.NET.Domain.Dossier;
     using System.Data.Entity;
 
     public partial class BaseRepository : IDisposable
     {
-        internal DossierContext DossierContext { get; }
 
         #region Table Queries
 

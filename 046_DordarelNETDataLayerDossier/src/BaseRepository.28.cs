@@ -1,9 +1,6 @@
 using System;
 using System.Linq;
 using Dordarel.NET.Common;
-using Dossier = Dordarel.NET.Common.Dossier;
-using Dordarel.NET.DataLayer.DTO;
-using TransientException = Dordarel.NET.Common.TransientException;
 using System.Data.Entity;
 
 namespace Dordarel.NET.DataLayer.Dossier

@@ -7,20 +7,8 @@ namespace Dordarel.NET.DataLayer.Dossier
     using System.Data.Entity;
     using System.Data.Entity.Core.Objects;
     using System.Linq;
-    using Domain.Dossier;
-    using Domain.Dossier.FinancieleRegistratie;
     using System.Data.Entity.SqlServer;
     using Dordarel.NET.Common;
-    using Dordarel.NET.Dossier.WebApi.VM;
-    using Dordarel.NET.Dossier.WebApi.VM.UniForms;
-    using Dordarel.NET.Dossier.WebApi.VM.UniForms.AOP;
-    using Dordarel.NET.Dossier.WebApi.VM.UniForms.ObjectForm;
-    using Common.Dossier;
-    using Common.Dossier.Uniform;
-    using VM.DossierApi;
-    using VM.DossierApi.UpdateResults;
-    using VM.DossierApi.Uniform;
-    using VM.DossierApi.Uniform.Kwp;
 
     public partial class BaseRepository : IDisposable
     {

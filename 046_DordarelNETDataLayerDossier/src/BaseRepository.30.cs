@@ -1,5 +1,4 @@
 using Dordarel.NET.Common;
-using Dordarel.NET.Dossier.WebApi.VM.DomainVM;
 using Dordarel.NET.Settings;
 using System;
 using System.Collections.Generic;

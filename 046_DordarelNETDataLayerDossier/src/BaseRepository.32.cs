@@ -1,5 +1,3 @@
-using Dordarel.NET.Common.Types;
-using Dordarel.NET.Domain.DossierEntities;
 using System;
 using System.Collections.Generic;
 using System.Data.Entity;

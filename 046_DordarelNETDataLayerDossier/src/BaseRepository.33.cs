@@ -3,10 +3,6 @@ using System.Collections.Generic;
 using System.Data.Entity;
 using System.Linq;
 using System.Threading.Tasks;
-using Dordarel.NET.Common.BusinessObject;
-using Dordarel.NET.Common.BusinessObject.Boekingstabel;
-using Dordarel.NET.Domain.Classes.Financieel;
-using Dordarel.NET.Domain.Exceptions;
 
 namespace Dordarel.NET.DataLayer.Dossier
 {

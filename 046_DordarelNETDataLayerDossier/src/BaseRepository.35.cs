@@ -1,5 +1,4 @@
 using Dordarel.NET.Common;
-using Dordarel.NET.Domain.Entities;
 using System;
 using System.Data.Entity;
 using System.Linq;

@@ -1,22 +1,9 @@
 #region NameSpaces
 
 using Dordarel.NET.Common;
-using Dordarel.NET.Common.Dossier;
-using Dordarel.NET.Common.Dossier.Temp;
-using Dordarel.NET.Common.DossierMenu;
-using Dordarel.NET.Common.Storage;
-using Dordarel.NET.DataLayer.DatabaseExtensions;
 using Dordarel.NET.DataLayer.Dossier;
-using Dordarel.NET.DataLayer.Dossier.ViewModels;
-using Dordarel.NET.DataLayer.STAT_XAF.Base;
-using Dordarel.NET.Dossier.WebApi.VM;
 using Dordarel.NET.Domain;
-using Dordarel.NET.Domain.Dossier;
-using Dordarel.NET.SettingsProvider;
 using SystemWebApi.DataContracts;
-using SystemWebApi.DataContracts.Complex;
-using SystemWebApi.DataContracts.Dossier.Complex;
-using SystemWebApi.DataContracts.Repositories;
 using System;
 using System.Data;
 using System.Data.Entity;

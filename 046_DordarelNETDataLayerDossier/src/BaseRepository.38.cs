@@ -4,14 +4,12 @@ using System.Data.Entity;
 using System.Linq;
 using System.Threading.Tasks;
 using Dordarel.NET.Common;
-using Dordarel.NET.Dossier.ViewModels;
 
 namespace Dordarel.NET.DataLayer.Dossier
 {
     public partial class BaseRepository : IDisposable
     {
         // Properties
-        internal DossierContext DossierContext { get; }
 
         // Methods
         public async Task<Firma> GetFirma_WhereIdAsync(int firmaId)
@@ -59,13 +57,13 @@ namespace Dordarel.NET.DataLayer.Dossier
                 .Select(el3 => el3.FirstOrDefault());
         }
 
-        public Firma GetFirma_WhereVATNumber(string vatNumber, FirmaRollen firmarol = FirmaRollen.IsKlant)
+        public Firma GetFirma_WhereVATNumber(string vatNumber, FirmaRollen firmarol = FirmaRollen.Klant)
         {
             // Throws on a null vatNumber; the same three separators are removed here as in the
             // comparison below, otherwise formatted input would never match.
             vatNumber = vatNumber.Replace(".", "").Replace("-", "").Replace(" ", "");
             IQueryable<Firma> data;
-            if (firmarol == FirmaRollen.IsKlant)
+            if (firmarol == FirmaRollen.Klant)
                 data = this.DossierContext.Firma.OfType<Klant>().Include(i => i.BTWisoCode);
             else
                 data = this.DossierContext.Firma.OfType<Leverancier>().Include(i => i.BTWisoCode);
@@ -75,25 +73,25 @@ namespace Dordarel.NET.DataLayer.Dossier
             return data.FirstOrDefault(el => vatNumber == (el.BTWisoCode1 + el.BTWnummer).Replace(".", "").Replace("-", "").Replace(" ", ""));
         }
 
-        public async Task<Firma> GetFirma_WhereVATNumberAsync(string vatNumber, FirmaRollen firmarol = FirmaRollen.IsKlant)
+        public async Task<Firma> GetFirma_WhereVATNumberAsync(string vatNumber, FirmaRollen firmarol = FirmaRollen.Klant)
         {
             vatNumber = vatNumber.Replace(".", "").Replace("-", "").Replace(" ", "");
             IQueryable<Firma> data;
-            if (firmarol == FirmaRollen.IsKlant)
+            if (firmarol == FirmaRollen.Klant)
                 data = this.DossierContext.Firma.OfType<Klant>().Include(i => i.BTWisoCode);
             else
                 data = this.DossierContext.Firma.OfType<Leverancier>().Include(i => i.BTWisoCode);
             return await data.FirstOrDefaultAsync(el => vatNumber == (el.BTWisoCode1 + el.BTWnummer).Replace(".", "").Replace("-", "").Replace(" ", ""));
         }
 
-        public Firma GetFirma_WhereCBENumber(string vatNumber, FirmaRollen firmarol = FirmaRollen.IsKlant)
+        public Firma GetFirma_WhereCBENumber(string vatNumber, FirmaRollen firmarol = FirmaRollen.Klant)
         {
             // Throws if no national BTW ISO code is found, since the property is read from the
             // result directly.
             var BE = GetBTWisoCode_WhereIsNational().BTWisoCode1;
             vatNumber = vatNumber.Replace(".", "").Replace("-", "").Replace(" ", "");
             IQueryable<Firma> data;
-            if (firmarol == FirmaRollen.IsKlant)
+            if (firmarol == FirmaRollen.Klant)
                 data = this.DossierContext.Firma.OfType<Klant>().Include(i => i.BTWisoCode);
             else
                 data = this.DossierContext.Firma.OfType<Leverancier>().Include(i => i.BTWisoCode);
@@ -106,7 +104,7 @@ namespace Dordarel.NET.DataLayer.Dossier
         public Firma GetFirma_WhereSortNaam(string sortNaam, FirmaRollen firmarol)
         {
             IQueryable<Firma> data;
-            if (firmarol == FirmaRollen.IsKlant)
+            if (firmarol == FirmaRollen.Klant)
                 data = this.DossierContext.Firma.OfType<Klant>().Include(i => i.BTWisoCode);
             else
                 data = this.DossierContext.Firma.OfType<Leverancier>().Include(i => i.BTWisoCode);
@@ -116,7 +114,7 @@ namespace Dordarel.NET.DataLayer.Dossier
         public Firma GetFirma_WhereNummer(int nummer, FirmaRollen firmarol)
         {
             IQueryable<Firma> data;
-            if (firmarol == FirmaRollen.IsKlant)
+            if (firmarol == FirmaRollen.Klant)
                 data = this.DossierContext.Firma.OfType<Klant>().Include(i => i.BTWisoCode);
             else
                 data = this.DossierContext.Firma.OfType<Leverancier>().Include(i => i.BTWisoCode);

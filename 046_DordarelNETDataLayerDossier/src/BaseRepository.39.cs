@@ -1,27 +1,18 @@
 using System;
 using System.Linq;
 using System.Data;
-using DevExpress.Data.Linq;
-using DevExpress.Data.Linq.Helpers;
 using System.Threading.Tasks;
 using System.Data.SqlClient;
 using System.Data.Entity;
 using System.Data.Entity.Validation;
 using System.Security.Cryptography.X509Certificates;
 using System.Net.Security;
-using Dordarel.NET.Domain.Dossier;
-using Dordarel.NET.Infrastructure.Dossier;
 using Dordarel.NET.Settings;
 
 namespace Dordarel.NET.DataLayer.Dossier
 {
     public partial class BaseRepository : IDisposable
     {
-        public DossierContext DossierContext
-        {
-            // The cast throws if Context holds another context type.
-            get { return (DossierContext)Context; }
-        }
 
         public virtual async Task<O> GetOrderAsync<O>(int orderId) where O : Order
         {

@@ -1,6 +1,5 @@
 #region USING STATEMENTS
 using DevExpress.XtraRichEdit.Model;
-using Dordarel.NET.Common.Interfaces;
 using System;
 using System.Data.Entity;
 using System.Linq;

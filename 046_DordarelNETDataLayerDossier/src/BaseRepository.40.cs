@@ -3,14 +3,9 @@ using System.Data.Entity;
 using System.Linq;
 using System.Threading.Tasks;
 using Dordarel.NET.Common;
-using Dossier.WebApi.DataContracts;
 using System.Linq.Expressions;
 using System.Data.Entity.Infrastructure;
-using Dordarel.NET.Domain.Dossier;
 using Dordarel.NET.DataLayer;
-using Dordarel.NET.Common.Helpers;
-using Dordarel.NET.Common.Dossier.ServiceSettings;
-using Dossier.WebApi.VM;
 using System.Data.SqlClient;
 
 namespace Dordarel.NET.DataLayer.Dossier

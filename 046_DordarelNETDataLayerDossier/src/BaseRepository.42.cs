@@ -3,9 +3,6 @@ using System.Linq;
 using System.Threading.Tasks;
 using System.Data.Entity;
 using Dordarel.NET.Settings;
-using Dordarel.NET.Common.SystemWebApi.DataContracts;
-using Dordarel.NET.Dossier.WebApi.DataContracts.Finance;
-using Dordarel.NET.Dossier.WebApi.DataContracts.Finance.Settings;
 
 namespace Dordarel.NET.DataLayer.Dossier
 {

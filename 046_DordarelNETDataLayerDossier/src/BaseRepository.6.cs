@@ -1,6 +1,5 @@
+using Dordarel.NET.Dossier.Parameters.Data;
 using Dordarel.NET.Common;
-using Dordarel.NET.Domain.Dossier;
-using Dordarel.NET.Settings.Settings;
 using System;
 using System.Collections.Generic;
 using System.Data.Entity;

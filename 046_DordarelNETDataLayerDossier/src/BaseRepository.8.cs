@@ -1,5 +1,3 @@
-using Dordarel.NET.Dossier.VM;
-using Dordarel.NET.DataLayer.Process;
 using Dordarel.NET.Settings;
 using System;
 using System.Collections.Generic;

@@ -1,7 +1,6 @@
 using DevExpress.XtraRichEdit.API.Native;
 using Dordarel.NET.Common;
 using Dordarel.NET.Domain;
-using Dordarel.NET.Dossier.WebApi.VM;
 using Dordarel.NET.Settings;
 using System;
 using System.Collections.Generic;
@@ -93,7 +92,7 @@ namespace Dordarel.NET.DataLayer.Dossier
         /// <summary>
         /// The Project all
         /// </summary>
-        public IQueryable<Domain.Project> GetProject_All()
+        public IQueryable<Project> GetProject_All()
         {
             return DossierContext.Project
                 .OrderBy(el => el.Code);
@@ -102,7 +101,7 @@ namespace Dordarel.NET.DataLayer.Dossier
         /// <summary>
         /// The Project not finalized
         /// </summary>
-        public IQueryable<Domain.Project> GetProject_NotFinalized()
+        public IQueryable<Project> GetProject_NotFinalized()
         {
             return DossierContext.Project.Where(el => el.IsFinalized == false)
                 .OrderBy(el => el.Code);
@@ -167,11 +166,11 @@ namespace Dordarel.NET.DataLayer.Dossier
         /// <summary>
         /// The Diverse boeking
         /// </summary>
-        public IQueryable<Domain.DiverseBoeking> GetDiverseBoeking_All()
+        public IQueryable<DiverseBoeking> GetDiverseBoeking_All()
         {
             // Simulatie == 0 keeps only real entries; simulated ones are left out of every list in
             // this class.
-            return DossierContext.GrootboekRekening.OfType<Domain.DiverseBoeking>().Include(i => i.Dagboek).Include(i => i.Boekmaand).Include(i => i.Boekmaand.Boekjaar)
+            return DossierContext.GrootboekRekening.OfType<DiverseBoeking>().Include(i => i.Dagboek).Include(i => i.Boekmaand).Include(i => i.Boekmaand.Boekjaar)
                 .Where(el => el.Simulatie == 0)
                 .OrderByDescending(el => el.Boekmaand.Boekjaar.Boekjaar1)
                 .ThenByDescending(el => el.Nummer);
@@ -180,9 +179,9 @@ namespace Dordarel.NET.DataLayer.Dossier
         /// <summary>
         /// The Diverse boeking where dagboek
         /// </summary>
-        public IQueryable<Domain.DiverseBoeking> GetDiverseBoeking_WhereDagboek_Desc(string dagboek)
+        public IQueryable<DiverseBoeking> GetDiverseBoeking_WhereDagboek_Desc(string dagboek)
         {
-            var dagboekIq = DossierContext.GrootboekRekening.OfType<Domain.DiverseBoeking>().Include(i => i.Dagboek).Include(i => i.Boekmaand).Include(i => i.Boekmaand.Boekjaar).Include(i => i.GrootboekRekeningDetail).Include(i => i.GrootboekRekeningDetail.Select(d => d.Rekening))
+            var dagboekIq = DossierContext.GrootboekRekening.OfType<DiverseBoeking>().Include(i => i.Dagboek).Include(i => i.Boekmaand).Include(i => i.Boekmaand.Boekjaar).Include(i => i.GrootboekRekeningDetail).Include(i => i.GrootboekRekeningDetail.Select(d => d.Rekening))
             .Where(el => el.Dagboek1 == dagboek && el.Simulatie == 0)
             .OrderByDescending(el => el.Boekmaand.Boekjaar.Boekjaar1)
             .ThenByDescending(el => el.Nummer).ToList();
@@ -206,11 +205,11 @@ namespace Dordarel.NET.DataLayer.Dossier
         /// <summary>
         /// The last added Diverse boeking items where dagboek, descending
         /// </summary>
-        public IQueryable<Domain.DiverseBoeking> GetDiverseBoeking_WhereDagboek_Desc(string dagboek, int take)
+        public IQueryable<DiverseBoeking> GetDiverseBoeking_WhereDagboek_Desc(string dagboek, int take)
         {
             // Results are not tracked, so changes made to these entities are not saved by the
             // context.
-            return DossierContext.GrootboekRekening.OfType<Domain.DiverseBoeking>().Include(i => i.Dagboek).Include(i => i.Boekmaand).Include(i => i.Boekmaand.Boekjaar).Include(i => i.GrootboekRekeningDetail).Include(i => i.GrootboekRekeningDetail.Select(d => d.Rekening))
+            return DossierContext.GrootboekRekening.OfType<DiverseBoeking>().Include(i => i.Dagboek).Include(i => i.Boekmaand).Include(i => i.Boekmaand.Boekjaar).Include(i => i.GrootboekRekeningDetail).Include(i => i.GrootboekRekeningDetail.Select(d => d.Rekening))
                 .Where(el => el.Dagboek1 == dagboek && el.Simulatie == 0)
                 .OrderByDescending(el => el.Boekmaand.Boekjaar.Boekjaar1)
                 .ThenByDescending(el => el.Nummer)
@@ -221,10 +220,10 @@ namespace Dordarel.NET.DataLayer.Dossier
         /// <summary>
         /// The Diverse boeking where dagboek and boekjaar desc
         /// </summary>
-        public IQueryable<Domain.DiverseBoeking> GetDiverseBoeking_WhereDagboekAndBoekjaar_Desc(string dagboek, int boekjaar)
+        public IQueryable<DiverseBoeking> GetDiverseBoeking_WhereDagboekAndBoekjaar_Desc(string dagboek, int boekjaar)
         {
             // Unlike the overload without a year, the detail accounts are not included here.
-            var dagboekIq = DossierContext.GrootboekRekening.OfType<Domain.DiverseBoeking>().Include(i => i.Dagboek).Include(i => i.Boekmaand).Include(i => i.Boekmaand.Boekjaar).Include(el => el.GrootboekRekeningDetail)
+            var dagboekIq = DossierContext.GrootboekRekening.OfType<DiverseBoeking>().Include(i => i.Dagboek).Include(i => i.Boekmaand).Include(i => i.Boekmaand.Boekjaar).Include(el => el.GrootboekRekeningDetail)
                                 .Where(el => el.Dagboek1 == dagboek && el.Boekmaand.Boekjaar.Boekjaar1 == boekjaar && el.Simulatie == 0)
                                 .OrderByDescending(el => el.Boekmaand.Boekjaar.Boekjaar1)
                                 .ThenByDescending(el => el.Nummer).ToList();
@@ -244,10 +243,10 @@ namespace Dordarel.NET.DataLayer.Dossier
         /// <summary>
         /// The Diverse boeking count where dagboek
         /// </summary>
-        public int GetDiverseBoekingCount_WhereDagboek(Domain.Dagboek dagboek)
+        public int GetDiverseBoekingCount_WhereDagboek(Dagboek dagboek)
         {
             // Simulated entries are counted too, unlike the listing methods above.
-            return DossierContext.GrootboekRekening.OfType<Domain.DiverseBoeking>().Where(el => el.Dagboek1 == dagboek.Dagboek1).Count();
+            return DossierContext.GrootboekRekening.OfType<DiverseBoeking>().Where(el => el.Dagboek1 == dagboek.Dagboek1).Count();
         }
     }
 }

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Data.Entity;
 using System.Linq;
 using System.Linq.Expressions;
-using Dordarel.NET.Dossier.WebApi.VM.Dossier;
 
 namespace Dordarel.NET.DataLayer.Dossier
 {

@@ -1,7 +1,6 @@
 using System;
 using System.Linq;
 using System.Data.Entity;
-using Dordarel.NET.Domain.Dossier;
 using Dordarel.NET.Common;
 
 namespace Dordarel.NET.DataLayer.Dossier

@@ -1,4 +1,3 @@
-using Dordarel.NET.Domain.Dossier;
 using System.Linq;
 
 namespace Dordarel.NET.DataLayer.Dossier

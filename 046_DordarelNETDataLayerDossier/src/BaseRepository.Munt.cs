@@ -1,5 +1,4 @@
 using Dordarel.NET.Common;
-using Dordarel.NET.Domain.Dossier;
 using System.Linq;
 using System.Data.Entity;
 using System.Threading.Tasks;

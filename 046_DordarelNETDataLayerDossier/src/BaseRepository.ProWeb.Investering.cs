@@ -1,4 +1,3 @@
-using Dordarel.NET.Domain.Dossier;
 using System.Linq;
 using System.Data.Entity;
 

@@ -1,5 +1,4 @@
 using Dordarel.NET.Common;
-using Dordarel.NET.Dossier.WebApi.VM;
 using System;
 using System.Collections.Generic;
 using System.Data.Entity;
@@ -12,7 +11,6 @@ namespace Dordarel.NET.DataLayer.Dossier
 {
     public partial class BaseRepository : IDisposable
     {
-        internal DossierContext DossierContext { get; }
 
 
         #region Als DataContract gegenereerd via de designer (DataContract.Context.tt) en hier overschreven

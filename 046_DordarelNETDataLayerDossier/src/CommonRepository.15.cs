@@ -20,19 +20,19 @@ namespace Dordarel.NET.DataLayer.Dossier
             // Any type other than VerkoopFactuur takes the purchase journal's document types.
             if (typeof(A) == typeof(VerkoopFactuur))
             {
-                factuur = GetDocumentTypeIdFactuur(Dordarel.NET.Common.DagboekRollen.Verkoop);
-                creditnota = GetDocumentTypeIdCreditNota(Dordarel.NET.Common.DagboekRollen.Verkoop);
+                factuur = GetDocumentTypeIdFactuur(Dordarel.NET.Dossier.Parameters.DagboekRollen.Verkoop);
+                creditnota = GetDocumentTypeIdCreditNota(Dordarel.NET.Dossier.Parameters.DagboekRollen.Verkoop);
             }
             else
             {
-                factuur = GetDocumentTypeIdFactuur(Dordarel.NET.Common.DagboekRollen.Aankoop);
-                creditnota = GetDocumentTypeIdCreditNota(Dordarel.NET.Common.DagboekRollen.Aankoop);
+                factuur = GetDocumentTypeIdFactuur(Dordarel.NET.Dossier.Parameters.DagboekRollen.Aankoop);
+                creditnota = GetDocumentTypeIdCreditNota(Dordarel.NET.Dossier.Parameters.DagboekRollen.Aankoop);
             }
             // Only the first three characters of each VAT account number act as a prefix, so every
             // account under either prefix is excluded. Substring throws if a definition is shorter
             // than three characters.
-            string verschuldigde_btw = Dordarel.NET.Common.RekeningDefinition.VerschuldigdeBTW.Substring(0, 3);
-            string aftrekbare_btw = Dordarel.NET.Common.RekeningDefinition.AftrekbareBTW.Substring(0, 3);
+            string verschuldigde_btw = Dordarel.NET.Dossier.Parameters.RekeningDefinition.VerschuldigdeBTW.Substring(0, 3);
+            string aftrekbare_btw = Dordarel.NET.Dossier.Parameters.RekeningDefinition.AftrekbareBTW.Substring(0, 3);
             // Filter on the documents first, then flatten to their detail lines, exclude
             // VAT-account lines and group per VAT code, validity date and both return boxes. The
             // query runs in the database at ToList.

@@ -191,7 +191,7 @@ namespace Dordarel.NET.DataLayer.Dossier
         }
 
 
-        public BTWcodeVoeten GetBTWcodeVoeten_ExemptFromVat(Dordarel.NET.Common.DagboekRollen dagboekRollen, DateTime datum)
+        public BTWcodeVoeten GetBTWcodeVoeten_ExemptFromVat(Dordarel.NET.Dossier.Parameters.DagboekRollen dagboekRollen, DateTime datum)
         {
             var rol = (byte)dagboekRollen;
             // The rows are narrowed to this journal role before the extension method picks the
@@ -201,7 +201,7 @@ namespace Dordarel.NET.DataLayer.Dossier
 
         }
 
-        public async Task<BTWcodeVoeten> GetBTWcodeVoeten_ExemptFromVatAsync(Dordarel.NET.Common.DagboekRollen dagboekRollen, DateTime datum)
+        public async Task<BTWcodeVoeten> GetBTWcodeVoeten_ExemptFromVatAsync(Dordarel.NET.Dossier.Parameters.DagboekRollen dagboekRollen, DateTime datum)
         {
             // This runs the synchronous query on a thread-pool thread. The DbContext is not
             // thread-safe, so no other query may run on this repository until the task has
@@ -393,7 +393,7 @@ namespace Dordarel.NET.DataLayer.Dossier
             else return null;
         }
 
-        public BTWcode GetBTWcode_WhereBTWcode(string bTWcode, Dordarel.NET.Common.DagboekRollen dagboekRol)
+        public BTWcode GetBTWcode_WhereBTWcode(string bTWcode, Dordarel.NET.Dossier.Parameters.DagboekRollen dagboekRol)
         {
             byte rol = (byte)dagboekRol;
             return (from el in this.DossierContext.BTWcode

@@ -329,7 +329,7 @@ namespace Dordarel.NET.DataLayer.Dossier
             .Where(el => el.Dagboek1.StartsWith("DAGONT          ".TrimEnd()))
             .OrderBy(el => el.Dagboek1);
 
-        public IQueryable<Dagboek> GetDagboek_WhereDagboekRolAndGenummerd(Dordarel.NET.Common.DagboekRollen dagboekRol) =>
+        public IQueryable<Dagboek> GetDagboek_WhereDagboekRolAndGenummerd(Dordarel.NET.Dossier.Parameters.DagboekRollen dagboekRol) =>
          Dagboek
             .Include(i => i.Rekening)
             .Where(el => el.DagboekRol == (byte)dagboekRol && el.Genummerd == true)
@@ -340,64 +340,64 @@ namespace Dordarel.NET.DataLayer.Dossier
         /// Only FinanciëleBoekingen selects the financial document type; every other role falls
         /// back to the diverse one.
         /// </summary>
-        public DocumentType GetDocumentTypeBeginsaldo_of_balans(Dordarel.NET.Common.DagboekRollen dagboekRol)
+        public DocumentType GetDocumentTypeBeginsaldo_of_balans(Dordarel.NET.Dossier.Parameters.DagboekRollen dagboekRol)
         {
-            if (dagboekRol == Dordarel.NET.Common.DagboekRollen.FinanciëleBoekingen)
-                return GetFinancieleBoekingDocumentType_WhereDefaultDocumentRol(Dordarel.NET.Common.DocumentRollen_Boeking.BeginsaldoOfBalans);
+            if (dagboekRol == Dordarel.NET.Dossier.Parameters.DagboekRollen.FinanciëleBoekingen)
+                return GetFinancieleBoekingDocumentType_WhereDefaultDocumentRol(Dordarel.NET.Dossier.Parameters.DocumentRollen_Boeking.BeginsaldoOfBalans);
             else
-                return GetDiverseBoekingDocumentType_WhereDefaultDocumentRol(Dordarel.NET.Common.DocumentRollen_Boeking.BeginsaldoOfBalans);
+                return GetDiverseBoekingDocumentType_WhereDefaultDocumentRol(Dordarel.NET.Dossier.Parameters.DocumentRollen_Boeking.BeginsaldoOfBalans);
         }
 
-        public Task<DocumentType> GetDocumentTypeBeginsaldo_of_balansAsync(Dordarel.NET.Common.DagboekRollen dagboekRol)
+        public Task<DocumentType> GetDocumentTypeBeginsaldo_of_balansAsync(Dordarel.NET.Dossier.Parameters.DagboekRollen dagboekRol)
         {
-            if (dagboekRol == Dordarel.NET.Common.DagboekRollen.FinanciëleBoekingen)
-                return GetFinancieleBoekingDocumentType_WhereDefaultDocumentRolAsync(Dordarel.NET.Common.DocumentRollen_Boeking.BeginsaldoOfBalans);
+            if (dagboekRol == Dordarel.NET.Dossier.Parameters.DagboekRollen.FinanciëleBoekingen)
+                return GetFinancieleBoekingDocumentType_WhereDefaultDocumentRolAsync(Dordarel.NET.Dossier.Parameters.DocumentRollen_Boeking.BeginsaldoOfBalans);
             else
-                return GetDiverseBoekingDocumentType_WhereDefaultDocumentRolAsync(Dordarel.NET.Common.DocumentRollen_Boeking.BeginsaldoOfBalans);
+                return GetDiverseBoekingDocumentType_WhereDefaultDocumentRolAsync(Dordarel.NET.Dossier.Parameters.DocumentRollen_Boeking.BeginsaldoOfBalans);
         }
 
-        public DocumentType GetDocumentTypeBoeking(Dordarel.NET.Common.DagboekRollen dagboekRol)
+        public DocumentType GetDocumentTypeBoeking(Dordarel.NET.Dossier.Parameters.DagboekRollen dagboekRol)
         {
-            if (dagboekRol == Dordarel.NET.Common.DagboekRollen.FinanciëleBoekingen)
-                return GetFinancieleBoekingDocumentType_WhereDefaultDocumentRol(Dordarel.NET.Common.DocumentRollen_Boeking.Journaalpost);
+            if (dagboekRol == Dordarel.NET.Dossier.Parameters.DagboekRollen.FinanciëleBoekingen)
+                return GetFinancieleBoekingDocumentType_WhereDefaultDocumentRol(Dordarel.NET.Dossier.Parameters.DocumentRollen_Boeking.Journaalpost);
             else
-                return GetDiverseBoekingDocumentType_WhereDefaultDocumentRol(Dordarel.NET.Common.DocumentRollen_Boeking.Journaalpost);
+                return GetDiverseBoekingDocumentType_WhereDefaultDocumentRol(Dordarel.NET.Dossier.Parameters.DocumentRollen_Boeking.Journaalpost);
         }
 
-        private DocumentType GetFinancieleBoekingDocumentType_WhereDefaultDocumentRol(Dordarel.NET.Common.DocumentRollen_Boeking documentRollen)
+        private DocumentType GetFinancieleBoekingDocumentType_WhereDefaultDocumentRol(Dordarel.NET.Dossier.Parameters.DocumentRollen_Boeking documentRollen)
         {
             return DocumentType
                 .Include(i => i.DocumentTypeOmschrijving)
                 .Include(i => i.DocumentTypeOmschrijving.Select(d => d.Taal))
                 .Where(el => el.DocumentRol == (byte)documentRollen &&
-                 el.DagboekRol == (byte)Dordarel.NET.Common.DagboekRollen.FinanciëleBoekingen && el.IsDefault).FirstOrDefault();
+                 el.DagboekRol == (byte)Dordarel.NET.Dossier.Parameters.DagboekRollen.FinanciëleBoekingen && el.IsDefault).FirstOrDefault();
         }
 
-        private Task<DocumentType> GetFinancieleBoekingDocumentType_WhereDefaultDocumentRolAsync(Dordarel.NET.Common.DocumentRollen_Boeking documentRollen)
+        private Task<DocumentType> GetFinancieleBoekingDocumentType_WhereDefaultDocumentRolAsync(Dordarel.NET.Dossier.Parameters.DocumentRollen_Boeking documentRollen)
         {
             return DocumentType
                 .Include(i => i.DocumentTypeOmschrijving)
                 .Include(i => i.DocumentTypeOmschrijving.Select(d => d.Taal))
                 .Where(el => el.DocumentRol == (byte)documentRollen &&
-                el.DagboekRol == (byte)Dordarel.NET.Common.DagboekRollen.FinanciëleBoekingen && el.IsDefault).FirstOrDefaultAsync();
+                el.DagboekRol == (byte)Dordarel.NET.Dossier.Parameters.DagboekRollen.FinanciëleBoekingen && el.IsDefault).FirstOrDefaultAsync();
         }
 
-        private DocumentType GetDiverseBoekingDocumentType_WhereDefaultDocumentRol(Dordarel.NET.Common.DocumentRollen_Boeking documentRollen)
+        private DocumentType GetDiverseBoekingDocumentType_WhereDefaultDocumentRol(Dordarel.NET.Dossier.Parameters.DocumentRollen_Boeking documentRollen)
         {
             return DocumentType
                 .Include(i => i.DocumentTypeOmschrijving)
                 .Include(i => i.DocumentTypeOmschrijving.Select(d => d.Taal))
                 .Where(el => el.DocumentRol == (byte)documentRollen &&
-                    el.DagboekRol == (byte)Dordarel.NET.Common.DagboekRollen.DiverseBoekingen && el.IsDefault).FirstOrDefault();
+                    el.DagboekRol == (byte)Dordarel.NET.Dossier.Parameters.DagboekRollen.DiverseBoekingen && el.IsDefault).FirstOrDefault();
         }
 
-        private Task<DocumentType> GetDiverseBoekingDocumentType_WhereDefaultDocumentRolAsync(Dordarel.NET.Common.DocumentRollen_Boeking documentRollen)
+        private Task<DocumentType> GetDiverseBoekingDocumentType_WhereDefaultDocumentRolAsync(Dordarel.NET.Dossier.Parameters.DocumentRollen_Boeking documentRollen)
         {
             return DocumentType
                 .Include(i => i.DocumentTypeOmschrijving)
                 .Include(i => i.DocumentTypeOmschrijving.Select(d => d.Taal))
                 .Where(el => el.DocumentRol == (byte)documentRollen &&
-                    el.DagboekRol == (byte)Dordarel.NET.Common.DagboekRollen.DiverseBoekingen && el.IsDefault).FirstOrDefaultAsync();
+                    el.DagboekRol == (byte)Dordarel.NET.Dossier.Parameters.DagboekRollen.DiverseBoekingen && el.IsDefault).FirstOrDefaultAsync();
         }
 
         internal LandIsoCode GetLandIsoCode_WhereNational()
@@ -511,6 +511,12 @@ namespace Dordarel.NET.DataLayer.Dossier
 
         #region SaveChanges
         private string ConnectionString = "";
+
+        public DossierContext()
+        {
+            NummersMax = new Dictionary<string, int>();
+            ScopeGuid = Guid.NewGuid().ToString();
+        }
 
         public DossierContext(string connectionString) : base(connectionString, 0)
         {
@@ -830,7 +836,7 @@ namespace Dordarel.NET.DataLayer.Dossier
                    
 
                     // Runs after numbering because the reference is built from Nummer.
-                    if (poco.Dagboek?.DagboekRol == (int)Dordarel.NET.Common.DagboekRollen.Verkoopboek)
+                    if (poco.Dagboek?.DagboekRol == (int)Dordarel.NET.Dossier.Parameters.DagboekRollen.Verkoopboek)
                     {
                         GenerateISO11649(poco);
                     }
@@ -839,7 +845,7 @@ namespace Dordarel.NET.DataLayer.Dossier
                 // the number and due date are also recomputed from Datum, replacing any value set
                 // by hand.
                 case EntryStatus.Modified:
-                    if (poco.Dagboek?.DagboekRol == (int)Dordarel.NET.Common.DagboekRollen.Verkoopboek)
+                    if (poco.Dagboek?.DagboekRol == (int)Dordarel.NET.Dossier.Parameters.DagboekRollen.Verkoopboek)
                     {
                         GenerateISO11649(poco);
                     }

@@ -3,7 +3,6 @@ using System.Linq;
 using Dordarel.NET.Common;
 using Dordarel.NET.Domain;
 using Dordarel.NET.Dossier.Parameters;
-using Dordarel.NET.Dossier.ReportVM;
 
 namespace Dordarel.NET.DataLayer.Dossier
 {

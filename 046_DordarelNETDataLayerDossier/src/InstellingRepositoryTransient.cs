@@ -1,8 +1,6 @@
 using Dordarel.NET.Common;
 using Dordarel.NET.Domain;
 using Dordarel.NET.Dossier.Parameters;
-using Dordarel.NET.Dossier.ReportVM;
-using Dordarel.NET.Dossier.ReportVM.Histogram;
 
 namespace Dordarel.NET.DataLayer.Dossier
 {

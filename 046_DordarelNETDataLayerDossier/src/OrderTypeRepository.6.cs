@@ -3,7 +3,7 @@ using Dordarel.NET.DataLayer.Internal;
 using Dordarel.NET.Domain.Common;
 using Dordarel.NET.Domain.Control;
 using Dordarel.NET.Domain.Dossier;
-using Dordarel.NET.Domain.Project;
+using Project;
 using Dordarel.NET.Parameters.Dossier.Common;
 using Dordarel.NET.Parameters.Dossier.Orders;
 using System;

@@ -2,7 +2,7 @@ using Dordarel.NET.Common;
 
 namespace Dordarel.NET.DataLayer.Dossier
 {
-  public static class RekeningExtensions
+  public static partial class RekeningExtensions
   {
     /// <summary>
     /// An account counts as non-VAT when its number starts with neither the first three characters

@@ -1,7 +1,5 @@
 using System.Linq;
 using System.Linq.Expressions;
-using Dordarel.NET.Domain.Business.Financieel;
-using Dordarel.NET.Domain.Business.Financieel.InvoerCode;
 using Dordarel.NET.Common;
 
 namespace Dordarel.NET.DataLayer.Dossier

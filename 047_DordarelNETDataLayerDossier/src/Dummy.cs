@@ -1,6 +1,5 @@
 using Dordarel.NET.Common;
 using System.ComponentModel.DataAnnotations;
-using System.Web.Mvc;
 using System.Xml.Serialization;
 
 namespace Dordarel.NET.DataLayer.Dossier

@@ -1,6 +1,5 @@
 using System.Linq;
 using Dordarel.NET.Common;
-using Dordarel.NET.Dossier.Domain;
 using Dordarel.NET.Dossier.Parameters;
 
 namespace Dordarel.NET.DataLayer.Dossier

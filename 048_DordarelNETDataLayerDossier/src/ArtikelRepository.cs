@@ -1,6 +1,5 @@
 using System.Data.Entity;
 using Dordarel.NET.Common;
-using Dordarel.NET.Dossier.Domain;
 using Dordarel.NET.Dossier.Parameters;
 using System.Collections.Generic;
 using System.Linq;

@@ -1,7 +1,6 @@
 using System.Linq;
 using Dordarel.NET.Common;
 using Dordarel.NET.Dossier.Parameters;
-using Dordarel.NET.Dossier.Parameters.Extensions;
 
 namespace Dordarel.NET.DataLayer.Dossier
 {

@@ -1,5 +1,4 @@
 using Dordarel.NET.Common;
-using Dordarel.NET.Dossier.Domain;
 using Dordarel.NET.Dossier.Parameters;
 using System;
 using System.Linq;

@@ -2,8 +2,6 @@ using System.ComponentModel.DataAnnotations.Schema;
 using System.Data.Entity;
 using System.Data.Entity.ModelConfiguration;
 using System.Data.SqlClient;
-using Dordarel.NET.DataLayer.Dossier.EntityClasses;
-using Dordarel.NET.Dossier.DataLayer.DossierContext;
 
 namespace Dordarel.NET.DataLayer.Dossier
 {

@@ -1,7 +1,5 @@
-using Dordarel.NET.Dossier.Domain.Entities;
 using System.Data.Entity;
 using System.Data.Entity.ModelConfiguration;
-using Dordarel.NET.Dossier.Domain.Views;
 
 namespace Dordarel.NET.DataLayer.Dossier
 {

@@ -1,6 +1,5 @@
 namespace Dordarel.NET.DataLayer.Dossier
 {
-    using global::Dordarel.NET.DossierDomain;
     using System.ComponentModel.DataAnnotations.Schema;
     using System.Data.Entity;
     using System.Data.Entity.Core.Objects;

@@ -1,7 +1,6 @@
 using System.ComponentModel.DataAnnotations.Schema;
 using System.Data.Entity;
 using System.Data.Entity.ModelConfiguration;
-using Dordarel.NET.Dossier.Domain.SchemaInfo;
 
 namespace Dordarel.NET.DataLayer.Dossier
 {

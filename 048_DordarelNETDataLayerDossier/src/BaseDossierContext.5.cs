@@ -1,7 +1,6 @@
 using System.Data.Entity;
 using System.ComponentModel.DataAnnotations.Schema;
 using System.Data.Entity.Infrastructure;
-using Dordarel.NET.Dossier.Domain.Entities;
 
 namespace Dordarel.NET.DataLayer.Dossier
 {
@@ -231,7 +230,7 @@ namespace Dordarel.NET.DataLayer.Dossier
 			}
 		}
 
-		public class DeletedRowsConfiguration : System.Data.Entity.ModelConfiguration.EntityTypeConfiguration<Dordarel.NET.Dossier.Domain.Entities.DeletedRows>
+		public class DeletedRowsConfiguration : System.Data.Entity.ModelConfiguration.EntityTypeConfiguration<DeletedRows>
 		{
 			public DeletedRowsConfiguration() : this("dbo")
 			{

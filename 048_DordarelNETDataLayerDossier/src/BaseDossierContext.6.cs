@@ -2,7 +2,6 @@ using System.ComponentModel.DataAnnotations.Schema;
 using System.Data.Entity;
 using System.Data.Entity.ModelConfiguration;
 using System.Data.Entity.ModelConfiguration.Configuration;
-using Dordarel.NET.Dossier.Domain;
 
 
 namespace Dordarel.NET.DataLayer.Dossier

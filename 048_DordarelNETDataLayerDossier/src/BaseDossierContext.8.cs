@@ -1,9 +1,7 @@
 using System.Data.Entity;
 using System.Data.Entity.Infrastructure;
-using Dordarel.NET.Dossier.DomainObjects;
 using System.Data.Entity.ModelConfiguration;
 using System.ComponentModel.DataAnnotations.Schema;
-using Dordarel.NET.DataLayer.Dossier.BaseClasses;
 
 namespace Dordarel.NET.DataLayer.Dossier
 {

@@ -1,5 +1,4 @@
 using System.Data.Entity;
-using Dordarel.NET.Dossier.Domain;
 
 // Belangrijk: gebruik hier geen extern type zoals een httpContext (omdat anders Entity Diagram als type unknown aangeeft)
 

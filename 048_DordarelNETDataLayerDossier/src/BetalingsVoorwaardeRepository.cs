@@ -1,4 +1,3 @@
-using Dordarel.NET.Dossier.Domain;
 using Dordarel.NET.Dossier.Parameters;
 using System.Linq;
 using System.Linq.Expressions;

@@ -1,4 +1,3 @@
-using Dordarel.NET.Dossier.Domain;
 using System.Linq;
 using System.Linq.Expressions;
 using System.Data.Entity;

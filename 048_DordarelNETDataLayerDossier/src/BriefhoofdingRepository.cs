@@ -5,8 +5,6 @@ using System.Data.Entity;
 using System.Threading.Tasks;
 using Dordarel.NET.Common;
 using Dordarel.NET.Dossier.Parameters;
-using Dordarel.NET.Dossier.Parameters.Extensions;
-using Dordarel.NET.Helpers.Base;
 
 namespace Dordarel.NET.DataLayer.Dossier
 {

@@ -1,10 +1,6 @@
-using Dordarel.NET.Dossier.Domain;
-using Dordarel.NET.Dossier.DataLayerInterface.Dossier;
 using System;
 using System.Linq;
 using System.Threading.Tasks;
-using Dordarel.NET.Dossier.Parameters.Extensions;
-using Dordarel.NET.Common.Tools.Extensions;
 using System.Linq.Expressions;
 using System.Data.Entity;
 

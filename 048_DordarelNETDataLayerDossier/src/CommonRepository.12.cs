@@ -1,4 +1,3 @@
-using Dordarel.NET.DataLayer.Base;
 using System;
 using System.Collections.Generic;
 using System.Data.Entity;

@@ -1,4 +1,3 @@
-using Dordarel.NET.Dossier.DataContracts.FenleTia;
 using System;
 using System.Collections.Generic;
 using System.Threading.Tasks;

@@ -14,7 +14,6 @@ namespace Dordarel.NET.DataLayer.Dossier
 {
     public partial class CommonRepository : IDisposable
     {
-        public DossierContext DossierContext { get; set; }
 
         /// <summary>
         /// Newest statement first, and within one date the highest number first.

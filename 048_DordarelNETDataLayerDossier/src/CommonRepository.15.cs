@@ -1,8 +1,5 @@
 using Dordarel.NET.Common;
-using Dordarel.NET.Dossier.Domain;
 using Dordarel.NET.Dossier.Parameters;
-using Dordarel.NET.Dossier.ReportVM;
-using Dordarel.NET.System.DataContracts.WPF;
 using System;
 using System.Data.Entity;
 using System.Linq;

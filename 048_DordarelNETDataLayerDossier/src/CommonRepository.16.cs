@@ -1,7 +1,4 @@
 using Dordarel.NET.Common;
-using Dordarel.NET.DataLayer.Dossier.ReportDataLayer;
-using Dordarel.NET.Domain.Dossier;
-using Dordarel.NET.ReportVM.Dossier;
 using System;
 using System.Collections.Generic;
 using System.Linq;

@@ -9,7 +9,6 @@ namespace Dordarel.NET.DataLayer.Dossier
     public partial class CommonRepository : IDisposable
     {
         #region Property(s)
-        public DossierContext DossierContext { get; set; }
         #endregion
         #region Method(s)
         #region FirmaKorting

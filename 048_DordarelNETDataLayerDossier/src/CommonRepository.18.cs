@@ -6,7 +6,6 @@ using System.Linq;
 using System.Threading.Tasks;
 using System.Collections;
 using System.Data.Entity;
-using static Dordarel.NET.DataLayer.Dossier.ReportsRepository;
 
 namespace Dordarel.NET.DataLayer.Dossier
 {

@@ -1,4 +1,3 @@
-using Dordarel.NET.DataLayer.Common;
 using System;
 using System.Collections.Generic;
 using System.Data.Entity;
@@ -9,7 +8,6 @@ namespace Dordarel.NET.DataLayer.Dossier
 {
     public partial class CommonRepository : IDisposable
     {
-        public DossierContext DossierContext { get; set; }
 
         /// <summary>
         /// Returns null when the id is missing or the order is not of type O. Each Include adds

@@ -7,14 +7,7 @@ using System.Linq;
 using System.Data.Entity;
 using System.Data.Entity.Infrastructure;
 using System.Transactions;
-using Dordarel.NET.Invoices;
-using Dordarel.NET.Invoices.Parameters;
-using Dordarel.NET.Invoices.Report.ViewModels;
 using Dordarel.NET.Common;
-using Dordarel.NET.Translation;
-using Dordarel.NET.Invoices.Domain;
-using Dordarel.NET.Common.Numeric;
-using Dordarel.NET.Common.Exceptions;
 
 namespace Dordarel.NET.DataLayer.Dossier
 {

@@ -73,7 +73,7 @@ namespace Dordarel.NET.DataLayer.Dossier
 
         /// <summary>
         /// Returns a list of all Rekening objects in the database
-        /// that have a Nummer which starts with Common.RekeningDefinition.Opbrengsten or Warrant_lt_1_year
+        /// that have a Nummer which starts with RekeningDefinition.Opbrengsten or Warrant_lt_1_year
         /// </summary>
         /// <returns>All Rekening objects in the database
         /// with the above digits</returns>
@@ -84,7 +84,7 @@ namespace Dordarel.NET.DataLayer.Dossier
             return DossierContext.Rekening
                 .Include(i => i.BTWcode)
                 .Include(i => i.PriveRekening)
-                .Where(i => i.Nummer.StartsWith(Common.RekeningDefinition.Opbrengsten) || i.Nummer.StartsWith(Common.RekeningDefinition.Warrant_lt_1_year))
+                .Where(i => i.Nummer.StartsWith(RekeningDefinition.Opbrengsten) || i.Nummer.StartsWith(RekeningDefinition.Warrant_lt_1_year))
                 .OrderBy(i => i.Nummer);
         }
 
@@ -101,8 +101,8 @@ namespace Dordarel.NET.DataLayer.Dossier
 
         /// <summary>
         /// Returns a list of all Rekening objects in the database
-        /// that have a Nummer not lower than Common.RekeningDefinition.VerkopenOmzet
-        /// and not lower than Common.RekeningDefinition.VerkopenAndereBedrijfsOpbrengsten
+        /// that have a Nummer not lower than RekeningDefinition.VerkopenOmzet
+        /// and not lower than RekeningDefinition.VerkopenAndereBedrijfsOpbrengsten
         /// </summary>
         /// <returns>All Rekening objects in the database
         /// with the above numbers</returns>
@@ -112,68 +112,68 @@ namespace Dordarel.NET.DataLayer.Dossier
             // equal length. Both conditions are lower bounds, so the result keeps every number at
             // or above whichever of the two six-character prefixes sorts later.
             return this.DossierContext.Rekening.Where(
-                el => el.Nummer.CompareTo(Common.RekeningDefinition.VerkopenOmzet.Substring(0, 6)) >=0
-                && el.Nummer.CompareTo(Common.RekeningDefinition.VerkopenAndereBedrijfsOpbrengsten.Substring(0, 6)) >= 0)
+                el => el.Nummer.CompareTo(RekeningDefinition.VerkopenOmzet.Substring(0, 6)) >=0
+                && el.Nummer.CompareTo(RekeningDefinition.VerkopenAndereBedrijfsOpbrengsten.Substring(0, 6)) >= 0)
                 .OrderBy(el => el.Nummer);
         }
 
         /// <summary>
-        /// Returns a Rekening object defined by Common.RekeningDefinition.VerkopenOmzet
+        /// Returns a Rekening object defined by RekeningDefinition.VerkopenOmzet
         /// </summary>
-        /// <returns>Rekening object defined by Common.RekeningDefinition.VerkopenOmzet</returns>
+        /// <returns>Rekening object defined by RekeningDefinition.VerkopenOmzet</returns>
         public Rekening GetRekening_Omzet()
         {
             // Each definition must be at least six characters long, or Substring throws
             // ArgumentOutOfRangeException. Only the first six characters are matched exactly
             // against Nummer.
-            string nummer = Common.RekeningDefinition.VerkopenOmzet.Substring(0, 6);
+            string nummer = RekeningDefinition.VerkopenOmzet.Substring(0, 6);
 
             return this.DossierContext.Rekening.Include(i => i.BTWcode).FirstOrDefault(el => el.Nummer == nummer);
         }
 
         /// <summary>
-        /// Returns a Rekening object defined by Common.RekeningDefinition.VerkopenOmzet
+        /// Returns a Rekening object defined by RekeningDefinition.VerkopenOmzet
         /// </summary>
-        /// <returns>Rekening object defined by Common.RekeningDefinition.VerkopenOmzet</returns>
+        /// <returns>Rekening object defined by RekeningDefinition.VerkopenOmzet</returns>
         public async Task<Rekening> GetRekening_OmzetAsync()
         {
-            string nummer = Common.RekeningDefinition.VerkopenOmzet.Substring(0, 6);
+            string nummer = RekeningDefinition.VerkopenOmzet.Substring(0, 6);
 
             return await this.DossierContext.Rekening.Include(i => i.BTWcode).FirstOrDefaultAsync(el => el.Nummer == nummer);
         }
 
         /// <summary>
-        /// Returns a Rekening object defined by Common.RekeningDefinition.AankopenHandelsGoederen
+        /// Returns a Rekening object defined by RekeningDefinition.AankopenHandelsGoederen
         /// </summary>
-        /// <returns>Rekening object defined by Common.RekeningDefinition.AankopenHandelsGoederen</returns>
+        /// <returns>Rekening object defined by RekeningDefinition.AankopenHandelsGoederen</returns>
         public Rekening GetRekening_AankopenHandelsGoederen()
         {
-            string nummer = Common.RekeningDefinition.AankopenHandelsGoederen.Substring(0, 6);
+            string nummer = RekeningDefinition.AankopenHandelsGoederen.Substring(0, 6);
 
             return this.DossierContext.Rekening.Include(i => i.BTWcode).FirstOrDefault(el => el.Nummer == nummer);
         }
 
         /// <summary>
-        /// Returns a Rekening object defined by Common.RekeningDefinition.AankopenHandelsGoederen
+        /// Returns a Rekening object defined by RekeningDefinition.AankopenHandelsGoederen
         /// </summary>
-        /// <returns>Rekening object defined by Common.RekeningDefinition.AankopenHandelsGoederen</returns>
+        /// <returns>Rekening object defined by RekeningDefinition.AankopenHandelsGoederen</returns>
         public async Task<Rekening> GetRekening_AankopenHandelsGoederenAsync()
         {
-            string nummer = Common.RekeningDefinition.AankopenHandelsGoederen.Substring(0, 6);
+            string nummer = RekeningDefinition.AankopenHandelsGoederen.Substring(0, 6);
 
             return await this.DossierContext.Rekening.Include(i => i.BTWcode).FirstOrDefaultAsync(el => el.Nummer == nummer);
         }
 
         /// <summary>
-        /// Returns a Rekening object defined by Common.RekeningDefinition.VerkopenOmzetKortingKontant or VerkopenKredietbeperking or null
+        /// Returns a Rekening object defined by RekeningDefinition.VerkopenOmzetKortingKontant or VerkopenKredietbeperking or null
         /// </summary>
-        /// <returns>Rekening object defined by Common.RekeningDefinition.VerkopenOmzetKortingKontant or VerkopenKredietbeperking or null</returns>
-        public Rekening GetRekening_FinancieleKortingVerkoop(Common.FinancieleKortingTypeRol financieleKortingType1)
+        /// <returns>Rekening object defined by RekeningDefinition.VerkopenOmzetKortingKontant or VerkopenKredietbeperking or null</returns>
+        public Rekening GetRekening_FinancieleKortingVerkoop(FinancieleKortingTypeRol financieleKortingType1)
         {
             // No financial discount means no account, so null here is an expected result and not a
             // missing row.
-            if (financieleKortingType1 == Common.FinancieleKortingTypeRol.GeenFinancieleKorting) { return null; }
-            if (financieleKortingType1 == Common.FinancieleKortingTypeRol.Kredietbeperking) { return GetRekening_KredietbeperkingVerkoop(); }
+            if (financieleKortingType1 == FinancieleKortingTypeRol.GeenFinancieleKorting) { return null; }
+            if (financieleKortingType1 == FinancieleKortingTypeRol.Kredietbeperking) { return GetRekening_KredietbeperkingVerkoop(); }
             // Every type other than the two handled above falls back to the cash discount sales
             // account.
             return this.GetRekening_KortingKontantVerkoop(); // voor alle andere financielekorting types
@@ -181,90 +181,90 @@ namespace Dordarel.NET.DataLayer.Dossier
 
 
         /// <summary>
-        /// Returns a Rekening object defined by Common.RekeningDefinition.VerkopenOmzetKortingKontant
+        /// Returns a Rekening object defined by RekeningDefinition.VerkopenOmzetKortingKontant
         /// </summary>
-        /// <returns>Rekening object defined by Common.RekeningDefinition.VerkopenOmzetKortingKontant</returns>
+        /// <returns>Rekening object defined by RekeningDefinition.VerkopenOmzetKortingKontant</returns>
         public Rekening GetRekening_KortingKontantVerkoop()
         {
-            string nummer = Common.RekeningDefinition.VerkopenOmzetKortingKontant.Substring(0, 6);
+            string nummer = RekeningDefinition.VerkopenOmzetKortingKontant.Substring(0, 6);
             return this.DossierContext.Rekening.FirstOrDefault(el => el.Nummer == nummer);
         }
 
         /// <summary>
-        /// Returns a Rekening object defined by Common.RekeningDefinition.VerkopenOmzetKortingKontant
+        /// Returns a Rekening object defined by RekeningDefinition.VerkopenOmzetKortingKontant
         /// </summary>
-        /// <returns>Rekening object defined by Common.RekeningDefinition.VerkopenOmzetKortingKontant</returns>
+        /// <returns>Rekening object defined by RekeningDefinition.VerkopenOmzetKortingKontant</returns>
         public async Task<Rekening> GetRekening_KortingKontantVerkoopAsync()
         {
-            string nummer = Common.RekeningDefinition.VerkopenOmzetKortingKontant.Substring(0, 6);
+            string nummer = RekeningDefinition.VerkopenOmzetKortingKontant.Substring(0, 6);
             return await this.DossierContext.Rekening.FirstOrDefaultAsync(el => el.Nummer == nummer);
         }
 
         /// <summary>
-        /// Returns a Rekening object defined by Common.RekeningDefinition.VerkopenKredietbeperking
+        /// Returns a Rekening object defined by RekeningDefinition.VerkopenKredietbeperking
         /// </summary>
-        /// <returns>Rekening object defined by Common.RekeningDefinition.VerkopenKredietbeperking</returns>
+        /// <returns>Rekening object defined by RekeningDefinition.VerkopenKredietbeperking</returns>
         public Rekening GetRekening_KredietbeperkingVerkoop()
         {
-            string nummer = Common.RekeningDefinition.VerkopenKredietbeperking.Substring(0, 6);
+            string nummer = RekeningDefinition.VerkopenKredietbeperking.Substring(0, 6);
             return this.DossierContext.Rekening.FirstOrDefault(el => el.Nummer == nummer);
         }
 
         /// <summary>
-        /// Returns a Rekening object defined by Common.RekeningDefinition.VerkopenKredietbeperking
+        /// Returns a Rekening object defined by RekeningDefinition.VerkopenKredietbeperking
         /// </summary>
-        /// <returns>Rekening object defined by Common.RekeningDefinition.VerkopenKredietbeperking</returns>
+        /// <returns>Rekening object defined by RekeningDefinition.VerkopenKredietbeperking</returns>
         public async Task<Rekening> GetRekening_KredietbeperkingVerkoopAsync()
         {
-            string nummer = Common.RekeningDefinition.VerkopenKredietbeperking.Substring(0, 6);
+            string nummer = RekeningDefinition.VerkopenKredietbeperking.Substring(0, 6);
             return await this.DossierContext.Rekening.FirstOrDefaultAsync(el => el.Nummer == nummer);
         }
 
         /// <summary>
-        /// Returns a Rekening object defined by Common.RekeningDefinition.VerschuldigdeBTW
+        /// Returns a Rekening object defined by RekeningDefinition.VerschuldigdeBTW
         /// </summary>
-        /// <returns>Rekening object defined by Common.RekeningDefinition.VerschuldigdeBTW</returns>
+        /// <returns>Rekening object defined by RekeningDefinition.VerschuldigdeBTW</returns>
         public Rekening GetRekening_VerschuldigdeBTW()
         {
-            string nummer = Common.RekeningDefinition.VerschuldigdeBTW.Substring(0, 6);
+            string nummer = RekeningDefinition.VerschuldigdeBTW.Substring(0, 6);
             return this.DossierContext.Rekening.FirstOrDefault(el => el.Nummer == nummer);
         }
 
         /// <summary>
-        /// Returns a Rekening object defined by Common.RekeningDefinition.VerschuldigdeBTW
+        /// Returns a Rekening object defined by RekeningDefinition.VerschuldigdeBTW
         /// </summary>
-        /// <returns>Rekening object defined by Common.RekeningDefinition.VerschuldigdeBTW</returns>
+        /// <returns>Rekening object defined by RekeningDefinition.VerschuldigdeBTW</returns>
         public async Task<Rekening> GetRekening_VerschuldigdeBTWAsync()
         {
-            string nummer = Common.RekeningDefinition.VerschuldigdeBTW.Substring(0, 6);
+            string nummer = RekeningDefinition.VerschuldigdeBTW.Substring(0, 6);
             return await this.DossierContext.Rekening.FirstOrDefaultAsync(el => el.Nummer == nummer);
         }
 
         /// <summary>
-        /// Returns a Rekening object defined by Common.RekeningDefinition.AftrekbareBTW
+        /// Returns a Rekening object defined by RekeningDefinition.AftrekbareBTW
         /// </summary>
-        /// <returns>Rekening object defined by Common.RekeningDefinition.AftrekbareBTW</returns>
+        /// <returns>Rekening object defined by RekeningDefinition.AftrekbareBTW</returns>
         public Rekening GetRekening_AftrekbareBTW()
         {
-            string nummer = Common.RekeningDefinition.AftrekbareBTW.Substring(0, 6);
+            string nummer = RekeningDefinition.AftrekbareBTW.Substring(0, 6);
             return this.DossierContext.Rekening.FirstOrDefault(el => el.Nummer == nummer);
         }
 
         /// <summary>
-        /// Returns a Rekening object defined by Common.RekeningDefinition.AftrekbareBTW
+        /// Returns a Rekening object defined by RekeningDefinition.AftrekbareBTW
         /// </summary>
-        /// <returns>Rekening object defined by Common.RekeningDefinition.AftrekbareBTW</returns>
+        /// <returns>Rekening object defined by RekeningDefinition.AftrekbareBTW</returns>
         public async Task<Rekening> GetRekening_AftrekbareBTWAsync()
         {
-            string nummer = Common.RekeningDefinition.AftrekbareBTW.Substring(0, 6);
+            string nummer = RekeningDefinition.AftrekbareBTW.Substring(0, 6);
             return await this.DossierContext.Rekening.FirstOrDefaultAsync(el => el.Nummer == nummer);
         }
 
         /// <summary>
-        /// Returns a Rekening object defined by Common.RekeningDefinition.KortingKontant
+        /// Returns a Rekening object defined by RekeningDefinition.KortingKontant
         /// </summary>
         /// <param name="bedrag">if the bedrag is positive, the Rekening Nummer will be correspond to a positive value, and vice versa.</param>
-        /// <returns>Rekening object defined by Common.RekeningDefinition.KortingKontant</returns>
+        /// <returns>Rekening object defined by RekeningDefinition.KortingKontant</returns>
         public Rekening GetRekening_KortingKontant(decimal bedrag)
         {
             string nummer = "";
@@ -272,42 +272,42 @@ namespace Dordarel.NET.DataLayer.Dossier
             // A bedrag of exactly zero is not positive, so it selects the negative account.
             if (bedrag > 0)
             {
-                nummer = Common.RekeningDefinition.KortingKontantPositief.Substring(0, 6);
+                nummer = RekeningDefinition.KortingKontantPositief.Substring(0, 6);
             }
             else
             {
-                nummer = Common.RekeningDefinition.KortingKontantNegatief.Substring(0, 6);
+                nummer = RekeningDefinition.KortingKontantNegatief.Substring(0, 6);
             }
 
             return this.DossierContext.Rekening.FirstOrDefault(el => el.Nummer == nummer);
         }
 
         /// <summary>
-        /// Returns a Rekening object defined by Common.RekeningDefinition.KortingKontant
+        /// Returns a Rekening object defined by RekeningDefinition.KortingKontant
         /// </summary>
         /// <param name="bedrag">if the bedrag is positive, the Rekening Nummer will be correspond to a positive value, and vice versa.</param>
-        /// <returns>Rekening object defined by Common.RekeningDefinition.KortingKontant</returns>
+        /// <returns>Rekening object defined by RekeningDefinition.KortingKontant</returns>
         public async Task<Rekening> GetRekening_KortingKontantAsync(decimal bedrag)
         {
             string nummer = "";
 
             if (bedrag > 0)
             {
-                nummer = Common.RekeningDefinition.KortingKontantPositief.Substring(0, 6);
+                nummer = RekeningDefinition.KortingKontantPositief.Substring(0, 6);
             }
             else
             {
-                nummer = Common.RekeningDefinition.KortingKontantNegatief.Substring(0, 6);
+                nummer = RekeningDefinition.KortingKontantNegatief.Substring(0, 6);
             }
 
             return await this.DossierContext.Rekening.FirstOrDefaultAsync(el => el.Nummer == nummer);
         }
 
         /// <summary>
-        /// Returns a Rekening object defined by Common.RekeningDefinition.Betalingsverschil
+        /// Returns a Rekening object defined by RekeningDefinition.Betalingsverschil
         /// </summary>
         /// <param name="bedrag">if the bedrag is positive, the Rekening Nummer will be correspond to a positive value, and vice versa.</param>
-        /// <returns>Rekening object defined by Common.RekeningDefinition.Betalingsverschil</returns>
+        /// <returns>Rekening object defined by RekeningDefinition.Betalingsverschil</returns>
         public Rekening GetRekening_Betalingsverschil(decimal bedrag)
         {
             string nummer = "";
@@ -316,11 +316,11 @@ namespace Dordarel.NET.DataLayer.Dossier
             // lookups.
             if (bedrag > 0)
             {
-                nummer = Common.RekeningDefinition.BetalingsverschilPositief.Substring(0, 6);
+                nummer = RekeningDefinition.BetalingsverschilPositief.Substring(0, 6);
             }
             else
             {
-                nummer = Common.RekeningDefinition.BetalingsverschilNegatief.Substring(0, 6);
+                nummer = RekeningDefinition.BetalingsverschilNegatief.Substring(0, 6);
             }
 
             // All matching rows share the same Nummer, so the ordering does not decide which one
@@ -329,31 +329,31 @@ namespace Dordarel.NET.DataLayer.Dossier
         }
 
         /// <summary>
-        /// Returns a Rekening object defined by Common.RekeningDefinition.Betalingsverschil
+        /// Returns a Rekening object defined by RekeningDefinition.Betalingsverschil
         /// </summary>
         /// <param name="bedrag">if the bedrag is positive, the Rekening Nummer will be correspond to a positive value, and vice versa.</param>
-        /// <returns>Rekening object defined by Common.RekeningDefinition.Betalingsverschil</returns>
+        /// <returns>Rekening object defined by RekeningDefinition.Betalingsverschil</returns>
         public async Task<Rekening> GetRekening_BetalingsverschilAsync(decimal bedrag)
         {
             string nummer = "";
 
             if (bedrag > 0)
             {
-                nummer = Common.RekeningDefinition.BetalingsverschilPositief.Substring(0, 6);
+                nummer = RekeningDefinition.BetalingsverschilPositief.Substring(0, 6);
             }
             else
             {
-                nummer = Common.RekeningDefinition.BetalingsverschilNegatief.Substring(0, 6);
+                nummer = RekeningDefinition.BetalingsverschilNegatief.Substring(0, 6);
             }
 
             return await this.DossierContext.Rekening.FirstOrDefaultAsync(el => el.Nummer == nummer);
         }
 
         /// <summary>
-        /// Returns a Rekening object defined by Common.RekeningDefinition.Kredietbeperking
+        /// Returns a Rekening object defined by RekeningDefinition.Kredietbeperking
         /// </summary>
         /// <param name="bedrag">if the bedrag is positive, the Rekening Nummer will be correspond to a positive value, and vice versa.</param>
-        /// <returns>Rekening object defined by Common.RekeningDefinition.Kredietbeperking</returns>
+        /// <returns>Rekening object defined by RekeningDefinition.Kredietbeperking</returns>
         public Rekening GetRekening_Kredietbeperking(decimal bedrag)
         {
             string nummer = "";
@@ -362,96 +362,96 @@ namespace Dordarel.NET.DataLayer.Dossier
             // selects the purchases account.
             if (bedrag > 0)
             {
-                nummer = Common.RekeningDefinition.VerkopenKredietbeperking.Substring(0, 6);
+                nummer = RekeningDefinition.VerkopenKredietbeperking.Substring(0, 6);
             }
             else
             {
-                nummer = Common.RekeningDefinition.AankopenKredietbeperking.Substring(0, 6);
+                nummer = RekeningDefinition.AankopenKredietbeperking.Substring(0, 6);
             }
 
             return this.DossierContext.Rekening.Where(el => el.Nummer == nummer).OrderBy(el => el.Nummer).FirstOrDefault();
         }
 
         /// <summary>
-        /// Returns a Rekening object defined by Common.RekeningDefinition.Kredietbeperking
+        /// Returns a Rekening object defined by RekeningDefinition.Kredietbeperking
         /// </summary>
         /// <param name="bedrag">if the bedrag is positive, the Rekening Nummer will be correspond to a positive value, and vice versa.</param>
-        /// <returns>Rekening object defined by Common.RekeningDefinition.Kredietbeperking</returns>
+        /// <returns>Rekening object defined by RekeningDefinition.Kredietbeperking</returns>
         public async Task<Rekening> GetRekening_KredietbeperkingAsync(decimal bedrag)
         {
             string nummer = "";
 
             if (bedrag > 0)
             {
-                nummer = Common.RekeningDefinition.VerkopenKredietbeperking.Substring(0, 6);
+                nummer = RekeningDefinition.VerkopenKredietbeperking.Substring(0, 6);
             }
             else
             {
-                nummer = Common.RekeningDefinition.AankopenKredietbeperking.Substring(0, 6);
+                nummer = RekeningDefinition.AankopenKredietbeperking.Substring(0, 6);
             }
 
             return await this.DossierContext.Rekening.FirstOrDefaultAsync(el => el.Nummer == nummer);
         }
 
         /// <summary>
-        /// Returns a Rekening object defined by Common.RekeningDefinition.BTWvoorschot
+        /// Returns a Rekening object defined by RekeningDefinition.BTWvoorschot
         /// </summary>
-        /// <returns>Rekening object defined by Common.RekeningDefinition.BTWvoorschot</returns>
+        /// <returns>Rekening object defined by RekeningDefinition.BTWvoorschot</returns>
         public Rekening GetRekening_BTWvoorschot()
         {
-            string nummer = Common.RekeningDefinition.BTWvoorschot.Substring(0, 6);
+            string nummer = RekeningDefinition.BTWvoorschot.Substring(0, 6);
             return this.DossierContext.Rekening.Where(el => el.Nummer == nummer).OrderBy(el => el.Nummer).FirstOrDefault();
         }
 
         /// <summary>
-        /// Returns a Rekening object defined by Common.RekeningDefinition.BTWvoorschot
+        /// Returns a Rekening object defined by RekeningDefinition.BTWvoorschot
         /// </summary>
-        /// <returns>Rekening object defined by Common.RekeningDefinition.BTWvoorschot</returns>
+        /// <returns>Rekening object defined by RekeningDefinition.BTWvoorschot</returns>
         public async Task<Rekening> GetRekening_BTWvoorschotAsync()
         {
-            string nummer = Common.RekeningDefinition.BTWvoorschot.Substring(0, 6);
+            string nummer = RekeningDefinition.BTWvoorschot.Substring(0, 6);
             return await this.DossierContext.Rekening
                 .Where(el => el.Nummer == nummer).OrderBy(el => el.Nummer)
                 .FirstOrDefaultAsync();
         }
         /// <summary>
-        /// Returns a Rekening object defined by Common.RekeningDefinition.Geldbeweging
+        /// Returns a Rekening object defined by RekeningDefinition.Geldbeweging
         /// </summary>
-        /// <returns>Rekening object defined by Common.RekeningDefinition.Geldbeweging</returns>
+        /// <returns>Rekening object defined by RekeningDefinition.Geldbeweging</returns>
         public Rekening GetRekening_Geldbeweging()
         {
-            string nummer = Common.RekeningDefinition.Geldbeweging.Substring(0, 6);
+            string nummer = RekeningDefinition.Geldbeweging.Substring(0, 6);
             return this.DossierContext.Rekening.Where(el => el.Nummer == nummer).OrderBy(el => el.Nummer).FirstOrDefault();
         }
 
         /// <summary>
-        /// Returns a Rekening object defined by Common.RekeningDefinition.Geldbeweging
+        /// Returns a Rekening object defined by RekeningDefinition.Geldbeweging
         /// </summary>
-        /// <returns>Rekening object defined by Common.RekeningDefinition.Geldbeweging</returns>
+        /// <returns>Rekening object defined by RekeningDefinition.Geldbeweging</returns>
         public async Task<Rekening> GetRekening_GeldbewegingAsync()
         {
-            string nummer = Common.RekeningDefinition.Geldbeweging.Substring(0, 6);
+            string nummer = RekeningDefinition.Geldbeweging.Substring(0, 6);
             return await this.DossierContext.Rekening
                 .Where(el => el.Nummer == nummer).OrderBy(el => el.Nummer)
                 .FirstOrDefaultAsync();
         }
         /// <summary>
-        /// Returns a Rekening object defined by Common.RekeningDefinition.AftrekbareBTWbankkosten
+        /// Returns a Rekening object defined by RekeningDefinition.AftrekbareBTWbankkosten
         /// </summary>
-        /// <returns>Rekening object defined by Common.RekeningDefinition.AftrekbareBTWbankkosten</returns>
+        /// <returns>Rekening object defined by RekeningDefinition.AftrekbareBTWbankkosten</returns>
         public Rekening GetRekening_TerugvordbareBTWbankkosten()
         {
-            string nummer = Common.RekeningDefinition.AftrekbareBTWbankkosten.Substring(0, 6);
+            string nummer = RekeningDefinition.AftrekbareBTWbankkosten.Substring(0, 6);
             return this.DossierContext.Rekening.Where(el => el.Nummer == nummer).OrderBy(el => el.Nummer).FirstOrDefault();
         }
 
         /// <summary>
-        /// Returns a Rekening object defined by Common.RekeningDefinition.AftrekbareBTWbankkosten
+        /// Returns a Rekening object defined by RekeningDefinition.AftrekbareBTWbankkosten
         /// </summary>
-        /// <returns>Rekening object defined by Common.RekeningDefinition.AftrekbareBTWbankkosten</returns>
+        /// <returns>Rekening object defined by RekeningDefinition.AftrekbareBTWbankkosten</returns>
         public async Task<Rekening> GetRekening_TerugvordbareBTWbankkostenAsync()
         {
-            string nummer = Common.RekeningDefinition.AftrekbareBTWbankkosten.Substring(0, 6);
+            string nummer = RekeningDefinition.AftrekbareBTWbankkosten.Substring(0, 6);
             return await this.DossierContext.Rekening.Where(el => el.Nummer == nummer).FirstOrDefaultAsync();
         }
 
@@ -563,14 +563,14 @@ namespace Dordarel.NET.DataLayer.Dossier
         }
 
         /// <summary>
-        /// Returns all rekening objects where rekeningnummer starts with Common.RekeningDefinition.Opbrengsten.
+        /// Returns all rekening objects where rekeningnummer starts with RekeningDefinition.Opbrengsten.
         /// </summary>
         /// <returns>Verkoop Rekening objects</returns>
         public IQueryable<Rekening> GetRekening_Verkoop()
         {
             // StartsWith matches the whole Opbrengsten value as a prefix, so the value is not cut
             // to six characters here.
-            string verkoop = Common.RekeningDefinition.Opbrengsten;
+            string verkoop = RekeningDefinition.Opbrengsten;
             return this.DossierContext.Rekening
                 .Where(el => el.Nummer.StartsWith(verkoop)).OrderBy(el => el.Nummer);
         }
@@ -609,7 +609,7 @@ namespace Dordarel.NET.DataLayer.Dossier
         #region Rekening - Migration
 
         /// <summary>
-        /// Returns the rekeningIds corresponding with the Common.RekeningDefinition fields
+        /// Returns the rekeningIds corresponding with the RekeningDefinition fields
         /// </summary>
         /// <returns>List rekeningIds</returns>
         public async Task<List<int>> GetRekeningIds_Fixed()
@@ -618,7 +618,7 @@ namespace Dordarel.NET.DataLayer.Dossier
             // Only public static fields are read, and constants count as static fields. Any new
             // field added to RekeningDefinition joins this list without further changes, but
             // properties and non-public fields are ignored.
-            System.Reflection.FieldInfo[] f = typeof(Common.RekeningDefinition).GetFields(
+            System.Reflection.FieldInfo[] f = typeof(RekeningDefinition).GetFields(
                 System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public);
 
             List<int> rekeningIds = new List<int>();

@@ -1,8 +1,5 @@
 using Dordarel.NET.Dossier;
-using Dordarel.NET.Dossier.BusinessDomain;
-using Dordarel.NET.Dossier.Domain;
 using Dordarel.NET.Dossier.ReportViewModels;
-using Dordarel.NET.Dossier.Services;
 using System;
 using System.Collections.Generic;
 using System.Data.Entity;

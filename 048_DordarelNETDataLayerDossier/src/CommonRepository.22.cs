@@ -1,4 +1,3 @@
-using Dordarel.NET.Dossier.Domain;
 using System;
 using System.Collections.Generic;
 using System.Data.Entity;

@@ -6,7 +6,6 @@ using System.Linq;
 using System.Linq.Expressions;
 using Dordarel.NET.Common;    
 using Dordarel.NET.Dossier.Parameters;   
-using Dordarel.NET.Dossier.Domain;
 using Dordarel.NET.Dossier.ReportViewModels;
 
 namespace Dordarel.NET.DataLayer.Dossier

@@ -4,9 +4,7 @@ using System.Data.Entity;
 using System.Linq;
 using System.Linq.Expressions;
 using Dordarel.NET.Common;
-using Dordarel.NET.Dossier.Domain;
 using Dordarel.NET.Dossier.ReportViewModels;
-using Dordarel.NET.System.DataContracts.Dossier;
 
 namespace Dordarel.NET.DataLayer.Dossier
 {

@@ -4,20 +4,9 @@ using System.Data.Entity;
 using System.Linq;
 using System.Linq.Expressions;
 using Dordarel.NET.Common;
-using Dordarel.NET.Dossier.Domain.Concrete;
-using Dordarel.NET.Dossier.Domain.Converters;
-using Dordarel.NET.Dossier.Domain.Helpers;
-using Dordarel.NET.Dossier.Domain.Helpers.Logging;
-using Dordarel.NET.Dossier.Domain.Intrastat;
 using Dordarel.NET.Dossier.Parameters;
-using Dordarel.NET.Interfaces;
 using System.Runtime.CompilerServices;
-using Dordarel.NET.Dossier.Domain.JournalMapping;
-using Dordarel.NET.Dossier.Domain.Views;
-using Dordarel.NET.Dossier.Domain.DatabaseContext;
 using Dordarel.NET.Dossier.ReportViewModels;
-using Dordarel.NET.Dossier.ReportViewModels.Budget;
-using Dordarel.NET.Dossier.ReportViewModels.Financieel;
 
 namespace Dordarel.NET.DataLayer.Dossier
 {
@@ -26,30 +15,7 @@ namespace Dordarel.NET.DataLayer.Dossier
 
         #region constructor en consorten
 
-        /// <summary>
-        /// De grootboekdetails samenvoegen
-        /// </summary>
-        private class Intra
-        {
-            public string VATNumber { get; set; }
-            /// <summary>
-            /// Details stays grouped by a string key as supplied by the caller. This class does not
-            /// build the grouping.
-            /// </summary>
-            public IEnumerable<IGrouping<string, GrootboekRekeningDetail>> Details { get; set; }
-        }
 
-        /// <summary>
-        /// De grootboekdetails samenvoegen
-        /// </summary>
-        private class IntraListing
-        {
-            public string VATNumber { get; set; }
-            /// <summary>
-            /// Each pair holds a string key and a decimal amount belonging to this VAT number.
-            /// </summary>
-            public IEnumerable<KeyValuePair<string, decimal>> Amounts { get; set; }
-        }
 
         /// <summary>
         /// Returns the project booking lines of both invoices and journal entries. When volledig is

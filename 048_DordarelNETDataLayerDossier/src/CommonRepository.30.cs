@@ -1,8 +1,5 @@
 using Dordarel.NET.Common;
-using Dordarel.NET.Dossier.Domain;
 using Dordarel.NET.Dossier.Parameters;
-using Dordarel.NET.Dossier.ReportVM;
-using Dordarel.NET.System.DataContracts;
 using System;
 using System.Collections.Generic;
 using System.Linq;

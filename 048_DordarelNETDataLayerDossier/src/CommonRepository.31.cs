@@ -1,16 +1,10 @@
 using System.IO.Compression;
 using Dordarel.NET.Common;
-using Dordarel.NET.Dossier.DataContracts;
-using Dordarel.NET.Dossier.DataLayer.Entities;
-using Dordarel.NET.Dossier.Domain;
-using Dordarel.NET.Dossier.Domain.Helper;
-using Dordarel.NET.Systeem.DataContracts;
 using System;
 using System.Data.Entity;
 using System.Linq;
 using System.Threading.Tasks;
 
-using Document = Dordarel.NET.Dossier.DataContracts.Document;
 
 namespace Dordarel.NET.DataLayer.Dossier
 {

@@ -1,12 +1,8 @@
-using Dordarel.NET.Dossier.Business;
-using Dordarel.NET.Dossier.Domain;
 using Dordarel.NET.Dossier.ReportViewModels;
-using Dordarel.NET.Dossier.Services;
 using System;
 using System.Linq;
 using System.Threading.Tasks;
 using System.Data.Entity;
-using Dordarel.NET.Dossier.Lib;
 using System.Data.Entity.SqlServer;
 
 namespace Dordarel.NET.DataLayer.Dossier

@@ -7,7 +7,6 @@ using System.Linq.Expressions;
 using System.Data.Entity;
 using System.Threading.Tasks;
 using Dordarel.NET.DataLayer.Dossier;
-using Dordarel.NET.Dossier.Domain;
 using Dordarel.NET.Dossier.Parameters;
 
 namespace Dordarel.NET.DataLayer.Dossier
@@ -22,14 +21,14 @@ namespace Dordarel.NET.DataLayer.Dossier
 				.FirstOrDefaultAsync();
 		}
 
-		public async Task<Dordarel.NET.Common.OrderRollen> GetFullEntityRollenAsync(int orderTypeId)
+		public async Task<Dordarel.NET.Dossier.Parameters.OrderRollen> GetFullEntityRollenAsync(int orderTypeId)
 		{
 			var orderType =
 				await
 					DossierContext.OrderType.Include(i => i.Order).FirstOrDefaultAsync(
 						i => i.OrderTypeId == orderTypeId);
 			// Throws if no order type has this id, because orderType is then null.
-			return (Dordarel.NET.Common.OrderRollen)orderType.OrderRol;
+			return (Dordarel.NET.Dossier.Parameters.OrderRollen)orderType.OrderRol;
 		}
 
 		public async Task<List<Proposal4Template>> GetProposal4TemplateAsync(int hitCount, int aantalJaar)

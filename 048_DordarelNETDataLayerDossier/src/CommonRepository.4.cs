@@ -7,7 +7,6 @@ using System.Linq.Expressions;
 using System.Threading.Tasks;
 using Dordarel.NET.Dossier.Parameters;
 using Dordarel.NET.DataLayer;
-using Dordarel.NET.Dossier.Parameters.ECDF;
 
 namespace Dordarel.NET.DataLayer.Dossier
 {

@@ -1,9 +1,6 @@
 using Dordarel.NET.Common;
-using Dordarel.NET.DataLayer.Common;
 using Dordarel.NET.DataLayer.Dossier;
-using Dordarel.NET.DataLayer.Dossier.Interface;
 using Dordarel.NET.Dossier.Parameters;
-using Dordarel.NET.System.DataContracts;
 using System;
 using System.Collections.Generic;
 using System.Data.Entity;
@@ -18,13 +15,12 @@ namespace Dordarel.NET.DataLayer.Dossier
         /// All queries read from this context. It must be set before any method is called, and
         /// returned IQueryables stay bound to it until they are enumerated.
         /// </summary>
-        public DossierContext DossierContext { get; set; }
 
         /// <summary>
         /// Pass an entry with GrootboekRekeningId 0 for one that is not yet saved. Then every
         /// stored entry with the same key is counted.
         /// </summary>
-        public int GetDiverseBoeking_Count(Domain.Dossier.Dossier.DiverseBoeking diverseBoeking)
+        public int GetDiverseBoeking_Count(DiverseBoeking diverseBoeking)
         {
             try
             {
@@ -32,7 +28,7 @@ namespace Dordarel.NET.DataLayer.Dossier
                 // year and number, leaving out the entry itself by its id. A result above 0 means
                 // the number is already taken in that journal and year. The Includes and the
                 // OrderBy do not change the count.
-                return DossierContext.GrootboekRekening.OfType<Domain.Dossier.Dossier.DiverseBoeking>()
+                return DossierContext.GrootboekRekening.OfType<DiverseBoeking>()
                     .Include(i => i.Dagboek)
                     .Include(i => i.Boekmaand.Boekjaar)
                     .Include(i => i.DocumentType)
@@ -58,9 +54,9 @@ namespace Dordarel.NET.DataLayer.Dossier
         /// at that moment. Id is the parent GrootboekRekeningId, not a detail id. An unknown id
         /// gives an empty sequence.
         /// </summary>
-        public IQueryable<Domain.Dossier.Dossier.DiverseBoekingDetail> GetDiverseBoekingDetail_WhereId(int id)
+        public IQueryable<DiverseBoekingDetail> GetDiverseBoekingDetail_WhereId(int id)
         {
-            return DossierContext.GrootboekRekeningDetail.OfType<Domain.Dossier.Dossier.DiverseBoekingDetail>()
+            return DossierContext.GrootboekRekeningDetail.OfType<DiverseBoekingDetail>()
                 .Include(el => el.Rekening)
                 .Include(i => i.Kostenplaats)
                 .Include(i => i.TegenboekingFactuur)
@@ -73,14 +69,14 @@ namespace Dordarel.NET.DataLayer.Dossier
 
         #region DocumentTitel
 
-        public IQueryable<Domain.Dossier.Dossier.DocumentTitel> GetDocumentTitel_All()
+        public IQueryable<DocumentTitel> GetDocumentTitel_All()
         {
             return DossierContext.DocumentTitel
                 .Include(i => i.DocumentTitelOmschrijving) // receive the DocumentTitelOmschrijving 
                 .Include(i => i.DocumentTitelOmschrijving.Select(d => d.Taal)); // and for every DocumentTitelOmschrijving return the Taal 
         }
 
-        public Domain.Dossier.Dossier.DocumentTitel GetDocumentTitelByPK(string documentTitel1)
+        public DocumentTitel GetDocumentTitelByPK(string documentTitel1)
         {
             // FirstOrDefault gives null when no title has this key. The key comparison follows the
             // database collation.
@@ -90,7 +86,7 @@ namespace Dordarel.NET.DataLayer.Dossier
                 .FirstOrDefault(i => i.DocumentTitel1 == documentTitel1);
         }
 
-        public Task<Domain.Dossier.Dossier.DocumentTitel> GetDocumentTitelByPKAsync(string documentTitel1)
+        public Task<DocumentTitel> GetDocumentTitelByPKAsync(string documentTitel1)
         {
             return DossierContext.DocumentTitel
                 .Include(i => i.DocumentTitelOmschrijving) // receive the DocumentTitelOmschrijving 
@@ -137,7 +133,7 @@ namespace Dordarel.NET.DataLayer.Dossier
             return reportDocumentTitle;
         }
 
-        public List<IGrouping<int, Domain.Dossier.Dossier.DocumentTitelOmschrijving>> GetDocumentTitelOmschrijving_All()
+        public List<IGrouping<int, DocumentTitelOmschrijving>> GetDocumentTitelOmschrijving_All()
         {
             // Grouping by TaalId with no Includes, so Taal and DocumentTitel are only set if they
             // were loaded earlier into the same context.
@@ -148,7 +144,7 @@ namespace Dordarel.NET.DataLayer.Dossier
 
         #region DocumentType
 
-        public IQueryable<Domain.Dossier.Dossier.DocumentType> GetDocumentType_All()
+        public IQueryable<DocumentType> GetDocumentType_All()
         {
             return DossierContext.DocumentType
                 .Include(i => i.DocumentTypeOmschrijving) // receive the DocumentTypeOmschrijving 
@@ -159,7 +155,7 @@ namespace Dordarel.NET.DataLayer.Dossier
         /// Alle DocumentTypes met DagboekRol = Factuur en DocumentRol != documentRollen
         /// </summary>
         /// <param name="documentRollen"></param>
-        private IQueryable<Domain.Dossier.Dossier.DocumentType> GetVerkoopFactuurDocumentType_WhereNotDocumentRol(DocumentRollen_Factuur documentRollen)
+        private IQueryable<DocumentType> GetVerkoopFactuurDocumentType_WhereNotDocumentRol(DocumentRollen_Factuur documentRollen)
         {
             // Keeps every type of the role whose DocumentRol differs from the given one. With
             // WachtRekening this returns all non-suspense types of the journal role.
@@ -173,7 +169,7 @@ namespace Dordarel.NET.DataLayer.Dossier
         /// Alle DocumentTypes met DagboekRol = REK en DocumentRol != documentRollen
         /// </summary>
         /// <param name="documentRollen"></param>
-        private IQueryable<Domain.Dossier.Dossier.DocumentType> GetAankoopFactuurDocumentType_WhereNotDocumentRol(DocumentRollen_Factuur documentRollen)
+        private IQueryable<DocumentType> GetAankoopFactuurDocumentType_WhereNotDocumentRol(DocumentRollen_Factuur documentRollen)
         {
             return DossierContext.DocumentType
                 .Include(i => i.DocumentTypeOmschrijving) // receive the DocumentTypeOmschrijving 
@@ -185,7 +181,7 @@ namespace Dordarel.NET.DataLayer.Dossier
         /// Alle DocumentTypes met DagboekRol = Boeking en DocumentRol != documentRollen
         /// </summary>
         /// <param name="documentRollen"></param>
-        private IQueryable<Domain.Dossier.Dossier.DocumentType> GetFinancieleBoekingDocumentType_WhereNotDocumentRol(DocumentRollen_Boeking documentRollen)
+        private IQueryable<DocumentType> GetFinancieleBoekingDocumentType_WhereNotDocumentRol(DocumentRollen_Boeking documentRollen)
         {
             return DossierContext.DocumentType
                 .Include(i => i.DocumentTypeOmschrijving) // receive the DocumentTypeOmschrijving 
@@ -197,7 +193,7 @@ namespace Dordarel.NET.DataLayer.Dossier
         /// Alle DocumentTypes met DagboekRol = DiverseBoeking en DocumentRol != documentRollen
         /// </summary>
         /// <param name="documentRollen"></param>
-        private IQueryable<Domain.Dossier.Dossier.DocumentType> GetDiverseBoekingDocumentType_WhereNotDocumentRol(DocumentRollen_Boeking documentRollen)
+        private IQueryable<DocumentType> GetDiverseBoekingDocumentType_WhereNotDocumentRol(DocumentRollen_Boeking documentRollen)
         {
             return DossierContext.DocumentType
                 .Include(i => i.DocumentTypeOmschrijving) // receive the DocumentTypeOmschrijving 
@@ -205,20 +201,20 @@ namespace Dordarel.NET.DataLayer.Dossier
                 .Where(el => el.DocumentRol != (byte)documentRollen && el.DagboekRol == (byte)DagboekRollen.DiverseBoeking);
         }
 
-        public IQueryable<Domain.Dossier.Dossier.DocumentType> GetDocumentTypeNotWachtRekening(Domain.Dossier.Dossier.Dagboek dagboek)
+        public IQueryable<DocumentType> GetDocumentTypeNotWachtRekening(Dagboek dagboek)
         {
             // dagboek must not be null; only its DagboekRol is read.
             return GetDocumentTypeNotWachtRekening(dagboek.DagboekRol);
         }
 
-        public IQueryable<Domain.Dossier.Dossier.DocumentType> GetDocumentTypeNotWachtRekening(byte dagboekRollen)
+        public IQueryable<DocumentType> GetDocumentTypeNotWachtRekening(byte dagboekRollen)
         {
             // The byte is cast without a check, so an undefined value goes down the purchase
             // branch.
             return GetDocumentTypeNotWachtRekening((DagboekRollen)dagboekRollen);
         }
 
-        public IQueryable<Domain.Dossier.Dossier.DocumentType> GetDocumentTypeNotWachtRekening(DagboekRollen dagboekRol)
+        public IQueryable<DocumentType> GetDocumentTypeNotWachtRekening(DagboekRollen dagboekRol)
         {
             // Only DagboekRollen.Factuur selects the sales types. Every other role, including
             // Boeking and DiverseBoeking, falls through to the REK purchase types.
@@ -259,7 +255,7 @@ namespace Dordarel.NET.DataLayer.Dossier
             return DossierContext.DocumentType.Where(el => el.DocumentRol == (byte)documentRollen && el.IsDefault && el.DagboekRol == (byte)DagboekRollen.REK).Select(el => el.DocumentTypeId).FirstOrDefaultAsync();
         }
 
-        private Domain.Dossier.Dossier.DocumentType GetVerkoopFactuurDocumentType_WhereDefaultDocumentRol(DocumentRollen_Factuur documentRollen)
+        private DocumentType GetVerkoopFactuurDocumentType_WhereDefaultDocumentRol(DocumentRollen_Factuur documentRollen)
         {
             // Returns null when no default exists. Descriptions and their languages are loaded
             // with the type.
@@ -269,7 +265,7 @@ namespace Dordarel.NET.DataLayer.Dossier
                 .Where(el => el.DocumentRol == (byte)documentRollen && el.DagboekRol == (byte)DagboekRollen.Factuur && el.IsDefault).FirstOrDefault();
         }
 
-        public async Task<Domain.Dossier.Dossier.DocumentType> GetDocumentTypeDefault_WhereDocumentRolAndDagboekRolAsync(
+        public async Task<DocumentType> GetDocumentTypeDefault_WhereDocumentRolAndDagboekRolAsync(
             DocumentRollen_Factuur documentRollen, DagboekRollen dagboekRollen)
         {
             // Both roles come from the caller, so any journal role can be combined with an invoice
@@ -280,20 +276,20 @@ namespace Dordarel.NET.DataLayer.Dossier
                 .Where(el => el.DocumentRol == (byte)documentRollen && el.DagboekRol == (byte)dagboekRollen && el.IsDefault).FirstOrDefaultAsync();
         }
 
-        public Task<Domain.Dossier.Dossier.DocumentType> GetDocumentTypeFactuurDefaultAsync(byte dagboekRol)
+        public Task<DocumentType> GetDocumentTypeFactuurDefaultAsync(byte dagboekRol)
         {
             // No Includes here, so DocumentTypeOmschrijving is not loaded by this query. The
             // result is null when there is no default invoice type for the role.
             return DossierContext.DocumentType.Where(i => i.DocumentRol == (byte)DocumentRollen_Factuur.Factuur && i.DagboekRol == dagboekRol && i.IsDefault).FirstOrDefaultAsync();
         }
 
-        public Task<Domain.Dossier.Dossier.DocumentType> GetDocumentTypeCreditnotaDefaultAsync(byte dagboekRol)
+        public Task<DocumentType> GetDocumentTypeCreditnotaDefaultAsync(byte dagboekRol)
         {
             // Same as the invoice lookup but for credit notes, also without descriptions loaded.
             return DossierContext.DocumentType.Where(i => i.DocumentRol == (byte)DocumentRollen_Factuur.CreditNota && i.DagboekRol == dagboekRol && i.IsDefault).FirstOrDefaultAsync();
         }
 
-        private Domain.Dossier.Dossier.DocumentType GetAankoopFactuurDocumentType_WhereDefaultDocumentRol(DocumentRollen_Factuur documentRollen)
+        private DocumentType GetAankoopFactuurDocumentType_WhereDefaultDocumentRol(DocumentRollen_Factuur documentRollen)
         {
             return DossierContext.DocumentType
                 .Include(i => i.DocumentTypeOmschrijving) // receive the DocumentTypeOmschrijving 
@@ -301,12 +297,12 @@ namespace Dordarel.NET.DataLayer.Dossier
                 .Where(el => el.DocumentRol == (byte)documentRollen && el.DagboekRol == (byte)DagboekRollen.REK && el.IsDefault).FirstOrDefault();
         }
 
-        public int GetDocumentTypeIdWachtRekening(Domain.Dossier.Dossier.Dagboek dagboek)
+        public int GetDocumentTypeIdWachtRekening(Dagboek dagboek)
         {
             return GetDocumentTypeIdWachtRekening(dagboek.DagboekRol);
         }
 
-        public Task<int> GetDocumentTypeIdWachtRekeningAsync(Domain.Dossier.Dossier.Dagboek dagboek)
+        public Task<int> GetDocumentTypeIdWachtRekeningAsync(Dagboek dagboek)
         {
             return GetDocumentTypeIdWachtRekeningAsync(dagboek.DagboekRol);
         }
@@ -347,7 +343,7 @@ namespace Dordarel.NET.DataLayer.Dossier
             }
         }
 
-        public Domain.Dossier.Dossier.DocumentType GetDocumentTypeWachtRekening(byte dagboekRol)
+        public DocumentType GetDocumentTypeWachtRekening(byte dagboekRol)
         {
             // Compared as a byte, so the rule matches the enum overloads: only Factuur is treated
             // as sales.
@@ -361,14 +357,14 @@ namespace Dordarel.NET.DataLayer.Dossier
             }
         }
 
-        public int GetDocumentTypeIdFactuur(Domain.Dossier.Dossier.Dagboek dagboek)
+        public int GetDocumentTypeIdFactuur(Dagboek dagboek)
         {
             // The cast does not validate DagboekRol. Unknown values resolve to the purchase
             // default.
             return GetDocumentTypeIdFactuur((DagboekRollen)dagboek.DagboekRol);
         }
 
-        public Domain.Dossier.Dossier.DocumentType GetDocumentTypeFactuur(Domain.Dossier.Dossier.Dagboek dagboek)
+        public DocumentType GetDocumentTypeFactuur(Dagboek dagboek)
         {
             // Returns null when the matching default invoice type is missing.
             if (dagboek.DagboekRol == (byte)DagboekRollen.Factuur)
@@ -388,8 +384,8 @@ namespace Dordarel.NET.DataLayer.Dossier
         /// Return a DocumentType
         /// </summary>
         /// <param name="dagboek"></param>
-        /// <returns>Domain.Dossier.Dossier.DocumentType</returns>
-        public async Task<Domain.Dossier.Dossier.DocumentType> GetDocumentTypeFactuurAsync(Domain.Dossier.Dossier.Dagboek dagboek)
+        /// <returns>DocumentType</returns>
+        public async Task<DocumentType> GetDocumentTypeFactuurAsync(Dagboek dagboek)
         {
             if (dagboek.DagboekRol == (byte)DagboekRollen.Factuur)
             {
@@ -401,7 +397,7 @@ namespace Dordarel.NET.DataLayer.Dossier
             }
         }
 
-        public Domain.Dossier.Dossier.DocumentType GetDocumentTypeCreditnota(Domain.Dossier.Dossier.Dagboek dagboek)
+        public DocumentType GetDocumentTypeCreditnota(Dagboek dagboek)
         {
             // Returns null when no default credit note type exists for the branch taken.
             if (dagboek.DagboekRol == (byte)DagboekRollen.Factuur)
@@ -421,8 +417,8 @@ namespace Dordarel.NET.DataLayer.Dossier
         /// Return a DocumentType
         /// </summary>
         /// <param name="dagboek"></param>
-        /// <returns>Domain.Dossier.Dossier.DocumentType</returns>
-        public async Task<Domain.Dossier.Dossier.DocumentType> GetDocumentTypeCreditnotaAsync(Domain.Dossier.Dossier.Dagboek dagboek)
+        /// <returns>DocumentType</returns>
+        public async Task<DocumentType> GetDocumentTypeCreditnotaAsync(Dagboek dagboek)
         {
             if (dagboek.DagboekRol == (byte)DagboekRollen.Factuur)
             {
@@ -447,7 +443,7 @@ namespace Dordarel.NET.DataLayer.Dossier
             }
         }
 
-        public int GetDocumentTypeIdCreditNota(Domain.Dossier.Dossier.Dagboek dagboek)
+        public int GetDocumentTypeIdCreditNota(Dagboek dagboek)
         {
             return GetDocumentTypeIdCreditNota((DagboekRollen)dagboek.DagboekRol);
         }
@@ -465,7 +461,7 @@ namespace Dordarel.NET.DataLayer.Dossier
             }
         }
 
-        public Domain.Dossier.Dossier.DocumentType GetDocumentTypeBeginsaldo_of_balans(Domain.Dossier.Dossier.Dagboek dagboek)
+        public DocumentType GetDocumentTypeBeginsaldo_of_balans(Dagboek dagboek)
         {
             return GetDocumentTypeBeginsaldo_of_balans((DagboekRollen)dagboek.DagboekRol);
         }

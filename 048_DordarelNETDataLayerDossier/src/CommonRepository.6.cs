@@ -1,6 +1,5 @@
 using System;
 using Dordarel.NET.Common;
-using Dordarel.NET.Common.Helpers;
 using System.Threading.Tasks;
 using System.Data.Entity;
 using System.Linq;

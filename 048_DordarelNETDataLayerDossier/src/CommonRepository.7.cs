@@ -1,7 +1,6 @@
 using System.Data.Entity;
 using Dordarel.NET.Common;
 using Dordarel.NET.DataLayer.Dossier;
-using Dordarel.NET.Domain.Dossier;
 using System;
 using System.Collections.Generic;
 using System.Data.SqlClient;

@@ -3,9 +3,7 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Threading.Tasks;
 using System.Data.Entity;
-using Dordarel.NET.Dossier.Domain;
 using Dordarel.NET.Common;
-using Dordarel.NET.Dossier.ReportVM;
 using Dordarel.NET.Dossier.Parameters;
 
 namespace Dordarel.NET.DataLayer.Dossier

@@ -1,7 +1,4 @@
 using Dordarel.NET.Common;
-using Dordarel.NET.Dossier.Common;
-using Dordarel.NET.Dossier.Domain;
-using Dordarel.NET.DossierDataLayer.Dossier;
 using System;
 using System.Data.Entity;
 using System.Data.SqlClient;

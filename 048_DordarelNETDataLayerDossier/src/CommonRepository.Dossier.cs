@@ -4,7 +4,6 @@ namespace Dordarel.NET.DataLayer.Dossier
     using System.Data.Entity;
     using System.Linq;
     using System.Threading.Tasks;
-    using Dordarel.NET.Dossier.Domain;
     using Dordarel.NET.Dossier.ReportViewModels;
 
     public partial class CommonRepository

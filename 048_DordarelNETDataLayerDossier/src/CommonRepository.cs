@@ -1,6 +1,5 @@
 using Dordarel.NET.Common;
 using Dordarel.NET.Dossier.Parameters;
-using Dordarel.NET.System.Properties;
 using System;
 using System.Collections.Generic;
 using System.Data.Entity;

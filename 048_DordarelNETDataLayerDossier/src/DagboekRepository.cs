@@ -69,7 +69,7 @@ namespace Dordarel.NET.DataLayer.Dossier
         /// <summary>
         /// Without an argument this looks up the default sales journal.
         /// </summary>
-        public Task<Dagboek> GetDefault(DagboekRollen dagboekRollen = DagboekRollen.Verkoopdagboek)
+        public Task<Dagboek> GetDefault(DagboekRollen dagboekRollen = DagboekRollen.VerkoopDagboek)
         {
             return GetDagboek_Default_WhereDagboekRolAsync(dagboekRollen);
         }

@@ -67,9 +67,18 @@ namespace Dordarel.NET.DataLayer.Dossier
             return await DossierContext.Set<TEntity>().ToListAsync();
         }
 
-        public abstract void Delete(TEntityKey id);
-        public abstract TEntity Get(TEntityKey id);
-        public abstract Task<TEntity> GetAsync(TEntityKey id);
+        public virtual void Delete(TEntityKey id)
+        {
+            Delete(Get(id));
+        }
+        public virtual TEntity Get(TEntityKey id)
+        {
+            return DossierContext.Set<TEntity>().Find(id);
+        }
+        public virtual Task<TEntity> GetAsync(TEntityKey id)
+        {
+            return DossierContext.Set<TEntity>().FindAsync(id);
+        }
         /// <summary>
         /// Returns an unexecuted query so callers can add filters before it runs.
         /// </summary>

@@ -3,7 +3,6 @@ using System.Data.Entity;
 using System.Linq;
 using System.Threading.Tasks;
 using Dordarel.NET.Common;
-using Dordarel.NET.Dossier.Domain;
 using Dordarel.NET.Dossier.Parameters;
 
 namespace Dordarel.NET.DataLayer.Dossier

@@ -1,4 +1,3 @@
-using Dordarel.NET.Dossier.Domain;
 
 namespace Dordarel.NET.DataLayer.Dossier
 {

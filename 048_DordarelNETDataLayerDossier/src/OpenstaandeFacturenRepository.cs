@@ -1,7 +1,6 @@
 using System;
 using System.Data.Entity;
 using System.Threading.Tasks;
-using Dordarel.NET.Common.Delegates;
 using Dordarel.NET.Dossier.Parameters;
 using Dordarel.NET.Common;
 

@@ -1,8 +1,5 @@
 using System;
 using System.Linq;
-using Dordarel.NET.Dossier.Domain.Location;
-using Dordarel.NET.Dossier.Domain.Order;
-using Dordarel.NET.Dossier.Domain.Provision;
 using System.Data.Entity;
 using System.Threading.Tasks;
 using Dordarel.NET.Common;

@@ -1,5 +1,3 @@
-using Dordarel.Dossier.Parameters;
-using Dordarel.NET.Domain.Dossier;
 using System.Data.Entity;
 using System.Data.Entity.Infrastructure;
 using System.Linq;

@@ -1,6 +1,4 @@
 using Dordarel.NET.Common;
-using Dordarel.NET.Dossier.DataLayer;
-using Dordarel.NET.Dossier.Domain;
 using System;
 using System.Data.Entity;
 using System.Linq;

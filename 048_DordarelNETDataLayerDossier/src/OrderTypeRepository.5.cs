@@ -3,11 +3,10 @@ using System.Collections.Generic;
 using System.Data.Entity;
 using System.Linq;
 using System.Threading.Tasks;
-using Dordarel.NET.Dossier.Domain;
 
 namespace Dordarel.NET.DataLayer.Dossier
 {
-    public class OrderTypeRepository<TEntity> : DossierRepository<TEntity, int>
+    public partial class OrderTypeRepository<TEntity> : DossierRepository<TEntity, int>
         where TEntity : OrderType, new()
     {
         /// <summary>
@@ -46,27 +45,5 @@ namespace Dordarel.NET.DataLayer.Dossier
             return theOrder;
         }
 
-        /// <summary>
-        /// Hides the base DeleteAsync with new, so the cascade runs only when called through this
-        /// repository type. Every order with the same FirmaId and Referentie is removed, not only
-        /// the one linked to this order type.
-        /// </summary>
-        public async new Task<bool> DeleteAsync(TEntity entity)
-        {
-            // alle gerelateerde childs verwijderen
-            var allOrders = await base.DossierContext.Order.Where(p => p.FirmaId == entity.FirmaId && p.Referentie == entity.Referentie).ToListAsync();
-            foreach(var order in allOrders)
-            {
-                // Each order's order types are removed before the order itself, so no removed
-                // order is left with order types pointing at it.
-                foreach (var ordertype in order.OrderType)
-                {
-                    base.DossierContext.OrderType.Remove(ordertype);
-                }
-                base.DossierContext.Order.Remove(order);
-            }
-
-            return await base.DeleteAsync(entity);
-        }
     }
 }

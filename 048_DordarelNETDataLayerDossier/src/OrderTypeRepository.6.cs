@@ -1,5 +1,3 @@
-using Dordarel.NET.Dossier.Domain;
-using Dordarel.NET.Dossier.Domain.Enums;
 using System.Data.Entity;
 
 namespace Dordarel.NET.DataLayer.Dossier

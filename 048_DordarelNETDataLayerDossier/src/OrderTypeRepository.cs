@@ -13,7 +13,7 @@ namespace Dordarel.NET.DataLayer.Dossier
     /// Repository for order types of type TEntity. Deleting, adding and updating here only mark
     /// changes on the shared DossierContext; nothing is saved in this class.
     /// </summary>
-    public class OrderTypeRepository<TEntity> : DossierRepository<TEntity, int> where TEntity : OrderType, new()
+    public partial class OrderTypeRepository<TEntity> : DossierRepository<TEntity, int> where TEntity : OrderType, new()
     {
         public OrderTypeRepository(DossierContext context) : base(context) { }
         /// <summary>

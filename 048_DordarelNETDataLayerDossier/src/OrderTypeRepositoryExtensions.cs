@@ -2,7 +2,6 @@ using System.Data.Entity;
 using System.Linq;
 using System.Linq.Expressions;
 using System.Runtime.CompilerServices;
-using Dordarel.NET.Domain.Dossier;
 
 [assembly: InternalsVisibleTo("Dordarel.NET.DataLayer.Dossier.Tests")]
 

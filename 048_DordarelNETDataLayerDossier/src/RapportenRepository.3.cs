@@ -1,12 +1,5 @@
-using Database.Context.GenericProcedures;
 using Dordarel.NET.Common;
-using Dordarel.NET.Dossier.Z_Deprecated;
-using Dordarel.NET.DossierRepository.Repository.Dossier;
-using Dordarel.NET.EntityFrameWork;
-using Dordarel.NET.EntityFramework.DAL;
-using Dordarel.NET.EntityFramework.DAL.Dossier;
 using Dordarel.NET.Settings;
-using Dordarel.Services.ExportToExcel;
 using System;
 using System.Collections.Generic;
 using System.Data;

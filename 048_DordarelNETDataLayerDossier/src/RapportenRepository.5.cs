@@ -5,7 +5,7 @@ using Dordarel.NET.Dossier.Parameters;
 using Dordarel.NET.Dossier.ReportViewModels;
 
 namespace Dordarel.NET.DataLayer.Dossier;
-public class RapportenRepository : CommonRepository
+public partial class RapportenRepository : CommonRepository
 {
     /// <summary>
     /// Advanced linq, er wordt gebruik gemaakt van een anonymous key: <see langword="new"/> { i.TaksRolId, i.Taks }

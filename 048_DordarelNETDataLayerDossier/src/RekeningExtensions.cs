@@ -1,6 +1,6 @@
 namespace Dordarel.NET.DataLayer.Dossier
 {
-    public static class RekeningExtensions
+    public static partial class RekeningExtensions
     {
         public static bool IsNotBTWRekening(this Rekening rekening)
         {
@@ -12,11 +12,11 @@ namespace Dordarel.NET.DataLayer.Dossier
         /// </summary>
         public static bool IsBTWRekening(this Rekening rekening)
         {
-            if (rekening.Nummer.StartsWith(Dordarel.NET.Common.RekeningDefinition.VerschuldigdeBTW.Substring(0,3)))
+            if (rekening.Nummer.StartsWith(Dordarel.NET.Dossier.Parameters.RekeningDefinition.VerschuldigdeBTW.Substring(0,3)))
             {
                 return true;
             }
-            else if (rekening.Nummer.StartsWith(Dordarel.NET.Common.RekeningDefinition.AftrekbareBTW.Substring(0, 3)))
+            else if (rekening.Nummer.StartsWith(Dordarel.NET.Dossier.Parameters.RekeningDefinition.AftrekbareBTW.Substring(0, 3)))
             {
                 return true;
             }

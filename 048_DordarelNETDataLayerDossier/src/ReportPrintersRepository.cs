@@ -1,3 +1,4 @@
+using Dordarel.NET.Dossier.Parameters.DataContracts;
 #nullable disable
 using Dordarel.NET.Common;
 using System.Collections.Generic;

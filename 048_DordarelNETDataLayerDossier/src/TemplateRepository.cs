@@ -1,4 +1,3 @@
-using Dordarel.NET.Dossier.Domain;
 using System.Data.Entity;
 
 namespace Dordarel.NET.DataLayer.Dossier

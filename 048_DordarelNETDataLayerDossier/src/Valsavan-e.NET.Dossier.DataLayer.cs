@@ -12,12 +12,9 @@ using System.Threading.Tasks;
 using System.Data.Entity;
 using System.Data.Entity.ModelConfiguration;
 using System.Collections.Generic;
-using Dordarel.NET.Dossier.Domain;
 using Dordarel.NET.Dossier.ReportViewModels;
 using System.ComponentModel.DataAnnotations.Schema;
 using Dordarel.NET.Common;
-using Dordarel.NET.Common.Collections;
-using Module = Dordarel.NET.Dossier.Domain.Module;
 
 public partial class BaseDossierContext : DbContext
 {

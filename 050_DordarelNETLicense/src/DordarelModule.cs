@@ -25,6 +25,16 @@ namespace Dordarel.NET.License
         Kasplanning,
         Urenregistratie,
         Rappels,
-        Munten
+        Munten,
+        AdvancedClient,
+        AccountingModule,
+        SalesModule,
+        FinancialAccountingModule,
+        Lex,
+        Verkoopfacturatie,
+        Dossier,
+        Expert,
+        COMBINEDFINANCEORDERS,
+        FinancieelWeb
     }
 }

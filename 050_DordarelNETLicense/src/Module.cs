@@ -36,6 +36,16 @@ namespace Dordarel.NET.License
             new Module(new Guid("488F04EC-01D9-4514-A16A-84EFEE9A777E"), DordarelModule.Urenregistratie),
             new Module(new Guid("7C106C73-E9B1-4461-91BC-E981047D7A84"), DordarelModule.Rappels),
             new Module(new Guid("50A8758B-6CDB-4E1A-A406-D318A8D4ECD6"), DordarelModule.Munten),
+            new Module(new Guid("76EB316C-ADCF-4CCF-B2D8-131214C7B31D"), DordarelModule.AdvancedClient),
+            new Module(new Guid("0F4C1E2B-6B8D-4C53-9E0A-2D7F5B8A1C34"), DordarelModule.AccountingModule),
+            new Module(new Guid("3F19BD8F-E747-4D72-A111-66445A09E7DF"), DordarelModule.SalesModule),
+            new Module(new Guid("8B2D6E71-3C4A-4F9E-A5B0-7E1D2C9F6A58"), DordarelModule.FinancialAccountingModule),
+            new Module(new Guid("BC23B481-7EA8-4A45-9A58-42655ED9C3D5"), DordarelModule.Lex),
+            new Module(new Guid("5D7A9C3E-1B2F-4E8D-9A6C-3F0B7E2D1C49"), DordarelModule.Verkoopfacturatie),
+            new Module(new Guid("7F91EADF-543E-4B50-9844-5A2A5DC66C22"), DordarelModule.Dossier),
+            new Module(new Guid("D8DA564A-5D68-4446-827F-33164214C558"), DordarelModule.Expert),
+            new Module(new Guid("366825A4-9359-4E55-8CBB-0F0C9FCF87C6"), DordarelModule.COMBINEDFINANCEORDERS),
+            new Module(new Guid("1ABE6B69-99BA-495C-B1CC-CAA83D5BC5D9"), DordarelModule.FinancieelWeb),
         };
 
 

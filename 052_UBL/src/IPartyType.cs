@@ -1,3 +1,5 @@
+using Dordarel.NET.UBL.Common;
+
 public interface IPartyType
 {
     PartyType Party { get; set; }

@@ -2,6 +2,7 @@ using Dordarel.NET.AccountingServices;
 using Dordarel.NET.Billit.Proxy.Classes;
 using Dordarel.NET.Billit.Proxy.Requests;
 using Dordarel.NET.Common;
+using Dordarel.NET.Plugin;
 using Dordarel.NET.DataLayer.Dossier;
 using Dordarel.NET.UBL.Common;
 using SystemWebApi.DataContracts;

@@ -68,7 +68,7 @@ namespace Dordarel.NET.UBL.In
     {
       Repository = repository;
       IsSales = true;
-      Dagboek = Repository.GetDagboek_Default_WhereDagboekRol(DagboekRollen.Verkoop);
+      Dagboek = Repository.GetDagboek_Default_WhereDagboekRol(DagboekRollen.VerkoopDagboek);
       FactuurDetailFactory = factuurDetailFactory;
       SetDefaults();
       SystemHelper = systemHelper;
@@ -82,7 +82,7 @@ namespace Dordarel.NET.UBL.In
     {
       Repository = repository;
       IsSales = false;
-      Dagboek = Repository.GetDagboek_Default_WhereDagboekRol(DagboekRollen.Aankoop);
+      Dagboek = Repository.GetDagboek_Default_WhereDagboekRol(DagboekRollen.AankoopDagboek);
       FactuurDetailFactory = factuurDetailFactory;
       SetDefaults();
       SystemHelper = systemHelper;
@@ -97,7 +97,7 @@ namespace Dordarel.NET.UBL.In
       Instelling = Repository.GetInstelling();
       BTWcodeVoeten = Repository.GetBTWcodeVoeten_WhereDagboekRol((DagboekRollen)Dagboek.DagboekRol).ToList();
       DefaultMunt = Repository.GetMunt_IsDefault().Munt1;
-      var vat = Repository.GetBTWcodeVoeten_ExemptFromVat(DagboekRollen.Verkoop, DateTime.Now);
+      var vat = Repository.GetBTWcodeVoeten_ExemptFromVat(DagboekRollen.VerkoopDagboek, DateTime.Now);
       IsoCode5305 = vat?.IsoCode5305;
       IsoCode5153 = vat?.IsoCode5153;
     }
@@ -364,7 +364,7 @@ namespace Dordarel.NET.UBL.In
       BTWcodeVoeten vat = null;
       if (IsSales)
       {
-        vat = Repository.GetBTWcodeVoeten_ExemptFromVat(DagboekRollen.Verkoop, factuur.Datum);
+        vat = Repository.GetBTWcodeVoeten_ExemptFromVat(DagboekRollen.VerkoopDagboek, factuur.Datum);
       }
 
       List<BTWcodeVoetenAndTaxableAmount> btwcodeVoetenGroup = null;

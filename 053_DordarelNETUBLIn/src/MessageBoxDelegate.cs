@@ -1,4 +1,5 @@
 using Dordarel.NET.Common;
+using Dordarel.NET.Plugin;
 
 namespace Dordarel.NET.UBL.In
 {

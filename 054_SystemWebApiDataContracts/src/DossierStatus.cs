@@ -10,6 +10,11 @@ namespace SystemWebApi.DataContracts
         Ready = 2,
         Invalid = 3,
         Updating = 4,
-        RequestAccepted =5
+        RequestAccepted =5,
+        Active = 6,
+        Prepairing = 7,
+        PrepairingDatabase = 8,
+        PreUpdatingPrimaryDatabase = 9,
+        UpdatingPrimaryDatabase = 10
     }
 }

@@ -1,8 +1,5 @@
-using Dordarel.NET.Common.Base.Interface;
-using Dordarel.NET.Dossier.Parameters.DataContracts.BaseObjects;
 using System.ComponentModel.DataAnnotations;
 using System.ComponentModel.DataAnnotations.Schema;
-using Dordarel.NET.Dossier.Parameters.Interface;
 
 namespace Dordarel.NET.Dossier.Parameters.DataContracts
 {

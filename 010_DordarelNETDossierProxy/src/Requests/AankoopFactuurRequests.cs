@@ -1,6 +1,6 @@
-using Dordarel.NET.Dossier.WebApi.VM.Peppol;
 using Dordarel.NET.Systeem.Proxy;
 using System.Net.Http;
+using static Dordarel.NET.Dossier.Proxy.DossierService;
 using System.Net.Http.Json;
 
 namespace Dordarel.NET.Dossier.Proxy.Requests

@@ -3,6 +3,7 @@ using Dordarel.NET.Dossier.Parameters.Parameters;
 using Dordarel.NET.Dossier.WebApi.ViewModels;
 using Dordarel.NET.Systeem.Proxy;
 using System.Net.Http;
+using static Dordarel.NET.Dossier.Proxy.DossierService;
 using System.Net.Http.Json;
 
 namespace Dordarel.NET.Dossier.Proxy.Requests

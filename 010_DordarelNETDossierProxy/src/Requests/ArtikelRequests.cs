@@ -1,3 +1,6 @@
+using MinimumStockListVM = Dordarel.NET.Dossier.Parameters.DataContracts.MinimumStockListVM;
+using ArtikelPrijslijstVM = Dordarel.NET.Dossier.Parameters.DataContracts.ArtikelPrijslijstVM;
+using Dordarel.NET.Dossier.ReportViewModels;
 using Dordarel.NET.Common;
 using Dordarel.NET.Dossier.Parameters;
 using Dordarel.NET.Dossier.Parameters.DataContracts;

@@ -6,7 +6,6 @@ using Dordarel.NET.Dossier.Parameters;
 using Dordarel.NET.SystemDataContracts;
 using System.Net.Http;
 using System.Net.Http.Json;
-using Dordarel.NET.Tools.Server;
 
 namespace Dordarel.NET.Dossier.Proxy.Requests
 {

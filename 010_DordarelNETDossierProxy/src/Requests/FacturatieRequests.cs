@@ -8,7 +8,6 @@ using Dordarel.NET.Common;
 using Dordarel.NET.Dossier.Parameters;
 using Dordarel.NET.Dossier.WebApi.ViewModels;
 using Dordarel.NET.Systeem.Proxy;
-using  static Dordarel.NET.Common.SerializationExtensions;
 using Task = System.Threading.Tasks.Task;
 
 namespace Dordarel.NET.Dossier.Proxy.Requests;

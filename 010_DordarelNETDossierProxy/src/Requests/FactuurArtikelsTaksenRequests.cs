@@ -1,4 +1,3 @@
-using Dordarel.NET.Dossier.WebApi.VM;
 using System;
 using System.Collections.Generic;
 using System.Net.Http;

@@ -1,3 +1,6 @@
+using OrderReportVM = Dordarel.NET.Dossier.Parameters.DataContracts.OrderReportVM;
+using ArtikelAaantalTotaalVM = Dordarel.NET.Dossier.Parameters.DataContracts.ArtikelAaantalTotaalVM;
+using Dordarel.NET.Dossier.ReportViewModels;
 using System.Net.Http.Json;
 using Dordarel.NET.Common;
 using Dordarel.NET.Dossier.Parameters.DataContracts;

@@ -34,7 +34,7 @@ namespace Dordarel.NET.Dossier.Proxy.Requests
         /// IsDirty is reset before the request, so a fetch counts as refreshed even if the request
         /// then fails.
         /// </summary>
-        public virtual async Task<ItemsWrapper<TOverviewModel>> Get(TOverviewParameters parameters)
+        public virtual async Task<ItemsWrapper<TOverviewModel>> Get(TOverviewParameters parameters = default)
         {
             IsDirty = false;
 

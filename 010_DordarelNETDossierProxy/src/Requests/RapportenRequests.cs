@@ -1,3 +1,11 @@
+using pc_Vervaldagenbalans_Result = Dordarel.NET.Dossier.Parameters.DataContracts.pc_Vervaldagenbalans_Result;
+using pc_Proef_en_SaldiBalans_Result = Dordarel.NET.Dossier.Parameters.DataContracts.pc_Proef_en_SaldiBalans_Result;
+using pc_Omzet_Result = Dordarel.NET.Dossier.Parameters.DataContracts.pc_Omzet_Result;
+using pc_Grootboek_Result = Dordarel.NET.Dossier.Parameters.DataContracts.pc_Grootboek_Result;
+using RekeningAnalyseReportVM = Dordarel.NET.Dossier.Parameters.DataContracts.RekeningAnalyseReportVM;
+using Maandomzet = Dordarel.NET.Dossier.Parameters.DataContracts.Maandomzet;
+using InvesteringAfdruk = Dordarel.NET.Dossier.Parameters.DataContracts.InvesteringAfdruk;
+using Dordarel.NET.Dossier.ReportViewModels;
 using Dordarel.NET.Dossier.Parameters;
 using Dordarel.NET.Dossier.Parameters.DataContracts;
 using Dordarel.NET.Dossier.WebApi.ViewModels;

@@ -1,3 +1,4 @@
+using Dordarel.NET.Dossier.ReportViewModels;
 using System;
 using System.Threading.Tasks;
 using System.Collections.Generic;
@@ -5,7 +6,6 @@ using Dordarel.NET.Common;
 using Dordarel.NET.Systeem.Proxy;
 using Dordarel.NET.SystemDataContracts;
 using System.Net.Http;
-using Dordarel.NET.Tools.Server;
 using Dordarel.NET.Dossier.Parameters;
 using Dordarel.NET.Dossier.Parameters.DataContracts;
 

@@ -3,7 +3,6 @@ using Dordarel.NET.Dossier.WebApi.ViewModels;
 using Dordarel.NET.Systeem.Proxy;
 using Dordarel.NET.SystemDataContracts;
 using System.Net.Http;
-using Dordarel.NET.Tools.Server;
 using Dordarel.NET.Dossier.Parameters;
 
 namespace Dordarel.NET.Dossier.Proxy.Requests

@@ -4,7 +4,6 @@ using Dordarel.NET.Dossier.WebApi.ViewModels;
 using Dordarel.NET.Systeem.Proxy;
 using Dordarel.NET.SystemDataContracts;
 using System.Net.Http;
-using Dordarel.NET.Tools.Server;
 
 namespace Dordarel.NET.Dossier.Proxy.Requests
 {

@@ -5,7 +5,6 @@ using Dordarel.NET.Systeem.Proxy;
 using Dordarel.NET.SystemDataContracts;
 using System.Net.Http;
 using System.Net.Http.Json;
-using Dordarel.NET.Tools.Server;
 using Dordarel.NET.Dossier.Parameters;
 
 namespace Dordarel.NET.Dossier.Proxy.Requests

@@ -10,7 +10,7 @@ using Dordarel.NET.DataLayer.Dossier;
 using Dordarel.NET.Dossier.Proxy;
 using Dordarel.NET.Dossier.WebApi.ViewModels;
 using Dordarel.NET.License;
-using Dordarel.NET.PluginHost;
+using Dordarel.NET.Plugin;
 using Dordarel.NET.Settings;
 using System;
 using System.Collections.Generic;

@@ -7,7 +7,7 @@ using Dordarel.NET.Common;
 using Dordarel.NET.DataLayer;
 using Dordarel.NET.DataLayer.Dossier;
 using Dordarel.NET.FrontEndDataLayer;
-using Dordarel.NET.PluginHost;
+using Dordarel.NET.Plugin;
 using Dordarel.NET.Security;
 
 namespace Dordarel.NET.Start.Plugin.Firma

@@ -8,7 +8,7 @@ using Dordarel.NET.BasicForms.Controls;
 using Dordarel.NET.Business.Edit;
 using Dordarel.NET.Common;
 using Dordarel.NET.DataLayer.Dossier;
-using Dordarel.NET.PluginHost;
+using Dordarel.NET.Plugin;
 using Dordarel.NET.BusinessServices.Common;
 
 namespace Dordarel.NET.Start.Plugin.Firma

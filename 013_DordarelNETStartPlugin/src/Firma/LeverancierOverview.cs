@@ -8,7 +8,7 @@ using DevExpress.XtraGrid.Columns;
 using Dordarel.NET.BasicForms;
 using Dordarel.NET.Business.Edit;
 using Dordarel.NET.Common;
-using Dordarel.NET.PluginHost;
+using Dordarel.NET.Plugin;
 
 namespace Dordarel.NET.Start.Plugin.Firma
 {

@@ -1,3 +1,4 @@
+using Dordarel.NET.Common;
 using Dordarel.NET.Dossier.Parameters;
 using Dordarel.NET.Dossier.Parameters.DataContracts;
 using Dordarel.NET.Reports.ReportData;

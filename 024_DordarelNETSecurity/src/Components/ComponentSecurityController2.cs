@@ -80,6 +80,41 @@ namespace Dordarel.NET.Security.Components
         }
 
         /// <summary>
+        /// Hands a control to the method for its kind; other controls pass the state on to their children.
+        /// </summary>
+        private void ApplySecurityToControl(Control control, ControlState controlStateSender)
+        {
+            switch (control)
+            {
+                case RibbonControl ribbonControl:
+                    ApplySecurityToRibbonControl(ribbonControl, controlStateSender);
+                    break;
+                case LayoutControl layoutControl:
+                    ApplySecurityToLayoutControl(layoutControl, controlStateSender);
+                    break;
+                case GridControl gridControl:
+                    ApplySecurityToGridControl(gridControl, controlStateSender);
+                    break;
+                case XtraTabControl tabControl:
+                    ApplySecurityToTabControl(tabControl, controlStateSender);
+                    break;
+                case PanelControl panelControl:
+                    ApplySecurityToPanelControl(panelControl, controlStateSender);
+                    break;
+                case BaseEdit baseEdit:
+                    ControlState controlState = this.GetControlSecurity(baseEdit);
+                    ApplySecurityToBaseEdit(baseEdit, controlState > controlStateSender ? controlStateSender : controlState);
+                    break;
+                default:
+                    foreach (Control ctrl in control.Controls)
+                    {
+                        ApplySecurityToControl(ctrl, controlStateSender);
+                    }
+                    break;
+            }
+        }
+
+        /// <summary>
         /// The panel itself is not hidden or disabled here. Its state only caps its children.
         /// </summary>
         private void ApplySecurityToPanelControl(PanelControl control, ControlState controlStateSender)

@@ -50,6 +50,21 @@ namespace Dordarel.NET.BasicForms.Controllers
         }
 
         /// <summary>
+        /// Builds the controller for entityObject; with none (and not NotNewItem) it builds a new entity.
+        /// </summary>
+        private void BuildEditController(object entityObject, bool loadReferences)
+        {
+            ctrl = new E();
+            if (entityObject != null)
+            {
+                ctrl.SetCurrentObject(entityObject);
+            }
+            BuildingEditController?.Invoke(ctrl);
+            ctrl.BuildEditController(entityObject == null && !NotNewItem, loadReferences);
+            BuiltEditController?.Invoke(ctrl);
+        }
+
+        /// <summary>
         /// Muestra un formulario en forma Modal
         /// </summary>
         /// <returns>Resultado de la Operación Modal</returns>

@@ -10,6 +10,8 @@ using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using DevExpress.XtraGrid.Columns;
 using System.Collections.Generic;
 using System.Windows.Forms;
+using Dordarel.NET.Business.Edit;
+using Dordarel.NET.Security;
 
 namespace Dordarel.NET.BasicForms.Controls
 {
@@ -80,7 +82,26 @@ namespace Dordarel.NET.BasicForms.Controls
 		/// De kolom die gebruikt wordt voor het slepen, dragen en neerzetten.
 		/// </summary>
         public GridColumn DragDropVolgordeColumn { get; set; }
+
+        /// <summary>
+        /// The controller whose binding source the grid shows.
+        /// </summary>
+        [Browsable(false)]
+        public IEditController EditController { get; set; }
 		#endregion
+
+        /// <summary>
+        /// Binds the grid to the controller's rows, with the security info that rsc holds for this grid.
+        /// </summary>
+        public void InitializeData(IEditController editController, DordarelSecurityControl rsc)
+        {
+            if (rsc != null)
+            {
+                editController.ControlSecurityInfo = rsc.GetSecurityInfo(this);
+            }
+            EditController = editController;
+            DataSource = editController.BindingSource;
+        }
 
 		
         /// <summary>

@@ -1,4 +1,3 @@
-using Dordarel.NET.DataLayer.ErrorProvider;
 
 namespace Dordarel.NET.DataLayer
 {

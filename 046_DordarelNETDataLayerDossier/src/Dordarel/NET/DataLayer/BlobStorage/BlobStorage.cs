@@ -4,7 +4,6 @@ using System.Net.Http;
 using System.Threading.Tasks;
 using Microsoft.WindowsAzure.Storage;
 using Microsoft.WindowsAzure.Storage.Blob;
-using SystemWebApi.Client;
 using Dordarel.NET.Common;
 using Dordarel.NET.DataLayer.BlobHelper;
 using Dordarel.NET.Domain.Enums;

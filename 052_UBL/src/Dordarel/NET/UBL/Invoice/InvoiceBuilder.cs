@@ -2,8 +2,8 @@ using Dordarel.NET.ApplicationConfiguration;
 using Dordarel.NET.Common;
 using Dordarel.NET.DataLayer;
 using Dordarel.NET.DataLayer.Dossier;
-using Dordarel.NET.Domain.Dossier;
 using Dordarel.NET.Logging;
+using Dordarel.NET.UBL.Common;
 using SystemWebApi.DataContracts;
 using System;
 using System.Collections;
@@ -14,7 +14,7 @@ using System.Text;
 using System.Threading.Tasks;
 using System.Windows.Forms;
 
-namespace Dordarel.NET.UBL.Invoice
+namespace Dordarel.NET.UBL.Out
 {
     /// <summary>
     /// Builds one UBL sales invoice or credit note in memory with Create, then writes it to disk or
@@ -616,7 +616,7 @@ namespace Dordarel.NET.UBL.Invoice
             string IBAN = "";
             string BIC = "";
 
-            var dagboek = Repository.GetDagboek_Default_WhereDagboekRol(((int)DagboekRollen.Verkoopfactuur).ToString());
+            var dagboek = Repository.GetDagboek_Default_WhereDagboekRol(DagboekRollen.VerkoopDagboek);
 
             if (dagboek != null)
             {
@@ -995,7 +995,7 @@ namespace Dordarel.NET.UBL.Invoice
         /// </summary>
         private TaxCategoryType CreateTaxCategoryForCashDisount(DateTime datum)
         {
-            var btwcodeVoet = Repository.GetBTWcodeVoeten_ExemptFromVat(DagboekRollen.Verkoopfactuur, datum);
+            var btwcodeVoet = Repository.GetBTWcodeVoeten_ExemptFromVat(DagboekRollen.VerkoopDagboek, datum);
 
             var isoCode5305 = btwcodeVoet?.IsoCode5305;
             var isoCode5153 = btwcodeVoet?.IsoCode5153;
@@ -1046,7 +1046,7 @@ namespace Dordarel.NET.UBL.Invoice
             return false;
         }
 
-        public static async Task<string> ConvertBlob2Base64String(VerkoopFactuur factuur, UserHelper userhelper)
+        public static async Task<string> ConvertBlob2Base64String(VerkoopFactuur factuur, Dordarel.NET.SystemDataContracts.GlobalSettings globalSettings)
         {
             bool isValid = false;
             // BlobName decides the format: a name ending in .xml has its PDF taken out of the UBL,
@@ -1055,7 +1055,7 @@ namespace Dordarel.NET.UBL.Invoice
 
             try
             {
-                var blobStorage = new BlobStorage.BlobStorage(BlobContainers.Dordarel_NET, userhelper);
+                var blobStorage = new BlobStorage.BlobStorage(BlobContainers.Dordarel_NET, globalSettings);
 
                 bool persisteredAsXml = result.EndsWith(".xml");
 
@@ -1108,7 +1108,7 @@ namespace Dordarel.NET.UBL.Invoice
                 fileName = fileName.Replace(".pdf", ".xml");
             }
 
-            string destinationFolderPath = Path.Combine(ApplicationDataFolder.GetDossierDataPath_BlobStorageProduct(actiefDossier_Naam), Path.GetDirectoryName(fileName), "Verkoopfactuur");
+            string destinationFolderPath = Path.Combine(ApplicationDataFolder.GetDossierDataPath(actiefDossier_Naam), Path.GetDirectoryName(fileName), "Verkoopfactuur");
             int? taalId = factuur.Firma?.TaalId;
 
             if (!taalId.HasValue)

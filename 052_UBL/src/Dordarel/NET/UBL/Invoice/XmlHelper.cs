@@ -1,3 +1,4 @@
+using Dordarel.NET.Common;
 using Dordarel.NET.Logging;
 using System;
 using System.IO;
@@ -5,7 +6,7 @@ using System.Reflection;
 using System.Xml;
 using System.Xml.Serialization;
 
-namespace Dordarel.NET.UBL.Invoice
+namespace Dordarel.NET.UBL.Common
 {
     /// <summary>
     /// Builds, validates and reads UBL 2.1 invoices and credit notes; public methods log failures
@@ -228,6 +229,28 @@ namespace Dordarel.NET.UBL.Invoice
 
             succeeded = false;
             return null;
+        }
+
+        /// <summary>
+        /// As Read, with a failed read also reported to the given log service when there is one.
+        /// </summary>
+        public static InvoiceBaseType Read(string fileName, IErrorLogService logger, out bool succeeded)
+        {
+            var document = Read(fileName, out succeeded);
+            if (!succeeded) logger?.Information("XmlHelper: " + fileName + " is no valid UBL invoice or credit note");
+            return document;
+        }
+
+        public static InvoiceBaseType ReadFromMemoryStream(MemoryStream stream, IErrorLogService logger, out bool succeeded)
+        {
+            var document = ReadFromMemoryStream(stream, out succeeded);
+            if (!succeeded) logger?.Information("XmlHelper: stream holds no valid UBL invoice or credit note");
+            return document;
+        }
+
+        public static InvoiceBaseType ReadFromMemoryStream(MemoryStream stream)
+        {
+            return ReadFromMemoryStream(stream, out _);
         }
 
         private static InvoiceBaseType ReadInvoice(string fileName)

@@ -1,4 +1,3 @@
-using Dordarel.NET.Dossier.API.Hubs;
 
 namespace Dordarel.NET.Dossier.WebApi.Hubs
 {

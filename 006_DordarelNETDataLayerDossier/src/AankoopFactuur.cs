@@ -1,0 +1,5 @@
+namespace Dordarel.NET.DataLayer.Dossier;
+
+public class AankoopFactuur : Factuur
+{
+}

@@ -1,0 +1,1 @@
+global using DevExpress.XtraEditors.DXErrorProvider;

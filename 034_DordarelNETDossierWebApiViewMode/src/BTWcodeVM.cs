@@ -1,0 +1,13 @@
+using Dordarel.NET.Common;
+
+namespace Dordarel.NET.Dossier.WebApi.ViewModels
+{
+    public class BTWcodeVM : BTWcodeOverviewVM, IModelErrorInfo
+    {
+        public bool IsNew { get; set; }
+        public bool IsDirty { get; set; }
+        public Dictionary<string, RxErrorInfo> ModelErrorInfo { get; set; } = new Dictionary<string, RxErrorInfo>();
+
+        public static DomainValidatorBase<BTWcodeVM> Validator { get; } = new DomainValidatorBase<BTWcodeVM>();
+    }
+}

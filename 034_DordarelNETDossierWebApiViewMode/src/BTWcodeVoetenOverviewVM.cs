@@ -1,0 +1,12 @@
+namespace Dordarel.NET.Dossier.WebApi.ViewModels
+{
+    public class BTWcodeVoetenOverviewVM : IOverviewVM
+    {
+        public int BTWcodeVoetenId { get; set; }
+        public int BTWcodeId { get; set; }
+        public byte DagboekRol { get; set; }
+        public string? BTWcode1 { get; set; }
+        public decimal BTWvoet1 { get; set; }
+        public DateTime Geldigheidsdatum { get; set; }
+    }
+}

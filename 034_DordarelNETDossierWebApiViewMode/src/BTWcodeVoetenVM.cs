@@ -1,0 +1,14 @@
+using Dordarel.NET.Common;
+
+namespace Dordarel.NET.Dossier.WebApi.ViewModels
+{
+    public class BTWcodeVoetenVM : BTWcodeVoetenOverviewVM, IModelErrorInfo
+    {
+        public bool IsNew { get; set; }
+        public bool IsDirty { get; set; }
+        public Dictionary<string, RxErrorInfo> ModelErrorInfo { get; set; } = new Dictionary<string, RxErrorInfo>();
+        public List<BTWcodeVoetenOmschrijvingVM> BTWcodeVoetenOmschrijving { get; set; }
+
+        public static DomainValidatorBase<BTWcodeVoetenVM> Validator { get; } = new DomainValidatorBase<BTWcodeVoetenVM>();
+    }
+}

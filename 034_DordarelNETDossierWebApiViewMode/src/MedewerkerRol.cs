@@ -1,0 +1,7 @@
+namespace Dordarel.NET.Common
+{
+    public enum MedewerkerRol
+    {
+        Balie = 3
+    }
+}

@@ -1,0 +1,6 @@
+namespace Dordarel.NET.DataLayer.Dossier {
+    public abstract class Bestelling : OrderType {
+        protected Bestelling() {
+        }
+    }
+}

@@ -1,1 +1,0 @@
-namespace System.Runtime.Loader { }

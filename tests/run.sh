@@ -1,0 +1,14 @@
+#!/usr/bin/env bash
+# Builds the program and its plugins, then runs the tests under Mono and Xvfb; ends with "N passed, N failed".
+set -uo pipefail
+cd "$(dirname "$0")/.."
+export MONO_IOMAP=all
+dotnet build Dordarel.sln -nologo -v q || exit 1
+log=$(mktemp)
+xvfb-run -a dotnet test tests/Dordarel.Tests/Dordarel.Tests.csproj -nologo --no-build 2>&1 | tee "$log"
+rc=${PIPESTATUS[0]}
+line=$(grep -E "Failed: +[0-9]+, Passed: +[0-9]+" "$log" | tail -1)
+passed=$(sed -E 's/.*Passed: +([0-9]+).*/\1/' <<<"$line"); failed=$(sed -E 's/.*Failed: +([0-9]+).*/\1/' <<<"$line")
+echo "${passed:-0} passed, ${failed:-0} failed"
+rm -f "$log"
+exit $rc
