@@ -105,11 +105,11 @@ namespace Dordarel.NET.VerkoopOrders.Plugin
 				// and then raises ReportCreated.
 				baseOrderRapportHelper.OrderCreated += OrderRapportHelper_OrderCreated;
 
-				await baseOrderRapportHelper.CreateReportOnDisk(orderTypeVM, FirmaRollen.CrediteurDebiteur);
+				await baseOrderRapportHelper.CreateReportOnDisk(orderTypeVM, FirmaRollen.Klant);
 			}
 			else
 			{
-				await baseOrderRapportHelper.CreateReportWithoutSaving(orderTypeVM, FirmaRollen.CrediteurDebiteur);
+				await baseOrderRapportHelper.CreateReportWithoutSaving(orderTypeVM, FirmaRollen.Klant);
 			}
 
 			return baseOrderRapportHelper.ReportProvider as ReportProvider;

@@ -58,7 +58,7 @@ namespace Dordarel.NET.DataLayer.Dossier {
             // Needs BTWcodeVoeten; VAT is the amount times the rate, rounded to 2 decimals.
             // Example: 100 at 0.21 gives 21.00.
             decimal btwBedrag = Math.Round(Bedrag * BTWcodeVoeten.BTWvoet1, Decimalen);
-            if (dagboekRol == DagboekRollen.Verkoop) {
+            if (dagboekRol == DagboekRollen.VerkoopDagboek) {
                 BedragVerschuldigdeBTW = btwBedrag;
                 if (PrivePercent != null) {
                     // Sales charge VAT only on the non-private part: 21.00 with 0.25 private gives

@@ -129,7 +129,7 @@ namespace Dordarel.NET.DataLayer.Dossier {
 			get {
 				if (FinancieleKortingType.HasValue)
 					return (FinancieleKortingTypeRol)FinancieleKortingType.Value;
-				return FinancieleKortingTypeRol.NormaleKorting;
+				return FinancieleKortingTypeRol.KortingKontant;
 			}
 			set {FinancieleKortingType = (byte)value;}
 		}

@@ -79,7 +79,7 @@ namespace Dordarel.NET.DataLayer.Dossier
         {
             // A stored null reads as Neto. The setter casts to byte, so enum values must fit
             // 0–255.
-            get => FinancieleKortingType != null ? (Dordarel.NET.Dossier.Parameters.FinancieleKortingTypeRol)FinancieleKortingType : Dordarel.NET.Dossier.Parameters.FinancieleKortingTypeRol.Neto;
+            get => FinancieleKortingType != null ? (Dordarel.NET.Dossier.Parameters.FinancieleKortingTypeRol)FinancieleKortingType : Dordarel.NET.Dossier.Parameters.FinancieleKortingTypeRol.Geen;
             set => FinancieleKortingType = (byte)value;
         }
 

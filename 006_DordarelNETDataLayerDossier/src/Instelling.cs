@@ -92,14 +92,14 @@ namespace Dordarel.NET.DataLayer.Dossier
         /// Unlike the neighbouring properties, a null column here means Percents rather than 0.
         /// </summary>
         [NotMapped]
-        public FinancieleKortingTypeRol FinancieleKortingType1 { get { if (FinancieleKortingType != null) return (FinancieleKortingTypeRol)FinancieleKortingType; else return FinancieleKortingTypeRol.Percents; } set { FinancieleKortingType = (byte)value; } }
+        public FinancieleKortingTypeRol FinancieleKortingType1 { get { if (FinancieleKortingType != null) return (FinancieleKortingTypeRol)FinancieleKortingType; else return FinancieleKortingTypeRol.KortingKontant; } set { FinancieleKortingType = (byte)value; } }
         [NotMapped]
         public QuantumkortingberekeningRol Quantumkortingberekening1 { get { if (Quantumkortingberekening != null) return (QuantumkortingberekeningRol)Quantumkortingberekening; else return 0; } set { Quantumkortingberekening = (byte)value; } }
         /// <summary>
         /// A null column means IncludeBTW here, not 0.
         /// </summary>
         [NotMapped]
-        public KortingberekeningRol Kortingberekening1 { get { if (Kortingberekening != null) return (KortingberekeningRol)Kortingberekening; else return KortingberekeningRol.IncludeBTW; } set { Kortingberekening = (byte)value; } }
+        public KortingberekeningRol Kortingberekening1 { get { if (Kortingberekening != null) return (KortingberekeningRol)Kortingberekening; else return KortingberekeningRol.OpVerkoopprijs; } set { Kortingberekening = (byte)value; } }
         /// <summary>
         /// Joins the ISO code and the number, leaving out whichever is null: "XX" and "123" give
         /// "XX123", and both null give "".

@@ -90,7 +90,7 @@ public partial class ViewModelStore
         // GetBTWCodes must have filled it first. Earlier binding sources still point to the old
         // list.
         BTWCodesAankoop = new BindingList<BTWcodeOverviewVM>(
-                 BTWCodes.Where(i => i.DagboekRol == (byte)DagboekRollen.Aankoop)
+                 BTWCodes.Where(i => i.DagboekRol == (byte)DagboekRollen.AankoopDagboek)
                     .Cast<BTWcodeOverviewVM>().ToList());
         IsInitializedBTWCodesAankoop = true;
         return BTWCodesAankoop;
@@ -105,7 +105,7 @@ public partial class ViewModelStore
     {
         await Task.CompletedTask;
         BTWCodesVerkoop = new BindingList<BTWcodeOverviewVM>(
-                 BTWCodes.Where(i => i.DagboekRol == (byte)DagboekRollen.Verkoop)
+                 BTWCodes.Where(i => i.DagboekRol == (byte)DagboekRollen.VerkoopDagboek)
                     .Cast<BTWcodeOverviewVM>().ToList());
         IsInitializedBTWCodesVerkoop = true;
         return BTWCodesVerkoop;
@@ -170,7 +170,7 @@ public partial class ViewModelStore
         BTWcodeOverviewVM vm, DagboekRollen rol, bool isDeleting = false)
     { 
         // Every role other than Aankoop updates the sales list.
-        if(rol == DagboekRollen.Aankoop)
+        if(rol == DagboekRollen.AankoopDagboek)
         {
             AddUpdateDeleteBTWCodesAankoopOverview(vm, isDeleting);
             return;
@@ -234,7 +234,7 @@ public partial class ViewModelStore
         // The list is built from the cached BTWcodeVoeten only, so GetBTWcodeVoeten must run first
         // or the result is empty.
         BTWcodeVoetenOverviewAankoop = new BindingList<BTWcodeVoetenOverviewVM>(
-                 BTWcodeVoeten.Where(i => i.DagboekRol == (byte)DagboekRollen.Aankoop)
+                 BTWcodeVoeten.Where(i => i.DagboekRol == (byte)DagboekRollen.AankoopDagboek)
                     .Cast<BTWcodeVoetenOverviewVM>().ToList());
         IsInitializedBTWcodeVoetenAankoop = true;
         return BTWcodeVoetenOverviewAankoop;
@@ -242,7 +242,7 @@ public partial class ViewModelStore
     public static async Task<List<BTWcodeVoetenVM>> GetBTWcodeVoetenAankoopFull()
     {
         await Task.CompletedTask;
-        return BTWcodeVoeten.Where(i => i.DagboekRol == (byte)DagboekRollen.Aankoop).ToList();
+        return BTWcodeVoeten.Where(i => i.DagboekRol == (byte)DagboekRollen.AankoopDagboek).ToList();
     }
 
     private static void ResetBTWcodeVoetenOverviewVerkoop()
@@ -254,7 +254,7 @@ public partial class ViewModelStore
     {
         await Task.CompletedTask;
         BTWcodeVoetenOverviewVerkoop = new BindingList<BTWcodeVoetenOverviewVM>(
-                 BTWcodeVoeten.Where(i => i.DagboekRol == (byte)DagboekRollen.Verkoop)
+                 BTWcodeVoeten.Where(i => i.DagboekRol == (byte)DagboekRollen.VerkoopDagboek)
                     .Cast<BTWcodeVoetenOverviewVM>().ToList());
         IsInitializedBTWcodeVoetenVerkoop = true;
         return BTWcodeVoetenOverviewVerkoop;
@@ -263,7 +263,7 @@ public partial class ViewModelStore
     public static async Task<List<BTWcodeVoetenVM>> GetBTWcodeVoetenVerkoopFull()
     {
         await Task.CompletedTask;
-        return BTWcodeVoeten.Where(i => i.DagboekRol == (byte)DagboekRollen.Verkoop).ToList();
+        return BTWcodeVoeten.Where(i => i.DagboekRol == (byte)DagboekRollen.VerkoopDagboek).ToList();
     }
 
 
@@ -325,7 +325,7 @@ public partial class ViewModelStore
     { 
         // Every role other than Aankoop updates the sales list. The btwcodeVoeten argument is not
         // used here.
-        if(rol == DagboekRollen.Aankoop) 
+        if(rol == DagboekRollen.AankoopDagboek) 
         {
             AddUpdateDeleteBTWcodeVoetenAankoopOverview(vm, isDeleting);
             return;
@@ -399,22 +399,22 @@ public partial class ViewModelStore
                 .FirstOrDefault(el =>
                     el.BTWcodeId == btwcodeId &&
                     el.Geldigheidsdatum <= shortdatum &&
-                    el.DagboekRol == (int)DagboekRollen.Verkoop);
+                    el.DagboekRol == (int)DagboekRollen.VerkoopDagboek);
         return
             BTWcodeVoeten
             .OrderByDescending(el => el.Geldigheidsdatum)
             .FirstOrDefault(el =>
                 el.BTWcodeId == btwcodeId &&
                 el.Geldigheidsdatum <= shortdatum &&
-                el.DagboekRol == (int)DagboekRollen.Aankoop);
+                el.DagboekRol == (int)DagboekRollen.AankoopDagboek);
     }
 
     public static async Task<BTWcodeVoetenOverviewVM?> GetActiveBTWcodeVoetenAsync(
         DagboekRollen dagboekRol, int? btwcodeId, DateTime? datum)
     {
-        // Only DagboekRollen.Verkoop counts as sales; every other role, not just Aankoop, falls
+        // Only DagboekRollen.VerkoopDagboek counts as sales; every other role, not just Aankoop, falls
         // back to the purchase details.
-        return await GetActiveBTWcodeVoetenAsync(dagboekRol == DagboekRollen.Verkoop, btwcodeId, datum);
+        return await GetActiveBTWcodeVoetenAsync(dagboekRol == DagboekRollen.VerkoopDagboek, btwcodeId, datum);
     }
     public static async Task<BTWcodeVoetenOverviewVM?> GetActiveBTWcodeVoetenAsync(
         FirmaRollen firmaRol, int? btwcodeId, DateTime? datum)

@@ -206,7 +206,7 @@ namespace Dordarel.NET.Dossier.Proxy
                 // GetDagboeken never returns null from the code shown, so the nullable local is
                 // safe to enumerate here.
                 foreach (DagboekOverviewVM dagboek in dagboeken)
-                    if (dagboek.DagboekRol == (int)DagboekRollen.Inkomend_Ontvangst) // Ontvangsten
+                    if (dagboek.DagboekRol == (int)DagboekRollen.VerkoopDagboek) // Ontvangsten
                         if (dagboek.Dagboek1.StartsWith("DAGONT          ".TrimEnd())) // Dagontvangsten
                             DagboekenSelection.Add(dagboek);
             }
@@ -247,7 +247,7 @@ namespace Dordarel.NET.Dossier.Proxy
         public static async Task<List<DagboekOverviewVM>?> GetDagboek_Banken()
         {
             var DagboekenSelection = await GetDagboeken();
-            return DagboekenSelection.Where(el => (el.DagboekRol == (int)DagboekRollen.Financieel_Inkomend_Uitgaand /* Financiel Inkomend / Uitgaand */ && el.Genummerd && !el.Rekening.Nummer.StartsWith(RekeningDefinition.FinancieleRekeningen4)))
+            return DagboekenSelection.Where(el => (el.DagboekRol == (int)DagboekRollen.FinancieelDagboek /* Financiel Inkomend / Uitgaand */ && el.Genummerd && !el.Rekening.Nummer.StartsWith(RekeningDefinition.FinancieleRekeningen4)))
                                    .OrderBy(el => el.Dagboek1)
                                    .ToList();
         }
@@ -496,20 +496,20 @@ namespace Dordarel.NET.Dossier.Proxy
             BindingList<DocumentTypeVM> DocumentTypesSelection = new BindingList<DocumentTypeVM>();
             try
             {
-                if (dagboekOverviewVM.DagboekRol == (int)DagboekRollen.Inkomend_Ontvangst) // Ontvangsten
+                if (dagboekOverviewVM.DagboekRol == (int)DagboekRollen.VerkoopDagboek) // Ontvangsten
                 {
                     BindingList<DocumentTypeVM>? DocumentTypes = await ViewModelStore.GetDocumentTypes();
                     foreach (DocumentTypeVM DocumentType in DocumentTypes)
                         if (DocumentType.DagboekRol == dagboekOverviewVM.DagboekRol)
-                            if (DocumentType.DocumentRol == (int)DocumentRollen_Factuur.FC || DocumentType.DocumentRol == (int)DocumentRollen_Factuur.CN)
+                            if (DocumentType.DocumentRol == (int)DocumentRollen_Factuur.Factuur || DocumentType.DocumentRol == (int)DocumentRollen_Factuur.Creditnota)
                                 DocumentTypesSelection.Add(DocumentType);
                 }
-                else if (dagboekOverviewVM.DagboekRol == (int)DagboekRollen.Uitgaand_Uitgave) // Uitgaven
+                else if (dagboekOverviewVM.DagboekRol == (int)DagboekRollen.AankoopDagboek) // Uitgaven
                 {
                     BindingList<DocumentTypeVM>? DocumentTypes = await ViewModelStore.GetDocumentTypes();
                     foreach (DocumentTypeVM DocumentType in DocumentTypes)
                         if (DocumentType.DagboekRol == dagboekOverviewVM.DagboekRol)
-                            if (DocumentType.DocumentRol == (int)DocumentRollen_SelfBilling.KF || DocumentType.DocumentRol == (int)DocumentRollen_SelfBilling.KC)
+                            if (DocumentType.DocumentRol == (int)DocumentRollen_SelfBilling.SelfBillingFactuur || DocumentType.DocumentRol == (int)DocumentRollen_SelfBilling.SelfBillingCreditnota)
                                 DocumentTypesSelection.Add(DocumentType);
                 }
             }

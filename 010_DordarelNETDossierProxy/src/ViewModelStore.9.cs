@@ -3,6 +3,7 @@ using Dordarel.NET.Dossier.Parameters;
 using Dordarel.NET.Dossier.Parameters.DataContracts;
 using Dordarel.NET.Dossier.Proxy.Requests;
 using Dordarel.NET.Dossier.WebApi.ViewModels;
+using Dordarel.NET.Plugin;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;

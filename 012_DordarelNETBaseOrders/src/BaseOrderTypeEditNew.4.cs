@@ -152,7 +152,7 @@ namespace Dordarel.NET.BaseOrders
                         if (btwVoet != 0m)
                         {
                             // Berekening correct only for BTW-voet not zero
-                            if (instelling.BTWberekening1 == BTWberekeningRol.BedragExcl)
+                            if (instelling.BTWberekening1 == BTWberekeningRol.Exclusief)
                                 bedrag = decimal.Round(bedrag / (1m + btwVoet), 4);
                             else
                                 bedrag = decimal.Round(bedrag * (1m + btwVoet), 4);

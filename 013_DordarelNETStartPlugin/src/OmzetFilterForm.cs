@@ -69,12 +69,12 @@ namespace Dordarel.NET.Start.Plugin
             if (this.ReportInfo.DataType == typeof(KlantVM))
             {
                 this.Title = " klanten";
-                dagboekrol = DagboekRollen.Klant;
+                dagboekrol = DagboekRollen.VerkoopDagboek;
             }
             else
             {
                 this.Title = " leveranciers";
-                dagboekrol = DagboekRollen.Leverancier;
+                dagboekrol = DagboekRollen.AankoopDagboek;
             }
             this.Text += this.Title;
         }

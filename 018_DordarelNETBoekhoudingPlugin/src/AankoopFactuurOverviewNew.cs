@@ -104,7 +104,7 @@ namespace Dordarel.NET.Boekhouding.Plugin
         }
         private async Task InitializeDagboeken()
         {
-            var dgb = await ViewModelStore.GetDagboeken(DagboekRollen.Aankoop);
+            var dgb = await ViewModelStore.GetDagboeken(DagboekRollen.AankoopDagboek);
             // Only numbered purchase journals are offered.
             dagboeken = new BindingList<DagboekOverviewVM>(dgb.Where(el => el.Genummerd).ToList());
             dagboekBindingSource.DataSource = dagboeken;

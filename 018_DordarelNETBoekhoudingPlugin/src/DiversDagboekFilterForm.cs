@@ -63,7 +63,7 @@ namespace Dordarel.NET.Boekhouding.Plugin
 
         protected override async void OnLoadForm()
         {
-            dagboekrol = DagboekRollen.IBOD;
+            dagboekrol = DagboekRollen.DiversDagboek;
 
             var dagboekenList = (await ViewModelStore.GetDagboeken(dagboekrol)).ToList();
             dagboekBindingSource.DataSource = dagboekenList;

@@ -128,7 +128,7 @@ namespace Dordarel.NET.Boekhouding.Plugin
 
 		private async Task InitializeDagboeken()
 		{
-			var list = await ViewModelStore.GetDagboeken(DagboekRollen.Diverse);
+			var list = await ViewModelStore.GetDagboeken(DagboekRollen.DiversDagboek);
 
 			// Only numbered journals are offered.
 			dagboeken = new BindingList<DagboekOverviewVM>(list.Where(el => el.Genummerd).ToList());

@@ -112,11 +112,11 @@ namespace Dordarel.NET.Boekhouding.Plugin
             // purchase journals.
             if (this.ReportInfo.DataType == typeof(VerkoopFactuurVM))
             {
-                this.dagboekrol = DagboekRollen.Factuurboeken;
+                this.dagboekrol = DagboekRollen.VerkoopDagboek;
             }
             else
             {
-                this.dagboekrol = DagboekRollen.Inkoopboeken;
+                this.dagboekrol = DagboekRollen.AankoopDagboek;
             }
 
             this.dagboekBindingSource.DataSource = await ViewModelStore.GetDagboeken(this.dagboekrol);

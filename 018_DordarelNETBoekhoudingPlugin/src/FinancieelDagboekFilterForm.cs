@@ -86,7 +86,7 @@ namespace Dordarel.NET.Boekhouding.Plugin
         /// </summary>
         protected override async void OnLoadForm()
         {
-            this.dagboekrol = DagboekRollen.Financieel;
+            this.dagboekrol = DagboekRollen.FinancieelDagboek;
             var financieleDagboeken = (await ViewModelStore.GetDagboeken(this.dagboekrol)).ToList();
             this.dagboekBindingSource.DataSource = financieleDagboeken;
 

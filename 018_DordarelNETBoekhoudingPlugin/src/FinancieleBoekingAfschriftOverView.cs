@@ -204,7 +204,7 @@ namespace Dordarel.NET.Boekhouding.Plugin
         {
             using (BaseRepository dc = new DataLayer.Dossier.BaseRepository())
             {
-                this.dagboeken = dc.GetDagboek_WhereDagboekRol(DagboekRollen.FinancieelAfschriftDagboek).ToList();
+                this.dagboeken = dc.GetDagboek_WhereDagboekRol(DagboekRollen.FinancieelDagboek).ToList();
 
                 // Removing from the end keeps the remaining indices valid while the collection
                 // shrinks.

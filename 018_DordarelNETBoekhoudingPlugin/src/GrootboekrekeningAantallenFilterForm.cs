@@ -67,7 +67,7 @@ namespace Dordarel.NET.Boekhouding.Plugin
 
             // dagboekrol is set in OnLoadForm; any role other than Verkoop takes the purchase
             // request.
-            if (dagboekrol == DagboekRollen.Verkoop)
+            if (dagboekrol == DagboekRollen.VerkoopDagboek)
                 return await RapportenRequests.GetVerkoopAantalGedetailleerd(code, factuurReportParameters);
             else
                 return await RapportenRequests.GetAankoopAantalGedetailleerd(code, factuurReportParameters);
@@ -77,7 +77,7 @@ namespace Dordarel.NET.Boekhouding.Plugin
         {
             // The role must be set before the journal lookups below, because both are fetched for
             // this role.
-            dagboekrol = ReportInfo.DataType == typeof(VerkoopFactuurVM) ? DagboekRollen.Verkoop : DagboekRollen.Aankoop;
+            dagboekrol = ReportInfo.DataType == typeof(VerkoopFactuurVM) ? DagboekRollen.VerkoopDagboek : DagboekRollen.AankoopDagboek;
 
             dagboekBindingSource.DataSource = (await ViewModelStore.GetDagboekenGenummerd(dagboekrol)).ToList() ;
             var defaultdagboek = await ViewModelStore.GetDagboekDefault(dagboekrol);

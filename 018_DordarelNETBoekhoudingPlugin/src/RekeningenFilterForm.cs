@@ -146,14 +146,14 @@ namespace Dordarel.NET.Boekhouding.Plugin
             {
                 // The journal role follows the report data type: KlantVM means sales, anything
                 // else purchases.
-                Dagboekrol = DagboekRollen.Verkoop;
+                Dagboekrol = DagboekRollen.VerkoopDagboek;
                 titel = "Klanten";
                 firmaLayoutControlItem.Text = "Klant:";
                 firmaBindingSource.DataSource = await ViewModelStore.GetKlanten();
             }
             else
             {
-                Dagboekrol = DagboekRollen.Aankoop;
+                Dagboekrol = DagboekRollen.AankoopDagboek;
                 titel = "Leveranciers";
                 firmaLayoutControlItem.Text = "Leverancier:";
                 firmaBindingSource.DataSource = await ViewModelStore.GetLeveranciers();

@@ -111,7 +111,7 @@ namespace Dordarel.NET.Boekhouding.Plugin
         {
             // The dagboekrol must be set first, because the journal list and default journal below
             // depend on it.
-            this.dagboekrol = this.ReportInfo.DataType == typeof(VerkoopFactuurVM) ? DagboekRollen.Verkoopboek : DagboekRollen.Aankoopboek;
+            this.dagboekrol = this.ReportInfo.DataType == typeof(VerkoopFactuurVM) ? DagboekRollen.VerkoopDagboek : DagboekRollen.AankoopDagboek;
 
             this.dagboekBindingSource.DataSource = (await ViewModelStore.GetDagboek_Standard_WhereDagboekRol(this.dagboekrol, true)).ToList();
             DagboekOverviewVM dagboekDefault = await ViewModelStore.GetDagboekDefault(this.dagboekrol);

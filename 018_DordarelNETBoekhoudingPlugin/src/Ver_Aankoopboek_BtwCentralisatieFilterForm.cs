@@ -21,7 +21,7 @@ namespace Dordarel.NET.Boekhouding.Plugin
 		{
 			// Only the Verkoop role gets the sales printout. Every other journal role falls
 			// through to the purchase VAT-centralisation printout.
-			if (dagboekrol == DagboekRollen.Verkoop)
+			if (dagboekrol == DagboekRollen.VerkoopDagboek)
 				return await RapportenRequests.GetVerkoopBtwCentralisatieAfdruk(parameters);
 			else
 				return await RapportenRequests.GetAankoopBtwCentralisatieAfdruk(parameters);

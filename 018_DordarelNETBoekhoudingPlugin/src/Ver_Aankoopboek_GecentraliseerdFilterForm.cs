@@ -21,7 +21,7 @@ namespace Dordarel.NET.Boekhouding.Plugin
 		{
 			// Only the Verkoop role gets the sales printout. Every other journal role falls
 			// through to the purchase centralised printout.
-			if (dagboekrol == DagboekRollen.Verkoop)
+			if (dagboekrol == DagboekRollen.VerkoopDagboek)
 				return await RapportenRequests.GetVerkoopCentralisatieAfdruk(parameters);
 			else
 				return await RapportenRequests.GetAankoopCentralisatieAfdruk(parameters);

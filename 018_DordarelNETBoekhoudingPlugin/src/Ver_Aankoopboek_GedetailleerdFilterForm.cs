@@ -21,7 +21,7 @@ namespace Dordarel.NET.Boekhouding.Plugin
 		{
 			// Only the Verkoop role gets the sales printout. Every other journal role falls
 			// through to the purchase detailed invoice printout.
-			if (dagboekrol == DagboekRollen.Verkoop)
+			if (dagboekrol == DagboekRollen.VerkoopDagboek)
 				return await RapportenRequests.GetVerkoopFactuurDetailAfdruk(parameters);
 			else
 				return await RapportenRequests.GetAankoopFactuurDetailAfdruk(parameters);

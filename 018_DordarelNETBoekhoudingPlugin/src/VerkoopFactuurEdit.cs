@@ -16,7 +16,7 @@ namespace Dordarel.NET.Boekhouding.Plugin
         private async Task ValidateDocumentType(object sender, string bindingField, object oldEditValue)
         {
             var factuur = editObject;
-            var documentTypeVM = await ViewModelStore.GetDocumentTypeDefault(DocumentRollen_Factuur.Verkoopfactuur, (DagboekRollen)factuur.Dagboek.DagboekRol);
+            var documentTypeVM = await ViewModelStore.GetDocumentTypeDefault(DocumentRollen_Factuur.Factuur, (DagboekRollen)factuur.Dagboek.DagboekRol);
             // b means the invoice already has the default sales-invoice type for this journal's
             // role; the sign of BedragSigned is checked against it.
             var b = factuur.DocumentTypeId == documentTypeVM.DocumentTypeId;
@@ -36,7 +36,7 @@ namespace Dordarel.NET.Boekhouding.Plugin
                     if (factuur.BedragSigned > 0 && b) { 
                         // Positive amount on the invoice type switches to the default credit type
                         // for the same journal role.
-                        var dt = await ViewModelStore.GetDocumentTypeDefault(DocumentRollen_Factuur.Verkoopkrediet, (DagboekRollen)factuur.Dagboek.DagboekRol);
+                        var dt = await ViewModelStore.GetDocumentTypeDefault(DocumentRollen_Factuur.Creditnota, (DagboekRollen)factuur.Dagboek.DagboekRol);
                         factuur.DocumentType = dt;
                         factuur.DocumentTypeId = factuur.DocumentType.DocumentTypeId;
                     }

@@ -131,7 +131,7 @@ namespace Dordarel.NET.Boekhouding.Plugin
         {
             // Only numbered sales journals are listed. Dagboek becomes the one marked IsDefault,
             // or null if none is, and then InitializeDataCore stops with a message.
-            dagboeken = new BindingList<DagboekOverviewVM>((await ViewModelStore.GetDagboeken(DagboekRollen.Verkoop))
+            dagboeken = new BindingList<DagboekOverviewVM>((await ViewModelStore.GetDagboeken(DagboekRollen.VerkoopDagboek))
                 .Where(el => el.Genummerd)
                 .ToList());
             dagboekBindingSource.DataSource = dagboeken;

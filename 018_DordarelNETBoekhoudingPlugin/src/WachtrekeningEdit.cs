@@ -106,7 +106,7 @@ namespace Dordarel.NET.Boekhouding.Plugin
             }
 
             // Any role other than Klanten is cleared through the supplier service.
-            if (editHelper.DagboekRollen == DagboekRollen.Klanten)
+            if (editHelper.DagboekRollen == DagboekRollen.VerkoopDagboek)
             {
                 await KlantRequests.Instance.AfpuntenWachtrekeningen(grootboekRekeningIds);
             }

@@ -21,7 +21,7 @@ namespace Dordarel.NET.Boekhouding.Plugin
         {
             InitializeComponent();
 
-            this.Text = "Wachtrekeningen " + (dagboekRollen == DagboekRollen.Klant ? "Klanten" : "Leveranciers");
+            this.Text = "Wachtrekeningen " + (dagboekRollen == DagboekRollen.VerkoopDagboek ? "Klanten" : "Leveranciers");
 
             this.Load += (sender, e) =>
             {
@@ -36,7 +36,7 @@ namespace Dordarel.NET.Boekhouding.Plugin
         protected override async Task InitializeDataCore()
         {
             // Any role other than Klant loads supplier items, matching the title.
-            if (dagboekRollen == DagboekRollen.Klant)
+            if (dagboekRollen == DagboekRollen.VerkoopDagboek)
             {
                 openstaandeFacturen = await KlantRequests.Instance.GetOpenstaandeRekeningen();
             }

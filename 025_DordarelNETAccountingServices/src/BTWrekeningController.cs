@@ -25,7 +25,7 @@ namespace Dordarel.NET.AccountingServices
         /// </summary>
         public List<BTWrekening> BerekenBTW()
         {
-            if (dagboekRol == DagboekRollen.Verkoop)
+            if (dagboekRol == DagboekRollen.VerkoopDagboek)
                 foreach (var item in details)
                     GroupBTWrekeningenVerkoop(item);
             else

@@ -156,7 +156,7 @@ namespace Dordarel.NET.AccountingServices
 
             // This discount type is not applied by this factory, so a stored percentage is cleared
             // on the invoice itself.
-            if (factuur.FinancieleKortingType1 == FinancieleKortingTypeRol.percentageOpTotaalMetMaterialen) 
+            if (factuur.FinancieleKortingType1 == FinancieleKortingTypeRol.Geen) 
             {
                 factuur.FinancieleKortingPercent = default(Nullable<decimal>);
             }
@@ -376,11 +376,11 @@ namespace Dordarel.NET.AccountingServices
 
             // With percentageOpTotaalMetMaterialen no discount is booked here, and the amount
             // passes through unchanged.
-            if (financieleKortingTypeRol != FinancieleKortingTypeRol.percentageOpTotaalMetMaterialen)
+            if (financieleKortingTypeRol != FinancieleKortingTypeRol.Geen)
             {
                 if (financieleKortingPercent != null)
                 {
-                    if (financieleKortingTypeRol == FinancieleKortingTypeRol.percentageOpTotaal)
+                    if (financieleKortingTypeRol == FinancieleKortingTypeRol.Kredietbeperking)
                     {
                         // Percentage-on-total grosses the net up by the rate: mvh 100 at 0.02
                         // gives _mvh 102 and a discount amount of 2.
@@ -606,7 +606,7 @@ namespace Dordarel.NET.AccountingServices
 
                 if (IsSales)
                 {
-                    tmpbtwcodevoeten = Repository.GetBTWcodeVoeten_ExemptFromVat(DagboekRollen.Verkoop, Factuur.Datum);
+                    tmpbtwcodevoeten = Repository.GetBTWcodeVoeten_ExemptFromVat(DagboekRollen.VerkoopDagboek, Factuur.Datum);
                 }
 
                 var lfirmarekening = new FirmaRekeningen { Rekening = GetRekeningFinancieleKorting(), BTWcodeVoeten = tmpbtwcodevoeten, Kostenplaats = null, Verdeelsleutel = bedragKorting, Vast = true, Reduction_Warrant = true, Info = "" };
@@ -731,7 +731,7 @@ namespace Dordarel.NET.AccountingServices
         public List<GrootboekRekeningDetail> GroupFactuurArtikelsAndBerekenBTW(VerkoopFactuur factuur, bool isCreditNote)
         {
             details = GroupFactuurArtikelsByRekeningAndBTWcodeAndKostenplaats(factuur).ToList<GrootboekRekeningDetail>();
-            var kob = new Kosten_OpbrengstenRekeningController(DagboekRollen.Verkoop, Repository, details, isCreditNote);
+            var kob = new Kosten_OpbrengstenRekeningController(DagboekRollen.VerkoopDagboek, Repository, details, isCreditNote);
             var lBTWlist = kob.BerekenBTW();
             AddFactuurDetailBTW(true, lBTWlist);
 
@@ -800,7 +800,7 @@ namespace Dordarel.NET.AccountingServices
                     {
                         GrootboekRekening = factuur,
                         Rekening = el.Key.Rekening,
-                        BedragSigned = el.Sum(b => instelling.BTWberekening1 == BTWberekeningRol.BTWberekenPerRegel ? decimal.Round((decimal)b.Totaal / (1 + (b.BTWcodeVoeten?.BTWvoet1 ?? 0M)), 2) : (decimal)b.Totaal),
+                        BedragSigned = el.Sum(b => instelling.BTWberekening1 == BTWberekeningRol.Inclusief ? decimal.Round((decimal)b.Totaal / (1 + (b.BTWcodeVoeten?.BTWvoet1 ?? 0M)), 2) : (decimal)b.Totaal),
                         BTWcodeVoeten = el.Key.BTWcodeVoeten,
                         Kostenplaats = el.Key.Kostenplaats,
                         Simulatie = 0,
@@ -811,14 +811,14 @@ namespace Dordarel.NET.AccountingServices
             decimal kortingPercent = 0;
             decimal bedragkorting = 0;
 
-            if (factuur.FinancieleKortingType1 != FinancieleKortingTypeRol.percentageOpTotaalMetMaterialen)
+            if (factuur.FinancieleKortingType1 != FinancieleKortingTypeRol.Geen)
             {
                 kortingPercent = factuur.FinancieleKortingPercent != null ? (decimal)factuur.FinancieleKortingPercent : 0;
             }
 
             switch (factuur.FinancieleKortingType1)
             {
-                case FinancieleKortingTypeRol.percentageOpElkeRegel:
+                case FinancieleKortingTypeRol.KortingKontant:
                     {
                         groupedFactuurArtikels.ForEach(i =>
                         {
@@ -831,12 +831,12 @@ namespace Dordarel.NET.AccountingServices
 
                         if (bedragkorting != 0)
                         {
-                            var kortingKontantBetaling = new VerkoopFactuurDetail { GrootboekRekening = factuur, Rekening = Repository.GetRekening_KortingKontantVerkoop(), BedragSigned = bedragkorting, BTWcodeVoeten = Repository.GetBTWcodeVoeten_ExemptFromVat(DagboekRollen.Verkoop, factuur.Datum), Simulatie = 0, Openstaand = false, Reduction_Warrant = true };
+                            var kortingKontantBetaling = new VerkoopFactuurDetail { GrootboekRekening = factuur, Rekening = Repository.GetRekening_KortingKontantVerkoop(), BedragSigned = bedragkorting, BTWcodeVoeten = Repository.GetBTWcodeVoeten_ExemptFromVat(DagboekRollen.VerkoopDagboek, factuur.Datum), Simulatie = 0, Openstaand = false, Reduction_Warrant = true };
                             groupedFactuurArtikels.Add(kortingKontantBetaling);
                         }
                     }
                     break;
-                case FinancieleKortingTypeRol.percentageOpTotaal:
+                case FinancieleKortingTypeRol.Kredietbeperking:
                     {
                         // The lines keep their full amounts. The discount is only added as an
                         // extra VAT-exempt line, summed from per-line rounded parts.
@@ -844,12 +844,12 @@ namespace Dordarel.NET.AccountingServices
 
                         if (bedragkorting != 0)
                         {
-                            var kortingCredietBeperking = new VerkoopFactuurDetail { GrootboekRekening = factuur, Rekening = Repository.GetRekening_KredietbeperkingVerkoop(), BedragSigned = bedragkorting, BTWcodeVoeten = Repository.GetBTWcodeVoeten_ExemptFromVat(DagboekRollen.Verkoop, factuur.Datum), Simulatie = 0, Openstaand = false, Reduction_Warrant = true };
+                            var kortingCredietBeperking = new VerkoopFactuurDetail { GrootboekRekening = factuur, Rekening = Repository.GetRekening_KredietbeperkingVerkoop(), BedragSigned = bedragkorting, BTWcodeVoeten = Repository.GetBTWcodeVoeten_ExemptFromVat(DagboekRollen.VerkoopDagboek, factuur.Datum), Simulatie = 0, Openstaand = false, Reduction_Warrant = true };
                             groupedFactuurArtikels.Add(kortingCredietBeperking);
                         }
                     }
                     break;
-                case FinancieleKortingTypeRol.percentageOpTotaalMetMaterialen:
+                case FinancieleKortingTypeRol.Geen:
                 default:
                     break;
             }
@@ -899,7 +899,7 @@ namespace Dordarel.NET.AccountingServices
                 {
                     GrootboekRekening = factuur,
                     Rekening = el.Key.Rekening,
-                    BedragSigned = el.Sum(b => instelling.BTWberekening1 == BTWberekeningRol.BTWberekenPerRegel ? decimal.Round(b.Totaal / (1 + (b.BTWcodeVoeten?.BTWvoet1 ?? 0)), 2) : b.Totaal),
+                    BedragSigned = el.Sum(b => instelling.BTWberekening1 == BTWberekeningRol.Inclusief ? decimal.Round(b.Totaal / (1 + (b.BTWcodeVoeten?.BTWvoet1 ?? 0)), 2) : b.Totaal),
                     BTWcodeVoeten = el.Key.BTWcodeVoeten,
                     Simulatie = 0,
                     Openstaand = false,

@@ -130,7 +130,7 @@ public abstract class FactuurDetailHelper<TEntity>(FactuurRepository<TEntity> re
 		var allFirmaRekeningen = vasteRekeningen.Concat(resultVariabeleRekeningen);
 
 		var kostenOpbrengstenRekeningController =
-				new Kosten_OpbrengstenRekeningController(IsSales ? DagboekRollen.VERKOOP : DagboekRollen.AANKOOP, Repository, allFirmaRekeningen, exclusief, isCreditNote);
+				new Kosten_OpbrengstenRekeningController(IsSales ? DagboekRollen.VerkoopDagboek : DagboekRollen.AankoopDagboek, Repository, allFirmaRekeningen, exclusief, isCreditNote);
 
 		var btwCodes = kostenOpbrengstenRekeningController.BerekenBTW();
 		AddFactuurDetailBTW(true, btwCodes);
@@ -341,12 +341,12 @@ public abstract class FactuurDetailHelper<TEntity>(FactuurRepository<TEntity> re
 							decimal bedragWELfinkorting = decimal.Round(bedrag * (1 + btwcodeVoeten.BTWvoet1), 2);
 							decimal bedragSpecifiek = decimal.Round(bedrag * FinancieleKortingPercent, 2);
 
-							if (FinancieleKortingTypeRol == FinancieleKortingTypeRol.DISCOUNT)
+							if (FinancieleKortingTypeRol == FinancieleKortingTypeRol.KortingKontant)
 							{
 								bedragWELfinkorting = decimal.Round(bedrag * (1 - FinancieleKortingPercent) * (1 + btwcodeVoeten.BTWvoet1), 2);
 							}
 
-							if (FinancieleKortingTypeRol != FinancieleKortingTypeRol.SPECIFIC)
+							if (FinancieleKortingTypeRol != FinancieleKortingTypeRol.Geen)
 							{
 								bedragWELfinkorting += bedragSpecifiek;
 							}
@@ -374,7 +374,7 @@ public abstract class FactuurDetailHelper<TEntity>(FactuurRepository<TEntity> re
 					{
 						exclusief = bedragVasteKostenExclusief;
 
-						if (FinancieleKortingTypeRol == FinancieleKortingTypeRol.DISCOUNT)
+						if (FinancieleKortingTypeRol == FinancieleKortingTypeRol.KortingKontant)
 						{
 							basis = exclusief * (1 - FinancieleKortingPercent) + bedragVasteKostenInclusief;
 						}
@@ -449,16 +449,16 @@ public abstract class FactuurDetailHelper<TEntity>(FactuurRepository<TEntity> re
 
 			switch (FinancieleKortingTypeRol)
 			{
-				case FinancieleKortingTypeRol.SPECIFIC:
+				case FinancieleKortingTypeRol.Geen:
 					percentage = nonFinancieleKorting / (1 + btwTarief.Value);
 					break;
-				case FinancieleKortingTypeRol.DISCOUNT:
+				case FinancieleKortingTypeRol.KortingKontant:
 					// With a cash discount, VAT is charged on the discounted net. The gross is
 					// therefore net * (1 + (1 - pct) * rate). Example: gross 120.00, rate 0.21,
 					// pct 0.02 gives net 120 / 1.2058 ≈ 99.52.
 					percentage = nonFinancieleKorting / (1 + (1 - FinancieleKortingPercent) * btwTarief.Value);
 					break;
-				case FinancieleKortingTypeRol.COMMERCIAL_DISCOUNT:
+				case FinancieleKortingTypeRol.Kredietbeperking:
 					// A commercial discount adds the percentage on top of rate and net. Example:
 					// 121.00, rate 0.21, pct 0.02 gives 121 / 1.23 ≈ 98.37. Further down this
 					// becomes the base, and the net is raised by the percentage.
@@ -469,11 +469,11 @@ public abstract class FactuurDetailHelper<TEntity>(FactuurRepository<TEntity> re
 			exclusief = percentage + bedragVasteKostenExclusief;
 		}
 
-		if (FinancieleKortingTypeRol == FinancieleKortingTypeRol.DISCOUNT)
+		if (FinancieleKortingTypeRol == FinancieleKortingTypeRol.KortingKontant)
 		{
 			basis = exclusief * (1 - FinancieleKortingPercent);
 		}
-		else if (FinancieleKortingTypeRol == FinancieleKortingTypeRol.COMMERCIAL_DISCOUNT)
+		else if (FinancieleKortingTypeRol == FinancieleKortingTypeRol.Kredietbeperking)
 		{
 			basis = exclusief;
 			exclusief += exclusief * FinancieleKortingPercent;
@@ -574,7 +574,7 @@ public abstract class FactuurDetailHelper<TEntity>(FactuurRepository<TEntity> re
 			{
 				// On sales the discount line gets the VAT-exempt code. On purchases it has no VAT
 				// code.
-				btwCodeVoeten = Repository.GetBTWcodeVoeten_ExemptFromVat(DagboekRollen.VERKOOP, this.Boekmaand1);
+				btwCodeVoeten = Repository.GetBTWcodeVoeten_ExemptFromVat(DagboekRollen.VerkoopDagboek, this.Boekmaand1);
 			}
 
 			var firmaRekeningen = new FirmaRekeningen
@@ -672,7 +672,7 @@ public abstract class FactuurDetailHelper<TEntity>(FactuurRepository<TEntity> re
 
 	public async Task<List<BTWrekening>> BerekenBTW(IEnumerable<GrootboekRekeningDetail> grouped, bool isCreditNote)
 	{
-		var kostenOpbrengstenRekeningController = new Kosten_OpbrengstenRekeningController(IsSales ? DagboekRollen.VERKOOP : DagboekRollen.AANKOOP, Repository, grouped, isCreditNote);
+		var kostenOpbrengstenRekeningController = new Kosten_OpbrengstenRekeningController(IsSales ? DagboekRollen.VerkoopDagboek : DagboekRollen.AankoopDagboek, Repository, grouped, isCreditNote);
 		return kostenOpbrengstenRekeningController.BerekenBTW();
 	}
 }

@@ -181,7 +181,7 @@ public static class OrderTypeExtensions
 
         // Totals are VAT-inclusive here, e.g. 121 at rate 0.21 becomes 100; the taxable amount is
         // reset to that, which replaces any revision added above.
-        if (instelling.BTWberekening1 == BTWberekeningRol.Inclusief2Exclusief)
+        if (instelling.BTWberekening1 == BTWberekeningRol.Inclusief)
         {
             result.ForEach(i =>
             {

@@ -91,7 +91,7 @@ namespace Dordarel.NET.Facturatie.Plugin
 
             // The journal list loads last, so until it arrives the lookup has no rows and shows
             // its empty NullText rather than a description for the bound Dagboek1 value.
-            dagboekBindingSource.DataSource = await ViewModelStore.GetDagboeken(DagboekRollen.Boek);
+            dagboekBindingSource.DataSource = await ViewModelStore.GetDagboeken(DagboekRollen.FinancieelDagboek);
         }
 
         public override async Task SetDataSources()

@@ -228,7 +228,7 @@ public partial class FacturatieEditNew
                                                                              // dividing or multiplying by 1 would change nothing.
                                                                              if (btwVoetPercent != 0)
                                                                              {
-                                                                                 if (instelling.BTWberekening1 == BTWberekeningRol.ExclBTW)
+                                                                                 if (instelling.BTWberekening1 == BTWberekeningRol.Exclusief)
                                                                                      bedrag = decimal.Round(bedrag / (1 + btwVoetPercent), 4);
                                                                                  else // Inclusie
                                                                                      bedrag = decimal.Round(bedrag * (1 + btwVoetPercent), 4);

@@ -114,7 +114,7 @@ namespace Dordarel.NET.Facturatie.Plugin
             DevExpress.XtraLayout.Utils.LayoutVisibility visibility;
 
             FinancieleKortingTypeRol? financieleKortingTypeRol = financieleKortingTypeImageComboBoxEdit.EditValue as FinancieleKortingTypeRol?;
-            // With no discount type or a fixed amount, the percentage is forced to 0 and the
+            // With no discount type or Geen, the percentage is forced to 0 and the
             // percentage and due-date fields are hidden. Only a percentage-type discount shows
             // them.
             if (!financieleKortingTypeRol.HasValue)
@@ -122,7 +122,7 @@ namespace Dordarel.NET.Facturatie.Plugin
                 editObject.FinancieleKortingPercent = 0;
                 visibility = DevExpress.XtraLayout.Utils.LayoutVisibility.Never;
             }
-            else if (financieleKortingTypeRol == FinancieleKortingTypeRol.Bedrag)
+            else if (financieleKortingTypeRol == FinancieleKortingTypeRol.Geen)
             {
                 editObject.FinancieleKortingPercent = 0;
                 visibility = DevExpress.XtraLayout.Utils.LayoutVisibility.Never;

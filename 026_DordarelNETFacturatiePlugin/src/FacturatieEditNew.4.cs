@@ -44,7 +44,7 @@ public partial class FacturatieEditNew : BaseEditFormNew0
                 {
                     // Positive amount: switch to the role's default credit note and keep the id in
                     // step.
-                    editObject.DocumentType = await ViewModelStore.GetDocumentTypeDefault(DocumentRollen_Factuur.Kredietnota, (DagboekRollen)editObject.Dagboek.DagboekRol);
+                    editObject.DocumentType = await ViewModelStore.GetDocumentTypeDefault(DocumentRollen_Factuur.Creditnota, (DagboekRollen)editObject.Dagboek.DagboekRol);
                     editObject.DocumentTypeId = editObject.DocumentType.DocumentTypeId;
 
 

@@ -66,7 +66,7 @@ namespace Dordarel.NET.Facturatie.Plugin
         protected override async void OnLoadForm()
         {
             dagboekBindingSource.DataSource = await ViewModelStore.GetDagboeken(new DagboekOverviewParameters { DagboekRol = 1, IsGenummerd = true });
-            DagboekOverviewVM dagboekDefault = await ViewModelStore.GetDagboekDefault(DagboekRollen.Verkoopboek);
+            DagboekOverviewVM dagboekDefault = await ViewModelStore.GetDagboekDefault(DagboekRollen.VerkoopDagboek);
             dagboekRxGridLookUpEdit.EditValue = dagboekDefault.Dagboek1;
 
             boekjaarBindingSource.DataSource = await ViewModelStore.GetBoekjaren();

@@ -133,14 +133,14 @@ namespace Dordarel.NET.Facturatie.Plugin
 
         private async Task InitializeDagboeken()
         {
-            this.dagboeken = await ViewModelStore.GetDagboeken(DagboekRollen.Sales);
+            this.dagboeken = await ViewModelStore.GetDagboeken(DagboekRollen.VerkoopDagboek);
             // Only numbered journals are kept. The default is taken from the sales journals before
             // the self-billing ones are appended, so it never comes from the self-billing list.
             this.dagboeken = new BindingList<DagboekOverviewVM>(this.dagboeken.Where(el => el.Genummerd).ToList());
             this.Dagboek = this.dagboeken.Where(el => el.IsDefault).FirstOrDefault();
             this.IsSales = true;
 
-            foreach (DagboekOverviewVM row in (await ViewModelStore.GetDagboeken(DagboekRollen.SelfBilling)).Where(el => el.Genummerd).ToList())
+            foreach (DagboekOverviewVM row in (await ViewModelStore.GetDagboeken(DagboekRollen.AankoopDagboek)).Where(el => el.Genummerd).ToList())
             {
                 this.dagboeken.Add(row);
             }

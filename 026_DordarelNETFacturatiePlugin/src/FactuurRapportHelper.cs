@@ -75,7 +75,7 @@ namespace Dordarel.NET.Facturatie.Plugin
                 var betalingsVoorwaardeWrapper = await BetalingsVoorwaardeRequests.Instance.GetFull(new BaseOverviewParameters());
                 var betalingsVoorwaardeOmschrijvingSequence = betalingsVoorwaardeWrapper.Items.SelectMany(i => i.BetalingsVoorwaardeOmschrijving).ToList();
                 var btwcodeVoetenVM = await ViewModelStore.GetBTWcodeVoetenVerkoopFull();
-                var dagboeklijstheaders = await ViewModelStore.GetDagboeken(DagboekRollen.Factuur);
+                var dagboeklijstheaders = await ViewModelStore.GetDagboeken(DagboekRollen.VerkoopDagboek);
                 // This is null when no invoice journal is marked as default.
                 var dagboeklijstheader = dagboeklijstheaders.FirstOrDefault(i=>i.IsDefault);
 
@@ -89,7 +89,7 @@ namespace Dordarel.NET.Facturatie.Plugin
             }
 
             // This looks up the default sales-invoice document type for the journal's role.
-            DocumentTypeVM documentTypeVM = await ViewModelStore.GetDocumentTypeDefault(DocumentRollen_Factuur.SalesInvoice, (DagboekRollen)FactuurVM.Dagboek.DagboekRol);
+            DocumentTypeVM documentTypeVM = await ViewModelStore.GetDocumentTypeDefault(DocumentRollen_Factuur.Factuur, (DagboekRollen)FactuurVM.Dagboek.DagboekRol);
             // The signature is included only when the invoice has exactly that default document
             // type.
             bool includeSig = FactuurVM.DocumentTypeId == documentTypeVM.DocumentTypeId;
@@ -140,7 +140,7 @@ namespace Dordarel.NET.Facturatie.Plugin
             {
                 printInQueue = false;
             }
-            var documentTypeVM = await ViewModelStore.GetDocumentTypeDefault(DocumentRollen_Factuur.SalesInvoice, (DagboekRollen)factuur.Dagboek.DagboekRol);
+            var documentTypeVM = await ViewModelStore.GetDocumentTypeDefault(DocumentRollen_Factuur.Factuur, (DagboekRollen)factuur.Dagboek.DagboekRol);
             // This is true only when the invoice's document type equals the journal role's default
             // sales-invoice type.
             bool mustPrintExceptDateIsPrint = factuur.DocumentTypeId == documentTypeVM.DocumentTypeId;

@@ -144,8 +144,8 @@ namespace Dordarel.NET.Facturatie.Plugin
         {
             // Each data source is loaded before its EditValue is set, so the value can resolve
             // against the loaded rows.
-            dagboekBindingSource.DataSource = await ViewModelStore.GetDagboeken(new DagboekOverviewParameters { DagboekRol = (byte)DagboekRollen.Verkopen, IsGenummerd = true });
-            DagboekOverviewVM dagboekOverviewVM = await ViewModelStore.GetDagboekDefault(DagboekRollen.Verkopen);
+            dagboekBindingSource.DataSource = await ViewModelStore.GetDagboeken(new DagboekOverviewParameters { DagboekRol = (byte)DagboekRollen.VerkoopDagboek, IsGenummerd = true });
+            DagboekOverviewVM dagboekOverviewVM = await ViewModelStore.GetDagboekDefault(DagboekRollen.VerkoopDagboek);
             dagboekRxGridLookUpEdit.EditValue = dagboekOverviewVM.Dagboek1;
 
             boekjaarBindingSource.DataSource = await ViewModelStore.GetBoekjaren();

@@ -174,9 +174,9 @@ namespace Dordarel.NET.Facturatie.Plugin
         /// </summary>
         protected override async void OnLoadForm()
         {
-            this.dagboekBindingSource.DataSource = await ViewModelStore.GetDagboeken(new DagboekOverviewParameters { DagboekRol = (byte)DagboekRollen.Verkoop });
+            this.dagboekBindingSource.DataSource = await ViewModelStore.GetDagboeken(new DagboekOverviewParameters { DagboekRol = (byte)DagboekRollen.VerkoopDagboek });
 
-            DagboekOverviewVM dagboekVM = await ViewModelStore.GetDagboekDefault(DagboekRollen.Verkoop);
+            DagboekOverviewVM dagboekVM = await ViewModelStore.GetDagboekDefault(DagboekRollen.VerkoopDagboek);
             this.dagboekRxGridLookUpEdit.EditValue = dagboekVM.Dagboek1;
 
             this.boekjaarBindingSource.DataSource = await ViewModelStore.GetBoekjaren();

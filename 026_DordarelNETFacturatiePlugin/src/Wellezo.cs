@@ -23,7 +23,7 @@ namespace Dordarel.NET.Facturatie.Plugin
     {
         public static async Task Import()
         {
-            var dagboek = await ViewModelStore.GetDagboekDefault(DagboekRollen.Verkoop);
+            var dagboek = await ViewModelStore.GetDagboekDefault(DagboekRollen.VerkoopDagboek);
 
             var fbd = new FolderBrowserDialog();
             {

@@ -35,7 +35,7 @@ namespace Dordarel.NET.Utility.Plugin
 		{
 			// The sales journal role makes the helper edit the sales variant of the code/rate
 			// pairs.
-			var result = new BTWCodeVoetenEditHelper(DagboekRollen.Verkoop);
+			var result = new BTWCodeVoetenEditHelper(DagboekRollen.VerkoopDagboek);
 			// The row is cast to BTWcodeVoetenOverviewVM, so any other row type throws
 			// InvalidCastException before the editor opens.
 			await result.InitializeEditObjectAsync((BTWcodeVoetenOverviewVM)row);

@@ -46,9 +46,9 @@ namespace Dordarel.NET.Utility.Plugin
 
     protected override async Task<IEditHelper> GetEditHelper(IOverviewVM row)
     {
-      // The helper is created for the purchase journal role (DagboekRollen.Aankoop), so edits from
+      // The helper is created for the purchase journal role (DagboekRollen.AankoopDagboek), so edits from
       // this screen apply to purchase VAT codes.
-      BTWCodeEditHelper helper = new BTWCodeEditHelper(DagboekRollen.Aankoop);
+      BTWCodeEditHelper helper = new BTWCodeEditHelper(DagboekRollen.AankoopDagboek);
       // The row is cast to BTWcodeOverviewVM, so every grid row must be of that type or the cast
       // throws.
       await ((BaseEditHelper<BTWcodeVM, BTWcodeOverviewVM>) helper).InitializeEditObjectAsync((BTWcodeOverviewVM) row);

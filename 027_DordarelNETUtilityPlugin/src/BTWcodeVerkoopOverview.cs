@@ -43,7 +43,7 @@ namespace Dordarel.NET.Utility.Plugin
         {
             // The Verkoop role makes the helper work on sales codes; the purchase overview would
             // pass a different role.
-            var helper = new BTWCodeEditHelper(DagboekRollen.Verkoop);
+            var helper = new BTWCodeEditHelper(DagboekRollen.VerkoopDagboek);
             // The helper is returned only after its edit object is loaded, so the edit form never
             // opens on an empty object.
             await helper.InitializeEditObjectAsync((BTWcodeOverviewVM)row);

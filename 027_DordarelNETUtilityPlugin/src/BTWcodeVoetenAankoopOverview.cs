@@ -48,7 +48,7 @@ namespace Dordarel.NET.Utility.Plugin
         {
             // The Aankoop journal role limits the edit helper to purchase entries, matching the
             // list loaded in InitializeDataCore.
-            var helper = new BTWCodeVoetenEditHelper(DagboekRollen.Aankoop);
+            var helper = new BTWCodeVoetenEditHelper(DagboekRollen.AankoopDagboek);
             await helper
                 .InitializeEditObjectAsync((BTWcodeVoetenOverviewVM)row);
             return helper;

@@ -91,7 +91,7 @@ namespace Dordarel.NET.BaseOrderReporting
                 }
 
                 // dagboekrol decides in SetQuery3Async which service the order lines come from.
-                this.dagboekrol = DagboekRollen.Verkoop;
+                this.dagboekrol = DagboekRollen.VerkoopDagboek;
 
                 // Item order matters: OnReportBuilt reads SelectedIndex, so 0 must stay "Nummer"
                 // and 1 the company name.
@@ -108,7 +108,7 @@ namespace Dordarel.NET.BaseOrderReporting
                 this.documentTypeOrderOverviewVMRxGridLookUpEdit.EditValue = defaultDocumentType;
                 this.documentTypeOrderOverviewVMRxGridLookUpEdit.Enabled = false;
 
-                this.dagboekrol = DagboekRollen.Aankoop;
+                this.dagboekrol = DagboekRollen.AankoopDagboek;
 
                 this.sortComboBoxEdit.Properties.Items.AddRange(new[] { "Nummer", "Leverancier" });
             }
@@ -234,7 +234,7 @@ namespace Dordarel.NET.BaseOrderReporting
             // OrderRol is taken from the selected document type, not from the preselected rows.
             parameters.OrderRol = (byte)GetOrderRol();
 
-            if (dagboekrol == DagboekRollen.Aankoop)
+            if (dagboekrol == DagboekRollen.AankoopDagboek)
             {
                 return (await AankoopOrderRequests.Instance.PostDetails(parameters)).Items;
             }

@@ -34,7 +34,7 @@ namespace Dordarel.NET.BaseOrderReporting
 
 			// Only the DagboekAankoop_Bod journal role reads purchase totals; every other role
 			// falls through to sales totals.
-			if (dagboekrol == DagboekRollen.DagboekAankoop_Bod)
+			if (dagboekrol == DagboekRollen.AankoopDagboek)
 			{
 				return await AankoopOrderRequests.Instance.PostTotals(parameters);
 			}

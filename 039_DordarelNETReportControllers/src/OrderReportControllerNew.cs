@@ -225,7 +225,7 @@ namespace Dordarel.NET.ReportControllers
                 string uriAndSas = await blobStorage.GetLongTermReadOnlyBlobSasToken("master/" + factuurvoorwaardenFile);
 
                 int taalId = orderType.Firma_TaalId;
-                var allBriefhoofdingen = await ViewModelStore.GetBriefhoofdingen_WhereDefaultDagboek(isSales ? DagboekRollen.Verkoop : DagboekRollen.Inkoop);
+                var allBriefhoofdingen = await ViewModelStore.GetBriefhoofdingen_WhereDefaultDagboek(isSales ? DagboekRollen.VerkoopDagboek : DagboekRollen.AankoopDagboek);
                 // The letterhead matching the firm's language is preferred; otherwise the first
                 // one for the journal role is used.
                 var briefhoofding = allBriefhoofdingen.FirstOrDefault(i => i.TaalId == taalId);

@@ -132,28 +132,28 @@ namespace Dordarel.NET.Boekhouding.Plugin
                     RekeningenFilterForm rekeningenFilterForm = (RekeningenFilterForm)ReportsSet.GetReportInfo(typeof(Klant), "Klanten_Leveranciers_RekeningenShort").NewFilterForm();
                     // Locked pins the filter to the published entity alone.
                     rekeningenFilterForm.SetRows(new List<object>() { c.EntityObject }, RowsSetEnum.Locked);
-                    rekeningenFilterForm.Dagboekrol = DagboekRollen.Verkoopdagboek;
+                    rekeningenFilterForm.Dagboekrol = DagboekRollen.VerkoopDagboek;
                     rekeningenFilterForm.typeRapport = TypeRapport.NietOpenstaande;
                     new AddFormCommand(new RekeningKlantOverview2() { FilterForm = rekeningenFilterForm }).Execute();
                     break;
                 case "OpenstaandeRekeningKlant":
                     RekeningenFilterForm rekeningenFilterForm2 = (RekeningenFilterForm)ReportsSet.GetReportInfo(typeof(Klant), "Klanten_Leveranciers_RekeningenShort").NewFilterForm();
                     rekeningenFilterForm2.SetRows(new List<object>() { c.EntityObject }, RowsSetEnum.Locked);
-                    rekeningenFilterForm2.Dagboekrol = DagboekRollen.Verkoopdagboek;
+                    rekeningenFilterForm2.Dagboekrol = DagboekRollen.VerkoopDagboek;
                     rekeningenFilterForm2.typeRapport = TypeRapport.Openstaande;
                     new AddFormCommand(new RekeningKlantOverview2() { FilterForm = rekeningenFilterForm2 }).Execute();
                     break;
                 case "RekeningLeverancier":
                     RekeningenFilterForm rekeningenFilterForm3 = (RekeningenFilterForm)ReportsSet.GetReportInfo(typeof(Leverancier), "Klanten_Leveranciers_RekeningenShort").NewFilterForm();
                     rekeningenFilterForm3.SetRows(new List<object>() { c.EntityObject }, RowsSetEnum.Locked);
-                    rekeningenFilterForm3.Dagboekrol = DagboekRollen.Aankoopdagboek;
+                    rekeningenFilterForm3.Dagboekrol = DagboekRollen.AankoopDagboek;
                     rekeningenFilterForm3.typeRapport = TypeRapport.NietOpenstaande;
                     new AddFormCommand(new RekeningLeverancierOverview2() { FilterForm = rekeningenFilterForm3 }).Execute();
                     break;
                 case "OpenstaandeRekeningLeverancier":
                     RekeningenFilterForm rekeningenFilterForm4 = (RekeningenFilterForm)ReportsSet.GetReportInfo(typeof(Leverancier), "Klanten_Leveranciers_RekeningenShort").NewFilterForm();
                     rekeningenFilterForm4.SetRows(new List<object>() { c.EntityObject }, RowsSetEnum.Locked);
-                    rekeningenFilterForm4.Dagboekrol = DagboekRollen.Aankoopdagboek;
+                    rekeningenFilterForm4.Dagboekrol = DagboekRollen.AankoopDagboek;
                     rekeningenFilterForm4.typeRapport = TypeRapport.Openstaande;
                     new AddFormCommand(new RekeningLeverancierOverview2() { FilterForm = rekeningenFilterForm4 }).Execute();
                     break;
@@ -391,7 +391,7 @@ namespace Dordarel.NET.Boekhouding.Plugin
                 // new buttons must also be added to the host ribbon directly.
                 toAdd = true;
             }
-            var list = repo.GetDagboek_WhereDagboekRolAndGenummerd(DagboekRollen.Verkoopdagboek);
+            var list = repo.GetDagboek_WhereDagboekRolAndGenummerd(DagboekRollen.VerkoopDagboek);
             firstId = 1000;
             foreach (var item in list)
             {
@@ -475,7 +475,7 @@ namespace Dordarel.NET.Boekhouding.Plugin
                 ribbonControl1.Items.Remove(oldItem);
                 toAdd = true;
             }
-            var list = repo.GetDagboek_WhereDagboekRol(DagboekRollen.Diversdagboek).ToList();
+            var list = repo.GetDagboek_WhereDagboekRol(DagboekRollen.DiversDagboek).ToList();
             firstId = 4000;
             foreach (var item in list)
             {
@@ -508,7 +508,7 @@ namespace Dordarel.NET.Boekhouding.Plugin
                 ribbonControl1.Items.Remove(oldItem);
                 toAdd = true;
             }
-            var list = repo.GetDagboek_WhereDagboekRol(DagboekRollen.Financieeldagboek).ToList();
+            var list = repo.GetDagboek_WhereDagboekRol(DagboekRollen.FinancieelDagboek).ToList();
             firstId = 3000;
             foreach (var item in list)
             {

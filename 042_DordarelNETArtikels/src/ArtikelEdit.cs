@@ -62,17 +62,17 @@ namespace Dordarel.NET.Artikels
             rekeningBindingSource.DataSource = Task.Run(() => ViewModelStore.GetRekeningen()).Result;
             artikelGroepBindingSource.DataSource = Task.Run(() => ViewModelStore.GetArtikelGroepen()).Result;
             artikelEenheidBindingSource.DataSource = Task.Run(() => ViewModelStore.GetArtikelEenheden()).Result;
-            bTWcodeBindingSource.DataSource = ec.GetDynamic<BTWcode>(dc => ((CommonRepository)dc).GetBTWcode_WhereDagboekRol(DagboekRollen.Verkoopsdagboek), true);
+            bTWcodeBindingSource.DataSource = ec.GetDynamic<BTWcode>(dc => ((CommonRepository)dc).GetBTWcode_WhereDagboekRol(DagboekRollen.VerkoopDagboek), true);
 
             var instelling = ((CommonRepository)ec.Repository).GetInstelling();
             var berekening = instelling.BTWberekening1;
             // Only the price field matching the company VAT setting is editable and reachable by
             // Tab; the other is shown for reference.
-            verkoopprijsExclusiefRxSpinEdit.Properties.ReadOnly = berekening == BTWberekeningRol.BTW_Inclusief;
-            verkoopprijsExclusiefRxSpinEdit.TabStop = berekening == BTWberekeningRol.BTW_Exclusief;
+            verkoopprijsExclusiefRxSpinEdit.Properties.ReadOnly = berekening == BTWberekeningRol.Inclusief;
+            verkoopprijsExclusiefRxSpinEdit.TabStop = berekening == BTWberekeningRol.Exclusief;
 
-            verkoopprijsInclusiefRxSpinEdit.Properties.ReadOnly = berekening == BTWberekeningRol.BTW_Exclusief;
-            verkoopprijsInclusiefRxSpinEdit.TabStop = berekening == BTWberekeningRol.BTW_Inclusief;
+            verkoopprijsInclusiefRxSpinEdit.Properties.ReadOnly = berekening == BTWberekeningRol.Exclusief;
+            verkoopprijsInclusiefRxSpinEdit.TabStop = berekening == BTWberekeningRol.Inclusief;
 
             // Nieuw en Bewerken Menu Rekening en ArtikelGroep
             barButtonItemNieuw.ItemClick += BarButtonItemNieuw_ItemClick;
@@ -97,7 +97,7 @@ namespace Dordarel.NET.Artikels
                 aankoopprijsRxSpinEdit.Validated += AankoopprijsRxSpinEdit_Validated;
                 winstRxSpinEdit.Validated += WinstRxSpinEdit_Validated;
 
-                if (berekening == BTWberekeningRol.BTW_Exclusief)
+                if (berekening == BTWberekeningRol.Exclusief)
                     verkoopprijsExclusiefRxSpinEdit.Validated += VerkoopprijsRxSpinEdit_Validated;
                 else
                     verkoopprijsInclusiefRxSpinEdit.Validated += VerkoopprijsRxSpinEdit_Validated;
@@ -111,7 +111,7 @@ namespace Dordarel.NET.Artikels
 
                 aankoopprijsRxSpinEdit.Validated += AankoopprijsRxSpinEdit_Validated1;
 
-                if (berekening == BTWberekeningRol.BTW_Exclusief)
+                if (berekening == BTWberekeningRol.Exclusief)
                     verkoopprijsExclusiefRxSpinEdit.Validated += VerkoopprijsRxSpinEdit_Validated1;
                 else
                     verkoopprijsInclusiefRxSpinEdit.Validated += VerkoopprijsRxSpinEdit_Validated1;
@@ -124,7 +124,7 @@ namespace Dordarel.NET.Artikels
                 aankoopprijsRxSpinEdit.TabStop = false;
                 winstRxSpinEdit.Validated += WinstRxSpinEdit_Validated2;
 
-                if (berekening == BTWberekeningRol.BTW_Exclusief)
+                if (berekening == BTWberekeningRol.Exclusief)
                     verkoopprijsExclusiefRxSpinEdit.Validated += VerkoopprijsRxSpinEdit_Validated2;
                 else
                     verkoopprijsInclusiefRxSpinEdit.Validated += VerkoopprijsRxSpinEdit_Validated2;

@@ -15,5 +15,10 @@ namespace Dordarel.NET.Common
         {
             return datum.Year * 10000 + datum.Month * 100 + datum.Day;
         }
+
+        public static DateTime SubtractDaysTillFirstOfMonth(this DateTime datum)
+        {
+            return datum.AddDays(1 - datum.Day);
+        }
     }
 }

@@ -28,7 +28,7 @@ namespace Dordarel.NET.DataLayer.Dossier
             // Any T other than VerkoopFactuur, including the Factuur base type itself, is treated
             // as a purchase invoice, so a new invoice subtype silently falls into the Aankoop
             // journal role.
-            DagboekRollen dagboekrol = typeof(T) == typeof(VerkoopFactuur) ? DagboekRollen.Verkoop : DagboekRollen.Aankoop;
+            DagboekRollen dagboekrol = typeof(T) == typeof(VerkoopFactuur) ? DagboekRollen.VerkoopDagboek : DagboekRollen.AankoopDagboek;
             // The journal role is passed as its numeric enum value in text form, matching the
             // string role that the other two queries take from their callers.
             string wachtrekening = GetDocumentTypeIdWachtRekening(((int)dagboekrol).ToString());

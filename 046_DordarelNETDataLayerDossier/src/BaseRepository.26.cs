@@ -12,7 +12,7 @@ namespace Dordarel.NET.DataLayer.Dossier
         {
             // Any Factuur subtype other than VerkoopFactuur uses the purchase suspense role; the
             // role is passed as its numeric value in text.
-            int documenttypeidwachtrekening = GetDocumentTypeIdWachtRekening(((int)(typeof(T) == typeof(VerkoopFactuur) ? DagboekRollen.VerkoopWachtrekening : DagboekRollen.AankoopWachtrekening)).ToString());
+            int documenttypeidwachtrekening = GetDocumentTypeIdWachtRekening(((int)(typeof(T) == typeof(VerkoopFactuur) ? DagboekRollen.VerkoopDagboek : DagboekRollen.AankoopDagboek)).ToString());
 
             // Sorting by month, then number, both descending, makes Take keep the newest; results
             // are untracked.

@@ -45,7 +45,7 @@ namespace Dordarel.NET.DataLayer.Dossier
 		public IQueryable<T> GetWachtrekeningen<T>() where T : Factuur
 		{
 			// bepalen facturen behorend bij gevonden dagboekrol
-			DagboekRollen dagboekrol = typeof(T) == typeof(VerkoopFactuur) ? DagboekRollen.Verkoopboek : DagboekRollen.Inkoopboek;
+			DagboekRollen dagboekrol = typeof(T) == typeof(VerkoopFactuur) ? DagboekRollen.VerkoopDagboek : DagboekRollen.AankoopDagboek;
 
 			// bepalen documenttype voor wachtrekening
 			int wachtrekening = GetDocumentTypeIdWachtRekening(((int)dagboekrol).ToString());

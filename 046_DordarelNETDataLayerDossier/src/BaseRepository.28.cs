@@ -30,7 +30,7 @@ namespace Dordarel.NET.DataLayer.Dossier
         {
             // Sales invoices use the debtor journal, all other invoice types use the creditor
             // journal.
-            var dagboek = this.GetDagboek_SaldiFirma(typeof(T) == typeof(VerkoopFactuur) ? DagboekRollen.Debiteur : DagboekRollen.Crediteur);
+            var dagboek = this.GetDagboek_SaldiFirma(typeof(T) == typeof(VerkoopFactuur) ? DagboekRollen.VerkoopDagboek : DagboekRollen.AankoopDagboek);
             // Only non-simulated entries are listed, newest booking month first, then highest
             // number.
             return DossierContext.GrootboekRekening
@@ -52,7 +52,7 @@ namespace Dordarel.NET.DataLayer.Dossier
         {
             // The role enum is passed as its integer in text form. Any invoice type other than
             // VerkoopFactuur counts as Crediteur.
-            var wachtrekening = this.GetDocumentTypeIdWachtRekening( ((int)(typeof(T) == typeof(VerkoopFactuur) ? DagboekRollen.Debiteur : DagboekRollen.Crediteur)).ToString());
+            var wachtrekening = this.GetDocumentTypeIdWachtRekening( ((int)(typeof(T) == typeof(VerkoopFactuur) ? DagboekRollen.VerkoopDagboek : DagboekRollen.AankoopDagboek)).ToString());
             // Oldest booking month first, then by number.
             return DossierContext.GrootboekRekening
                 .OfType<T>() // Cast

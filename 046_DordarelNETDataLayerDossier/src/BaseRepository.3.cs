@@ -30,7 +30,7 @@ namespace Dordarel.NET.DataLayer.Dossier
             // Only the Accountant role gets sales orders; every other role, including any role
             // added later, falls through to purchase orders. Both branches flatten each order into
             // its order lines, so an order without lines yields no rows.
-            return firmaRollen == FirmaRollen.Accountant
+            return firmaRollen == FirmaRollen.Klant
                 ? DossierContext.Order.OfType<VerkoopOrder>().Include(i => i.OrderType).Include(i => i.OrderType.Select(t => t.DocumentTypeOrder)).Include(i => i.Firma).Include(i => i.Munt).Where(i => i.IsAfgesloten == isAfgesloten).SelectMany(i => i.OrderType).OrderByDescending(i => i.Order.Nummer).AsNoTracking()
                 : DossierContext.Order.OfType<AankoopOrder>().Include(i => i.OrderType).Include(i => i.OrderType.Select(t => t.DocumentTypeOrder)).Include(i => i.Firma).Include(i => i.Munt).Where(i => i.IsAfgesloten == isAfgesloten).SelectMany(i => i.OrderType).OrderByDescending(i => i.Order.Nummer).AsNoTracking();
         }

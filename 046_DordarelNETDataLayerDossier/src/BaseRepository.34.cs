@@ -43,7 +43,7 @@ namespace Dordarel.NET.DataLayer.Dossier
         {
             // Roles are stored as the enum's integer value in text form, so the enum is cast to
             // int and then converted to string before comparing.
-            var dagboekRol = ((int)DagboekRollen.Financieel).ToString();
+            var dagboekRol = ((int)DagboekRollen.FinancieelDagboek).ToString();
             return DossierContext.Dagboek.
                 Include(i => i.Rekening).
                 Where(
@@ -109,7 +109,7 @@ namespace Dordarel.NET.DataLayer.Dossier
         {
             // Only DebiteurenCrediteuren selects the WACHTK journal; every other role, including
             // unrelated ones, falls through to WACHTL.
-            if (dagboekRollen == DagboekRollen.DebiteurenCrediteuren)
+            if (dagboekRollen == DagboekRollen.VerkoopDagboek)
             {
                 return DossierContext.Dagboek.
                     Where(
@@ -125,7 +125,7 @@ namespace Dordarel.NET.DataLayer.Dossier
 
         public async Task<Dagboek> GetDagboek_WachtrekeningenAsync(DagboekRollen dagboekRollen)
         {
-            if (dagboekRollen == DagboekRollen.DebiteurenCrediteuren)
+            if (dagboekRollen == DagboekRollen.VerkoopDagboek)
             {
                 return await DossierContext.Dagboek.
                     Where(
@@ -143,7 +143,7 @@ namespace Dordarel.NET.DataLayer.Dossier
         {
             // As with the suspense journals, any role other than DebiteurenCrediteuren yields
             // SALDIL.
-            if (dagboekRollen == DagboekRollen.DebiteurenCrediteuren)
+            if (dagboekRollen == DagboekRollen.VerkoopDagboek)
             {
                 return DossierContext.Dagboek.
                     Where(
@@ -211,7 +211,7 @@ namespace Dordarel.NET.DataLayer.Dossier
                 DossierContext.DocumentType.
                 Include(i => i.DocumentTypeOmschrijving).
                 Include(i => i.DocumentTypeOmschrijving.Select(d => d.Taal)).
-                Where(el => el.DocumentRol != documentRol && el.DagboekRol == ((int)DagboekRollen.Verkoop).ToString());
+                Where(el => el.DocumentRol != documentRol && el.DagboekRol == ((int)DagboekRollen.VerkoopDagboek).ToString());
         }
 
         private IQueryable<DocumentType> GetAankoopFactuurDocumentType_WhereNotDocumentRol(DocumentRollen_Factuur documentRollen)
@@ -221,7 +221,7 @@ namespace Dordarel.NET.DataLayer.Dossier
                 DossierContext.DocumentType.
                 Include(i => i.DocumentTypeOmschrijving).
                 Include(i => i.DocumentTypeOmschrijving.Select(d => d.Taal)).
-                Where(el => el.DocumentRol != documentRol && el.DagboekRol == ((int)DagboekRollen.Aankoop).ToString());
+                Where(el => el.DocumentRol != documentRol && el.DagboekRol == ((int)DagboekRollen.AankoopDagboek).ToString());
         }
 
         private IQueryable<DocumentType> GetFinancieleBoekingDocumentType_WhereNotDocumentRol(DocumentRollen_Boeking documentRollen)
@@ -231,7 +231,7 @@ namespace Dordarel.NET.DataLayer.Dossier
                 DossierContext.DocumentType.
                 Include(i => i.DocumentTypeOmschrijving).
                 Include(i => i.DocumentTypeOmschrijving.Select(d => d.Taal)).
-                Where(el => el.DocumentRol != documentRol && el.DagboekRol == ((int)DagboekRollen.Financieel).ToString());
+                Where(el => el.DocumentRol != documentRol && el.DagboekRol == ((int)DagboekRollen.FinancieelDagboek).ToString());
         }
 
         private IQueryable<DocumentType> GetDiverseBoekingDocumentType_WhereNotDocumentRol(DocumentRollen_Boeking documentRollen)
@@ -241,7 +241,7 @@ namespace Dordarel.NET.DataLayer.Dossier
                 DossierContext.DocumentType.
                 Include(i => i.DocumentTypeOmschrijving).
                 Include(i => i.DocumentTypeOmschrijving.Select(d => d.Taal)).
-                Where(el => el.DocumentRol != documentRol && el.DagboekRol == ((int)DagboekRollen.Diversen).ToString());
+                Where(el => el.DocumentRol != documentRol && el.DagboekRol == ((int)DagboekRollen.DiversDagboek).ToString());
         }
 
         public IQueryable<DocumentType> GetDocumentTypeNotWachtRekening(Dagboek dagboek)
@@ -259,7 +259,7 @@ namespace Dordarel.NET.DataLayer.Dossier
         /// </summary>
         public IQueryable<DocumentType> GetDocumentTypeNotWachtRekening(string dagboekRol)
         {
-            if (dagboekRol == ((int)DagboekRollen.Verkoop).ToString())
+            if (dagboekRol == ((int)DagboekRollen.VerkoopDagboek).ToString())
             {
                 return GetVerkoopFactuurDocumentType_WhereNotDocumentRol(DocumentRollen_Factuur.Wachtrekening);
             }
@@ -274,7 +274,7 @@ namespace Dordarel.NET.DataLayer.Dossier
             // returns its default; callers see 0 rather than null.
             return
                 (from el in DossierContext.DocumentType where el.DocumentRol == documentRol && el.IsDefault
-                    && el.DagboekRol == ((int)DagboekRollen.Verkoop).ToString() select el.DocumentTypeId).FirstOrDefault();
+                    && el.DagboekRol == ((int)DagboekRollen.VerkoopDagboek).ToString() select el.DocumentTypeId).FirstOrDefault();
         }
 
         private async Task<int> GetVerkoopFactuurDocumentTypeId_WhereDefaultDocumentRolAsync(DocumentRollen_Factuur documentRollen)
@@ -282,7 +282,7 @@ namespace Dordarel.NET.DataLayer.Dossier
             var documentRol = ((int)documentRollen).ToString();
             return
                 (await (from el in DossierContext.DocumentType where el.DocumentRol == documentRol && el.IsDefault
-                 && el.DagboekRol == ((int)DagboekRollen.Verkoop).ToString() select el.DocumentTypeId).FirstOrDefaultAsync());
+                 && el.DagboekRol == ((int)DagboekRollen.VerkoopDagboek).ToString() select el.DocumentTypeId).FirstOrDefaultAsync());
         }
 
         private int GetAankoopFactuurDocumentTypeId_WhereDefaultDocumentRol(DocumentRollen_Factuur documentRollen)
@@ -290,7 +290,7 @@ namespace Dordarel.NET.DataLayer.Dossier
             var documentRol = ((int)documentRollen).ToString();
             return
                 (from el in DossierContext.DocumentType where el.DocumentRol == documentRol && el.IsDefault
-                 && el.DagboekRol == ((int)DagboekRollen.Aankoop).ToString() select el.DocumentTypeId).FirstOrDefault();
+                 && el.DagboekRol == ((int)DagboekRollen.AankoopDagboek).ToString() select el.DocumentTypeId).FirstOrDefault();
         }
 
         private async Task<int> GetAankoopFactuurDocumentTypeId_WhereDefaultDocumentRolAsync(DocumentRollen_Factuur documentRollen)
@@ -298,7 +298,7 @@ namespace Dordarel.NET.DataLayer.Dossier
             var documentRol = ((int)documentRollen).ToString();
             return
                 (await (from el in DossierContext.DocumentType where el.DocumentRol == documentRol && el.IsDefault
-                 && el.DagboekRol == ((int)DagboekRollen.Aankoop).ToString() select el.DocumentTypeId).FirstOrDefaultAsync());
+                 && el.DagboekRol == ((int)DagboekRollen.AankoopDagboek).ToString() select el.DocumentTypeId).FirstOrDefaultAsync());
         }
 
         /// <summary>
@@ -310,7 +310,7 @@ namespace Dordarel.NET.DataLayer.Dossier
             return DossierContext.DocumentType.
                     Include(i => i.DocumentTypeOmschrijving).
                     Include( i => i.DocumentTypeOmschrijving.Select(d => d.Taal)).
-                    Where(el => el.DocumentRol == documentRol && el.DagboekRol == ((int)DagboekRollen.Verkoop).ToString() && el.IsDefault).
+                    Where(el => el.DocumentRol == documentRol && el.DagboekRol == ((int)DagboekRollen.VerkoopDagboek).ToString() && el.IsDefault).
                     FirstOrDefault();
 
         }
@@ -321,7 +321,7 @@ namespace Dordarel.NET.DataLayer.Dossier
             return DossierContext.DocumentType.
                     Include(i => i.DocumentTypeOmschrijving).
                     Include(i => i.DocumentTypeOmschrijving.Select(d => d.Taal)).
-                    Where(el => el.DocumentRol == documentRol && el.DagboekRol == ((int)DagboekRollen.Aankoop).ToString() && el.IsDefault).
+                    Where(el => el.DocumentRol == documentRol && el.DagboekRol == ((int)DagboekRollen.AankoopDagboek).ToString() && el.IsDefault).
                     FirstOrDefault();
         }
 
@@ -342,7 +342,7 @@ namespace Dordarel.NET.DataLayer.Dossier
         /// </summary>
         public int GetDocumentTypeIdWachtRekening(string dagboekRol)
         {
-            if (dagboekRol == ((int)DagboekRollen.Verkoop).ToString())
+            if (dagboekRol == ((int)DagboekRollen.VerkoopDagboek).ToString())
             {
                 return GetVerkoopFactuurDocumentTypeId_WhereDefaultDocumentRol(DocumentRollen_Factuur.Wachtrekening);
             }
@@ -351,7 +351,7 @@ namespace Dordarel.NET.DataLayer.Dossier
 
         public Task<int> GetDocumentTypeIdWachtRekeningAsync(string dagboekRol)
         {
-            if (dagboekRol == ((int)DagboekRollen.Verkoop).ToString())
+            if (dagboekRol == ((int)DagboekRollen.VerkoopDagboek).ToString())
             {
                 return  GetVerkoopFactuurDocumentTypeId_WhereDefaultDocumentRolAsync(DocumentRollen_Factuur.Wachtrekening);
             }
@@ -362,7 +362,7 @@ namespace Dordarel.NET.DataLayer.Dossier
 
         public DocumentType GetDocumentTypeWachtRekening(string dagboekRol)
         {
-            if (dagboekRol == ((int)DagboekRollen.Verkoop).ToString())
+            if (dagboekRol == ((int)DagboekRollen.VerkoopDagboek).ToString())
             {
                 return GetVerkoopFactuurDocumentType_WhereDefaultDocumentRol(DocumentRollen_Factuur.Wachtrekening);
             }
@@ -381,7 +381,7 @@ namespace Dordarel.NET.DataLayer.Dossier
         /// </summary>
         public DocumentType GetDocumentTypeFactuur(Dagboek dagboek)
         {
-            if (dagboek.DagboekRol == ((int)DagboekRollen.Verkoop).ToString())
+            if (dagboek.DagboekRol == ((int)DagboekRollen.VerkoopDagboek).ToString())
             {
                 return GetVerkoopFactuurDocumentType_WhereDefaultDocumentRol(DocumentRollen_Factuur.Factuur);
             }
@@ -391,7 +391,7 @@ namespace Dordarel.NET.DataLayer.Dossier
 
         public DocumentType GetDocumentTypeCreditnota(Dagboek dagboek)
         {
-            if (dagboek.DagboekRol == ((int)DagboekRollen.Verkoop).ToString())
+            if (dagboek.DagboekRol == ((int)DagboekRollen.VerkoopDagboek).ToString())
             {
                 return GetVerkoopFactuurDocumentType_WhereDefaultDocumentRol(DocumentRollen_Factuur.Creditnota);
             }
@@ -406,7 +406,7 @@ namespace Dordarel.NET.DataLayer.Dossier
 
         public int GetDocumentTypeIdFactuur(string dagboekRol)
         {
-            if (dagboekRol == ((int)DagboekRollen.Verkoop).ToString())
+            if (dagboekRol == ((int)DagboekRollen.VerkoopDagboek).ToString())
             {
                 return GetVerkoopFactuurDocumentTypeId_WhereDefaultDocumentRol(DocumentRollen_Factuur.Factuur);
             }
@@ -416,7 +416,7 @@ namespace Dordarel.NET.DataLayer.Dossier
 
         public int GetDocumentTypeIdCreditNota(string dagboekRol)
         {
-            if (dagboekRol == ((int)DagboekRollen.Verkoop).ToString())
+            if (dagboekRol == ((int)DagboekRollen.VerkoopDagboek).ToString())
             {
                 return GetVerkoopFactuurDocumentTypeId_WhereDefaultDocumentRol(DocumentRollen_Factuur.Creditnota);
             }

@@ -218,7 +218,7 @@ namespace Dordarel.NET.DataLayer.Dossier
         public BTWcodeVoeten GetBTWcodeVoeten_ExemptFromVat(DagboekRollen dagboekRol, DateTime datum)
         {
             // Only the sales role has an exempt rate here; every other role gets null.
-            if (dagboekRol == DagboekRollen.Verkoop)
+            if (dagboekRol == DagboekRollen.VerkoopDagboek)
             {
                 string rol = ((int)dagboekRol).ToString();
                 // The role filter leaves a single DagboekRol, so the ordering puts the newest rate

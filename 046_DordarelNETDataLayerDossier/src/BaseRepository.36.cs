@@ -174,8 +174,8 @@ namespace Dordarel.NET.DataLayer.Dossier
         /// </summary>
         public Rekening GetRekening_FinancieleKortingVerkoop(FinancieleKortingTypeRol financieleKortingType1)
         {
-            if (financieleKortingType1 == FinancieleKortingTypeRol.NoDiscount) return null;
-            if (financieleKortingType1 == FinancieleKortingTypeRol.Credit) return GetRekening_KredietbeperkingVerkoop();
+            if (financieleKortingType1 == FinancieleKortingTypeRol.Geen) return null;
+            if (financieleKortingType1 == FinancieleKortingTypeRol.Kredietbeperking) return GetRekening_KredietbeperkingVerkoop();
             return GetRekening_KortingKontantVerkoop();
         }
 

@@ -96,7 +96,7 @@ namespace Dordarel.NET.DataLayer.Dossier
                                             })
                                             .ToList();
             //Excl BTW wordt berekend. Incl-BTW => Excl BTW aanpassen voor rekenen met afgeronde waarden
-            if (instelling.BTWberekening1 == BTWberekeningRol.Incl)
+            if (instelling.BTWberekening1 == BTWberekeningRol.Inclusief)
             {
                 // BTWberekening1 decides whether line totals hold prices with or without VAT.
                 result

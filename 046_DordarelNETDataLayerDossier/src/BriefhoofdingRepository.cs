@@ -47,7 +47,7 @@ namespace Dordarel.NET.DataLayer.Dossier
             // Materialised first so the placeholders added below land in the same list that is
             // returned.
             var briefhoofdingen = GetBriefhoofding_All().ToList();
-            var dagboeken = GetDagboek_WhereDagboekRolAndGenummerd(DagboekRollen.Verkoop).ToList();
+            var dagboeken = GetDagboek_WhereDagboekRolAndGenummerd(DagboekRollen.VerkoopDagboek).ToList();
 
             foreach (var item in dagboeken)
                 SetDefaultsForNew(item.Dagboek1, briefhoofdingen);
@@ -59,7 +59,7 @@ namespace Dordarel.NET.DataLayer.Dossier
         {
             var query = await GetBriefhoofding_All().ToListAsync();
 
-            var dagboeken = await GetDagboek_WhereDagboekRolAndGenummerdAsync(DagboekRollen.Verkoop);
+            var dagboeken = await GetDagboek_WhereDagboekRolAndGenummerdAsync(DagboekRollen.VerkoopDagboek);
 
             foreach (var item in dagboeken)
                 await SetDefaultsForNewAsync(item.Dagboek1, query);
@@ -95,14 +95,14 @@ namespace Dordarel.NET.DataLayer.Dossier
 
         public ItemsWrapper<Briefhoofding> GetWhereDefaultDagboek()
         {
-            var verkoop = DagboekRollen.Verkoop;
+            var verkoop = DagboekRollen.VerkoopDagboek;
             var dagboek = GetDagboek_Default_WhereDagboekRol(verkoop).Dagboek1;
             return GetWhereDagboek(dagboek);
         }
 
         public async Task<ItemsWrapper<Briefhoofding>> GetWhereDefaultDagboekAsync()
         {
-            var dagboekRol = DagboekRollen.Verkoop;
+            var dagboekRol = DagboekRollen.VerkoopDagboek;
             var dagboek = await GetDagboek_Default_WhereDagboekRolAsync(dagboekRol);
             return await GetWhereDagboekAsync(dagboek.Dagboek1);
         }

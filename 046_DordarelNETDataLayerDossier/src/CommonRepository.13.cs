@@ -75,7 +75,7 @@ namespace Dordarel.NET.DataLayer.Dossier
         public List<FinancieleInstellingSaldo> GetFinancieleInstellingenSaldi()
         {
             List<FinancieleInstellingSaldo> retval = new List<FinancieleInstellingSaldo>();
-            var ergens_tussIN_nie = GetDagboek_WhereDagboekRol(DagboekRollen.FinancieleInstelling);
+            var ergens_tussIN_nie = GetDagboek_WhereDagboekRol(DagboekRollen.FinancieelDagboek);
             foreach (var rekening in ergens_tussIN_nie)
             {
                 var fb = new FinancieleInstellingSaldo();

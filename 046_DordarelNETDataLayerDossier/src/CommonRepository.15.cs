@@ -20,13 +20,13 @@ namespace Dordarel.NET.DataLayer.Dossier
             // Any type other than VerkoopFactuur takes the purchase journal's document types.
             if (typeof(A) == typeof(VerkoopFactuur))
             {
-                factuur = GetDocumentTypeIdFactuur(Dordarel.NET.Dossier.Parameters.DagboekRollen.Verkoop);
-                creditnota = GetDocumentTypeIdCreditNota(Dordarel.NET.Dossier.Parameters.DagboekRollen.Verkoop);
+                factuur = GetDocumentTypeIdFactuur(Dordarel.NET.Dossier.Parameters.DagboekRollen.VerkoopDagboek);
+                creditnota = GetDocumentTypeIdCreditNota(Dordarel.NET.Dossier.Parameters.DagboekRollen.VerkoopDagboek);
             }
             else
             {
-                factuur = GetDocumentTypeIdFactuur(Dordarel.NET.Dossier.Parameters.DagboekRollen.Aankoop);
-                creditnota = GetDocumentTypeIdCreditNota(Dordarel.NET.Dossier.Parameters.DagboekRollen.Aankoop);
+                factuur = GetDocumentTypeIdFactuur(Dordarel.NET.Dossier.Parameters.DagboekRollen.AankoopDagboek);
+                creditnota = GetDocumentTypeIdCreditNota(Dordarel.NET.Dossier.Parameters.DagboekRollen.AankoopDagboek);
             }
             // Only the first three characters of each VAT account number act as a prefix, so every
             // account under either prefix is excluded. Substring throws if a definition is shorter

@@ -16,7 +16,7 @@ namespace Dordarel.NET.DataLayer.Dossier
         {
             // The journal role comes from T: VerkoopFactuur uses the Debiteuren suspense type, and
             // every other Factuur type, including the base type, uses Crediteuren.
-            var wachtrekening = GetDocumentTypeIdWachtRekening(typeof(T) == typeof(VerkoopFactuur) ? DagboekRollen.Debiteuren : DagboekRollen.Crediteuren);
+            var wachtrekening = GetDocumentTypeIdWachtRekening(typeof(T) == typeof(VerkoopFactuur) ? DagboekRollen.VerkoopDagboek : DagboekRollen.AankoopDagboek);
             // This covers every journal and every fiscal year. The only filters are the suspense
             // document type and simulated bookings.
             var ret = DossierContext.GrootboekRekening.OfType<T>().IncludeBasic<T>()
@@ -88,7 +88,7 @@ namespace Dordarel.NET.DataLayer.Dossier
 
         public IQueryable<VerkoopFactuur> GetFacturatie_WhereDagboekAndBoekjaar_Desc(string dagboek, int boekjaar, int take = 0)
         {
-            var wachtrekening = GetDocumentTypeIdWachtRekening(DagboekRollen.Debiteuren);
+            var wachtrekening = GetDocumentTypeIdWachtRekening(DagboekRollen.VerkoopDagboek);
             // Only invoices whose HasArtikels equals true are returned, so this lists invoices
             // with article lines, not every sales invoice.
             var ret = DossierContext.GrootboekRekening.OfType<VerkoopFactuur>().IncludeBasic<VerkoopFactuur>()
@@ -102,7 +102,7 @@ namespace Dordarel.NET.DataLayer.Dossier
 
         public async Task<IQueryable<VerkoopFactuur>> GetFacturatie_WhereDagboekAndBoekjaar_DescAsync(int boekjaarId, string dagboek, int take = 0)
         {
-            var wachtrekening = await GetDocumentTypeIdWachtRekeningAsync(DagboekRollen.Debiteuren);
+            var wachtrekening = await GetDocumentTypeIdWachtRekeningAsync(DagboekRollen.VerkoopDagboek);
             // The fiscal year is matched on the BoekjaarId of the booking month.
             var ret = DossierContext.GrootboekRekening.OfType<VerkoopFactuur>().IncludeBasic<VerkoopFactuur>()
                 .Where(el => el.Dagboek1 == dagboek && el.Boekmaand.BoekjaarId == boekjaarId && el.DocumentTypeId != wachtrekening && el.Simulatie == 0 && el.HasArtikels == true)
@@ -113,7 +113,7 @@ namespace Dordarel.NET.DataLayer.Dossier
 
         public IQueryable<VerkoopFactuur> GetFacturatie_WhereDagboek_Desc(string dagboek, int take = 0)
         {
-            var wachtrekening = GetDocumentTypeIdWachtRekening(DagboekRollen.Debiteuren);
+            var wachtrekening = GetDocumentTypeIdWachtRekening(DagboekRollen.VerkoopDagboek);
             // The journal is matched through the Dagboek navigation instead of the Dagboek1 column
             // used by the other queries.
             var ret = DossierContext.GrootboekRekening.OfType<VerkoopFactuur>().IncludeBasic<VerkoopFactuur>()
@@ -125,7 +125,7 @@ namespace Dordarel.NET.DataLayer.Dossier
 
         public async Task<IQueryable<VerkoopFactuur>> GetFacturatie_WhereDagboek_DescAsync(string dagboek, int take = 0)
         {
-            var wachtrekening = await GetDocumentTypeIdWachtRekeningAsync(DagboekRollen.Debiteuren);
+            var wachtrekening = await GetDocumentTypeIdWachtRekeningAsync(DagboekRollen.VerkoopDagboek);
             var ret = DossierContext.GrootboekRekening.OfType<VerkoopFactuur>().IncludeBasic<VerkoopFactuur>()
                 .Where(el => el.Dagboek.Dagboek1 == dagboek && el.DocumentTypeId != wachtrekening && el.Simulatie == 0 && el.HasArtikels == true)
                 .OrderByDescending(el => el.Boekmaand.Boekmaand1)

@@ -136,7 +136,7 @@ namespace Dordarel.NET.DataLayer.Dossier
         {
             // Any T other than VerkoopFactuur maps to the purchase invoice role.
             DagboekRollen documentTypeId = typeof(T) == typeof(Domain.Dossier.VerkoopFactuur) ?
-                DagboekRollen.VerkoopFactuur : DagboekRollen.AankoopFactuur;
+                DagboekRollen.VerkoopDagboek : DagboekRollen.AankoopDagboek;
 
             // Invoices of the suspense-account document type for this role are left out of the
             // result.

@@ -100,7 +100,7 @@ namespace Dordarel.NET.DataLayer.Dossier
         /// </summary>
         public List<FinancieleBoekingAfschrift> GetFinancieleBoekingBeginSaldo_WhereDagboek(string dagboek)
         {
-            var documentTypeId = GetDocumentTypeBeginsaldo_of_balans(DagboekRollen.Balansrekening).DocumentTypeId;
+            var documentTypeId = GetDocumentTypeBeginsaldo_of_balans(DagboekRollen.FinancieelDagboek).DocumentTypeId;
 
             var list = this.DossierContext.GrootboekRekening.OfType<FinancieleBoeking>()
                 .Include(i => i.FinancieleBoekingAfschrift)
@@ -171,7 +171,7 @@ namespace Dordarel.NET.DataLayer.Dossier
         /// </summary>
         public FinancieleBoekingAfschrift GetBeginsaldo_WhereDagboekAndDatumAfschrift(string dagboek, DateTime datumAfschrift)
         {
-            var documentTypeId = GetDocumentTypeBeginsaldo_of_balans(DagboekRollen.Balansrekening).DocumentTypeId;
+            var documentTypeId = GetDocumentTypeBeginsaldo_of_balans(DagboekRollen.FinancieelDagboek).DocumentTypeId;
 
             // The includes after Select are the ones that take effect on the returned statements;
             // those placed before the projection are dropped by it.
@@ -187,7 +187,7 @@ namespace Dordarel.NET.DataLayer.Dossier
         }
         public async Task<FinancieleBoekingAfschrift> GetBeginsaldo_WhereDagboekAndDatumAfschriftAsync(string dagboek, DateTime datumAfschrift)
         {
-            var documentTypeId = GetDocumentTypeBeginsaldo_of_balans(DagboekRollen.Balansrekening).DocumentTypeId;
+            var documentTypeId = GetDocumentTypeBeginsaldo_of_balans(DagboekRollen.FinancieelDagboek).DocumentTypeId;
 
             var t = this.DossierContext.GrootboekRekening.OfType<FinancieleBoeking>().Include(i => i.Dagboek).Include(i => i.Boekmaand).Include(i => i.Boekmaand.Boekjaar).Include(i => i.FinancieleBoekingAfschrift)
                 .Where(i => i.Dagboek1 == dagboek && i.FinancieleBoekingAfschrift.DatumAfschrift == datumAfschrift.Date && i.Simulatie == 0 && i.DocumentTypeId == documentTypeId)

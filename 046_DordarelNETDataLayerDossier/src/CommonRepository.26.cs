@@ -46,11 +46,11 @@ namespace Dordarel.NET.DataLayer.Dossier
                     // Flips the sign so the sum can be compared with the invoice amount. A
                     // purchase of 100 with details summing to -60 compares 100 against 60.
                     sumTegenboekingen = -sumTegenboekingen;
-                    wachtrekeningDocumentTypeId = await GetDocumentTypeIdWachtRekeningAsync(DagboekRollen.Aankoop);
+                    wachtrekeningDocumentTypeId = await GetDocumentTypeIdWachtRekeningAsync(DagboekRollen.AankoopDagboek);
                 }
                 else
                 {
-                    wachtrekeningDocumentTypeId = await GetDocumentTypeIdWachtRekeningAsync(DagboekRollen.Verkoop);
+                    wachtrekeningDocumentTypeId = await GetDocumentTypeIdWachtRekeningAsync(DagboekRollen.VerkoopDagboek);
                 }
                 if (factuur.DocumentTypeId == wachtrekeningDocumentTypeId)
                 {
@@ -70,11 +70,11 @@ namespace Dordarel.NET.DataLayer.Dossier
                     int wachtrekeningDocumentTypeId = 0;
                     if (factuur is AankoopFactuur)
                     {
-                        wachtrekeningDocumentTypeId = await GetDocumentTypeIdWachtRekeningAsync(DagboekRollen.Aankoop);
+                        wachtrekeningDocumentTypeId = await GetDocumentTypeIdWachtRekeningAsync(DagboekRollen.AankoopDagboek);
                     }
                     else
                     {
-                        wachtrekeningDocumentTypeId = await GetDocumentTypeIdWachtRekeningAsync(DagboekRollen.Verkoop);
+                        wachtrekeningDocumentTypeId = await GetDocumentTypeIdWachtRekeningAsync(DagboekRollen.VerkoopDagboek);
                     }
                     if (factuur.DocumentTypeId == wachtrekeningDocumentTypeId)
                     {
@@ -266,7 +266,7 @@ namespace Dordarel.NET.DataLayer.Dossier
 
         public IQueryable<Dagboek> GetDagboek_Banken()
         {
-            byte dagboekRol = (byte)DagboekRollen.Banken;
+            byte dagboekRol = (byte)DagboekRollen.FinancieelDagboek;
             // Only numbered bank journals are kept, and those whose account number starts with the
             // FinancieleRekeningen4 prefix are dropped.
             var dagboeken = (from el in this.DossierContext.Dagboek
@@ -333,7 +333,7 @@ namespace Dordarel.NET.DataLayer.Dossier
             // Sales use the WACHTK journal and every other role uses WACHTL. The padded codes must
             // match the stored values exactly.
             var dagboeken = (from el in this.DossierContext.Dagboek
-                             where el.Dagboek1 == (dagboekRollen == DagboekRollen.Verkoop ? "WACHTK          " : "WACHTL          ")
+                             where el.Dagboek1 == (dagboekRollen == DagboekRollen.VerkoopDagboek ? "WACHTK          " : "WACHTL          ")
                              select el
                  ).FirstOrDefault();
             return dagboeken;
@@ -341,7 +341,7 @@ namespace Dordarel.NET.DataLayer.Dossier
         public System.Threading.Tasks.Task<Dagboek> GetDagboek_WachtrekeningenAsync(DagboekRollen dagboekRollen)
         {
             var dagboeken = (from el in this.DossierContext.Dagboek
-                             where el.Dagboek1 == (dagboekRollen == DagboekRollen.Verkoop ? "WACHTK          " : "WACHTL          ")
+                             where el.Dagboek1 == (dagboekRollen == DagboekRollen.VerkoopDagboek ? "WACHTK          " : "WACHTL          ")
                              select el
                  ).FirstOrDefaultAsync();
             return dagboeken;
@@ -351,7 +351,7 @@ namespace Dordarel.NET.DataLayer.Dossier
             // Sales map to SALDIK and every other role to SALDIL, following the same padding rule
             // as the suspense journals.
             var dagboeken = (from el in this.DossierContext.Dagboek
-                             where el.Dagboek1 == (dagboekRollen == DagboekRollen.Verkoop ? "SALDIK          " : "SALDIL          ")
+                             where el.Dagboek1 == (dagboekRollen == DagboekRollen.VerkoopDagboek ? "SALDIK          " : "SALDIL          ")
                              select el
                  ).FirstOrDefault();
             return dagboeken;

@@ -27,28 +27,28 @@ namespace Dordarel.NET.DataLayer.Dossier
         private IQueryable<DocumentType> GetVerkoopFactuurDocumentType_WhereNotDocumentRol(DocumentRollen_Factuur documentRollen)
         {
 
-            return DossierContext.DocumentType.Include(i => i.DocumentTypeOmschrijving).Include(i => i.DocumentTypeOmschrijving.Select(d => d.Taal)).Where(el => el.DocumentRol != (byte)documentRollen && el.DagboekRol == (byte)DagboekRollen.VerkoopFactuur_Uitgaand);
+            return DossierContext.DocumentType.Include(i => i.DocumentTypeOmschrijving).Include(i => i.DocumentTypeOmschrijving.Select(d => d.Taal)).Where(el => el.DocumentRol != (byte)documentRollen && el.DagboekRol == (byte)DagboekRollen.VerkoopDagboek);
 
         }
 
         private IQueryable<DocumentType> GetAankoopFactuurDocumentType_WhereNotDocumentRol(DocumentRollen_Factuur documentRollen)
         {
 
-            return DossierContext.DocumentType.Include(i => i.DocumentTypeOmschrijving).Include(i => i.DocumentTypeOmschrijving.Select(d => d.Taal)).Where(el => el.DocumentRol != (byte)documentRollen && el.DagboekRol == (byte)DagboekRollen.AankoopFactuur_Inkomend);
+            return DossierContext.DocumentType.Include(i => i.DocumentTypeOmschrijving).Include(i => i.DocumentTypeOmschrijving.Select(d => d.Taal)).Where(el => el.DocumentRol != (byte)documentRollen && el.DagboekRol == (byte)DagboekRollen.AankoopDagboek);
 
         }
 
         private IQueryable<DocumentType> GetFinancieleBoekingDocumentType_WhereNotDocumentRol(DocumentRollen_Boeking documentRollen)
         {
 
-            return DossierContext.DocumentType.Include(i => i.DocumentTypeOmschrijving).Include(i => i.DocumentTypeOmschrijving.Select(d => d.Taal)).Where(el => el.DocumentRol != (byte)documentRollen && el.DagboekRol == (byte)DagboekRollen.Betalingen);
+            return DossierContext.DocumentType.Include(i => i.DocumentTypeOmschrijving).Include(i => i.DocumentTypeOmschrijving.Select(d => d.Taal)).Where(el => el.DocumentRol != (byte)documentRollen && el.DagboekRol == (byte)DagboekRollen.FinancieelDagboek);
 
         }
 
         private IQueryable<DocumentType> GetDiverseBoekingDocumentType_WhereNotDocumentRol(DocumentRollen_Boeking documentRollen)
         {
 
-            return DossierContext.DocumentType.Include(i => i.DocumentTypeOmschrijving).Include(i => i.DocumentTypeOmschrijving.Select(d => d.Taal)).Where(el => el.DocumentRol != (byte)documentRollen && el.DagboekRol == (byte)DagboekRollen.DiverseBoekingen);
+            return DossierContext.DocumentType.Include(i => i.DocumentTypeOmschrijving).Include(i => i.DocumentTypeOmschrijving.Select(d => d.Taal)).Where(el => el.DocumentRol != (byte)documentRollen && el.DagboekRol == (byte)DagboekRollen.DiversDagboek);
 
         }
 
@@ -73,10 +73,10 @@ namespace Dordarel.NET.DataLayer.Dossier
         public IQueryable<DocumentType> GetDocumentTypeNotWachtRekening(DagboekRollen dagboekRol)
         {
            
-            if (dagboekRol == DagboekRollen.VerkoopFactuur_Uitgaand)
-                return GetVerkoopFactuurDocumentType_WhereNotDocumentRol(DocumentRollen_Factuur.WachtRekeningVerkoop);
+            if (dagboekRol == DagboekRollen.VerkoopDagboek)
+                return GetVerkoopFactuurDocumentType_WhereNotDocumentRol(DocumentRollen_Factuur.Wachtrekening);
             else
-                return GetAankoopFactuurDocumentType_WhereNotDocumentRol(DocumentRollen_Factuur.WachtRekeningAankoop);
+                return GetAankoopFactuurDocumentType_WhereNotDocumentRol(DocumentRollen_Factuur.Wachtrekening);
 
         }
 
@@ -89,25 +89,25 @@ namespace Dordarel.NET.DataLayer.Dossier
 
             // Returns 0 when no default row matches, because FirstOrDefault on an int projection
             // yields default(int); callers cannot tell "missing" from a real id of 0.
-            return DossierContext.DocumentType.Where(el => el.DocumentRol == (byte)documentRollen && el.IsDefault && el.DagboekRol == (byte)DagboekRollen.VerkoopFactuur_Uitgaand).Select(el => el.DocumentTypeId).FirstOrDefault();
+            return DossierContext.DocumentType.Where(el => el.DocumentRol == (byte)documentRollen && el.IsDefault && el.DagboekRol == (byte)DagboekRollen.VerkoopDagboek).Select(el => el.DocumentTypeId).FirstOrDefault();
 
         }
 
         private Task<int> GetVerkoopFactuurDocumentTypeId_WhereDefaultDocumentRolAsync(DocumentRollen_Factuur documentRollen)
         {
 
-            return DossierContext.DocumentType.Where(el => el.DocumentRol == (byte)documentRollen && el.IsDefault && el.DagboekRol == (byte)DagboekRollen.VerkoopFactuur_Uitgaand).Select(el => el.DocumentTypeId).FirstOrDefaultAsync();
+            return DossierContext.DocumentType.Where(el => el.DocumentRol == (byte)documentRollen && el.IsDefault && el.DagboekRol == (byte)DagboekRollen.VerkoopDagboek).Select(el => el.DocumentTypeId).FirstOrDefaultAsync();
 
         }
 
         private int GetAankoopFactuurDocumentTypeId_WhereDefaultDocumentRol(DocumentRollen_Factuur documentRollen)
         {
 
-            return DossierContext.DocumentType.Where(el => el.DocumentRol == (byte)documentRollen && el.IsDefault && el.DagboekRol == (byte)DagboekRollen.AankoopFactuur_Inkomend).Select(el => el.DocumentTypeId).FirstOrDefault();
+            return DossierContext.DocumentType.Where(el => el.DocumentRol == (byte)documentRollen && el.IsDefault && el.DagboekRol == (byte)DagboekRollen.AankoopDagboek).Select(el => el.DocumentTypeId).FirstOrDefault();
         }
         private Task<int> GetAankoopFactuurDocumentTypeId_WhereDefaultDocumentRolAsync(DocumentRollen_Factuur documentRollen)
         {
-            return DossierContext.DocumentType.Where(el => el.DocumentRol == (byte)documentRollen && el.IsDefault && el.DagboekRol == (byte)DagboekRollen.AankoopFactuur_Inkomend).Select(el => el.DocumentTypeId).FirstOrDefaultAsync();
+            return DossierContext.DocumentType.Where(el => el.DocumentRol == (byte)documentRollen && el.IsDefault && el.DagboekRol == (byte)DagboekRollen.AankoopDagboek).Select(el => el.DocumentTypeId).FirstOrDefaultAsync();
         }
 
         /// <summary>
@@ -117,7 +117,7 @@ namespace Dordarel.NET.DataLayer.Dossier
         private DocumentType GetVerkoopFactuurDocumentType_WhereDefaultDocumentRol(DocumentRollen_Factuur documentRollen)
         {
 
-            return DossierContext.DocumentType.Include(i => i.DocumentTypeOmschrijving).Include(i => i.DocumentTypeOmschrijving.Select(d => d.Taal)).Where(el => el.DocumentRol == (byte)documentRollen && el.DagboekRol == (byte)DagboekRollen.VerkoopFactuur_Uitgaand && el.IsDefault).FirstOrDefault();
+            return DossierContext.DocumentType.Include(i => i.DocumentTypeOmschrijving).Include(i => i.DocumentTypeOmschrijving.Select(d => d.Taal)).Where(el => el.DocumentRol == (byte)documentRollen && el.DagboekRol == (byte)DagboekRollen.VerkoopDagboek && el.IsDefault).FirstOrDefault();
 
         }
 
@@ -143,13 +143,13 @@ namespace Dordarel.NET.DataLayer.Dossier
         }
         public Task<DocumentType> GetDocumentTypeCreditnotaDefaultAsync(byte dagboekRol)
         {
-            byte documentRol = (byte)DocumentRollen_Factuur.CreditNota;
+            byte documentRol = (byte)DocumentRollen_Factuur.Creditnota;
             return DossierContext.DocumentType.Where(i => i.DocumentRol == documentRol && i.DagboekRol == dagboekRol && i.IsDefault).FirstOrDefaultAsync();
         }
         private DocumentType GetAankoopFactuurDocumentType_WhereDefaultDocumentRol(DocumentRollen_Factuur documentRollen)
         {
 
-            return DossierContext.DocumentType.Include(i => i.DocumentTypeOmschrijving).Include(i => i.DocumentTypeOmschrijving.Select(d => d.Taal)).Where(el => el.DocumentRol == (byte)documentRollen && el.DagboekRol == (byte)DagboekRollen.AankoopFactuur_Inkomend && el.IsDefault).FirstOrDefault();
+            return DossierContext.DocumentType.Include(i => i.DocumentTypeOmschrijving).Include(i => i.DocumentTypeOmschrijving.Select(d => d.Taal)).Where(el => el.DocumentRol == (byte)documentRollen && el.DagboekRol == (byte)DagboekRollen.AankoopDagboek && el.IsDefault).FirstOrDefault();
 
         }
 
@@ -188,18 +188,18 @@ namespace Dordarel.NET.DataLayer.Dossier
 
             // Any role other than sales is treated as purchase, so a payments or miscellaneous
             // journal returns the default purchase suspense-account id, or 0 when none exists.
-            if (dagboekRollen == DagboekRollen.VerkoopFactuur_Uitgaand)
-                return GetVerkoopFactuurDocumentTypeId_WhereDefaultDocumentRol(DocumentRollen_Factuur.WachtRekeningVerkoop);
+            if (dagboekRollen == DagboekRollen.VerkoopDagboek)
+                return GetVerkoopFactuurDocumentTypeId_WhereDefaultDocumentRol(DocumentRollen_Factuur.Wachtrekening);
             else
-                return GetAankoopFactuurDocumentTypeId_WhereDefaultDocumentRol(DocumentRollen_Factuur.WachtRekeningAankoop);
+                return GetAankoopFactuurDocumentTypeId_WhereDefaultDocumentRol(DocumentRollen_Factuur.Wachtrekening);
         }
 
         public Task<int> GetDocumentTypeIdWachtRekeningAsync(DagboekRollen dagboekRollen)
         {
-            if (dagboekRollen == DagboekRollen.VerkoopFactuur_Uitgaand)
-                return GetVerkoopFactuurDocumentTypeId_WhereDefaultDocumentRolAsync(DocumentRollen_Factuur.WachtRekeningVerkoop);
+            if (dagboekRollen == DagboekRollen.VerkoopDagboek)
+                return GetVerkoopFactuurDocumentTypeId_WhereDefaultDocumentRolAsync(DocumentRollen_Factuur.Wachtrekening);
             else
-                return GetAankoopFactuurDocumentTypeId_WhereDefaultDocumentRolAsync(DocumentRollen_Factuur.WachtRekeningAankoop);
+                return GetAankoopFactuurDocumentTypeId_WhereDefaultDocumentRolAsync(DocumentRollen_Factuur.Wachtrekening);
         }
 
 
@@ -210,10 +210,10 @@ namespace Dordarel.NET.DataLayer.Dossier
         public DocumentType GetDocumentTypeWachtRekening(byte dagboekRol)
         {
 
-            if (dagboekRol == (byte)DagboekRollen.VerkoopFactuur_Uitgaand)
-                return GetVerkoopFactuurDocumentType_WhereDefaultDocumentRol(DocumentRollen_Factuur.WachtRekeningVerkoop);
+            if (dagboekRol == (byte)DagboekRollen.VerkoopDagboek)
+                return GetVerkoopFactuurDocumentType_WhereDefaultDocumentRol(DocumentRollen_Factuur.Wachtrekening);
             else
-                return GetAankoopFactuurDocumentType_WhereDefaultDocumentRol(DocumentRollen_Factuur.WachtRekeningAankoop);
+                return GetAankoopFactuurDocumentType_WhereDefaultDocumentRol(DocumentRollen_Factuur.Wachtrekening);
 
         }
 
@@ -230,7 +230,7 @@ namespace Dordarel.NET.DataLayer.Dossier
         public DocumentType GetDocumentTypeFactuur(Dagboek dagboek)
         {
 
-            if (dagboek.DagboekRol == (byte)DagboekRollen.VerkoopFactuur_Uitgaand)
+            if (dagboek.DagboekRol == (byte)DagboekRollen.VerkoopDagboek)
                 return GetVerkoopFactuurDocumentType_WhereDefaultDocumentRol(DocumentRollen_Factuur.Factuur);
             else
                 return GetAankoopFactuurDocumentType_WhereDefaultDocumentRol(DocumentRollen_Factuur.Factuur);
@@ -242,18 +242,18 @@ namespace Dordarel.NET.DataLayer.Dossier
         /// </summary>
         public async Task<DocumentType> GetDocumentTypeFactuurAsync(Dagboek dagboek)
         {
-            if (dagboek.DagboekRol == (byte)DagboekRollen.VerkoopFactuur_Uitgaand)
-                return await DossierContext.DocumentType.Include(i => i.DocumentTypeOmschrijving).Include(i => i.DocumentTypeOmschrijving.Select(d => d.Taal)).Where(el => el.DocumentRol == (byte)DocumentRollen_Factuur.Factuur && el.DagboekRol == (byte)DagboekRollen.VerkoopFactuur_Uitgaand && el.IsDefault).FirstOrDefaultAsync();
+            if (dagboek.DagboekRol == (byte)DagboekRollen.VerkoopDagboek)
+                return await DossierContext.DocumentType.Include(i => i.DocumentTypeOmschrijving).Include(i => i.DocumentTypeOmschrijving.Select(d => d.Taal)).Where(el => el.DocumentRol == (byte)DocumentRollen_Factuur.Factuur && el.DagboekRol == (byte)DagboekRollen.VerkoopDagboek && el.IsDefault).FirstOrDefaultAsync();
             else
-                return await DossierContext.DocumentType.Include(i => i.DocumentTypeOmschrijving).Include(i => i.DocumentTypeOmschrijving.Select(d => d.Taal)).Where(el => el.DocumentRol == (byte)DocumentRollen_Factuur.Factuur && el.DagboekRol == (byte)DagboekRollen.AankoopFactuur_Inkomend && el.IsDefault).FirstOrDefaultAsync();
+                return await DossierContext.DocumentType.Include(i => i.DocumentTypeOmschrijving).Include(i => i.DocumentTypeOmschrijving.Select(d => d.Taal)).Where(el => el.DocumentRol == (byte)DocumentRollen_Factuur.Factuur && el.DagboekRol == (byte)DagboekRollen.AankoopDagboek && el.IsDefault).FirstOrDefaultAsync();
         }
         public DocumentType GetDocumentTypeCreditnota(Dagboek dagboek)
         {
 
-            if (dagboek.DagboekRol == (byte)DagboekRollen.VerkoopFactuur_Uitgaand)
-                return GetVerkoopFactuurDocumentType_WhereDefaultDocumentRol(DocumentRollen_Factuur.CreditNota);
+            if (dagboek.DagboekRol == (byte)DagboekRollen.VerkoopDagboek)
+                return GetVerkoopFactuurDocumentType_WhereDefaultDocumentRol(DocumentRollen_Factuur.Creditnota);
             else
-                return GetAankoopFactuurDocumentType_WhereDefaultDocumentRol(DocumentRollen_Factuur.CreditNota);
+                return GetAankoopFactuurDocumentType_WhereDefaultDocumentRol(DocumentRollen_Factuur.Creditnota);
 
         }
 
@@ -264,10 +264,10 @@ namespace Dordarel.NET.DataLayer.Dossier
         public async Task<DocumentType> GetDocumentTypeCreditnotaAsync(Dagboek dagboek)
         {
 
-            if (dagboek.DagboekRol == (byte)DagboekRollen.VerkoopFactuur_Uitgaand)
-                return await DossierContext.DocumentType.Include(i => i.DocumentTypeOmschrijving).Include(i => i.DocumentTypeOmschrijving.Select(d => d.Taal)).Where(el => el.DocumentRol == (byte)DocumentRollen_Factuur.CreditNota && el.DagboekRol == (byte)DagboekRollen.VerkoopFactuur_Uitgaand && el.IsDefault).FirstOrDefaultAsync();
+            if (dagboek.DagboekRol == (byte)DagboekRollen.VerkoopDagboek)
+                return await DossierContext.DocumentType.Include(i => i.DocumentTypeOmschrijving).Include(i => i.DocumentTypeOmschrijving.Select(d => d.Taal)).Where(el => el.DocumentRol == (byte)DocumentRollen_Factuur.Creditnota && el.DagboekRol == (byte)DagboekRollen.VerkoopDagboek && el.IsDefault).FirstOrDefaultAsync();
             else
-                return await DossierContext.DocumentType.Include(i => i.DocumentTypeOmschrijving).Include(i => i.DocumentTypeOmschrijving.Select(d => d.Taal)).Where(el => el.DocumentRol == (byte)DocumentRollen_Factuur.CreditNota && el.DagboekRol == (byte)DagboekRollen.AankoopFactuur_Inkomend && el.IsDefault).FirstOrDefaultAsync();
+                return await DossierContext.DocumentType.Include(i => i.DocumentTypeOmschrijving).Include(i => i.DocumentTypeOmschrijving.Select(d => d.Taal)).Where(el => el.DocumentRol == (byte)DocumentRollen_Factuur.Creditnota && el.DagboekRol == (byte)DagboekRollen.AankoopDagboek && el.IsDefault).FirstOrDefaultAsync();
 
         }
 
@@ -283,7 +283,7 @@ namespace Dordarel.NET.DataLayer.Dossier
         public int GetDocumentTypeIdFactuur(DagboekRollen dagboekRol)
         {
 
-            if (dagboekRol == DagboekRollen.VerkoopFactuur_Uitgaand)
+            if (dagboekRol == DagboekRollen.VerkoopDagboek)
                 return GetVerkoopFactuurDocumentTypeId_WhereDefaultDocumentRol(DocumentRollen_Factuur.Factuur);
             else
                 return GetAankoopFactuurDocumentTypeId_WhereDefaultDocumentRol(DocumentRollen_Factuur.Factuur);
@@ -293,10 +293,10 @@ namespace Dordarel.NET.DataLayer.Dossier
         public int GetDocumentTypeIdCreditNota(DagboekRollen dagboekRol)
         {
 
-            if (dagboekRol == DagboekRollen.VerkoopFactuur_Uitgaand)
-                return GetVerkoopFactuurDocumentTypeId_WhereDefaultDocumentRol(DocumentRollen_Factuur.CreditNota);
+            if (dagboekRol == DagboekRollen.VerkoopDagboek)
+                return GetVerkoopFactuurDocumentTypeId_WhereDefaultDocumentRol(DocumentRollen_Factuur.Creditnota);
             else
-                return GetAankoopFactuurDocumentTypeId_WhereDefaultDocumentRol(DocumentRollen_Factuur.CreditNota);
+                return GetAankoopFactuurDocumentTypeId_WhereDefaultDocumentRol(DocumentRollen_Factuur.Creditnota);
 
         }
 
@@ -332,7 +332,7 @@ namespace Dordarel.NET.DataLayer.Dossier
         /// </summary>
         public Task<DocumentType> GetDocumentTypeBoekingAsync(byte dagboekRol)
         {
-            byte documentRol = (byte)DocumentRollen_Boeking.RekeningenGewoneBoekingen;
+            byte documentRol = (byte)DocumentRollen_Boeking.Boeking;
             return DossierContext.DocumentType.Where(i => i.DocumentRol == documentRol && i.DagboekRol == dagboekRol && i.IsDefault).FirstOrDefaultAsync();
         }
         /// <summary>

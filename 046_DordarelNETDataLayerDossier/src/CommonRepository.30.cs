@@ -149,7 +149,7 @@ namespace Dordarel.NET.DataLayer.Dossier
         {
             // Invoices whose document type is the purchase suspense type are left out. The type id
             // is resolved once, before the query is composed, and is then captured as a constant.
-            var wachtrekening = GetDocumentTypeIdWachtRekening(DagboekRollen.Aankoop);
+            var wachtrekening = GetDocumentTypeIdWachtRekening(DagboekRollen.AankoopDagboek);
             var q =
                 DossierContext.GrootboekRekening.OfType<AankoopFactuur>()
                     .Include(i => i.Dagboek)
@@ -169,7 +169,7 @@ namespace Dordarel.NET.DataLayer.Dossier
 
         public IQueryable<AankoopFactuur> GetAankoopFactuur_OpenstaandeAll_NonDetailed()
         {
-            var wachtrekening = GetDocumentTypeIdWachtRekening(DagboekRollen.Aankoop);
+            var wachtrekening = GetDocumentTypeIdWachtRekening(DagboekRollen.AankoopDagboek);
             var q =
                 DossierContext.GrootboekRekening.OfType<AankoopFactuur>()
                               .Where(

@@ -22,7 +22,7 @@ namespace Dordarel.NET.DataLayer.Dossier
         {
             // DagboekRol is cast to the common DagboekRollen enum, so the stored value must match
             // one of its members.
-            return await GetDocumentTypeDefault_WhereDocumentRolAndDagboekRolAsync(DocumentRollen_Factuur.Verkoop_Creditnota, (Dordarel.NET.Dossier.Parameters.DagboekRollen)dagboek.DagboekRol);
+            return await GetDocumentTypeDefault_WhereDocumentRolAndDagboekRolAsync(DocumentRollen_Factuur.Creditnota, (Dordarel.NET.Dossier.Parameters.DagboekRollen)dagboek.DagboekRol);
         }
 
         /// <summary>
@@ -30,7 +30,7 @@ namespace Dordarel.NET.DataLayer.Dossier
         /// </summary>
         public async Task<DocumentType> GetDocumentTypeDefaultFactuur_WhereDagboekAsync(Dagboek dagboek)
         {
-            return await GetDocumentTypeDefault_WhereDocumentRolAndDagboekRolAsync(DocumentRollen_Factuur.Verkoop, (Dordarel.NET.Dossier.Parameters.DagboekRollen)dagboek.DagboekRol);
+            return await GetDocumentTypeDefault_WhereDocumentRolAndDagboekRolAsync(DocumentRollen_Factuur.Factuur, (Dordarel.NET.Dossier.Parameters.DagboekRollen)dagboek.DagboekRol);
         }
 
         #endregion

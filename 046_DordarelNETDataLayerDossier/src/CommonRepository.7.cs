@@ -29,7 +29,7 @@ namespace Dordarel.NET.DataLayer.Dossier
 
             // Invoices booked in this journal are always included alongside the chosen journal
             // when a journal filter is set.
-            string dagboekWachtrekeningenKlanten = this.GetDagboek_Wachtrekeningen(DagboekRollen.Wachtrekeningen).Dagboek1;
+            string dagboekWachtrekeningenKlanten = this.GetDagboek_Wachtrekeningen(DagboekRollen.VerkoopDagboek).Dagboek1;
             IQueryable<Klant> klantQuery = this.DossierContext.Firma.OfType<Klant>()
                 .Include(i => i.Adres)
                 .Include(i => i.Adres.LandIsoCode)

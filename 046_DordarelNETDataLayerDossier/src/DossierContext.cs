@@ -342,26 +342,26 @@ namespace Dordarel.NET.DataLayer.Dossier
         /// </summary>
         public DocumentType GetDocumentTypeBeginsaldo_of_balans(Dordarel.NET.Dossier.Parameters.DagboekRollen dagboekRol)
         {
-            if (dagboekRol == Dordarel.NET.Dossier.Parameters.DagboekRollen.FinanciëleBoekingen)
-                return GetFinancieleBoekingDocumentType_WhereDefaultDocumentRol(Dordarel.NET.Dossier.Parameters.DocumentRollen_Boeking.BeginsaldoOfBalans);
+            if (dagboekRol == Dordarel.NET.Dossier.Parameters.DagboekRollen.FinancieelDagboek)
+                return GetFinancieleBoekingDocumentType_WhereDefaultDocumentRol(Dordarel.NET.Dossier.Parameters.DocumentRollen_Boeking.Beginsaldo_of_balans);
             else
-                return GetDiverseBoekingDocumentType_WhereDefaultDocumentRol(Dordarel.NET.Dossier.Parameters.DocumentRollen_Boeking.BeginsaldoOfBalans);
+                return GetDiverseBoekingDocumentType_WhereDefaultDocumentRol(Dordarel.NET.Dossier.Parameters.DocumentRollen_Boeking.Beginsaldo_of_balans);
         }
 
         public Task<DocumentType> GetDocumentTypeBeginsaldo_of_balansAsync(Dordarel.NET.Dossier.Parameters.DagboekRollen dagboekRol)
         {
-            if (dagboekRol == Dordarel.NET.Dossier.Parameters.DagboekRollen.FinanciëleBoekingen)
-                return GetFinancieleBoekingDocumentType_WhereDefaultDocumentRolAsync(Dordarel.NET.Dossier.Parameters.DocumentRollen_Boeking.BeginsaldoOfBalans);
+            if (dagboekRol == Dordarel.NET.Dossier.Parameters.DagboekRollen.FinancieelDagboek)
+                return GetFinancieleBoekingDocumentType_WhereDefaultDocumentRolAsync(Dordarel.NET.Dossier.Parameters.DocumentRollen_Boeking.Beginsaldo_of_balans);
             else
-                return GetDiverseBoekingDocumentType_WhereDefaultDocumentRolAsync(Dordarel.NET.Dossier.Parameters.DocumentRollen_Boeking.BeginsaldoOfBalans);
+                return GetDiverseBoekingDocumentType_WhereDefaultDocumentRolAsync(Dordarel.NET.Dossier.Parameters.DocumentRollen_Boeking.Beginsaldo_of_balans);
         }
 
         public DocumentType GetDocumentTypeBoeking(Dordarel.NET.Dossier.Parameters.DagboekRollen dagboekRol)
         {
-            if (dagboekRol == Dordarel.NET.Dossier.Parameters.DagboekRollen.FinanciëleBoekingen)
-                return GetFinancieleBoekingDocumentType_WhereDefaultDocumentRol(Dordarel.NET.Dossier.Parameters.DocumentRollen_Boeking.Journaalpost);
+            if (dagboekRol == Dordarel.NET.Dossier.Parameters.DagboekRollen.FinancieelDagboek)
+                return GetFinancieleBoekingDocumentType_WhereDefaultDocumentRol(Dordarel.NET.Dossier.Parameters.DocumentRollen_Boeking.Boeking);
             else
-                return GetDiverseBoekingDocumentType_WhereDefaultDocumentRol(Dordarel.NET.Dossier.Parameters.DocumentRollen_Boeking.Journaalpost);
+                return GetDiverseBoekingDocumentType_WhereDefaultDocumentRol(Dordarel.NET.Dossier.Parameters.DocumentRollen_Boeking.Boeking);
         }
 
         private DocumentType GetFinancieleBoekingDocumentType_WhereDefaultDocumentRol(Dordarel.NET.Dossier.Parameters.DocumentRollen_Boeking documentRollen)
@@ -370,7 +370,7 @@ namespace Dordarel.NET.DataLayer.Dossier
                 .Include(i => i.DocumentTypeOmschrijving)
                 .Include(i => i.DocumentTypeOmschrijving.Select(d => d.Taal))
                 .Where(el => el.DocumentRol == (byte)documentRollen &&
-                 el.DagboekRol == (byte)Dordarel.NET.Dossier.Parameters.DagboekRollen.FinanciëleBoekingen && el.IsDefault).FirstOrDefault();
+                 el.DagboekRol == (byte)Dordarel.NET.Dossier.Parameters.DagboekRollen.FinancieelDagboek && el.IsDefault).FirstOrDefault();
         }
 
         private Task<DocumentType> GetFinancieleBoekingDocumentType_WhereDefaultDocumentRolAsync(Dordarel.NET.Dossier.Parameters.DocumentRollen_Boeking documentRollen)
@@ -379,7 +379,7 @@ namespace Dordarel.NET.DataLayer.Dossier
                 .Include(i => i.DocumentTypeOmschrijving)
                 .Include(i => i.DocumentTypeOmschrijving.Select(d => d.Taal))
                 .Where(el => el.DocumentRol == (byte)documentRollen &&
-                el.DagboekRol == (byte)Dordarel.NET.Dossier.Parameters.DagboekRollen.FinanciëleBoekingen && el.IsDefault).FirstOrDefaultAsync();
+                el.DagboekRol == (byte)Dordarel.NET.Dossier.Parameters.DagboekRollen.FinancieelDagboek && el.IsDefault).FirstOrDefaultAsync();
         }
 
         private DocumentType GetDiverseBoekingDocumentType_WhereDefaultDocumentRol(Dordarel.NET.Dossier.Parameters.DocumentRollen_Boeking documentRollen)
@@ -388,7 +388,7 @@ namespace Dordarel.NET.DataLayer.Dossier
                 .Include(i => i.DocumentTypeOmschrijving)
                 .Include(i => i.DocumentTypeOmschrijving.Select(d => d.Taal))
                 .Where(el => el.DocumentRol == (byte)documentRollen &&
-                    el.DagboekRol == (byte)Dordarel.NET.Dossier.Parameters.DagboekRollen.DiverseBoekingen && el.IsDefault).FirstOrDefault();
+                    el.DagboekRol == (byte)Dordarel.NET.Dossier.Parameters.DagboekRollen.DiversDagboek && el.IsDefault).FirstOrDefault();
         }
 
         private Task<DocumentType> GetDiverseBoekingDocumentType_WhereDefaultDocumentRolAsync(Dordarel.NET.Dossier.Parameters.DocumentRollen_Boeking documentRollen)
@@ -397,7 +397,7 @@ namespace Dordarel.NET.DataLayer.Dossier
                 .Include(i => i.DocumentTypeOmschrijving)
                 .Include(i => i.DocumentTypeOmschrijving.Select(d => d.Taal))
                 .Where(el => el.DocumentRol == (byte)documentRollen &&
-                    el.DagboekRol == (byte)Dordarel.NET.Dossier.Parameters.DagboekRollen.DiverseBoekingen && el.IsDefault).FirstOrDefaultAsync();
+                    el.DagboekRol == (byte)Dordarel.NET.Dossier.Parameters.DagboekRollen.DiversDagboek && el.IsDefault).FirstOrDefaultAsync();
         }
 
         internal LandIsoCode GetLandIsoCode_WhereNational()
@@ -836,7 +836,7 @@ namespace Dordarel.NET.DataLayer.Dossier
                    
 
                     // Runs after numbering because the reference is built from Nummer.
-                    if (poco.Dagboek?.DagboekRol == (int)Dordarel.NET.Dossier.Parameters.DagboekRollen.Verkoopboek)
+                    if (poco.Dagboek?.DagboekRol == (int)Dordarel.NET.Dossier.Parameters.DagboekRollen.VerkoopDagboek)
                     {
                         GenerateISO11649(poco);
                     }
@@ -845,7 +845,7 @@ namespace Dordarel.NET.DataLayer.Dossier
                 // the number and due date are also recomputed from Datum, replacing any value set
                 // by hand.
                 case EntryStatus.Modified:
-                    if (poco.Dagboek?.DagboekRol == (int)Dordarel.NET.Dossier.Parameters.DagboekRollen.Verkoopboek)
+                    if (poco.Dagboek?.DagboekRol == (int)Dordarel.NET.Dossier.Parameters.DagboekRollen.VerkoopDagboek)
                     {
                         GenerateISO11649(poco);
                     }
@@ -935,7 +935,7 @@ namespace Dordarel.NET.DataLayer.Dossier
                     try
                     {
                         var documentType
-                            = GetDocumentTypeBeginsaldo_of_balans(DagboekRollen.DiverseBoekingen);
+                            = GetDocumentTypeBeginsaldo_of_balans(DagboekRollen.DiversDagboek);
                         if (poco.DocumentType == documentType)
                         {
                             // De eerste boeking van een beginsaldo krijgt automatisch nummer 0

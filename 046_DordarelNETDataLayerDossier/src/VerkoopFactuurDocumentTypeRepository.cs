@@ -24,7 +24,7 @@ namespace Dordarel.NET.DataLayer.Dossier
             // Only document types of the sales journal role are returned, minus the
             // suspense-account ones. If the base query is not an IQueryable of this type, the "as"
             // cast makes this method return null instead of throwing.
-            return GetDocumentTypeNotWachtRekening(DagboekRollen.Verkoop) as IQueryable<VerkoopFactuurDocumentType>;
+            return GetDocumentTypeNotWachtRekening(DagboekRollen.VerkoopDagboek) as IQueryable<VerkoopFactuurDocumentType>;
         }
     }
 }

@@ -53,7 +53,7 @@ namespace Dordarel.NET.DataLayer.Dossier
         public void Bereken(DagboekRollen dagboekRol)
         {
             var bedrag = decimal.Round(this.Bedrag * this.BTWcodeVoeten.BTWvoet1, Decimalen);
-            if (dagboekRol == DagboekRollen.VerkopenEnDiverseClienten)
+            if (dagboekRol == DagboekRollen.VerkoopDagboek)
             {
                 this.BedragVerschuldigdeBTW = bedrag;
             }

@@ -328,7 +328,7 @@ namespace Dordarel.NET.DataLayer.Dossier
                     {
                         var t = TegenboekingFactuur.Dagboek.DagboekRol;
 
-                        if (t == (byte)DagboekRollen.Verkoopboek)
+                        if (t == (byte)DagboekRollen.VerkoopDagboek)
                             return "K";
                         else
                             return "L";
@@ -535,7 +535,7 @@ namespace Dordarel.NET.DataLayer.Dossier
                                 }
                             }
                         }
-                        else if (Rekening == null && (GrootboekRekening?.Dagboek?.DagboekRol == (byte)DagboekRollen.Verkoopboek || GrootboekRekening?.Dagboek?.DagboekRol == (byte)DagboekRollen.Aankoopboek))
+                        else if (Rekening == null && (GrootboekRekening?.Dagboek?.DagboekRol == (byte)DagboekRollen.VerkoopDagboek || GrootboekRekening?.Dagboek?.DagboekRol == (byte)DagboekRollen.AankoopDagboek))
                         {
                             info.ErrorText = "Rekeningnummer mag niet leeg zijn";
                             info.ErrorType = ErrorType.Critical;

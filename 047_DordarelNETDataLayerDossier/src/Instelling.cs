@@ -238,7 +238,7 @@ namespace Dordarel.NET.DataLayer.Dossier
                     return (BTWberekeningRol)BTWberekening.Value;
                 }
                 else
-                    return BTWberekeningRol.BTWPerRekening;
+                    return BTWberekeningRol.Exclusief;
             }
             set
             {
@@ -257,7 +257,7 @@ namespace Dordarel.NET.DataLayer.Dossier
                     return (FinancieleKortingTypeRol)FinancieleKortingType.Value;
                 }
                 else
-                    return FinancieleKortingTypeRol.IBAN;
+                    return FinancieleKortingTypeRol.KortingKontant;
             }
             set
             {
@@ -297,7 +297,7 @@ namespace Dordarel.NET.DataLayer.Dossier
                     return (KortingberekeningRol)Kortingberekening.Value;
                 }
                 else
-                    return KortingberekeningRol.Ja;
+                    return KortingberekeningRol.OpVerkoopprijs;
             }
             set
             {

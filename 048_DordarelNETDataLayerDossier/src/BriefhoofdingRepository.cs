@@ -36,7 +36,7 @@ namespace Dordarel.NET.DataLayer.Dossier
             var briefhoofdingen = this.GetBriefhoofding_All().ToList();
 
             // Placeholders are only generated for numbered journals with the sales-invoice role.
-            foreach (var dagboek in GetDagboek_WhereDagboekRolAndGenummerd(DagboekRollen.FacturenVerkoop).ToList())
+            foreach (var dagboek in GetDagboek_WhereDagboekRolAndGenummerd(DagboekRollen.VerkoopDagboek).ToList())
             {
                 SetDefaultsForNew(dagboek.Dagboek1, briefhoofdingen);
             }
@@ -48,7 +48,7 @@ namespace Dordarel.NET.DataLayer.Dossier
         {
             var query_briefhoofdingen = await GetBriefhoofding_All().ToListAsync();
 
-            var dagboeken = await GetDagboek_WhereDagboekRolAndGenummerd(DagboekRollen.FacturenVerkoop).ToListAsync();
+            var dagboeken = await GetDagboek_WhereDagboekRolAndGenummerd(DagboekRollen.VerkoopDagboek).ToListAsync();
             foreach (var dagboek in dagboeken) {
                 await SetDefaultsForNewAsync(dagboek.Dagboek1, query_briefhoofdingen);
             }
@@ -76,7 +76,7 @@ namespace Dordarel.NET.DataLayer.Dossier
 
         public ItemsWrapper<Briefhoofding> GetWhereDefaultDagboek()
         {
-            var dagboekRol = DagboekRollen.FacturenVerkoop;
+            var dagboekRol = DagboekRollen.VerkoopDagboek;
             // Uses the default sales-invoice journal; the variable name does not reflect a scale
             // set.
             var staffelSet = GetDagboek_Default_WhereDagboekRol(dagboekRol).Dagboek1;
@@ -85,7 +85,7 @@ namespace Dordarel.NET.DataLayer.Dossier
         
         public async Task<ItemsWrapper<Briefhoofding>> GetWhereDefaultDagboekAsync()
         {
-            var dagboekRol = DagboekRollen.FacturenVerkoop;
+            var dagboekRol = DagboekRollen.VerkoopDagboek;
             var staffelSet = await this.GetDagboek_Default_WhereDagboekRolAsync(dagboekRol);
             return await this.GetWhereDagboekAsync(staffelSet.Dagboek1);
         }

@@ -54,7 +54,7 @@ namespace Dordarel.NET.DataLayer.Dossier
             // Opening balances are recognised by the opening-balance document type for the
             // payment/receipt role, together with number 0; a statement numbered 0 with another
             // document type is not returned.
-            var documentTypeId = GetDocumentTypeBeginsaldo_of_balans(DagboekRollen.BETAAL_ONTVANG).DocumentTypeId;
+            var documentTypeId = GetDocumentTypeBeginsaldo_of_balans(DagboekRollen.FinancieelDagboek).DocumentTypeId;
             var eFinancieleBoekingAfschrift = DossierContext.GrootboekRekening.OfType<FinancieleBoeking>().
                         Include(i => i.FinancieleBoekingAfschrift).Include(i => i.Dagboek).Where(el => el.Dagboek.Dagboek1 == dagboek && el.FinancieleBoekingAfschrift.Nummer == 0
                      && el.DocumentTypeId == documentTypeId
@@ -124,7 +124,7 @@ namespace Dordarel.NET.DataLayer.Dossier
 
         public FinancieleBoekingAfschrift GetBeginsaldo_WhereDagboekAndDatumAfschrift(string dagboek, DateTime datumAfschrift)
         {
-            var documentTypeId = GetDocumentTypeBeginsaldo_of_balans(DagboekRollen.BETAAL_ONTVANG).DocumentTypeId;
+            var documentTypeId = GetDocumentTypeBeginsaldo_of_balans(DagboekRollen.FinancieelDagboek).DocumentTypeId;
 
             return DossierContext.GrootboekRekening.OfType<FinancieleBoeking>().
                              Include(i => i.Dagboek).
@@ -143,7 +143,7 @@ namespace Dordarel.NET.DataLayer.Dossier
 
         public async Task<FinancieleBoekingAfschrift> GetBeginsaldo_WhereDagboekAndDatumAfschriftAsync(string dagboek, DateTime datumAfschrift)
         {
-            var documentTypeId = GetDocumentTypeBeginsaldo_of_balans(DagboekRollen.BETAAL_ONTVANG).DocumentTypeId;
+            var documentTypeId = GetDocumentTypeBeginsaldo_of_balans(DagboekRollen.FinancieelDagboek).DocumentTypeId;
 
             return await DossierContext.GrootboekRekening.OfType<FinancieleBoeking>().
                              Include(i => i.Dagboek).

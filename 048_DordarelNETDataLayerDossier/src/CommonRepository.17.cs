@@ -207,10 +207,10 @@ namespace Dordarel.NET.DataLayer.Dossier
                     // Purchase invoices carry the opposite sign to their counter-postings, so the
                     // sum is negated before it is compared with the invoice amount.
                     sumTegenboekingen = -sumTegenboekingen; //idem GetGrootboekRekening_SumTegenboekingen: if tegenboekingFactuur is AankoopFactuur
-                    docuemntTypeIdWachtrekening = await this.GetDocumentTypeIdWachtRekeningAsync(DagboekRollen.FactuurInkomend);
+                    docuemntTypeIdWachtrekening = await this.GetDocumentTypeIdWachtRekeningAsync(DagboekRollen.AankoopDagboek);
                 }
                 else
-                    docuemntTypeIdWachtrekening = await this.GetDocumentTypeIdWachtRekeningAsync(DagboekRollen.FactuurUitgaand);
+                    docuemntTypeIdWachtrekening = await this.GetDocumentTypeIdWachtRekeningAsync(DagboekRollen.VerkoopDagboek);
                 // Invoices booked on the suspense account document type are never checked against
                 // their counter-postings; they always validate.
                 if (factuur.DocumentTypeId == docuemntTypeIdWachtrekening)
@@ -229,9 +229,9 @@ namespace Dordarel.NET.DataLayer.Dossier
                     factuurBedragSigned = factuur.BedragSigned;
                     int docuemntTypeIdWachtrekening = 0;//0=geen Wacht-rekening
                     if (factuur is AankoopFactuur)
-                        docuemntTypeIdWachtrekening = await this.GetDocumentTypeIdWachtRekeningAsync(DagboekRollen.FactuurInkomend); //INKOMEND FACTUUR
+                        docuemntTypeIdWachtrekening = await this.GetDocumentTypeIdWachtRekeningAsync(DagboekRollen.AankoopDagboek); //INKOMEND FACTUUR
                     else
-                        docuemntTypeIdWachtrekening = await this.GetDocumentTypeIdWachtRekeningAsync(DagboekRollen.FactuurUitgaand); //UITGAAND FACTUUR
+                        docuemntTypeIdWachtrekening = await this.GetDocumentTypeIdWachtRekeningAsync(DagboekRollen.VerkoopDagboek); //UITGAAND FACTUUR
                     if (factuur.DocumentTypeId == docuemntTypeIdWachtrekening)
                         return true;
                 }

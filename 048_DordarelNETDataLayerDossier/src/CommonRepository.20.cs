@@ -172,7 +172,7 @@ namespace Dordarel.NET.DataLayer.Dossier
         {
             // No financial discount means no account, so null here is an expected result and not a
             // missing row.
-            if (financieleKortingType1 == FinancieleKortingTypeRol.GeenFinancieleKorting) { return null; }
+            if (financieleKortingType1 == FinancieleKortingTypeRol.Geen) { return null; }
             if (financieleKortingType1 == FinancieleKortingTypeRol.Kredietbeperking) { return GetRekening_KredietbeperkingVerkoop(); }
             // Every type other than the two handled above falls back to the cash discount sales
             // account.

@@ -78,7 +78,7 @@ namespace Dordarel.NET.DataLayer.Dossier
         {
             List<FinancieleInstellingSaldo> resultaat = new List<FinancieleInstellingSaldo>();
             
-            foreach (var dagboek in GetDagboek_WhereDagboekRol(DagboekRollen.Financieel))
+            foreach (var dagboek in GetDagboek_WhereDagboekRol(DagboekRollen.FinancieelDagboek))
             {
                 FinancieleInstellingSaldo item = new FinancieleInstellingSaldo();
                 item.Dagboek = dagboek.Dagboek1;

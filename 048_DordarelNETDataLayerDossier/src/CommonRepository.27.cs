@@ -20,13 +20,13 @@ namespace Dordarel.NET.DataLayer.Dossier
             // Any A other than VerkoopFactuur is treated as a purchase invoice.
             if (typeof (A) == typeof (VerkoopFactuur))
             {
-                documenttypeidfactuur = GetDocumentTypeIdFactuur(DagboekRollen.Verkoopfactuur);
-                documenttypeidcreditnota = GetDocumentTypeIdCreditNota(DagboekRollen.Verkoopfactuur);
+                documenttypeidfactuur = GetDocumentTypeIdFactuur(DagboekRollen.VerkoopDagboek);
+                documenttypeidcreditnota = GetDocumentTypeIdCreditNota(DagboekRollen.VerkoopDagboek);
             }
             else
             {
-                documenttypeidfactuur = GetDocumentTypeIdFactuur(DagboekRollen.AankoopFactuur);
-                documenttypeidcreditnota = GetDocumentTypeIdCreditNota(DagboekRollen.AankoopFactuur);
+                documenttypeidfactuur = GetDocumentTypeIdFactuur(DagboekRollen.AankoopDagboek);
+                documenttypeidcreditnota = GetDocumentTypeIdCreditNota(DagboekRollen.AankoopDagboek);
             }
 
             // Only the first three characters of each VAT account number are kept, so every

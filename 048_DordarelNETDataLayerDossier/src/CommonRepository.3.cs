@@ -284,7 +284,7 @@ namespace Dordarel.NET.DataLayer.Dossier
 		public async Task<string> GetBriefhoofdingHomepageAsync(Int32 taalId)
 		{
 			// No null check on the default Home dagboek; without one, dagboek.Dagboek1 throws.
-			var dagboek = await GetDagboek_Default_WhereDagboekRolAsync(DagboekRollen.Home);
+			var dagboek = await GetDagboek_Default_WhereDagboekRolAsync(DagboekRollen.VerkoopDagboek);
 
 			var briefhoofding = await GetBriefhoofding_WhereDagboek1AndTaalIdAsync(dagboek.Dagboek1, taalId);
 

@@ -162,7 +162,7 @@ namespace Dordarel.NET.DataLayer.Dossier
             return DossierContext.DocumentType
                 .Include(i => i.DocumentTypeOmschrijving) // receive the DocumentTypeOmschrijving 
                 .Include(i => i.DocumentTypeOmschrijving.Select(d => d.Taal)) // and for every DocumentTypeOmschrijving return the Taal 
-                .Where(el => el.DocumentRol != (byte)documentRollen && el.DagboekRol == (byte)DagboekRollen.Factuur);
+                .Where(el => el.DocumentRol != (byte)documentRollen && el.DagboekRol == (byte)DagboekRollen.VerkoopDagboek);
         }
 
         /// <summary>
@@ -174,7 +174,7 @@ namespace Dordarel.NET.DataLayer.Dossier
             return DossierContext.DocumentType
                 .Include(i => i.DocumentTypeOmschrijving) // receive the DocumentTypeOmschrijving 
                 .Include(i => i.DocumentTypeOmschrijving.Select(d => d.Taal)) // and for every DocumentTypeOmschrijving return the Taal 
-                .Where(el => el.DocumentRol != (byte)documentRollen && el.DagboekRol == (byte)DagboekRollen.REK);
+                .Where(el => el.DocumentRol != (byte)documentRollen && el.DagboekRol == (byte)DagboekRollen.AankoopDagboek);
         }
 
         /// <summary>
@@ -186,7 +186,7 @@ namespace Dordarel.NET.DataLayer.Dossier
             return DossierContext.DocumentType
                 .Include(i => i.DocumentTypeOmschrijving) // receive the DocumentTypeOmschrijving 
                 .Include(i => i.DocumentTypeOmschrijving.Select(d => d.Taal)) // and for every DocumentTypeOmschrijving return the Taal 
-                .Where(el => el.DocumentRol != (byte)documentRollen && el.DagboekRol == (byte)DagboekRollen.Boeking);
+                .Where(el => el.DocumentRol != (byte)documentRollen && el.DagboekRol == (byte)DagboekRollen.FinancieelDagboek);
         }
 
         /// <summary>
@@ -198,7 +198,7 @@ namespace Dordarel.NET.DataLayer.Dossier
             return DossierContext.DocumentType
                 .Include(i => i.DocumentTypeOmschrijving) // receive the DocumentTypeOmschrijving 
                 .Include(i => i.DocumentTypeOmschrijving.Select(d => d.Taal)) // and for every DocumentTypeOmschrijving return the Taal 
-                .Where(el => el.DocumentRol != (byte)documentRollen && el.DagboekRol == (byte)DagboekRollen.DiverseBoeking);
+                .Where(el => el.DocumentRol != (byte)documentRollen && el.DagboekRol == (byte)DagboekRollen.DiversDagboek);
         }
 
         public IQueryable<DocumentType> GetDocumentTypeNotWachtRekening(Dagboek dagboek)
@@ -216,15 +216,15 @@ namespace Dordarel.NET.DataLayer.Dossier
 
         public IQueryable<DocumentType> GetDocumentTypeNotWachtRekening(DagboekRollen dagboekRol)
         {
-            // Only DagboekRollen.Factuur selects the sales types. Every other role, including
+            // Only DagboekRollen.VerkoopDagboek selects the sales types. Every other role, including
             // Boeking and DiverseBoeking, falls through to the REK purchase types.
-            if (dagboekRol == DagboekRollen.Factuur)
+            if (dagboekRol == DagboekRollen.VerkoopDagboek)
             {
-                return GetVerkoopFactuurDocumentType_WhereNotDocumentRol(DocumentRollen_Factuur.WachtRekening);
+                return GetVerkoopFactuurDocumentType_WhereNotDocumentRol(DocumentRollen_Factuur.Wachtrekening);
             }
             else
             {
-                return GetAankoopFactuurDocumentType_WhereNotDocumentRol(DocumentRollen_Factuur.WachtRekening);
+                return GetAankoopFactuurDocumentType_WhereNotDocumentRol(DocumentRollen_Factuur.Wachtrekening);
             }
         }
 
@@ -233,26 +233,26 @@ namespace Dordarel.NET.DataLayer.Dossier
             // Yields 0 when no default type matches. If several rows are flagged IsDefault for the
             // same roles, the query has no ordering, so which id comes back is not fixed.
             return DossierContext.DocumentType
-                .Where(el => el.DocumentRol == (byte)documentRollen && el.IsDefault && el.DagboekRol == (byte)DagboekRollen.Factuur).Select(el => el.DocumentTypeId).FirstOrDefault();
+                .Where(el => el.DocumentRol == (byte)documentRollen && el.IsDefault && el.DagboekRol == (byte)DagboekRollen.VerkoopDagboek).Select(el => el.DocumentTypeId).FirstOrDefault();
         }
 
         private Task<int> GetVerkoopFactuurDocumentTypeId_WhereDefaultDocumentRolAsync(DocumentRollen_Factuur documentRollen)
         {
             // Same filter as the synchronous version; it completes with 0 when nothing matches.
             return DossierContext.DocumentType
-                .Where(el => el.DocumentRol == (byte)documentRollen && el.IsDefault && el.DagboekRol == (byte)DagboekRollen.Factuur).Select(el => el.DocumentTypeId).FirstOrDefaultAsync();
+                .Where(el => el.DocumentRol == (byte)documentRollen && el.IsDefault && el.DagboekRol == (byte)DagboekRollen.VerkoopDagboek).Select(el => el.DocumentTypeId).FirstOrDefaultAsync();
         }
 
         private int GetAankoopFactuurDocumentTypeId_WhereDefaultDocumentRol(DocumentRollen_Factuur documentRollen)
         {
             // Same rules as the sales variant but for the REK role: 0 when none matches, and no
             // fixed choice among several defaults.
-            return DossierContext.DocumentType.Where(el => el.DocumentRol == (byte)documentRollen && el.IsDefault && el.DagboekRol == (byte)DagboekRollen.REK).Select(el => el.DocumentTypeId).FirstOrDefault();
+            return DossierContext.DocumentType.Where(el => el.DocumentRol == (byte)documentRollen && el.IsDefault && el.DagboekRol == (byte)DagboekRollen.AankoopDagboek).Select(el => el.DocumentTypeId).FirstOrDefault();
         }
 
         private Task<int> GetAankoopFactuurDocumentTypeId_WhereDefaultDocumentRolAsync(DocumentRollen_Factuur documentRollen)
         {
-            return DossierContext.DocumentType.Where(el => el.DocumentRol == (byte)documentRollen && el.IsDefault && el.DagboekRol == (byte)DagboekRollen.REK).Select(el => el.DocumentTypeId).FirstOrDefaultAsync();
+            return DossierContext.DocumentType.Where(el => el.DocumentRol == (byte)documentRollen && el.IsDefault && el.DagboekRol == (byte)DagboekRollen.AankoopDagboek).Select(el => el.DocumentTypeId).FirstOrDefaultAsync();
         }
 
         private DocumentType GetVerkoopFactuurDocumentType_WhereDefaultDocumentRol(DocumentRollen_Factuur documentRollen)
@@ -262,7 +262,7 @@ namespace Dordarel.NET.DataLayer.Dossier
             return DossierContext.DocumentType
                 .Include(i => i.DocumentTypeOmschrijving) // receive the DocumentTypeOmschrijving 
                 .Include(i => i.DocumentTypeOmschrijving.Select(d => d.Taal)) // and for every DocumentTypeOmschrijving return the Taal 
-                .Where(el => el.DocumentRol == (byte)documentRollen && el.DagboekRol == (byte)DagboekRollen.Factuur && el.IsDefault).FirstOrDefault();
+                .Where(el => el.DocumentRol == (byte)documentRollen && el.DagboekRol == (byte)DagboekRollen.VerkoopDagboek && el.IsDefault).FirstOrDefault();
         }
 
         public async Task<DocumentType> GetDocumentTypeDefault_WhereDocumentRolAndDagboekRolAsync(
@@ -286,7 +286,7 @@ namespace Dordarel.NET.DataLayer.Dossier
         public Task<DocumentType> GetDocumentTypeCreditnotaDefaultAsync(byte dagboekRol)
         {
             // Same as the invoice lookup but for credit notes, also without descriptions loaded.
-            return DossierContext.DocumentType.Where(i => i.DocumentRol == (byte)DocumentRollen_Factuur.CreditNota && i.DagboekRol == dagboekRol && i.IsDefault).FirstOrDefaultAsync();
+            return DossierContext.DocumentType.Where(i => i.DocumentRol == (byte)DocumentRollen_Factuur.Creditnota && i.DagboekRol == dagboekRol && i.IsDefault).FirstOrDefaultAsync();
         }
 
         private DocumentType GetAankoopFactuurDocumentType_WhereDefaultDocumentRol(DocumentRollen_Factuur documentRollen)
@@ -294,7 +294,7 @@ namespace Dordarel.NET.DataLayer.Dossier
             return DossierContext.DocumentType
                 .Include(i => i.DocumentTypeOmschrijving) // receive the DocumentTypeOmschrijving 
                 .Include(i => i.DocumentTypeOmschrijving.Select(d => d.Taal)) // and for every DocumentTypeOmschrijving return the Taal 
-                .Where(el => el.DocumentRol == (byte)documentRollen && el.DagboekRol == (byte)DagboekRollen.REK && el.IsDefault).FirstOrDefault();
+                .Where(el => el.DocumentRol == (byte)documentRollen && el.DagboekRol == (byte)DagboekRollen.AankoopDagboek && el.IsDefault).FirstOrDefault();
         }
 
         public int GetDocumentTypeIdWachtRekening(Dagboek dagboek)
@@ -321,25 +321,25 @@ namespace Dordarel.NET.DataLayer.Dossier
         {
             // Sales journals use the Factuur role and all others use REK. The id is 0 when no
             // default suspense type is configured.
-            if (dagboekRollen == DagboekRollen.Factuur)
+            if (dagboekRollen == DagboekRollen.VerkoopDagboek)
             {
-                return GetVerkoopFactuurDocumentTypeId_WhereDefaultDocumentRol(DocumentRollen_Factuur.WachtRekening);
+                return GetVerkoopFactuurDocumentTypeId_WhereDefaultDocumentRol(DocumentRollen_Factuur.Wachtrekening);
             }
             else
             {
-                return GetAankoopFactuurDocumentTypeId_WhereDefaultDocumentRol(DocumentRollen_Factuur.WachtRekening);
+                return GetAankoopFactuurDocumentTypeId_WhereDefaultDocumentRol(DocumentRollen_Factuur.Wachtrekening);
             }
         }
 
         public Task<int> GetDocumentTypeIdWachtRekeningAsync(DagboekRollen dagboekRollen)
         {
-            if (dagboekRollen == DagboekRollen.Factuur)
+            if (dagboekRollen == DagboekRollen.VerkoopDagboek)
             {
-                return GetVerkoopFactuurDocumentTypeId_WhereDefaultDocumentRolAsync(DocumentRollen_Factuur.WachtRekening);
+                return GetVerkoopFactuurDocumentTypeId_WhereDefaultDocumentRolAsync(DocumentRollen_Factuur.Wachtrekening);
             }
             else
             {
-                return GetAankoopFactuurDocumentTypeId_WhereDefaultDocumentRolAsync(DocumentRollen_Factuur.WachtRekening);
+                return GetAankoopFactuurDocumentTypeId_WhereDefaultDocumentRolAsync(DocumentRollen_Factuur.Wachtrekening);
             }
         }
 
@@ -347,13 +347,13 @@ namespace Dordarel.NET.DataLayer.Dossier
         {
             // Compared as a byte, so the rule matches the enum overloads: only Factuur is treated
             // as sales.
-            if (dagboekRol == (byte)DagboekRollen.Factuur)
+            if (dagboekRol == (byte)DagboekRollen.VerkoopDagboek)
             {
-                return GetVerkoopFactuurDocumentType_WhereDefaultDocumentRol(DocumentRollen_Factuur.WachtRekening);
+                return GetVerkoopFactuurDocumentType_WhereDefaultDocumentRol(DocumentRollen_Factuur.Wachtrekening);
             }
             else
             {
-                return GetAankoopFactuurDocumentType_WhereDefaultDocumentRol(DocumentRollen_Factuur.WachtRekening);
+                return GetAankoopFactuurDocumentType_WhereDefaultDocumentRol(DocumentRollen_Factuur.Wachtrekening);
             }
         }
 
@@ -367,7 +367,7 @@ namespace Dordarel.NET.DataLayer.Dossier
         public DocumentType GetDocumentTypeFactuur(Dagboek dagboek)
         {
             // Returns null when the matching default invoice type is missing.
-            if (dagboek.DagboekRol == (byte)DagboekRollen.Factuur)
+            if (dagboek.DagboekRol == (byte)DagboekRollen.VerkoopDagboek)
             {
                 return GetVerkoopFactuurDocumentType_WhereDefaultDocumentRol(DocumentRollen_Factuur.Factuur);
             }
@@ -387,7 +387,7 @@ namespace Dordarel.NET.DataLayer.Dossier
         /// <returns>DocumentType</returns>
         public async Task<DocumentType> GetDocumentTypeFactuurAsync(Dagboek dagboek)
         {
-            if (dagboek.DagboekRol == (byte)DagboekRollen.Factuur)
+            if (dagboek.DagboekRol == (byte)DagboekRollen.VerkoopDagboek)
             {
                 return await GetVerkoopFactuurDocumentType_WhereDefaultDocumentRolAsync(DocumentRollen_Factuur.Factuur);
             }
@@ -400,13 +400,13 @@ namespace Dordarel.NET.DataLayer.Dossier
         public DocumentType GetDocumentTypeCreditnota(Dagboek dagboek)
         {
             // Returns null when no default credit note type exists for the branch taken.
-            if (dagboek.DagboekRol == (byte)DagboekRollen.Factuur)
+            if (dagboek.DagboekRol == (byte)DagboekRollen.VerkoopDagboek)
             {
-                return GetVerkoopFactuurDocumentType_WhereDefaultDocumentRol(DocumentRollen_Factuur.CreditNota);
+                return GetVerkoopFactuurDocumentType_WhereDefaultDocumentRol(DocumentRollen_Factuur.Creditnota);
             }
             else
             {
-                return GetAankoopFactuurDocumentType_WhereDefaultDocumentRol(DocumentRollen_Factuur.CreditNota);
+                return GetAankoopFactuurDocumentType_WhereDefaultDocumentRol(DocumentRollen_Factuur.Creditnota);
             }
         }
 
@@ -420,20 +420,20 @@ namespace Dordarel.NET.DataLayer.Dossier
         /// <returns>DocumentType</returns>
         public async Task<DocumentType> GetDocumentTypeCreditnotaAsync(Dagboek dagboek)
         {
-            if (dagboek.DagboekRol == (byte)DagboekRollen.Factuur)
+            if (dagboek.DagboekRol == (byte)DagboekRollen.VerkoopDagboek)
             {
-                return await GetVerkoopFactuurDocumentType_WhereDefaultDocumentRolAsync(DocumentRollen_Factuur.CreditNota);
+                return await GetVerkoopFactuurDocumentType_WhereDefaultDocumentRolAsync(DocumentRollen_Factuur.Creditnota);
             }
             else
             {
-                return await GetAankoopFactuurDocumentType_WhereDefaultDocumentRolAsync(DocumentRollen_Factuur.CreditNota);
+                return await GetAankoopFactuurDocumentType_WhereDefaultDocumentRolAsync(DocumentRollen_Factuur.Creditnota);
             }
         }
 
         public int GetDocumentTypeIdFactuur(DagboekRollen dagboekRol)
         {
             // The result is 0 when there is no default invoice type.
-            if (dagboekRol == DagboekRollen.Factuur)
+            if (dagboekRol == DagboekRollen.VerkoopDagboek)
             {
                 return GetVerkoopFactuurDocumentTypeId_WhereDefaultDocumentRol(DocumentRollen_Factuur.Factuur);
             }
@@ -451,13 +451,13 @@ namespace Dordarel.NET.DataLayer.Dossier
         public int GetDocumentTypeIdCreditNota(DagboekRollen dagboekRol)
         {
             // The result is 0 when there is no default credit note type for the branch.
-            if (dagboekRol == DagboekRollen.Factuur)
+            if (dagboekRol == DagboekRollen.VerkoopDagboek)
             {
-                return GetVerkoopFactuurDocumentTypeId_WhereDefaultDocumentRol(DocumentRollen_Factuur.CreditNota);
+                return GetVerkoopFactuurDocumentTypeId_WhereDefaultDocumentRol(DocumentRollen_Factuur.Creditnota);
             }
             else
             {
-                return GetAankoopFactuurDocumentTypeId_WhereDefaultDocumentRol(DocumentRollen_Factuur.CreditNota);
+                return GetAankoopFactuurDocumentTypeId_WhereDefaultDocumentRol(DocumentRollen_Factuur.Creditnota);
             }
         }
 

@@ -190,7 +190,7 @@ namespace Dordarel.NET.DataLayer.Dossier
         {
             // Any T other than VerkoopFactuur, including an unrelated Factuur subtype, falls back
             // to the Aankoop journal role.
-            var dagboekrol = typeof(T) == typeof(VerkoopFactuur) ? DagboekRollen.Verkoop : DagboekRollen.Aankoop;
+            var dagboekrol = typeof(T) == typeof(VerkoopFactuur) ? DagboekRollen.VerkoopDagboek : DagboekRollen.AankoopDagboek;
             // Resolved once before the query so the id is sent as a constant parameter rather than
             // looked up per row.
             var wachtrekening = GetDocumentTypeIdWachtRekening(dagboekrol);

@@ -82,7 +82,7 @@ namespace Dordarel.NET.DataLayer.Dossier
 		/// </summary>
 		public IQueryable<VerkoopFactuur> GetFacturatie_WhereDagboekAndBoekjaar_Desc(string dagboek, int boekjaar, int take = 0)
 		{
-			var wachtrekening = GetDocumentTypeIdWachtRekening(DagboekRollen.Facturatie);
+			var wachtrekening = GetDocumentTypeIdWachtRekening(DagboekRollen.VerkoopDagboek);
 			// A take of 0 means no limit. Take is applied after sorting, so it returns the most
 			// recent invoices. For example, take = 10 gives the last 10 by month and number.
 			if (take != 0)
@@ -101,7 +101,7 @@ namespace Dordarel.NET.DataLayer.Dossier
 		{
 			// The suspense-account id is awaited before the query is built, because the filter
 			// needs its value.
-			var wachtrekening = await GetDocumentTypeIdWachtRekeningAsync(DagboekRollen.Facturatie);
+			var wachtrekening = await GetDocumentTypeIdWachtRekeningAsync(DagboekRollen.VerkoopDagboek);
 			if (take != 0)
 			{
 				return DossierContext.GrootboekRekening.OfType<VerkoopFactuur>().IncludeBasic().Where(el => el.Dagboek1 == dagboek && el.Boekmaand.BoekjaarId == boekjaarId && el.DocumentTypeId != wachtrekening && el.Simulatie == 0 && el.HasArtikels == true).OrderByDescending(el => el.Boekmaand.Boekmaand1).ThenByDescending(el => el.Nummer).Take(take);
@@ -114,7 +114,7 @@ namespace Dordarel.NET.DataLayer.Dossier
 		/// </summary>
 		public IQueryable<VerkoopFactuur> GetFacturatie_WhereDagboek_Desc(string dagboek, int take = 0)
 		{
-			var wachtrekening = GetDocumentTypeIdWachtRekening(DagboekRollen.Facturatie);
+			var wachtrekening = GetDocumentTypeIdWachtRekening(DagboekRollen.VerkoopDagboek);
 			if (take != 0)
 			{
 				// Filters on the journal through the Dagboek navigation (Dagboek.Dagboek1), not
@@ -130,7 +130,7 @@ namespace Dordarel.NET.DataLayer.Dossier
 		/// </summary>
 		public async Task<IQueryable<VerkoopFactuur>> GetFacturatie_WhereDagboek_DescAsync(string dagboek, int take = 0)
 		{
-			var wachtrekening = await GetDocumentTypeIdWachtRekeningAsync(DagboekRollen.Facturatie);
+			var wachtrekening = await GetDocumentTypeIdWachtRekeningAsync(DagboekRollen.VerkoopDagboek);
 			if (take != 0)
 			{
 				return DossierContext.GrootboekRekening.OfType<VerkoopFactuur>().IncludeBasic().Where(el => el.Dagboek.Dagboek1 == dagboek && el.DocumentTypeId != wachtrekening && el.Simulatie == 0 && el.HasArtikels == true).OrderByDescending(el => el.Boekmaand.Boekmaand1).ThenByDescending(el => el.Nummer).Take(take);

@@ -72,16 +72,16 @@ namespace Dordarel.NET.DataLayer.Dossier
         public IQueryable<T> GetFactuur_WhereFirmaANT<T>(int firmaId, int take)
            where T : Factuur
         {
-            DagboekRollen dagboekRol = DagboekRollen.Verkoopfactuur;
+            DagboekRollen dagboekRol = DagboekRollen.VerkoopDagboek;
             // Any Factuur subtype other than VerkoopFactuur is treated as a purchase invoice when
             // choosing the document type to leave out.
             if (typeof(T) == typeof(VerkoopFactuur))
             {
-                dagboekRol = DagboekRollen.Verkoopfactuur;
+                dagboekRol = DagboekRollen.VerkoopDagboek;
             }
             else
             {
-                dagboekRol = DagboekRollen.Inkoopfactuur;
+                dagboekRol = DagboekRollen.AankoopDagboek;
             }
             // Only documents of this type are left out, so records waiting on the suspense
             // document type never appear among the most recent invoices.

@@ -49,7 +49,7 @@ public partial class CommonRepository {
     /// </summary>
     public IQueryable<Dagboek> GetDagboek_Banken() {
 
-        byte dagboekRol = (byte)DagboekRollen.Banken;
+        byte dagboekRol = (byte)DagboekRollen.FinancieelDagboek;
 
         return DossierContext.Dagboek
             .Include(i => i.Rekening)
@@ -125,7 +125,7 @@ public partial class CommonRepository {
     /// </summary>
     public Dagboek GetDagboek_Wachtrekeningen(DagboekRollen dagboekRollen) {
 
-        if (dagboekRollen == DagboekRollen.Klanten) {
+        if (dagboekRollen == DagboekRollen.VerkoopDagboek) {
 
             return DossierContext.Dagboek
                 .Where(el => el.Dagboek1 == "WACHTK          ")
@@ -138,7 +138,7 @@ public partial class CommonRepository {
     }
     public Task<Dagboek> GetDagboek_WachtrekeningenAsync(DagboekRollen dagboekRollen) {
 
-        if (dagboekRollen == DagboekRollen.Klanten) {
+        if (dagboekRollen == DagboekRollen.VerkoopDagboek) {
 
             return DossierContext.Dagboek
                 .Where(el => el.Dagboek1 == "WACHTK          ")
@@ -157,7 +157,7 @@ public partial class CommonRepository {
     /// </summary>
     public Dagboek GetDagboek_SaldiFirma(DagboekRollen dagboekRollen) {
 
-        if (dagboekRollen == DagboekRollen.Klanten) {
+        if (dagboekRollen == DagboekRollen.VerkoopDagboek) {
 
             return DossierContext.Dagboek
                 .Where(el => el.Dagboek1 == "SALDIK          ")

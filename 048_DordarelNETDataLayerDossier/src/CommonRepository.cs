@@ -336,7 +336,7 @@ namespace Dordarel.NET.DataLayer.Dossier
         /// </summary>
         public IQueryable<AankoopFactuur> GetAankoopFactuur_OpenstaandeAll()
         {
-            int wachtrekening = GetDocumentTypeIdWachtRekening(DagboekRollen.Inkoop);
+            int wachtrekening = GetDocumentTypeIdWachtRekening(DagboekRollen.AankoopDagboek);
 
             return DossierContext.GrootboekRekening.OfType<AankoopFactuur>()
                 .Include(i => i.Dagboek)
@@ -354,7 +354,7 @@ namespace Dordarel.NET.DataLayer.Dossier
         /// </summary>
         public IQueryable<AankoopFactuur> GetAankoopFactuur_OpenstaandeAll_NonDetailed()
         {
-            int wachtrekening = GetDocumentTypeIdWachtRekening(DagboekRollen.Inkoop);
+            int wachtrekening = GetDocumentTypeIdWachtRekening(DagboekRollen.AankoopDagboek);
 
             return DossierContext.GrootboekRekening.OfType<AankoopFactuur>()
                  .Where(el => el.DocumentTypeId != wachtrekening && el.Openstaand == true && el.Simulatie == 0);

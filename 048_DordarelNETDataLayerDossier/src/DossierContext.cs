@@ -348,13 +348,13 @@ namespace Dordarel.NET.DataLayer.Dossier
 
                     // A payment reference is built only for journals with the invoice role, and
                     // after the number is set, because the reference includes that number.
-                    if (((GrootboekRekening)poco).Dagboek?.DagboekRol == (byte)DagboekRollen.Factuur)
+                    if (((GrootboekRekening)poco).Dagboek?.DagboekRol == (byte)DagboekRollen.VerkoopDagboek)
                     {
                         GenerateISO11649((Factuur)poco);
                     }
                     break;
                 case EntryStatus.Modified:
-                    if (((GrootboekRekening)poco).Dagboek?.DagboekRol == (byte)DagboekRollen.Factuur)
+                    if (((GrootboekRekening)poco).Dagboek?.DagboekRol == (byte)DagboekRollen.VerkoopDagboek)
                     {
                         GenerateISO11649((Factuur)poco);
                     }
@@ -423,7 +423,7 @@ namespace Dordarel.NET.DataLayer.Dossier
                 case EntryStatus.Added:
                     try
                     {
-                        DocumentType documentType = GetDocumentTypeBeginsaldo_of_balans(DagboekRollen.DiverseBoekingen);
+                        DocumentType documentType = GetDocumentTypeBeginsaldo_of_balans(DagboekRollen.DiversDagboek);
                         if (poco.DocumentType == documentType)
                             ((GrootboekRekening)poco).Nummer = 0;
                         else
@@ -610,31 +610,31 @@ namespace Dordarel.NET.DataLayer.Dossier
         /// </summary>
         public DocumentType GetDocumentTypeBeginsaldo_of_balans(DagboekRollen dagboekRol)
         {
-            if (dagboekRol == DagboekRollen.Beginsaldo)
+            if (dagboekRol == DagboekRollen.FinancieelDagboek)
             {
-                return GetFinancieleBoekingDocumentType_WhereDefaultDocumentRol(DocumentRollen_Boeking.Beginsaldo);
+                return GetFinancieleBoekingDocumentType_WhereDefaultDocumentRol(DocumentRollen_Boeking.Beginsaldo_of_balans);
             }
             else
             {
-                return GetDiverseBoekingDocumentType_WhereDefaultDocumentRol(DocumentRollen_Boeking.Beginsaldo);
+                return GetDiverseBoekingDocumentType_WhereDefaultDocumentRol(DocumentRollen_Boeking.Beginsaldo_of_balans);
             }
         }
 
         public Task<DocumentType> GetDocumentTypeBeginsaldo_of_balansAsync(DagboekRollen dagboekRol)
         {
-            if (dagboekRol == DagboekRollen.Beginsaldo)
+            if (dagboekRol == DagboekRollen.FinancieelDagboek)
             {
-                return GetFinancieleBoekingDocumentType_WhereDefaultDocumentRolAsync(DocumentRollen_Boeking.Beginsaldo);
+                return GetFinancieleBoekingDocumentType_WhereDefaultDocumentRolAsync(DocumentRollen_Boeking.Beginsaldo_of_balans);
             }
             else
             {
-                return GetDiverseBoekingDocumentType_WhereDefaultDocumentRolAsync(DocumentRollen_Boeking.Beginsaldo);
+                return GetDiverseBoekingDocumentType_WhereDefaultDocumentRolAsync(DocumentRollen_Boeking.Beginsaldo_of_balans);
             }
         }
 
         public DocumentType GetDocumentTypeBoeking(DagboekRollen dagboekRol)
         {
-            if (dagboekRol == DagboekRollen.Beginsaldo)
+            if (dagboekRol == DagboekRollen.FinancieelDagboek)
             {
                 return GetFinancieleBoekingDocumentType_WhereDefaultDocumentRol(DocumentRollen_Boeking.Boeking);
             }
@@ -650,7 +650,7 @@ namespace Dordarel.NET.DataLayer.Dossier
                     .Include(i => i.DocumentTypeOmschrijving)
                     .Include(i => i.DocumentTypeOmschrijving.Select(d => d.Taal))
                     .Where(el => el.DocumentRol == (byte)documentRollen
-                            && el.DagboekRol == (byte)DagboekRollen.Beginsaldo
+                            && el.DagboekRol == (byte)DagboekRollen.FinancieelDagboek
                             && el.IsDefault
                             )
                     .FirstOrDefault();
@@ -661,7 +661,7 @@ namespace Dordarel.NET.DataLayer.Dossier
                         .Include(i => i.DocumentTypeOmschrijving)
                         .Include(i => i.DocumentTypeOmschrijving.Select(d => d.Taal))
                         .Where(el => el.DocumentRol == (byte)documentRollen
-                                && el.DagboekRol == (byte)DagboekRollen.Beginsaldo
+                                && el.DagboekRol == (byte)DagboekRollen.FinancieelDagboek
                                 && el.IsDefault
                                 )
                         .FirstOrDefaultAsync();
@@ -673,7 +673,7 @@ namespace Dordarel.NET.DataLayer.Dossier
                     .Include(i => i.DocumentTypeOmschrijving)
                     .Include(i => i.DocumentTypeOmschrijving.Select(d => d.Taal))
                     .Where(el => el.DocumentRol == (byte)documentRollen
-                            && el.DagboekRol == (byte)DagboekRollen.DiverseBoekingen
+                            && el.DagboekRol == (byte)DagboekRollen.DiversDagboek
                             && el.IsDefault
                             )
                     .FirstOrDefault();
@@ -684,7 +684,7 @@ namespace Dordarel.NET.DataLayer.Dossier
                     .Include(i => i.DocumentTypeOmschrijving)
                     .Include(i => i.DocumentTypeOmschrijving.Select(d => d.Taal))
                     .Where(el => el.DocumentRol == (byte)documentRollen
-                            && el.DagboekRol == (byte)DagboekRollen.DiverseBoekingen
+                            && el.DagboekRol == (byte)DagboekRollen.DiversDagboek
                             && el.IsDefault
                             )
                     .FirstOrDefaultAsync();

@@ -23,7 +23,7 @@ namespace Dordarel.NET.DataLayer.Dossier
             // value persists beyond this letter run.
             GetInstelling().Administratiekosten = param.Administratiekosten;
             this.DossierContext.SaveChanges();
-            var dagboekWachtrekeningenKlanten = GetDagboek_Wachtrekeningen(DagboekRollen.dagboekklanten).Dagboek1;
+            var dagboekWachtrekeningenKlanten = GetDagboek_Wachtrekeningen(DagboekRollen.VerkoopDagboek).Dagboek1;
 
             var q = GetFirma_NAW_telefoon<Klant>(param);
 

@@ -251,12 +251,33 @@ namespace DevExpress.XtraEditors
             foreach (var b in Properties.Buttons)
             {
                 if (!b.Visible) continue;
-                var btn = new Button { Text = b.GlyphText(), Image = b.ImageOptions.Image, Enabled = b.Enabled, Width = b.Width > 0 ? b.Width : 22, Dock = DockStyle.Right, Margin = Padding.Empty, Height = Height, TabStop = false, FlatStyle = FlatStyle.Flat, Tag = b };
+                var glyph = b.GlyphText();
+                bool own = string.IsNullOrEmpty(b.Caption);
+                var btn = new Button { Text = own ? "" : glyph, Image = b.ImageOptions.Image ?? (!own ? null : glyph == "v" ? Arrow() : GlyphImage(glyph)), Enabled = b.Enabled, Width = b.Width > 0 ? b.Width : 22, Margin = Padding.Empty, Padding = Padding.Empty, Height = Math.Max(Height, 20), TabStop = false, Tag = b };
                 btn.Click += (s, e) => PerformClick(b);
                 buttonPanel.Controls.Add(btn);
             }
         }
         protected override void OnHandleCreated(EventArgs e) { base.OnHandleCreated(e); OnPropertiesChanged(); }
+        private static readonly Dictionary<string, Image> glyphs = new Dictionary<string, Image>();
+        private static Image GlyphImage(string text)
+        {
+            if (string.IsNullOrEmpty(text)) return null;
+            if (glyphs.TryGetValue(text, out var img)) return img;
+            var bmp = new Bitmap(16, 14);
+            using (var g = Graphics.FromImage(bmp))
+            using (var f = new Font(FontFamily.GenericSansSerif, 7f, FontStyle.Bold))
+                g.DrawString(text, f, Brushes.Black, new RectangleF(0, 0, 16, 14), new StringFormat { Alignment = StringAlignment.Center, LineAlignment = StringAlignment.Center });
+            return glyphs[text] = bmp;
+        }
+        private static Image arrow;
+        private static Image Arrow()
+        {
+            if (arrow != null) return arrow;
+            var bmp = new Bitmap(9, 5);
+            using (var g = Graphics.FromImage(bmp)) g.FillPolygon(Brushes.Black, new[] { new Point(0, 0), new Point(8, 0), new Point(4, 4) });
+            return arrow = bmp;
+        }
         public void PerformClick(EditorButton button)
         {
             var e = new ButtonPressedEventArgs(button);

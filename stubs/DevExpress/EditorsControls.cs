@@ -53,15 +53,15 @@ namespace DevExpress.XtraEditors.Controls
             if (!string.IsNullOrEmpty(Caption)) return Caption;
             switch (Kind)
             {
-                case ButtonPredefines.Combo: case ButtonPredefines.DropDown: case ButtonPredefines.Down: return "▼";
-                case ButtonPredefines.Up: case ButtonPredefines.SpinUp: return "▲";
+                case ButtonPredefines.Combo: case ButtonPredefines.DropDown: case ButtonPredefines.Down: return "v";
+                case ButtonPredefines.Up: case ButtonPredefines.SpinUp: return "^";
                 case ButtonPredefines.Plus: return "+";
                 case ButtonPredefines.Minus: return "-";
-                case ButtonPredefines.Delete: case ButtonPredefines.Close: case ButtonPredefines.Clear: return "×";
+                case ButtonPredefines.Delete: case ButtonPredefines.Close: case ButtonPredefines.Clear: return "x";
                 case ButtonPredefines.OK: return "OK";
                 case ButtonPredefines.Search: return "?";
-                case ButtonPredefines.Glyph: return ImageOptions.Image == null ? "…" : "";
-                default: return "…";
+                case ButtonPredefines.Glyph: return ImageOptions.Image == null ? "..." : "";
+                default: return "...";
             }
         }
     }

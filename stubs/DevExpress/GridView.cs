@@ -178,7 +178,7 @@ namespace DevExpress.XtraGrid.Views.Grid
             g.Columns.Clear();
             foreach (var c in cols)
             {
-                DataGridViewColumn dc = c.ColumnEdit is RepositoryItemCheckEdit ? new DataGridViewCheckBoxColumn() : (DataGridViewColumn)new DataGridViewTextBoxColumn();
+                DataGridViewColumn dc = IsCheckColumn(c) ? new DataGridViewCheckBoxColumn() : (DataGridViewColumn)new DataGridViewTextBoxColumn();
                 dc.HeaderText = c.GetCaption();
                 dc.Name = c.Name ?? c.FieldName;
                 dc.Width = Math.Max(c.MinWidth, c.Width);
@@ -202,6 +202,7 @@ namespace DevExpress.XtraGrid.Views.Grid
             g.Invalidate();
         }
 
+        private bool IsCheckColumn(GridColumn c) => c.ColumnEdit is RepositoryItemCheckEdit || (c.ColumnEdit == null && (FieldType(c) == typeof(bool) || FieldType(c) == typeof(bool?)));
         private GridColumn ColumnAt(int index) { var g = GridControl?.Grid; return g != null && index >= 0 && index < g.Columns.Count ? g.Columns[index].Tag as GridColumn : null; }
 
         private void Grid_CellValueNeeded(object sender, DataGridViewCellValueEventArgs e)
@@ -209,6 +210,7 @@ namespace DevExpress.XtraGrid.Views.Grid
             var c = ColumnAt(e.ColumnIndex);
             object v = GetRowCellValue(e.RowIndex, c);
             if (c?.ColumnEdit is RepositoryItemCheckEdit ce) v = RepositoryItemLookUpEditBase.KeyEquals(ce.ValueChecked, v);
+            else if (c != null && IsCheckColumn(c)) v = v is bool b && b;
             e.Value = v;
         }
         private void Grid_CellValuePushed(object sender, DataGridViewCellValueEventArgs e)
@@ -226,7 +228,7 @@ namespace DevExpress.XtraGrid.Views.Grid
         private void Grid_CellFormatting(object sender, DataGridViewCellFormattingEventArgs e)
         {
             var c = ColumnAt(e.ColumnIndex);
-            if (c == null || c.ColumnEdit is RepositoryItemCheckEdit) return;
+            if (c == null || IsCheckColumn(c)) return;
             e.Value = GetRowCellDisplayText(e.RowIndex, c);
             e.FormattingApplied = true;
             foreach (var f in FormatConditions)

@@ -157,6 +157,7 @@ namespace DevExpress.XtraGrid.Views.Base
             list = ds as IList ?? (ds is IEnumerable e ? e.Cast<object>().ToList() : null);
             if (list is IBindingList bl) bl.ListChanged += OnListChanged;
             if (OptionsBehavior.AutoPopulateColumns && Columns.Count == 0 && list != null) PopulateColumnsCore();
+            LayoutChanged();
             RefreshData();
             DataSourceChangedInternal?.Invoke(this, EventArgs.Empty);
         }
@@ -168,6 +169,7 @@ namespace DevExpress.XtraGrid.Views.Base
             RefreshData();
         }
 
+        internal Type FieldType(GridColumn c) => string.IsNullOrEmpty(c.FieldName) ? null : Props().Find(c.FieldName, true)?.PropertyType;
         private PropertyDescriptorCollection Props()
         {
             if (list is ITypedList tl) return tl.GetItemProperties(null);

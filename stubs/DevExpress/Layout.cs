@@ -269,6 +269,13 @@ namespace DevExpress.XtraLayout
             Invalidate();
         }
 
+        private static Point ContentOffset(LayoutGroup g, int minTop)
+        {
+            if (g.Items.Count == 0 || g.Size.IsEmpty) return new Point(0, minTop);
+            int w = g.Items.Max(i => i.Location.X + i.Size.Width), h = g.Items.Max(i => i.Location.Y + i.Size.Height);
+            int dx = Math.Max(0, (g.Size.Width - w) / 2);
+            return new Point(dx, Math.Max(minTop, g.Size.Height - h - dx));
+        }
         private Rectangle Scale(Rectangle r, float sx, float sy) => new Rectangle((int)(r.X * sx), (int)(r.Y * sy), (int)(r.Width * sx), (int)(r.Height * sy));
 
         private void Place(BaseLayoutItem item, Point origin, bool visible, HashSet<Control> shown, float sx, float sy)
@@ -280,7 +287,7 @@ namespace DevExpress.XtraLayout
             if (item is LayoutGroup g)
             {
                 var inner = new Point(local.X, local.Y);
-                if (g.GroupBordersVisible && g != root) inner.Offset(6, g.TextVisible ? 22 : 6);
+                inner.Offset(ContentOffset(g, g.GroupBordersVisible && g != root && g.TextVisible ? 22 : 0));
                 foreach (var c in g.Items) Place(c, inner, visible, shown, sx, sy);
                 return;
             }
@@ -305,8 +312,10 @@ namespace DevExpress.XtraLayout
                 for (int i = 0; i < t.TabPages.Count; i++)
                 {
                     var p = t.TabPages[i];
-                    var pageOrigin = new Point(local.X + 4, local.Y + 26);
-                    foreach (var c in p.Items) Place(c, new Point(pageOrigin.X - (p.Location.X - local.X > 0 ? 0 : 0), pageOrigin.Y), visible && i == t.SelectedTabPageIndex, shown, sx, sy);
+                    int dx = Math.Max(0, (t.Size.Width - p.Size.Width) / 2), dy = Math.Max(24, t.Size.Height - p.Size.Height - dx);
+                    var pageOrigin = new Point(local.X + dx, local.Y + dy);
+                    pageOrigin.Offset(ContentOffset(p, 0));
+                    foreach (var c in p.Items) Place(c, pageOrigin, visible && i == t.SelectedTabPageIndex, shown, sx, sy);
                 }
                 return;
             }
@@ -386,7 +395,7 @@ namespace DevExpress.XtraLayout
                 r.Inflate(-2, -2);
                 gr.DrawRectangle(SystemPens.ControlDark, r);
                 if (g.TextVisible) TextRenderer.DrawText(gr, g.Text, Font, new Rectangle(r.X + 4, r.Y + 2, r.Width - 8, 18), ForeColor, TextFormatFlags.VerticalCenter);
-                inner.Offset(6, g.TextVisible ? 22 : 6);
+                inner.Offset(ContentOffset(g, g.TextVisible ? 22 : 0));
             }
             foreach (var c in g.Items.OfType<LayoutGroup>()) PaintGroups(gr, c, inner, sx, sy);
         }

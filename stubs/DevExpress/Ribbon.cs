@@ -288,7 +288,7 @@ namespace DevExpress.XtraBars.Ribbon
                 foreach (var p in VisiblePages())
                 {
                     var tab = new TabPage(p.Text) { Tag = p };
-                    var flow = new FlowLayoutPanel { Dock = DockStyle.Fill, WrapContents = false, AutoScroll = true };
+                    var flow = new FlowLayoutPanel { Dock = DockStyle.Fill, WrapContents = false };
                     foreach (var g in p.Groups)
                     {
                         if (!g.Visible) continue;

@@ -184,7 +184,7 @@ namespace Dordarel.NET.Start.Plugin.Firma {
 		}
 
 		private void ActualiseerBTWcode(bool refresh = false) {
-			this.bTWcodeBindingSource.DataSource = ec.GetDynamic(dc => dc.GetBTWcode_WhereDagboekRol(DagboekRollen.Verkoopdagboek), refresh);
+			this.bTWcodeBindingSource.DataSource = ec.GetDynamic(dc => dc.GetBTWcode_WhereDagboekRol(DagboekRollen.VerkoopDagboek), refresh);
 		}
 
 		private void ActualiseerTaal(bool refresh = false) {

@@ -262,7 +262,7 @@ namespace Dordarel.NET.Start.Plugin.Firma
                 firma.FinancieleKortingPercent = null;
                 layoutControlItem19.Visibility = LayoutVisibility.Never;
             }
-            else if (kortingType == FinancieleKortingTypeRol.None)
+            else if (kortingType == FinancieleKortingTypeRol.Geen)
             {
                 // The None type clears the percent the same way as an empty selection, so a hidden
                 // field never keeps a stale percent.

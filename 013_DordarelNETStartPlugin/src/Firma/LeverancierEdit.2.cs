@@ -33,7 +33,7 @@ namespace Dordarel.NET.Start.Plugin.Firma
         {
             // Only VAT codes for the purchase-invoice journal role are offered, since a supplier's
             // default VAT code is used on purchases.
-            bTWcodeBindingSource.DataSource = ec.GetDynamic<BTWcode>((dc) => dc.GetBTWcode_WhereDagboekRol(Common.DagboekRollen.DAGBOEKROL_AankoopFactuur), refresh);
+            bTWcodeBindingSource.DataSource = ec.GetDynamic<BTWcode>((dc) => dc.GetBTWcode_WhereDagboekRol(Common.DagboekRollen.AankoopDagboek), refresh);
         }
 
         private void ActualiseerTaal(bool refresh = false)

@@ -77,7 +77,7 @@ namespace Dordarel.NET.Boekhouding.Plugin.Template
         {
             // A new helper is built on every call, so the row helper always tracks the last row
             // passed in; ValidateField uses whichever was set last.
-            detailEditHelper = new FirmaRekeningenEditHelper(editObject, FirmaRollen.Debiteur);
+            detailEditHelper = new FirmaRekeningenEditHelper(editObject, FirmaRollen.Klant);
             await detailEditHelper.InitializeEditObjectAsync(detail);
         }
 

@@ -79,13 +79,13 @@ namespace Dordarel.NET.BusinessServices.EditHelper.Derived
             BTWcodeVoetenOverviewVM bcv = null;
 
             if (artikel.BTWcodeId != null)
-                bcv = await ViewModelStore.GetActiveBTWcodeVoetenAsync(DagboekRollen.Verkoopboek, artikel.BTWcodeId.Value, DateTime.Now);
+                bcv = await ViewModelStore.GetActiveBTWcodeVoetenAsync(DagboekRollen.VerkoopDagboek, artikel.BTWcodeId.Value, DateTime.Now);
             else
             {
                 //pak het instelling standaard btw-code verkoop
                 var x = await ViewModelStore.GetInstellingAsync();
                 if (x.BTWcodeIdVerkoop != null)
-                    bcv = await ViewModelStore.GetActiveBTWcodeVoetenAsync(DagboekRollen.Verkoopboek, x.BTWcodeIdVerkoop.Value, DateTime.Now);
+                    bcv = await ViewModelStore.GetActiveBTWcodeVoetenAsync(DagboekRollen.VerkoopDagboek, x.BTWcodeIdVerkoop.Value, DateTime.Now);
             }
 
             if (bcv != null)

@@ -29,7 +29,7 @@ namespace Dordarel.NET.BusinessServices.EditHelper.Derived
 
             // A new journal defaults to the financial accounts role, numbered and not the default
             // journal.
-            editObject.DagboekRol = (byte)DagboekRollen.FinancieleRekeningen;
+            editObject.DagboekRol = (byte)DagboekRollen.FinancieelDagboek;
             editObject.IsDefault = false;
             editObject.Genummerd = true;
             editObject.Omschrijving = string.Empty;
@@ -69,7 +69,7 @@ namespace Dordarel.NET.BusinessServices.EditHelper.Derived
 
             DagboekRollen dagboekRol = (DagboekRollen)instance.DagboekRol;
             // Journals with role Overige need no account check and skip the base validation too.
-            if (dagboekRol == DagboekRollen.Overige)
+            if (dagboekRol == DagboekRollen.DiversDagboek)
             {
                 //Controle 'Rekening' niet nodig, ok
                 return null;
@@ -83,13 +83,13 @@ namespace Dordarel.NET.BusinessServices.EditHelper.Derived
             {
                 switch (dagboekRol)
                 {
-                    case DagboekRollen.Klanten:
+                    case DagboekRollen.VerkoopDagboek:
                         if (!rekening.Nummer.StartsWith(RekeningDefinition.Klanten))
                         {
                             return $"Rekening moet beginnen met {RekeningDefinition.Klanten}".ToCritialError(0);
                         }
                         break;
-                    case DagboekRollen.Leveranciers:
+                    case DagboekRollen.AankoopDagboek:
                         if (!rekening.Nummer.StartsWith(RekeningDefinition.Leveranciers))
                         {
                             return $"Rekening moet beginnen met {RekeningDefinition.Leveranciers}".ToCritialError(0);
@@ -97,7 +97,7 @@ namespace Dordarel.NET.BusinessServices.EditHelper.Derived
                         break;
                     // A financial journal's account must start with one of the five allowed
                     // prefixes; Nummer null makes StartsWith throw.
-                    case DagboekRollen.FinancieleRekeningen:
+                    case DagboekRollen.FinancieelDagboek:
                         if (!rekening.Nummer.StartsWith(RekeningDefinition.FinancieleRekeningen0) &&
                             !rekening.Nummer.StartsWith(RekeningDefinition.FinancieleRekeningen1) &&
                             !rekening.Nummer.StartsWith(RekeningDefinition.FinancieleRekeningen2) &&

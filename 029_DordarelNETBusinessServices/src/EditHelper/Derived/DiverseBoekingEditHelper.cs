@@ -23,7 +23,7 @@ namespace Dordarel.NET.BusinessServices.EditHelper.Derived
         /// Journal role stamped on every line this helper creates, whatever role the chosen journal
         /// has.
         /// </summary>
-        public static Byte dagboekRol = (byte)DagboekRollen.Memo;
+        public static Byte dagboekRol = (byte)DagboekRollen.DiversDagboek;
 
         public DagboekOverviewVM Dagboek { get; private set; }
         public BoekjaarOverviewVM Boekjaar { get; private set; }
@@ -71,7 +71,7 @@ namespace Dordarel.NET.BusinessServices.EditHelper.Derived
 
             // When no default document type exists for this journal role, DocumentTypeId keeps the
             // value the base defaults gave it.
-            DocumentTypeVM documentType = await ViewModelStore.GetDocumentTypeDefault(DocumentRollen_Boeking.Memoboeking, (DagboekRollen)this.Dagboek.DagboekRol);
+            DocumentTypeVM documentType = await ViewModelStore.GetDocumentTypeDefault(DocumentRollen_Boeking.Boeking, (DagboekRollen)this.Dagboek.DagboekRol);
             if (documentType != null)
             {
                 instance.DocumentTypeId = documentType.DocumentTypeId;
@@ -157,7 +157,7 @@ namespace Dordarel.NET.BusinessServices.EditHelper.Derived
                 // Purchase balances are negated so that the offset reverses the invoice direction.
                 // For example, a purchase saldo of 250 gives a line of -250, and a sales saldo of
                 // 250 stays 250.
-                if (item.DagboekRol == (byte)DagboekRollen.Inkoop)
+                if (item.DagboekRol == (byte)DagboekRollen.AankoopDagboek)
                 {
                     bedrag = -bedrag;
                 }

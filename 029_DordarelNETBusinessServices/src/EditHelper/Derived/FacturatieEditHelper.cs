@@ -64,13 +64,13 @@ namespace Dordarel.NET.BusinessServices.EditHelper.Derived
 
             // An invoice journal defaults to the invoice document type. Every other journal role
             // uses the crediting document type of self-billing.
-            if (Dagboek.DagboekRol == (decimal)DagboekRollen.Factuur)
+            if (Dagboek.DagboekRol == (decimal)DagboekRollen.VerkoopDagboek)
             {
                 documentTypeItem = await ViewModelStore.GetDocumentTypeDefault(DocumentRollen_Factuur.Factuur, (DagboekRollen)Dagboek.DagboekRol);
             }
             else
             {
-                documentTypeItem = await ViewModelStore.GetDocumentTypeDefault(DocumentRollen_SelfBilling.Crediting, (DagboekRollen)Dagboek.DagboekRol);
+                documentTypeItem = await ViewModelStore.GetDocumentTypeDefault(DocumentRollen_SelfBilling.SelfBillingCreditnota, (DagboekRollen)Dagboek.DagboekRol);
             }
 
             if (documentTypeItem != null)

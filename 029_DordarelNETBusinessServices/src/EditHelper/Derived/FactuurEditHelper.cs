@@ -51,7 +51,7 @@ namespace Dordarel.NET.BusinessServices.EditHelper.Derived
             Dagboek = dagboek;
             // Only a Verkoop journal counts as sales; every other journal role is handled as
             // purchases.
-            IsSales = (DagboekRollen)(int)dagboek.DagboekRol == DagboekRollen.Verkoop;
+            IsSales = (DagboekRollen)(int)dagboek.DagboekRol == DagboekRollen.VerkoopDagboek;
             Instelling = ViewModelStore.GetInstelling();
         }
 
@@ -74,7 +74,7 @@ namespace Dordarel.NET.BusinessServices.EditHelper.Derived
             factuur.Dagboek1 = Dagboek.Dagboek1;
             factuur.DagboekRol = Dagboek.DagboekRol;
 
-            var documentType = await ViewModelStore.GetDocumentTypeDefault(DocumentRollen_Factuur.FactuurBoek, (DagboekRollen)(int)Dagboek.DagboekRol);
+            var documentType = await ViewModelStore.GetDocumentTypeDefault(DocumentRollen_Factuur.Factuur, (DagboekRollen)(int)Dagboek.DagboekRol);
             if (documentType != null)
             {
                 factuur.DocumentTypeId = documentType.DocumentTypeId;
@@ -586,7 +586,7 @@ namespace Dordarel.NET.BusinessServices.EditHelper.Derived
             // The argument is a whole percentage and is stored as a fraction, for example 2
             // becomes 0.02. Zero switches the discount type to Geen, any other value to Achteraf.
             factuur.FinancieleKortingPercent = kortingKontant / 100;
-            factuur.FinancieleKortingType1 = kortingKontant != 0 ? FinancieleKortingTypeRol.Achteraf : FinancieleKortingTypeRol.Geen;
+            factuur.FinancieleKortingType1 = kortingKontant != 0 ? FinancieleKortingTypeRol.KortingKontant : FinancieleKortingTypeRol.Geen;
         }
 
         public async Task SetInfo(string info)

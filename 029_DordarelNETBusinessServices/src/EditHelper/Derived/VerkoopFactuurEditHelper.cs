@@ -178,7 +178,7 @@ namespace Dordarel.NET.BusinessServices.EditHelper.Derived
 			// The input is a whole percentage stored as a fraction, for example 2 becomes 0.02.
 			factuur.FinancieleKortingPercent = (kortingKontant / 100);
 			// Zero clears the discount type, and any other value sets it to percentage.
-			factuur.FinancieleKortingType1 = kortingKontant != 0 ? FinancieleKortingTypeRol.Percentage : FinancieleKortingTypeRol.Geen;
+			factuur.FinancieleKortingType1 = kortingKontant != 0 ? FinancieleKortingTypeRol.KortingKontant : FinancieleKortingTypeRol.Geen;
 		}
 
 		public async Task SetInfo(string info)
