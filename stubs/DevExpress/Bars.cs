@@ -11,7 +11,6 @@ namespace DevExpress.XtraBars
     public enum BarMenuMerge { Add, MergeItems, Replace, Remove, Insert }
     public enum BarDockStyle { None, Left, Top, Right, Bottom, Standalone }
     public enum BarLinkUserDefines { None, Caption, PaintStyle, Width }
-    public enum MdiMergeStyle { Always, OnlyWhenMaximized, Never }
 
     public class BarShortcut
     {
@@ -83,7 +82,7 @@ namespace DevExpress.XtraBars
         public Ribbon.RibbonItemStyles RibbonStyle { get; set; }
         public BarMenuMerge MergeType { get; set; }
         public int MergeOrder { get; set; }
-        public string CategoryGuid { get; set; }
+        public Guid CategoryGuid { get; set; }
         public string AccessibleName { get; set; }
         public string KeyTip { get; set; }
         public int Width { get; set; }

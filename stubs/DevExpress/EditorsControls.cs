@@ -69,11 +69,12 @@ namespace DevExpress.XtraEditors.Controls
     public class EditorButtonCollection : System.Collections.ObjectModel.Collection<EditorButton>
     {
         public event EventHandler CollectionChanged;
-        public void AddRange(EditorButton[] buttons) { foreach (var b in buttons) Add(b); }
+        internal bool HasDefaults;
+        public void AddRange(EditorButton[] buttons) { if (HasDefaults) Clear(); foreach (var b in buttons) Add(b); }
         public EditorButton this[string caption] => this.FirstOrDefault(b => b.Caption == caption);
         protected override void InsertItem(int index, EditorButton item) { base.InsertItem(index, item); Renumber(); }
         protected override void RemoveItem(int index) { base.RemoveItem(index); Renumber(); }
-        protected override void ClearItems() { base.ClearItems(); Renumber(); }
+        protected override void ClearItems() { HasDefaults = false; base.ClearItems(); Renumber(); }
         protected override void SetItem(int index, EditorButton item) { base.SetItem(index, item); Renumber(); }
         private void Renumber() { for (int i = 0; i < Count; i++) this[i].Index = i; CollectionChanged?.Invoke(this, EventArgs.Empty); }
     }

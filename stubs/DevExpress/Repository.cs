@@ -199,7 +199,7 @@ namespace DevExpress.XtraEditors.Repository
     public class RepositoryItemButtonEdit : RepositoryItemTextEdit
     {
         public override string EditorTypeName => "ButtonEdit";
-        public RepositoryItemButtonEdit() { Buttons.CollectionChanged += (s, e) => Changed(); Buttons.Add(new EditorButton()); }
+        public RepositoryItemButtonEdit() { Buttons.CollectionChanged += (s, e) => Changed(); Buttons.Add(new EditorButton()); Buttons.HasDefaults = true; }
         public EditorButtonCollection Buttons { get; } = new EditorButtonCollection();
         public TextEditStyles TextEditStyle { get; set; }
         public int ActionButtonIndex { get; set; }
@@ -218,7 +218,7 @@ namespace DevExpress.XtraEditors.Repository
 
     public class RepositoryItemPopupBase : RepositoryItemButtonEdit
     {
-        public RepositoryItemPopupBase() { Buttons.Clear(); Buttons.Add(new EditorButton(ButtonPredefines.Combo)); }
+        public RepositoryItemPopupBase() { Buttons.Clear(); Buttons.Add(new EditorButton(ButtonPredefines.Combo)); Buttons.HasDefaults = true; }
         public ShowDropDown ShowDropDown { get; set; } = ShowDropDown.SingleClick;
         public bool ImmediatePopup { get; set; }
         public Size PopupFormSize { get; set; }
@@ -366,7 +366,7 @@ namespace DevExpress.XtraEditors.Repository
     public class RepositoryItemSpinEdit : RepositoryItemButtonEdit
     {
         public override string EditorTypeName => "SpinEdit";
-        public RepositoryItemSpinEdit() { Buttons.Clear(); Buttons.Add(new EditorButton(ButtonPredefines.SpinUp)); }
+        public RepositoryItemSpinEdit() { Buttons.Clear(); Buttons.Add(new EditorButton(ButtonPredefines.SpinUp)); Buttons.HasDefaults = true; }
         public decimal MinValue { get; set; }
         public decimal MaxValue { get; set; }
         public decimal Increment { get; set; } = 1;
@@ -415,7 +415,7 @@ namespace DevExpress.XtraEditors.Repository
     public class RepositoryItemMemoExEdit : RepositoryItemPopupBase
     {
         public override string EditorTypeName => "MemoExEdit";
-        public RepositoryItemMemoExEdit() { Buttons.Clear(); Buttons.Add(new EditorButton(ButtonPredefines.DropDown)); }
+        public RepositoryItemMemoExEdit() { Buttons.Clear(); Buttons.Add(new EditorButton(ButtonPredefines.DropDown)); Buttons.HasDefaults = true; }
         public ScrollBars ScrollBars { get; set; } = ScrollBars.Vertical;
         public bool WordWrap { get; set; } = true;
         public bool AcceptsReturn { get; set; } = true;

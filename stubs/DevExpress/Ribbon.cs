@@ -3,6 +3,7 @@ using DevExpress.Utils;
 
 namespace DevExpress.XtraBars.Ribbon
 {
+    public enum RibbonMdiMergeStyle { Default, Always, OnlyWhenMaximized, Never }
     public enum ShowPageHeadersMode { Default, Show, Hide, ShowOnMultiplePages }
     public enum RibbonControlStyle { Default, Office2007, Office2010, Office2013, MacOffice, TabletOffice, Office2019, OfficeUniversal }
     public enum RibbonQuickAccessToolbarLocation { Default, Above, Below, Hidden }
@@ -209,7 +210,7 @@ namespace DevExpress.XtraBars.Ribbon
         public object ApplicationButtonDropDownControl { get; set; }
         public bool ShowToolbarCustomizeItem { get; set; } = true;
         public DefaultBoolean ShowDisplayOptionsMenuButton { get; set; }
-        public MdiMergeStyle MdiMergeStyle { get; set; }
+        public RibbonMdiMergeStyle MdiMergeStyle { get; set; }
         public object Images { get; set; }
         public BarAndDockingController Controller { get; set; }
         public DevExpress.XtraEditors.Repository.RepositoryItemCollection RepositoryItems { get; } = new DevExpress.XtraEditors.Repository.RepositoryItemCollection();
@@ -353,7 +354,7 @@ namespace DevExpress.XtraBars.Ribbon
             var child = ActiveMdiChild?.Controls.OfType<RibbonControl>().FirstOrDefault();
             if (child == main.MergedRibbon) return;
             main.UnMergeRibbon();
-            if (child != null && main.MdiMergeStyle != MdiMergeStyle.Never) main.MergeRibbon(child);
+            if (child != null && main.MdiMergeStyle != RibbonMdiMergeStyle.Never) main.MergeRibbon(child);
         }
     }
 
