@@ -52,6 +52,7 @@ namespace DevExpress.XtraEditors
                 inner.DoubleClick += (s, e) => OnDoubleClick(e);
                 inner.MouseDown += (s, e) => OnMouseDown(e);
                 inner.MouseUp += (s, e) => OnMouseUp(e);
+                inner.Validated += (s, e) => { foreach (Binding b in DataBindings) if (b.DataSourceUpdateMode == DataSourceUpdateMode.OnValidation) b.WriteValue(); };
             }
         }
 

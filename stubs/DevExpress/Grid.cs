@@ -299,12 +299,11 @@ namespace DevExpress.XtraGrid.Columns
         public int GroupIndex { get; set; } = -1;
         public UnboundColumnType UnboundType { get; set; }
         public string UnboundExpression { get; set; }
-        public string UnboundDataType { get; set; }
+        public Type UnboundDataType { get; set; }
         public FixedStyle Fixed { get; set; }
         public string ToolTip { get; set; }
         public object Tag { get; set; }
-        public ImageOptions ImageOptions { get; } = new ImageOptions();
-        public ImageOptions Image => ImageOptions;
+        public GridColumnImageOptions ImageOptions { get; } = new GridColumnImageOptions();
         public HorzAlignment ImageAlignment { get; set; }
         public GridColumnSummaryItemCollection Summary { get; } = new GridColumnSummaryItemCollection();
         public string GetCaption() => string.IsNullOrEmpty(Caption) ? FieldName : Caption;
@@ -323,6 +322,8 @@ namespace DevExpress.XtraGrid.Columns
         protected override void RemoveItem(int index) { this[index].View = null; base.RemoveItem(index); view.LayoutChanged(); }
         protected override void ClearItems() { foreach (var c in this) c.View = null; base.ClearItems(); view.LayoutChanged(); }
     }
+
+    public class GridColumnImageOptions : ImageOptions { public new StringAlignment Alignment { get; set; } }
 
     public class GridColumnSortInfo
     {

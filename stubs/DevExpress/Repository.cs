@@ -85,7 +85,7 @@ namespace DevExpress.XtraEditors.Repository
         public DefaultBoolean AllowNullInput { get; set; }
         public BorderStyles BorderStyle { get; set; }
         public EditValueChangedFiringMode EditValueChangedFiringMode { get; set; }
-        public int EditValueChangedFiringDelay { get; set; }
+        public static int EditValueChangedFiringDelay { get; set; }
         public bool ValidateOnEnterKey { get; set; }
         public string AccessibleName { get; set; }
         public AppearanceObject Appearance { get; } = new AppearanceObject();
