@@ -1,6 +1,6 @@
 #!/usr/bin/env bash
-# Stand-in servers: starts the System Web API, sign-in (https) and Dossier Web API stand-ins and writes the program's appsettings.json.
-#   start-servers.sh start <data-dir> <config-dir>   (ports: SYSAPI_PORT, SIGNIN_PORT, DOSSIERAPI_PORT; unset = a free port)
+# Stand-in servers: starts the System Web API, sign-in (https), Dossier Web API, report server and Billit stand-ins and writes the program's appsettings.json.
+#   start-servers.sh start <data-dir> <config-dir>   (ports: SYSAPI_PORT, SIGNIN_PORT, DOSSIERAPI_PORT, REPORTSERVER_PORT, BILLIT_PORT; unset = a free port)
 #   start-servers.sh stop <data-dir>
 set -euo pipefail
 here="$(cd "$(dirname "$0")" && pwd)"
@@ -53,8 +53,12 @@ case "$cmd" in
     start_one sysapi sysapi.py --port "${SYSAPI_PORT:-0}"
     start_one signin signin.py --port "${SIGNIN_PORT:-0}" --cert "$certs/cert.pem" --key "$certs/key.pem"
     start_one dossierapi dossierapi.py --port "${DOSSIERAPI_PORT:-0}"
+    start_one reportserver reportserver.py --port "${REPORTSERVER_PORT:-0}"
+    start_one billit billit.py --port "${BILLIT_PORT:-0}"
     sys="http://127.0.0.1:$(cat "$data/sysapi.port")"
     dos="http://127.0.0.1:$(cat "$data/dossierapi.port")"
+    rep="http://127.0.0.1:$(cat "$data/reportserver.port")"
+    bil="http://127.0.0.1:$(cat "$data/billit.port")/"
     sign="https://127.0.0.1:$(cat "$data/signin.port")/"
     cat > "$config/appsettings.json" <<JSON
 {
@@ -67,11 +71,12 @@ case "$cmd" in
     "RedirectUri": "http://localhost",
     "SystemWebApiUrl": "$sys",
     "DossierWebApiUrl": "$dos",
-    "ReportServer": "${REPORT_SERVER_URL:-http://127.0.0.1:9}"
+    "ReportServer": "$rep"
   }
 }
 JSON
-    printf 'SYSAPI_URL=%s\nDOSSIERAPI_URL=%s\nSIGNIN_URL=%s\n' "$sys" "$dos" "$sign" > "$data/servers.env"
-    echo "stand-ins up: system $sys, dossier $dos, sign-in $sign; config in $config/appsettings.json" ;;
+    # The program takes the Billit address from the environment variable BillitWebApiUrl (no appsettings key).
+    printf 'SYSAPI_URL=%s\nDOSSIERAPI_URL=%s\nSIGNIN_URL=%s\nREPORTSERVER_URL=%s\nBillitWebApiUrl=%s\n' "$sys" "$dos" "$sign" "$rep" "$bil" > "$data/servers.env"
+    echo "stand-ins up: system $sys, dossier $dos, sign-in $sign, reports $rep, billit $bil; config in $config/appsettings.json" ;;
   *) echo "unknown command $cmd" >&2; exit 2 ;;
 esac

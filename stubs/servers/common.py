@@ -80,12 +80,12 @@ class Handler(BaseHTTPRequestHandler):
                 if not size:
                     break
                 raw += chunk
-        self.body = None
+        self.body, self.raw = None, raw
         if raw:
             if "json" in (self.headers.get("Content-Type") or ""):
                 self.body = json.loads(raw.decode("utf-8-sig"))
             else:
-                self.form = dict(parse_qsl(raw.decode()))
+                self.form = dict(parse_qsl(raw.decode("utf-8", "replace")))
         try:
             if self.needs_bearer and not (self.headers.get("Authorization") or "").startswith("Bearer "):
                 raise error(401, "Geen bearer token")

@@ -7,6 +7,7 @@ using Dordarel.NET.Logging;
 using Dordarel.NET.SystemDataContracts;
 using Dordarel.NET.Dossier.Proxy.Requests;
 using Dordarel.NET.Dossier.WebApi.ViewModels;
+using Dordarel.NET.Intervat.XML2;
 
 namespace Dordarel.NET.Intervat.XML1
 {

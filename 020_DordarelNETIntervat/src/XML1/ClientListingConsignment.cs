@@ -1,6 +1,7 @@
 using System;
 using System.ComponentModel;
 using System.Xml.Serialization;
+using Dordarel.NET.Intervat.XML2;
 
 namespace Dordarel.NET.Intervat.XML1 {
     /// <remarks/>
@@ -62,5 +63,77 @@ namespace Dordarel.NET.Intervat.XML1 {
                 this.clientListingsNbrField = value;
             }
         }
+    }
+
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.0.30319.1")]
+    [System.SerializableAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.minfin.fgov.be/ClientListingConsignment")]
+    public partial class ClientListing_Type {
+        
+        public string ReplacedClientListing { get; set; }
+        
+        public Declarant_Type Declarant { get; set; }
+        
+        public ulong Period { get; set; }
+        
+        [System.Xml.Serialization.XmlElementAttribute("Client")]
+        public Client_Type[] Client { get; set; }
+        
+        public string Comment { get; set; }
+        
+        [System.Xml.Serialization.XmlAttributeAttribute(DataType="positiveInteger")]
+        public string SequenceNumber { get; set; }
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public uint ClientsNbr { get; set; }
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public decimal TurnOverSum { get; set; }
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public decimal VATAmountSum { get; set; }
+    }
+
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.0.30319.1")]
+    [System.SerializableAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.minfin.fgov.be/ClientListingConsignment")]
+    public partial class Client_Type {
+        
+        public ClientVATNumber_Type CompanyVATNumber { get; set; }
+        
+        public decimal TurnOver { get; set; }
+        
+        public decimal VATAmount { get; set; }
+        
+        [System.Xml.Serialization.XmlAttributeAttribute(DataType="positiveInteger")]
+        public string SequenceNumber { get; set; }
+    }
+
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.0.30319.1")]
+    [System.SerializableAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.minfin.fgov.be/ClientListingConsignment")]
+    public partial class ClientVATNumber_Type {
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public BECountryCode issuedBy { get; set; }
+        
+        [System.Xml.Serialization.XmlTextAttribute(DataType="token")]
+        public string Value { get; set; }
+    }
+
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.0.30319.1")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.minfin.fgov.be/InputCommon")]
+    public enum BECountryCode {
+        
+        /// <remarks/>
+        BE,
     }
 }

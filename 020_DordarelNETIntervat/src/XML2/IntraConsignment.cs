@@ -447,5 +447,32 @@ namespace Dordarel.NET.Intervat.XML2 {
         }
     }
 
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.0.30319.1")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.minfin.fgov.be/IntraConsignment", IncludeInSchema=false)]
+    public enum ItemChoiceType {
+        
+        /// <remarks/>
+        Month,
+        
+        /// <remarks/>
+        Quarter,
+    }
 
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.0.30319.1")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.minfin.fgov.be/IntraConsignment")]
+    public enum IntraCode {
+        
+        /// <remarks/>
+        L,
+        
+        /// <remarks/>
+        T,
+        
+        /// <remarks/>
+        S,
+    }
 }

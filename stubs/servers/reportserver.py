@@ -1,0 +1,322 @@
+# Stand-in for the report server: order, invoice and reminder report data and PDF documents, computed from the Dossier Web API stand-in's records.
+import base64, datetime, os, re, sys
+sys.path.insert(0, os.path.dirname(os.path.abspath(__file__)))
+from common import arguments, error, get, serve
+from dossierapi import Dossiers, same
+
+KLANT, LEVERANCIER = 1, 2
+ADDRESS = ("Firma_Aanhef_Naam", "Adres", "Adres2", "Woonplaats", "Land", "BTWnummer")
+LINE = ("Artikelcode", "Omschrijving", "Aantal", "Aantal1", "Aantal2", "Aantal3", "Memo", "IsOffered", "IsOrdered", "Volgorde",
+        "Eenheidsprijs", "BTWcode1", "Korting", "Totaal", "Info", "AantalReedsGeleverd", "AantalGeleverd", "AantalNogTeLeveren",
+        "RunningTotalAantal", "TotaalReedsGeleverd", "TotaalGeleverd", "RunningTotalTotaal", "Eenheid", "Aard")
+BRIEFHOOFDING = ("Dagboek1", "TaalId", "Naam", "Aanhef", "Naam2", "Adres", "Adres2", "Woonplaats", "Land", "BTWnummer", "Telefoon", "Fax",
+                 "GSM", "Email", "URL", "IBAN1", "IBAN2", "Registratie", "Varia1", "Varia2", "Varia3", "LogoBriefhoofding", "LogoFooter")
+
+
+def num(value):
+    try:
+        return float(value or 0)
+    except (TypeError, ValueError):
+        return 0.0
+
+
+def day(text):
+    if not text:
+        return None
+    return datetime.datetime.fromisoformat(re.sub(r"(\.\d+)?(Z|[+-]\d\d:\d\d)?$", "", str(text)))
+
+
+def money(value):
+    return ("%.2f" % num(value)).replace(".", ",")
+
+
+def pdf(lines):
+    """A minimal PDF: the report's text lines in Helvetica, 60 lines a page."""
+    pages = [lines[i:i + 60] for i in range(0, len(lines), 60)] or [[]]
+    objects = ["<< /Type /Catalog /Pages 2 0 R >>", None, "<< /Type /Font /Subtype /Type1 /BaseFont /Helvetica /Encoding /WinAnsiEncoding >>"]
+    kids = []
+    for page in pages:
+        text = "".join("(%s) Tj T* " % l.replace("\\", "\\\\").replace("(", "\\(").replace(")", "\\)") for l in page)
+        stream = "BT /F1 10 Tf 12 TL 40 800 Td %sET" % text
+        objects.append("<< /Length %d >>\nstream\n%s\nendstream" % (len(stream.encode("cp1252", "replace")), stream))
+        objects.append("<< /Type /Page /Parent 2 0 R /MediaBox [0 0 595 842] /Resources << /Font << /F1 3 0 R >> >> /Contents %d 0 R >>" % len(objects))
+        kids.append("%d 0 R" % len(objects))
+    objects[1] = "<< /Type /Pages /Kids [%s] /Count %d >>" % (" ".join(kids), len(kids))
+    out, offsets = b"%PDF-1.4\n", []
+    for i, body in enumerate(objects, 1):
+        offsets.append(len(out))
+        out += ("%d 0 obj\n%s\nendobj\n" % (i, body)).encode("cp1252", "replace")
+    xref = len(out)
+    out += ("xref\n0 %d\n0000000000 65535 f \n%strailer\n<< /Size %d /Root 1 0 R >>\nstartxref\n%d\n%%%%EOF\n"
+            % (len(objects) + 1, "".join("%010d 00000 n \n" % o for o in offsets), len(objects) + 1, xref)).encode()
+    return out
+
+
+class Reports:
+    def __init__(self, data, dossiers):
+        self.data, self.dossiers = data, dossiers
+
+    # ---- lookups in the dossier's records
+    def tables(self, store):
+        for name in sorted(os.listdir(store.folder)):
+            if name.endswith(".json") and not name.startswith("_"):
+                records = store.load(name[:-5], [])
+                if isinstance(records, list):
+                    yield name[:-5], [r for r in records if isinstance(r, dict)]
+
+    def find(self, store, key, id, where=lambda name: True):
+        """The fullest stored record with this key value, and the table it is in."""
+        found = [(len(r), name, r) for name, records in self.tables(store) if where(name) for r in records if same(get(r, key), str(id))]
+        if not found:
+            raise error(404, f"{key} {id} niet gevonden")
+        _, name, record = max(found, key=lambda f: f[0])
+        return name, record
+
+    def one(self, store, table, key, value):
+        return next((r for r in store.load(table, []) if same(get(r, key), str(value))), None) if value is not None else None
+
+    def firma(self, store, record, rol):
+        firma = get(record, "Firma") or {}
+        stored = self.one(store, "klant" if rol == KLANT else "leverancier", "FirmaId", get(record, "FirmaId"))
+        return dict(firma, **(stored or {}))
+
+    def common(self, store, record, rol, dagboek):
+        """The letterhead, address and contact fields shared by order and invoice data."""
+        firma = self.firma(store, record, rol)
+        taal = get(firma, "TaalId") or get(record, "Firma_TaalId") or 1
+        adres = get(firma, "Adres") or {}
+        land = self.one(store, "landisocode", "LandIsoCode2", get(adres, "LandIsoCode2"))
+        contact = get(record, "Contact") or next((c for c in get(firma, "Contact") or [] if get(c, "IsDefault")), None) or {}
+        btw = get(firma, "BTWnummer")
+        dc = {"FirmaRol": rol, "TaalId": taal, "Firma_Nummer": get(firma, "Nummer"),
+              "Firma_Aanhef_Naam": " ".join(x for x in (get(firma, "Aanhef"), get(firma, "Naam") or get(record, "Firma_Naam")) if x) or None,
+              "Adres": get(adres, "Adres1"), "Adres2": get(adres, "Adres2"), "LandIsoCode2": get(adres, "LandIsoCode2"),
+              "Land": get(adres, "Land") or get(land or {}, "Omschrijving"),
+              "Woonplaats": get(adres, "Woonplaats") or " ".join(x for x in (get(adres, "PostCode"), get(adres, "Gemeente")) if x) or None,
+              "Contact_Naam": get(contact, "Naam"), "Telefoon": get(contact, "Telefoon"), "Fax": get(contact, "Fax"), "GSM": get(contact, "GSM"),
+              "Email": get(record, "Email") or get(contact, "Email"), "BTWnummer": (get(firma, "BTWisoCode1") or "") + btw if btw else None,
+              "Briefhoofding": self.briefhoofding(store, dagboek, taal), "DocumentTitels": self.titels(store)}
+        tekst = self.one(store, "factuurtekst", "TaalId", taal)
+        dc["FactuurTekst"] = {"TaalId": taal, "Tekst": get(tekst, "Tekst"), "Factuurvoorwaarden": get(tekst, "Factuurvoorwaarden")} if tekst else None
+        return dc
+
+    def briefhoofding(self, store, dagboek, taal):
+        rows = store.load("briefhoofding", [])
+        row = next((r for r in rows if get(r, "Dagboek1") == dagboek and same(get(r, "TaalId"), str(taal))), None) \
+            or next((r for r in rows if same(get(r, "TaalId"), str(taal))), None) or (rows[0] if rows else None)
+        if row:
+            return {k: get(row, k) for k in BRIEFHOOFDING}
+        inst = (store.load("instelling", []) or [{}])[0]
+        bank = next((d for d in store.load("dagboek", []) if get(d, "DagboekRol") == 3 and get(d, "IBAN")), {})
+        return {"Dagboek1": dagboek, "TaalId": taal, "Naam": get(inst, "Naam"), "Adres": get(inst, "Adres"),
+                "Woonplaats": " ".join(x for x in (get(inst, "PostCode"), get(inst, "Gemeente")) if x) or None,
+                "BTWnummer": (get(inst, "BTWisoCode1") or "") + get(inst, "BTWnummer") if get(inst, "BTWnummer") else None,
+                "Email": get(inst, "Email"), "IBAN1": get(bank, "IBAN")}
+
+    def titels(self, store):
+        out = []
+        for t in store.load("documenttitel", []):
+            for o in get(t, "DocumentTitelOmschrijving") or []:
+                out.append({"DocumentTitel1": get(t, "DocumentTitel1"), "TaalId": get(o, "TaalId"), "Omschrijving": get(o, "Omschrijving")})
+        return out
+
+    def lines(self, rows, id_key, taksen_key):
+        details = []
+        for r in sorted(rows, key=lambda r: get(r, "Volgorde") or 0):
+            d = {k: get(r, k) for k in LINE if get(r, k) is not None}
+            d["Id"] = get(r, id_key) or get(r, "Id") or 0
+            d["Taksen"] = [{"Id": get(t, "Id"), "TaksRolId": get(t, "TaksRolId"), "Code": get(get(t, "TaksRol") or {}, "Code"),
+                            "Omschrijving": get(get(t, "TaksRol") or {}, "Omschrijving"), "Taks": get(t, "Taks")} for t in get(r, taksen_key) or []]
+            details.append(d)
+        return details
+
+    def vat(self, store, rows, korting):
+        """VAT groups per rate of the lines; returns the groups and the total including VAT."""
+        groups = {}
+        for r in rows:
+            voet = self.one(store, "btwcodevoeten", "BTWcodeVoetenId", get(r, "BTWcodeVoetenId")) \
+                or self.one(store, "btwcodevoeten", "BTWcode1", get(r, "BTWcode1")) or {}
+            g = groups.setdefault(get(voet, "BTWcodeVoetenId") or get(r, "BTWcode1"), {
+                "BTWcodeVoetenId": get(voet, "BTWcodeVoetenId") or 0, "BTWcode1": get(voet, "BTWcode1") or get(r, "BTWcode1"),
+                "BTWvoet1": num(get(voet, "BTWvoet1")), "Omschrijving": get(self.one(store, "btwcode", "BTWcodeId", get(voet, "BTWcodeId")) or {}, "Omschrijving"),
+                "Rekening_Nummer": None, "MaatstafVanHeffing": 0.0, "BedragExclusief": 0.0, "BedragBTW": 0.0, "BedragKorting": 0.0})
+            g["BedragExclusief"] += num(get(r, "Totaal"))
+        total_excl = sum(g["BedragExclusief"] for g in groups.values())
+        for g in groups.values():
+            g["BedragKorting"] = round(num(korting) * g["BedragExclusief"] / total_excl, 2) if total_excl else 0.0
+            g["MaatstafVanHeffing"] = round(g["BedragExclusief"] - g["BedragKorting"], 2)
+            g["BedragExclusief"] = round(g["BedragExclusief"], 2)
+            g["BedragBTW"] = round(g["MaatstafVanHeffing"] * g["BTWvoet1"] / 100, 2)
+        return list(groups.values()), round(total_excl + sum(g["BedragBTW"] for g in groups.values()), 2)
+
+    def omschrijving(self, type_record, list_key, taal):
+        return next((get(o, "Omschrijving") for o in get(type_record, list_key) or [] if same(get(o, "TaalId"), str(taal))), None) \
+            or get(type_record, "DefaultOmschrijving")
+
+    # ---- report data
+    def factuur(self, req, id, purchase=None):
+        store = self.dossiers.store(req)
+        table, f = self.find(store, "GrootboekRekeningId", id, lambda n: "factu" in n or "selfbilling" in n or "dagontvangst" in n)
+        rol = LEVERANCIER if (purchase if purchase is not None else (get(f, "DagboekRol") == 2 or table.startswith("aankoop"))) else KLANT
+        dc = self.common(store, f, rol, get(f, "Dagboek1"))
+        soort = get(f, "DocumentType") or self.one(store, "documenttype", "DocumentTypeId", get(f, "DocumentTypeId")) or {}
+        rows = get(f, "FactuurArtikels") or []
+        dc["BTWgroups"], dc["Totaal"] = self.vat(store, rows, get(f, "BedragKorting"))
+        if not rows:
+            dc["Totaal"] = abs(num(get(f, "BedragSigned")))
+        nummer = get(f, "Nummer") or 0
+        dc.update(ReportName="FactuurRapport", BlobName=get(f, "BlobName"), GrootboekRekeningId=get(f, "GrootboekRekeningId"),
+                  DocumentTypeCode=get(soort, "Code") or get(f, "DocumentType_Code"), DocumentTypeOmschrijving=self.omschrijving(soort, "DocumentTypeOmschrijving", dc["TaalId"]),
+                  Nummer=nummer, NummerString=f"{get(f, 'Dagboek1') or ''}/{nummer}", OrdinalNumber=get(f, "OrdinalNumber"),
+                  Datum=get(f, "Datum"), Vervaldag=get(f, "Vervaldag") or get(f, "Datum"), VervaldagFinancieleKorting=get(f, "VervaldagFinancieleKorting"),
+                  Info=get(f, "Info"), ReferentieType=get(f, "ReferentieType"), Referentie=get(f, "Referentie"), Munt1=get(get(f, "Munt") or {}, "Munt1") or "EUR",
+                  BedragKorting=num(get(f, "BedragKorting")), IsBriefhoofdingVisible=True,
+                  Details=self.lines(rows, "FactuurArtikelsId", "FactuurArtikelsTaksen"), Betalingen=get(f, "TegenboekingGrootboekRekeningDetail") or [])
+        return store, table, dc
+
+    def order(self, req, id, back=False):
+        store = self.dossiers.store(req)
+        table, o = self.find(store, "OrderTypeId", id, lambda n: "order" in n or "levering" in n)
+        rol = LEVERANCIER if table.startswith("aankoop") else KLANT
+        dc = self.common(store, o, rol, None)
+        soort = get(o, "DocumentTypeOrder") or self.one(store, "documenttypeorder", "DocumentTypeOrderId", get(o, "DocumentTypeOrderId")) or {}
+        rows = list(get(o, "OrderDetail") or [])
+        if back and get(o, "LeveringDetail"):
+            by_id = {get(r, "OrderDetailId"): r for r in rows}
+            rows = [dict(by_id.get(get(l, "OrderDetailId"), {}), **l) for l in get(o, "LeveringDetail")]
+            for r in rows:
+                r["Totaal"] = round(num(get(r, "AantalGeleverd")) * num(get(r, "Eenheidsprijs")) * (1 - num(get(r, "Korting")) / 100), 2)
+        dc["BTWgroups"], dc["Totaal"] = self.vat(store, rows, 0)
+        levering = get(o, "Adres") or {}
+        kp = get(o, "Kostenplaats") or self.one(store, "kostenplaats", "KostenplaatsId", get(o, "KostenplaatsId")) or {}
+        name = "BackOrderRapport" if back else get(soort, "ReportName") or ("AankoopOrderRapport" if rol == LEVERANCIER else "VerkoopOrderRapport")
+        nummer = get(o, "Nummer") or 0
+        dc.update(ReportName=name, BlobName=get(o, "BlobName"), OrderTypeId=get(o, "OrderTypeId"),
+                  DocumentTypeCode=get(soort, "Code") or get(o, "DocumentType_Code"),
+                  DocumentTypeOmschrijving=self.omschrijving(soort, "DocumentTypeOrderOmschrijving", dc["TaalId"]) or get(o, "DocumentType_Omschrijving"),
+                  Nummer=nummer, NummerString=str(nummer), OrdinalNumber=get(o, "OrdinalNumber"), Datum=get(o, "Datum"), Info=get(o, "Info"),
+                  Referentie=get(o, "Referentie"), Munt1=get(get(o, "Munt") or {}, "Munt1") or "EUR", BedragKorting=0.0, IsBriefhoofdingVisible=True,
+                  LeveringsAdres=get(levering, "Adres1"), LeveringsAdres2=get(levering, "Adres2"), LeveringsLandIsoCode2=get(levering, "LandIsoCode2"),
+                  LeveringsLand=get(levering, "Land"), LeveringsWoonplaats=get(levering, "Woonplaats") or " ".join(x for x in (get(levering, "PostCode"), get(levering, "Gemeente")) if x) or None,
+                  Herziening=get(o, "Herziening"), MemoHerziening=get(o, "MemoHerziening"), Kostenplaats_Bestuur=get(kp, "Bestuur"),
+                  Kostenplaats_Ontwerp=get(kp, "Ontwerp"), Kostenplaats_Werk=get(kp, "Werk"), Kostenplaats_Bestek=get(kp, "Bestek"),
+                  Kostenplaats_DatumAanbesteding=get(kp, "DatumAanbesteding"),
+                  Details=self.lines(rows, "OrderDetailId", "OrderDetailTaksen"), Betalingen=get(o, "TegenboekingGrootboekRekeningDetail") or [])
+        return store, table, dc
+
+    # ---- documents
+    def head(self, dc):
+        b = dc.get("Briefhoofding") or {}
+        out = [x for x in (b.get("Naam"), b.get("Adres"), b.get("Woonplaats"), b.get("BTWnummer") and "BTW " + b["BTWnummer"]) if x] + [""]
+        return out + [x for x in (dc.get(k) for k in ADDRESS) if x] + [""]
+
+    def text(self, dc):
+        out = self.head(dc) + [f"{dc.get('DocumentTypeOmschrijving') or dc.get('DocumentTypeCode') or 'Document'} {dc['NummerString']}",
+                               f"Datum: {(dc.get('Datum') or '')[:10]}"]
+        if dc.get("Vervaldag"):
+            out.append(f"Vervaldag: {dc['Vervaldag'][:10]}")
+        out += [x for x in (dc.get("Referentie") and "Referentie: " + dc["Referentie"], dc.get("Info")) if x] + [""]
+        for d in dc["Details"]:
+            aantal = d.get("AantalGeleverd") if dc.get("ReportName") == "BackOrderRapport" else d.get("Aantal")
+            out.append(f"{d.get('Artikelcode') or ''} {d.get('Omschrijving') or ''}  {money(aantal)} x {money(d.get('Eenheidsprijs'))}"
+                       f"{' -' + money(d['Korting']) + '%' if num(d.get('Korting')) else ''} = {money(d.get('Totaal'))} {d.get('BTWcode1') or ''}".strip())
+        out.append("")
+        for g in dc["BTWgroups"]:
+            out.append(f"BTW {g['BTWcode1'] or ''} {money(g['BTWvoet1'])}%: maatstaf {money(g['MaatstafVanHeffing'])}, btw {money(g['BedragBTW'])}")
+        out.append(f"Totaal: {money(dc['Totaal'])} {dc['Munt1']}")
+        if dc.get("FactuurTekst") and dc["FactuurTekst"].get("Tekst"):
+            out += ["", dc["FactuurTekst"]["Tekst"]]
+        return out
+
+    def keep(self, store, table, key, dc, container, blob, lines):
+        """Writes the PDF under <data>/reports/<token>/<container>/<blob>, marks the record as having its document, and answers as ReportCreated."""
+        content = pdf(lines)
+        path = os.path.join(self.data, "reports", os.path.basename(store.folder), container, *blob.split("/"))
+        os.makedirs(os.path.dirname(path), exist_ok=True)
+        with open(path, "wb") as f:
+            f.write(content)
+        if table:
+            with store.lock:
+                records = store.load(table, [])
+                for r in records:
+                    if same(get(r, key), str(dc[key])):
+                        r.update(BlobName=blob, HasBlob=True)
+                store.save(table, records)
+        return {"Id": dc.get(key) or 0, "BlobName": blob, "Base64Report": base64.b64encode(content).decode()}
+
+    def create_factuur(self, req, id, purchase=None):
+        store, table, dc = self.factuur(req, id, purchase)
+        return self.keep(store, table, "GrootboekRekeningId", dc, "facturen", f"master/{dc['GrootboekRekeningId']}.pdf", self.text(dc))
+
+    def create_order(self, req, id, back=False):
+        store, table, dc = self.order(req, id, back)
+        return self.keep(store, table, "OrderTypeId", dc, "orders", f"master/{dc['OrderTypeId']}.pdf", self.text(dc))
+
+    def herinneringen(self, req):
+        p = req.body or {}
+        store = self.dossiers.store(req)
+        today = datetime.datetime.now().replace(hour=0, minute=0, second=0, microsecond=0)
+        limit = today - datetime.timedelta(days=int(get(p, "AantalDagenVervallen") or 0))
+        ids = get(p, "FirmaIds") or []
+        created = []
+        for k in sorted(store.load("klant", []), key=lambda k: get(k, "Nummer") or 0):
+            nr, naam = get(k, "Nummer") or 0, get(k, "Naam") or ""
+            if (ids and get(k, "FirmaId") not in ids) or (get(p, "VanNummer") and nr < get(p, "VanNummer")) \
+                    or (get(p, "TotNummer") and nr > get(p, "TotNummer")) or (get(p, "VanNaam") and naam.lower() < get(p, "VanNaam").lower()) \
+                    or (get(p, "TotNaam") and naam.lower() > get(p, "TotNaam").lower()) \
+                    or any(get(p, g) and get(p, g) != get(k, g) for g in ("FirmaGroep1_Code", "FirmaGroep2_Code")):
+                continue
+            seen, details = set(), []
+            for name, records in self.tables(store):
+                if "factu" not in name or name.startswith("aankoop"):
+                    continue
+                for f in records:
+                    gid = get(f, "GrootboekRekeningId")
+                    if gid in seen or not same(get(f, "FirmaId"), str(get(k, "FirmaId"))) or (get(p, "Dagboek1") and get(f, "Dagboek1") != get(p, "Dagboek1")):
+                        continue
+                    verval = day(get(f, "Vervaldag") or get(f, "Datum"))
+                    if verval is None or verval > limit:
+                        continue
+                    seen.add(gid)
+                    _, _, dc = self.factuur(req, gid, False)
+                    betaald = round(sum(abs(num(get(b, "BedragSigned"))) for b in dc["Betalingen"]), 2)
+                    if dc["Totaal"] - betaald > 0.005:
+                        details.append({"GrootboekRekeningId": gid, "DocumentType_Code": dc["DocumentTypeCode"], "Nummer": dc["Nummer"], "Bedrag": dc["Totaal"],
+                                        "Datum": dc["Datum"], "Vervaldag": dc["Vervaldag"], "Betaald": betaald, "Saldo": round(dc["Totaal"] - betaald, 2),
+                                        "Teller": 1, "Info": dc["Info"], "Referentie": dc["Referentie"]})
+            if not details:
+                continue
+            dc = self.common(store, {"FirmaId": get(k, "FirmaId")}, KLANT, get(p, "Dagboek1"))
+            kosten = get(p, "Administratiekosten")
+            totaal = round(sum(d["Saldo"] for d in details) + num(kosten), 2)
+            lines = self.head(dc) + [f"Herinnering {today:%d/%m/%Y}", ""] + [
+                f"{d['DocumentType_Code'] or ''} {d['Nummer']} van {(d['Datum'] or '')[:10]}, vervallen {(d['Vervaldag'] or '')[:10]}: "
+                f"bedrag {money(d['Bedrag'])}, betaald {money(d['Betaald'])}, saldo {money(d['Saldo'])}" for d in details]
+            if kosten:
+                lines.append(f"Administratiekosten: {money(kosten)}")
+            lines.append(f"Totaal te betalen: {money(totaal)}")
+            blob = f"herinneringen/document{today:%Y%m%d}_{get(k, 'FirmaId')}_{naam}.pdf"
+            created.append(self.keep(store, None, "FirmaId", {"FirmaId": get(k, "FirmaId")}, "klantdocumenten", blob, lines))
+        return created
+
+    def routes(self):
+        R, N = r"/api/rapport/", r"/(-?\d+)"
+        data = lambda fn: (lambda req, id: fn(req, int(id))[2])
+        return [
+            ("GET", R + "CreateOrderRapport" + N, lambda req, id: self.create_order(req, int(id))),
+            ("GET", R + "GetOrderReportData" + N, data(self.order)),
+            ("GET", R + "CreateBackOrderRapport" + N, lambda req, id: self.create_order(req, int(id), True)),
+            ("GET", R + "GetBackOrderReportData" + N, lambda req, id: self.order(req, int(id), True)[2]),
+            ("GET", R + "CreateFactuurRapport" + N, lambda req, id: self.create_factuur(req, int(id))),
+            ("GET", R + "GetFactuurReportData" + N, data(self.factuur)),
+            ("GET", R + "GetImportedEInvoiceReportData" + N, lambda req, id: self.factuur(req, int(id), True)[2]),
+            ("GET", R + "CreateAankoopFactuurRapport" + N, lambda req, id: self.create_factuur(req, int(id), True)),
+            ("POST", R + "CreateHerinneringRapport", self.herinneringen),
+        ]
+
+
+if __name__ == "__main__":
+    p = arguments("report server", "REPORTSERVER_PORT")
+    p.add_argument("--seed", default=os.path.join(os.path.dirname(os.path.abspath(__file__)), "dossier-seed.json"))
+    a = p.parse_args()
+    serve("reportserver", a.port, a.data, Reports(a.data, Dossiers(os.path.join(a.data, "dossiers"), a.seed)).routes())
