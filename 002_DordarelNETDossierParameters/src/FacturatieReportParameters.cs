@@ -16,5 +16,7 @@ namespace Dordarel.NET.Dossier.Parameters
 		public int? FirmaGroep1Id { get; set; }
 
 		public int? FirmaGroep2Id { get; set; }
+
+		public enum E_SortMode : byte { ArtikelSorteerVolgorde }
 	}
 }

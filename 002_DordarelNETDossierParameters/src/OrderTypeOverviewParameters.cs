@@ -41,5 +41,9 @@ namespace Dordarel.NET.Dossier.Parameters
 		/// </summary>
 		public List<int> OrderTypeIds { get; set; }
 
+		public bool IsOmschrijvingFilter { get; set; }
+
+		public System.Guid? OrderId { get; set; }
+
 	}
 }

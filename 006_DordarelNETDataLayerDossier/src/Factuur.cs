@@ -219,6 +219,27 @@ namespace Dordarel.NET.DataLayer.Dossier {
 
 		[NotMapped()]
 		public string InfoTegenboeking { get; set; }
+
+		[NotMapped()]
+		public decimal TotaalBedrag => BedragSigned;
+
+		[NotMapped()]
+		public int? Boekjaar => Boekmaand?.Boekjaar?.Boekjaar1;
+
+		[NotMapped()]
+		public int Betalingstermijn => Firma?.Betalingstermijn ?? 0;
+
+		[NotMapped()]
+		public string BetalingsVoorwaarde => Firma?.BetalingsVoorwaarde?.BetalingsVoorwaarde1;
+
+		[NotMapped()]
+		public string IBAN => Firma?.IBAN;
+
+		[NotMapped()]
+		public string Firma_Naam => Firma?.Naam;
+
+		[NotMapped()]
+		public int Firma_Nummer => Firma?.Nummer ?? 0;
 		#endregion
 
 

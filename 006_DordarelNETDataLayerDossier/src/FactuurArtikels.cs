@@ -58,6 +58,7 @@ namespace Dordarel.NET.DataLayer.Dossier
         public int? OrderDetailId { get; set; }
 
         public virtual System.Collections.ObjectModel.Collection<FactuurArtikelsTaksen> FactuurArtikelsTaksen { get; set; }
+        public virtual TaksRol TaksRol { get; set; }
 
         [NotMapped]
         public List<ITaksen> Taksen

@@ -41,6 +41,8 @@ namespace Dordarel.NET.DataLayer.Dossier
         }
 
         public int GrootboekRekeningId { get; set; }
+        [NotMapped]
+        public int Id { get => GrootboekRekeningId; set {} }
         public string Dagboek1 { get; set; }
         public int DocumentTypeId { get; set; }
         public DateTime? Boekmaand1 { get; set; }

@@ -53,4 +53,6 @@ public class Order
 
     public virtual List<OrderDetail> OrderDetail { get; set; }
     public virtual List<OrderType> OrderType { get; set; }
+    public int? SiteId { get; set; }
+    public Guid GeneratedId { get; set; }
 }

@@ -81,6 +81,10 @@ public class OrderDetail : IOrderInvoiceDetail
     public bool IsNew { get; set; }
     [NotMapped]
     public bool IsDirty { get; set; }
+    [NotMapped]
+    public bool IsDeleted { get; set; }
+
+    public virtual TaksRol TaksRol { get; set; }
 
     /// <summary>
     /// Navigation property.

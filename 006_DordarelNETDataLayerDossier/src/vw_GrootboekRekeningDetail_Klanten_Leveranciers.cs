@@ -15,4 +15,10 @@ public class vw_GrootboekRekeningDetail_Klanten_Leveranciers
     public int? Boekjaar { get; set; }
     public int GrootboekRekeningDetailId { get; set; }
     public decimal BedragSigned { get; set; }
+
+    [System.ComponentModel.DataAnnotations.Schema.NotMapped]
+    public int GrootboekRekeningId { get; set; }
+
+    [System.ComponentModel.DataAnnotations.Schema.NotMapped]
+    public GrootboekRekening GrootboekRekening { get; set; }
 }

@@ -73,6 +73,9 @@ public class vw_GrootboekRekening_Klanten_Leveranciers1 : vw_GrootboekRekening_K
 
     [NotMapped]
     public bool IsMasterRowNullOrEmpty { get; set; }
+
+    [NotMapped]
+    public int? Simulatie { get; set; }
     #endregion
 
     #region IEquatable<vw_GrootboekRekening_Klanten_Leveranciers1> Members

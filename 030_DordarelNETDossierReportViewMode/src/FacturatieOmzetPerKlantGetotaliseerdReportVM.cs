@@ -27,5 +27,17 @@ namespace Dordarel.NET.Dossier.ReportViewModels
         public decimal? Eenheidsprijs { get; set; }
         public decimal? Totaal { get; set; }
         public decimal? Marge { get; set; }
+        public decimal? Nettobedrag { get; set; }
+        public decimal? Korting { get; set; }
+        public decimal? BtwTarief0 { get; set; }
+        public decimal? BtwTarief1 { get; set; }
+        public decimal? Btw1 { get; set; }
+        public decimal? BtwTarief2 { get; set; }
+        public decimal? Btw2 { get; set; }
+        public decimal? BtwTarief3 { get; set; }
+        public decimal? Btw3 { get; set; }
+        public decimal? BtwTarief4 { get; set; }
+        public decimal? Btw4 { get; set; }
+        public decimal? Verkrijgingen { get; set; }
     }
 }

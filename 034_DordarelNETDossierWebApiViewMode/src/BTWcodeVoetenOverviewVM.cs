@@ -4,6 +4,7 @@ namespace Dordarel.NET.Dossier.WebApi.ViewModels
     {
         public int BTWcodeVoetenId { get; set; }
         public int BTWcodeId { get; set; }
+        public BTWcodeOverviewVM? BTWcode { get; set; }
         public byte DagboekRol { get; set; }
         public string? BTWcode1 { get; set; }
         public decimal BTWvoet1 { get; set; }

@@ -1,3 +1,4 @@
+using System.ComponentModel;
 using Dordarel.NET.Dossier.Parameters;
 using Dordarel.NET.Dossier.Parameters.DataContracts;
 
@@ -23,7 +24,7 @@ namespace Dordarel.NET.Dossier.WebApi.ViewModels
         public DateTime? VervaldagFinancieleKorting { get; set; }
         public decimal BedragKorting { get; set; }
         public bool? HasArtikels { get; set; }
-        public List<FactuurArtikelsVM> FactuurArtikels { get; set; } = new List<FactuurArtikelsVM>();
+        public BindingList<FactuurArtikelsVM> FactuurArtikels { get; set; } = new BindingList<FactuurArtikelsVM>();
         public List<BetalingVM>? TegenboekingGrootboekRekeningDetail { get; set; }
         public byte? DocumentDeliveryMethod { get; set; }
         public DateTime? LogDatum { get; set; }

@@ -19,7 +19,12 @@ namespace Dordarel.NET.Dossier.WebApi.ViewModels
         public byte? FinancieleKortingType { get; set; }
         public int? KortingsGroepId { get; set; }
         public decimal? KortingPercent { get; set; }
+        public decimal? FinancieleKortingPercent { get; set; }
+        public string? BetalingsVoorwaarde1 { get; set; }
+        public int? Betalingstermijn { get; set; }
         public int? KostenplaatsId { get; set; }
+        public FirmaGroep1OverviewVM? FirmaGroep1 { get; set; }
+        public FirmaGroep2OverviewVM? FirmaGroep2 { get; set; }
         public BindingList<ContactVM> Contact { get; set; } = new BindingList<ContactVM>();
         public BindingList<FirmaLeveringsAdresVM> FirmaLeveringsAdres { get; set; } = new BindingList<FirmaLeveringsAdresVM>();
         public BindingList<FirmaRekeningenVM> FirmaRekeningen { get; set; } = new BindingList<FirmaRekeningenVM>();

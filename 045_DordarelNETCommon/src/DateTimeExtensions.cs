@@ -20,5 +20,13 @@ namespace Dordarel.NET.Common
         {
             return datum.AddDays(1 - datum.Day);
         }
+
+        /// <summary>
+        /// The first day of the next month.
+        /// </summary>
+        public static DateTime AddDaysTillNextMonth(this DateTime datum)
+        {
+            return datum.SubtractDaysTillFirstOfMonth().AddMonths(1);
+        }
     }
 }

@@ -20,7 +20,7 @@ namespace Dordarel.NET.DataLayer.Dossier
 
             IQueryable<Factuur> xbas;
 
-            var verkoopboek = ((int)DossierEnumTypes.DagboekRol.Verkoop).ToString();
+            var verkoopboek = ((int)DagboekRollen.VerkoopDagboek).ToString();
 
             // Any role other than the sales role is treated as purchases.
             if (dagboekrol == verkoopboek)
@@ -74,7 +74,7 @@ namespace Dordarel.NET.DataLayer.Dossier
                 DocumentType_Code = el.DocumentType.Code,
                 Boekmaand = el.Boekmaand,
                 Boekjaar = el.Boekjaar,
-                Datum = el.Datum.GetValueOrDefault(),
+                Datum = el.Datum,
                 Nummer = (int)el.Nummer, //geeft probleem als het null
                 BedragSigned = el.BedragSigned,
                 FirmaId = el.FirmaId,
@@ -102,7 +102,7 @@ namespace Dordarel.NET.DataLayer.Dossier
                      DocumentType_Code = t.GrootboekRekening.DocumentType.Code,
                      Boekmaand = t.GrootboekRekening.Boekmaand,
                      Boekjaar = t.GrootboekRekening.Boekmaand.Boekjaar,
-                     Datum = t.GrootboekRekening.Datum.GetValueOrDefault(),
+                     Datum = t.GrootboekRekening.Datum,
                      Nummer = (int)t.GrootboekRekening.Nummer, //geeft probleem als het null
                      BedragSigned = t.BedragSigned,
                      FirmaId = t.GrootboekRekening.FirmaId,
@@ -174,7 +174,7 @@ namespace Dordarel.NET.DataLayer.Dossier
         /// </summary>
         public List<vw_GrootboekRekening_Klanten_Leveranciers1> Getvw_Rekening_Klanten_Leveranciers_Where_DagboekRolAndFirma(string dagboekrol, bool openstaand, int firmaId, DateTime? vanBoekmaand1, DateTime? totBoekmaand1)
         {
-            var verkoopboek = ((int)DossierEnumTypes.DagboekRol.Verkoop).ToString();
+            var verkoopboek = ((int)DagboekRollen.VerkoopDagboek).ToString();
 
             List<Factuur> factuurOrdered;
 
@@ -254,7 +254,7 @@ namespace Dordarel.NET.DataLayer.Dossier
                 DocumentType_Code = el.DocumentType.Code,
                 Boekmaand = el.Boekmaand,
                 Boekjaar = el.Boekjaar,
-                Datum = el.Datum.GetValueOrDefault(),
+                Datum = el.Datum,
                 Nummer = (int)el.Nummer,
                 BedragSigned = el.BedragSigned,
                 FirmaId = el.FirmaId,
@@ -283,7 +283,7 @@ namespace Dordarel.NET.DataLayer.Dossier
                      DocumentType_Code = t.GrootboekRekening.DocumentType.Code,
                      Boekmaand = t.GrootboekRekening.Boekmaand,
                      Boekjaar = t.GrootboekRekening.Boekmaand.Boekjaar,
-                     Datum = t.GrootboekRekening.Datum.GetValueOrDefault(),
+                     Datum = t.GrootboekRekening.Datum,
                      Nummer = (int)t.GrootboekRekening.Nummer,
                      BedragSigned = t.BedragSigned,
                      FirmaId = t.GrootboekRekening.FirmaId,

@@ -69,7 +69,7 @@ namespace Dordarel.NET.DataLayer.Dossier
             #endregion
 
             #region main stuff
-            var dagboekrol = (int)Rol.FinancieleInstelling;
+            var dagboekrol = (int)DagboekRollen.FinancieelDagboek;
             // The role is matched on its integer value as text. Every matching journal gets one
             // entry, even without statements.
             foreach (var dagboek in GetDagboek_WhereDagboekRol(dagboekrol.ToString()))

@@ -18,13 +18,13 @@ namespace Dordarel.NET.DataLayer.Dossier
             // purchase invoice (AF).
             if (typeof(A) == typeof(VerkoopFactuur))
             {
-                factuur = GetDocumentTypeIdFactuur(((int) DocumentTypeForFacturenOverzicht.VF).ToString());
-                creditnota = GetDocumentTypeIdCreditNota(((int) DocumentTypeForFacturenOverzicht.VF).ToString());
+                factuur = GetDocumentTypeIdFactuur(((int) DagboekRollen.VerkoopDagboek).ToString());
+                creditnota = GetDocumentTypeIdCreditNota(((int) DagboekRollen.VerkoopDagboek).ToString());
             }
             else
             {
-                factuur = GetDocumentTypeIdFactuur(((int) DocumentTypeForFacturenOverzicht.AF).ToString());
-                creditnota = GetDocumentTypeIdCreditNota(((int) DocumentTypeForFacturenOverzicht.AF).ToString());
+                factuur = GetDocumentTypeIdFactuur(((int) DagboekRollen.AankoopDagboek).ToString());
+                creditnota = GetDocumentTypeIdCreditNota(((int) DagboekRollen.AankoopDagboek).ToString());
             }
 
             // Only the first three characters are kept, so every ledger account whose number

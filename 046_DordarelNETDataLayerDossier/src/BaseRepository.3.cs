@@ -10,7 +10,7 @@ namespace Dordarel.NET.DataLayer.Dossier
     using System.Data.Entity.SqlServer;
     using Dordarel.NET.Common;
 
-    public partial class BaseRepository : IDisposable
+    public partial class CommonRepository : IDisposable
     {
         #region Orders
         /// <summary>

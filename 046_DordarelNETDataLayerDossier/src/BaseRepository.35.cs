@@ -12,7 +12,7 @@ namespace Dordarel.NET.DataLayer.Dossier
         {
             // DocumentRol holds the numeric value of DocumentTypeRol as text. Building the string
             // here keeps the query a plain string comparison.
-            string documentRol = ((int)DocumentTypeRol.Boeking).ToString();
+            string documentRol = ((int)DocumentRollen_Boeking.Boeking).ToString();
             // Only the type marked as default for this role and journal role is returned. If
             // several are marked, which one comes back is not fixed. If none is marked, the result
             // is null.
@@ -21,7 +21,7 @@ namespace Dordarel.NET.DataLayer.Dossier
 
         public Task<DocumentType> GetDocumentTypeBeginsaldo_of_balansAsync(string dagboekRol)
         {
-            string documentRol = ((int)DocumentTypeRol.Beginsaldo_of_balans).ToString();
+            string documentRol = ((int)DocumentRollen_Boeking.Beginsaldo_of_balans).ToString();
             return DossierContext.DocumentType.Where(i => i.DocumentRol == documentRol && i.DagboekRol == dagboekRol && i.IsDefault == true).FirstOrDefaultAsync();
         }
 

@@ -62,7 +62,7 @@ namespace Dordarel.NET.DataLayer.Dossier
             // The suspense-account document type id is fetched once before the query, so the query
             // compares against a fixed value. Invoices of that type are left out, as are simulated
             // ones (Simulatie not 0).
-            var wachtrekening = GetDocumentTypeIdWachtRekening(Convert.ToString(DocumentRol.EA));
+            var wachtrekening = GetDocumentTypeIdWachtRekening(Convert.ToString((int)DagboekRollen.AankoopDagboek));
 
             return DossierContext.GrootboekRekening.OfType<AankoopFactuur>()
                 .Include(i => i.Dagboek)
@@ -75,7 +75,7 @@ namespace Dordarel.NET.DataLayer.Dossier
         }
         public IQueryable<AankoopFactuur> GetAankoopFactuur_OpenstaandeAll_NonDetailed()
         {
-            var wachtrekening = GetDocumentTypeIdWachtRekening(Convert.ToString(DocumentRol.EA));
+            var wachtrekening = GetDocumentTypeIdWachtRekening(Convert.ToString((int)DagboekRollen.AankoopDagboek));
 
             // Same filter as GetAankoopFactuur_OpenstaandeAll, but without related entities and
             // without ordering.

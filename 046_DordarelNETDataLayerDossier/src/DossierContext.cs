@@ -1027,5 +1027,54 @@ namespace Dordarel.NET.DataLayer.Dossier
 
         #endregion
 
+        #region Taal
+
+        public IQueryable<Taal> GetTaal_All()
+        {
+            return Taal.OrderBy(el => el.TaalId);
+        }
+
+        public Taal GetTaal_WhereOmschrijving(string taalOmschrijving)
+        {
+            return Taal.FirstOrDefault(el => el.Omschrijving == taalOmschrijving);
+        }
+
+        public Taal GetTaal_WhereId(int taalId)
+        {
+            return Taal.FirstOrDefault(el => el.TaalId == taalId);
+        }
+
+        #endregion
+
+        #region Stored procedures
+
+        private static System.Data.SqlClient.SqlParameter SqlParam(string name, object value)
+        {
+            return new System.Data.SqlClient.SqlParameter(name, value ?? DBNull.Value);
+        }
+
+        public List<pc_Omzet_Result> pc_Omzet(byte dagboekRol, DateTime? vanMaand, DateTime? totMaand, string vanRekeningNummer, string totRekeningNummer, string vanRekeningNummer2, string totRekeningNummer2, string landIsoCode2, string firmaGroep1, string firmaGroep2)
+        {
+            return Database.SqlQuery<pc_Omzet_Result>("pc_Omzet @DagboekRol , @VanMaand , @TotMaand , @VanRekeningNummer , @TotRekeningNummer , @VanRekeningNummer2 , @TotRekeningNummer2 , @LandIsoCode2 , @FirmaGroep1 , @FirmaGroep2",
+                SqlParam("DagboekRol", dagboekRol), SqlParam("VanMaand", vanMaand), SqlParam("TotMaand", totMaand), SqlParam("VanRekeningNummer", vanRekeningNummer), SqlParam("TotRekeningNummer", totRekeningNummer),
+                SqlParam("VanRekeningNummer2", vanRekeningNummer2), SqlParam("TotRekeningNummer2", totRekeningNummer2), SqlParam("LandIsoCode2", landIsoCode2), SqlParam("FirmaGroep1", firmaGroep1), SqlParam("FirmaGroep2", firmaGroep2)).ToList();
+        }
+
+        public List<pc_Grootboek_Result> pc_Grootboek(DateTime? vanMaand, DateTime? totMaand, string vanRekeningNummer, string totRekeningNummer, bool? openstaand, int? kostenplaatsId)
+        {
+            return Database.SqlQuery<pc_Grootboek_Result>("pc_Grootboek @VanMaand , @TotMaand , @VanRekeningNummer , @TotRekeningNummer , @Openstaand , @KostenplaatsId",
+                SqlParam("VanMaand", vanMaand), SqlParam("TotMaand", totMaand), SqlParam("VanRekeningNummer", vanRekeningNummer), SqlParam("TotRekeningNummer", totRekeningNummer),
+                SqlParam("Openstaand", openstaand), SqlParam("KostenplaatsId", kostenplaatsId)).ToList();
+        }
+
+        public List<pc_Proef_en_SaldiBalans_Result> pc_Proef_en_SaldiBalans(DateTime? vanMaand, DateTime? totMaand, string vanRekeningNummer, string totRekeningNummer, int? kostenplaatsId)
+        {
+            return Database.SqlQuery<pc_Proef_en_SaldiBalans_Result>("pc_Proef_en_SaldiBalans @VanMaand , @TotMaand , @VanRekeningNummer , @TotRekeningNummer , @KostenplaatsId",
+                SqlParam("VanMaand", vanMaand), SqlParam("TotMaand", totMaand), SqlParam("VanRekeningNummer", vanRekeningNummer), SqlParam("TotRekeningNummer", totRekeningNummer),
+                SqlParam("KostenplaatsId", kostenplaatsId)).ToList();
+        }
+
+        #endregion
+
     }
 }

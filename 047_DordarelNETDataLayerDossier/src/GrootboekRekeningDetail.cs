@@ -62,6 +62,8 @@ namespace Dordarel.NET.DataLayer.Dossier
         #region generated properties
 
         public int GrootboekRekeningDetailId { get; set; }
+        [NotMapped]
+        public int Id { get => GrootboekRekeningDetailId; set {} }
 
         public int GrootboekRekeningId { get; set; }
 

@@ -37,7 +37,7 @@ namespace Dordarel.NET.DataLayer.Dossier
 			var jaarGeledenDatum = datum.Date.AddYears(-1);
 			// Loads every non-template invoice of the firm dated strictly after one year before
 			// datum into memory; the amount and text match below runs client-side.
-			var totaal = await this.DossierContext.T_Factuur.Where(el => el.FirmaId == firmaId && el.Datum.CompareTo(jaarGeledenDatum) > 0 && el.Sjabloon == false).ToListAsync();
+			var totaal = await this.DossierContext.Set<T>().Where(el => el.FirmaId == firmaId && el.Datum.CompareTo(jaarGeledenDatum) > 0 && el.Sjabloon == false).ToListAsync();
 			// Kept when Credit equals bedrag plus (Debet - Credit), i.e. 2·Credit - Debet ==
 			// bedrag; with Debet 0 and Credit 120, a bedrag of 120 matches. Info is trimmed on
 			// both sides, so a null Info on a row or a null info argument throws here.
@@ -48,7 +48,7 @@ namespace Dordarel.NET.DataLayer.Dossier
 
 		public async Task<Boekmaand> GeBoekmaandFactuur_Max<T>(Dagboek dagboek) where T : Factuur
         {
-			var boekmaand = await this.DossierContext.T_Factuur
+			var boekmaand = await this.DossierContext.Set<T>()
 				.Include(el => el.Boekmaand)
 				.Where(el => el.DagboekId == dagboek.DagboekId && el.Boekmaand.Ingebruik == true && el.Boekmaand.Inactief == false)
 				.Select(el => el.Boekmaand)
@@ -59,7 +59,7 @@ namespace Dordarel.NET.DataLayer.Dossier
 			// With no booking month in use for this journal, falls back to the latest active month
 			// used by any invoice; the result stays null when none exists.
 			if(boekmaand == null)
-				boekmaand = await this.DossierContext.T_Factuur
+				boekmaand = await this.DossierContext.Set<T>()
 				.Include(el => el.Boekmaand)
 				.Where(el => el.Boekmaand.Inactief == false)
 				.Select(el => el.Boekmaand)

@@ -290,7 +290,7 @@ namespace Dordarel.NET.DataLayer.Dossier
             IQueryable<TEntity> query;
 
             if (func != null)
-                query = func(this.CommonRepository);
+                query = func(this);
             else
                 query = this.GetItems();
 
@@ -317,7 +317,7 @@ namespace Dordarel.NET.DataLayer.Dossier
                 query = query.Where(i => i.Order.GeneratedId == orderId);
             }
 
-            return await base.GetAsync(parameters, query);
+            return await query.ApplyAsync(parameters);
         }
         /// <summary>
         /// Adds the order type together with all its order lines and each line's taxes. Lines with

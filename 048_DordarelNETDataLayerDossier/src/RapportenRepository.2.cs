@@ -170,7 +170,7 @@ namespace Dordarel.NET.DataLayer.Dossier
 				return _Item;
 			}
 
-			if (parameters.SortMode == FacturatieReportParameters.E_SortMode.ArtikelSorteerVolgorde)
+			if (parameters.SortMode == (byte)FacturatieReportParameters.E_SortMode.ArtikelSorteerVolgorde)
 			{
 				return _Item.OrderBy(i => i.Artikelcode).ToList();
 			}
@@ -188,7 +188,7 @@ namespace Dordarel.NET.DataLayer.Dossier
 			// carried into the totalled rows.
 			var _Item = await GetFacturatieArtikels(parameters, false);
 
-			if (parameters.SortMode == FacturatieReportParameters.E_SortMode.ArtikelSorteerVolgorde)
+			if (parameters.SortMode == (byte)FacturatieReportParameters.E_SortMode.ArtikelSorteerVolgorde)
 			{
 				return _Item
 						.GroupBy(el => el.Artikelcode)

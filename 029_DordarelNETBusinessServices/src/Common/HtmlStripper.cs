@@ -1,5 +1,4 @@
 using System;
-using System.Threading.Channels;
 using DevExpress.XtraRichEdit;
 
 namespace Dordarel.NET.BusinessServices.Common

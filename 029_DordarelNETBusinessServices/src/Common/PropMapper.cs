@@ -17,8 +17,4 @@ namespace Dordarel.NET.BusinessServices.Common
             }
         }
     }
-
-    public interface IOverviewHelper
-    {
-    }
 }

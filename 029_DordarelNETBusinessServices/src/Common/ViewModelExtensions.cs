@@ -1,6 +1,5 @@
 using Dordarel.NET.Common;
 using Dordarel.NET.Dossier.WebApi.ViewModels;
-using Dordarel.NET.System.BusinessTypes;
 
 namespace Dordarel.NET.BusinessServices.Common
 {

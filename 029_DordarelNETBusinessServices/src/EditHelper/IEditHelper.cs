@@ -1,7 +1,6 @@
 using System.Threading.Tasks;
 using Dordarel.NET.Common;
 using Dordarel.NET.Dossier.WebApi.ViewModels;
-using Dordarel.NET.System.BusinessTypes;
 
 namespace Dordarel.NET.BusinessServices.EditHelper
 {

@@ -64,7 +64,7 @@ namespace Dordarel.NET.BusinessServices.EditHelper.Derived
         {
             if (instance.BTWcodeVoetenOmschrijving == null)
             {
-                instance.BTWcodeVoetenOmschrijving = new System.Collections.Generic.List<BTWcodeVoetenOmschrijvingVM>();
+                instance.BTWcodeVoetenOmschrijving = new global::System.Collections.Generic.List<BTWcodeVoetenOmschrijvingVM>();
             }
             foreach (var taal in await Dossier.Proxy.ViewModelStore.GetTalen())
             {

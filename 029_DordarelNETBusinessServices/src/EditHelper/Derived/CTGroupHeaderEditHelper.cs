@@ -1,6 +1,5 @@
 using Dordarel.NET.BlobStorage;
 using Dordarel.NET.BusinessServices.Common;
-using Dordarel.NET.BusinessServices.EditHelper.Derived.Validation;
 using Dordarel.NET.Dossier.Parameters;
 using Dordarel.NET.Dossier.Proxy.Requests;
 using Dordarel.NET.Dossier.Proxy;

@@ -1,7 +1,5 @@
 using Dordarel.NET.BusinessServices.Common;
-using Dordarel.NET.BusinessServices.Tools;
 using Dordarel.NET.Common;
-using Dordarel.NET.Common.Tools;
 using Dordarel.NET.Dossier.Parameters;
 using Dordarel.NET.Dossier.Proxy;
 using Dordarel.NET.Dossier.Proxy.Requests;
@@ -82,7 +80,7 @@ namespace Dordarel.NET.BusinessServices.EditHelper.Derived
             // list, so lines can be added right away.
             instance.Openstaand = true;
             instance.IsBalanceBooking = false;
-            instance.GrootboekRekeningDetail = new System.ComponentModel.BindingList<GrootboekRekeningDetailVM>();
+            instance.GrootboekRekeningDetail = new global::System.ComponentModel.BindingList<GrootboekRekeningDetailVM>();
 
             instance.ModelErrorInfo = DiverseBoekingVM.Validator.Validate(instance);
         }
@@ -210,7 +208,7 @@ namespace Dordarel.NET.BusinessServices.EditHelper.Derived
                 if (string.IsNullOrEmpty(blobName))
                 {
                     DevExpress.XtraEditors.XtraMessageBox.Show("Document is niet opgeslagen in de cloud",
-                        "", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Error);
+                        "", global::System.Windows.Forms.MessageBoxButtons.OK, global::System.Windows.Forms.MessageBoxIcon.Error);
                     return null;
                 }
 

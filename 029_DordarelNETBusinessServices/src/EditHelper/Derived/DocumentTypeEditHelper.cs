@@ -1,5 +1,4 @@
 using Dordarel.NET.BusinessServices.Common;
-using Dordarel.NET.BusinessServices.Tools;
 using Dordarel.NET.Dossier.Proxy;
 using Dordarel.NET.Dossier.Proxy.Requests;
 using Dordarel.NET.Dossier.WebApi.ViewModels;

@@ -6,7 +6,6 @@ using Dordarel.NET.BusinessServices.Common;
 using Dordarel.NET.Common;
 using Dordarel.NET.Dossier.Proxy;
 using Dordarel.NET.Dossier.WebApi.ViewModels;
-using Dordarel.NET.System.Proxy.Common;
 
 namespace Dordarel.NET.BusinessServices.EditHelper.Derived
 {

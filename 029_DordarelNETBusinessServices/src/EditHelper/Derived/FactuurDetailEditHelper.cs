@@ -1,9 +1,7 @@
 using Dordarel.NET.Common;
 using Dordarel.NET.Dossier.Parameters;
 using Dordarel.NET.Dossier.Proxy;
-using Dordarel.NET.Dossier.WebApi.VM;
 using Dordarel.NET.Dossier.WebApi.ViewModels;
-using Dordarel.NET.System.Proxy;
 using System.Linq;
 using System.Threading.Tasks;
 

@@ -1,34 +1,20 @@
 using Dordarel.NET.ApplicationConfiguration;
 using Dordarel.NET.BlobStorage;
 using Dordarel.NET.Dossier.Parameters;
+using Dordarel.NET.Dossier.Proxy;
 using Dordarel.NET.Dossier.Proxy.Requests;
-using Dordarel.NET.Dossier.Proxy.Requests.Factories;
-using Dordarel.NET.Dossier.Proxy.Requests.Parameters;
-using Dordarel.NET.Dossier.Proxy.Requests.Results;
-using Dordarel.NET.Dossier.Proxy.ViewModelStore;
 using Dordarel.NET.Dossier.WebApi.ViewModels;
 using Dordarel.NET.Logging;
 using Dordarel.NET.Settings;
-using Dordarel.NET.System.DataContracts;
 using System;
 using System.IO;
 using System.Linq;
 using System.Threading.Tasks;
 using Dordarel.NET.BusinessServices.Common;
+using Dordarel.NET.Common;
 
 namespace Dordarel.NET.BusinessServices.EditHelper.Derived
 {
-    public interface IFactuurEditHelper : IOverviewHelper
-    {
-        DagboekOverviewVM Dagboek { get; set; }
-
-        bool IsSales { get; set; }
-
-        RekeningOverviewVM DefaultRekeningForDagboek { get; }
-
-        BTWcodeOverviewVM DefaultBTWcodeForDagboek { get; }
-    }
-
     public class FactuurEditHelper : BaseEditHelper<FactuurVM, FactuurOverviewVM>, IFactuurEditHelper
     {
         protected int countDatumChange;
@@ -126,7 +112,7 @@ namespace Dordarel.NET.BusinessServices.EditHelper.Derived
             {
                 // No booking month matches the booking date, so the invoice falls back to the last
                 // month and takes that month's date as its own date.
-                var lastClosedBoekmaand = await ((OverviewModelRequest<BoekmaandOverviewVM, BoekmaandVM, BaseOverviewParameters, DateTime>)BoekmaandRequests.Instance).GetSpecial("last");
+                var lastClosedBoekmaand = await ((OverviewModelRequest<BoekmaandOverviewVM, BoekmaandVM, BaseOverviewParameters, int>)BoekmaandRequests.Instance).GetSpecial("last");
                 factuur.Boekmaand = (BoekmaandOverviewVM)lastClosedBoekmaand;
                 factuur.Datum = (factuur.Boekmaand?.Boekmaand1).Value;
             }
@@ -352,7 +338,7 @@ namespace Dordarel.NET.BusinessServices.EditHelper.Derived
 
                 // The discount deadline always counts from the invoice date, using the settings'
                 // term only (0 when it is not set).
-                var vervaldagFinancieleKorting = Vervaldag.BerekenVervaldag(factuur.Datum, BetalingsVoorwaardeRol.Factuurdatum, instellingenVM.FinancieleKortingBetalingstermijn == null ? 0 : instellingenVM.FinancieleKortingBetalingstermijn.Value);
+                var vervaldagFinancieleKorting = Vervaldag.BerekenVervaldag(factuur.Datum, BetalingsVoorwaardeRol.FactuurDatum, instellingenVM.FinancieleKortingBetalingstermijn == null ? 0 : instellingenVM.FinancieleKortingBetalingstermijn.Value);
 
                 if (vervaldagFinancieleKorting != factuur.VervaldagFinancieleKorting)
                 {
@@ -361,7 +347,7 @@ namespace Dordarel.NET.BusinessServices.EditHelper.Derived
             }
         }
 
-        protected async Task<RekeningOverviewVM> GetDefaultRekeningForDagboek()
+        protected virtual async Task<RekeningOverviewVM> GetDefaultRekeningForDagboek()
         {
             var instelling = await ViewModelStore.GetInstellingAsync();
 
@@ -386,7 +372,7 @@ namespace Dordarel.NET.BusinessServices.EditHelper.Derived
             return (await ViewModelStore.GetRekeningen()).FirstOrDefault(i => i.Nummer == RekeningDefinition.AankopenHandelsGoederen[..6]);
         }
 
-        protected async Task<BTWcodeOverviewVM> GetDefaultBTWcodeForDagboek()
+        protected virtual async Task<BTWcodeOverviewVM> GetDefaultBTWcodeForDagboek()
         {
             var instelling = await ViewModelStore.GetInstellingAsync();
             if (IsSales)
@@ -489,7 +475,7 @@ namespace Dordarel.NET.BusinessServices.EditHelper.Derived
                 var notePadPath = Path.Combine(ApplicationDataFolder.GetDossierDataPath(SettingsController.Instance.Properties.Dossier.Naam), "Import_RejectedInvoices.txt");
                 File.WriteAllLines(notePadPath, rejectedInvoices);
 
-                var process = new System.Diagnostics.Process();
+                var process = new global::System.Diagnostics.Process();
                 process.StartInfo.FileName = "notepad.exe";
                 process.StartInfo.Arguments = notePadPath;
                 process.StartInfo.UseShellExecute = true;
@@ -499,20 +485,20 @@ namespace Dordarel.NET.BusinessServices.EditHelper.Derived
             return true;
         }
 
-        private static async Task<(int countSuccess, System.Collections.Generic.List<string> rejectedInvoices)> ReadInvoices()
+        private static async Task<(int countSuccess, global::System.Collections.Generic.List<string> rejectedInvoices)> ReadInvoices()
         {
-            var rejectedInvoices = new System.Collections.Generic.List<string>();
+            var rejectedInvoices = new global::System.Collections.Generic.List<string>();
             var aantalGeslaagdeFacturen = 0;
 
-            var d = new System.Windows.Forms.FolderBrowserDialog
+            var d = new global::System.Windows.Forms.FolderBrowserDialog
             {
                 SelectedPath = ApplicationDataFolder.GetDossierDataPath(SettingsController.Instance.Properties.Dossier.Naam) + "\\"
             };
 
-            if (d.ShowDialog() == System.Windows.Forms.DialogResult.OK)
+            if (d.ShowDialog() == global::System.Windows.Forms.DialogResult.OK)
             {
                 // Only the top folder is searched, not subfolders.
-                var files = System.IO.Directory.GetFiles(d.SelectedPath, "*.xml");
+                var files = global::System.IO.Directory.GetFiles(d.SelectedPath, "*.xml");
                 if (files.Length == 0)
                 {
                     return (-1, rejectedInvoices);
@@ -521,7 +507,7 @@ namespace Dordarel.NET.BusinessServices.EditHelper.Derived
                 foreach (var file in files)
                 {
                     var fileName = Path.GetFileName(file);
-                    var bytes = System.IO.File.ReadAllBytes(file);
+                    var bytes = global::System.IO.File.ReadAllBytes(file);
                     var succeeded = false;
                     try
                     {

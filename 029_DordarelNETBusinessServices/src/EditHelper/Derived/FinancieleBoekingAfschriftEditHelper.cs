@@ -141,7 +141,7 @@ namespace Dordarel.NET.BusinessServices.EditHelper.Derived
                 Datum = datum,
                 Nummer = afschrift.GrootboekRekening.Count + 1,
                 Simulatie = 0,
-                GrootboekRekeningDetail = new System.ComponentModel.BindingList<GrootboekRekeningDetailVM>(),
+                GrootboekRekeningDetail = new global::System.ComponentModel.BindingList<GrootboekRekeningDetailVM>(),
             };
 
             afschrift.GrootboekRekening.Add(tNew);

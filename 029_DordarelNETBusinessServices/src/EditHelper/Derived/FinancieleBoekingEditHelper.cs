@@ -39,7 +39,7 @@ public class FinancieleBoekingEditHelper
         {
             IsNew = true,
             DagboekRol = FinancieleBoekingEditHelper.dagboekRol,
-            GrootboekRekeningId = EditObject.GrootboekRekeningId,
+            GrootboekRekeningId = ((FinancieleBoekingVM)EditObject).GrootboekRekeningId,
             Simulatie = 0,
             IsBalanceBooking = false,
             KostenplaatsRequired = instelling.KostenplaatsRequired

@@ -93,8 +93,8 @@ public abstract class FirmaEditHelper : BaseEditHelper<FirmaVM, FirmaOverviewVM>
     public override void ResetOverviewObject()
     {
         base.ResetOverviewObject();
-        OverviewObject.FirmaGroep1_Code = EditObject.FirmaGroep1?.Code;
-        OverviewObject.FirmaGroep2_Code = EditObject.FirmaGroep2?.Code;
+        OverviewObject.FirmaGroep1_Code = ((FirmaVM)EditObject).FirmaGroep1?.Code;
+        OverviewObject.FirmaGroep2_Code = ((FirmaVM)EditObject).FirmaGroep2?.Code;
     }
 
     /// <summary>

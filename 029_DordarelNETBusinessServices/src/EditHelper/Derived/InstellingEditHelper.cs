@@ -21,10 +21,10 @@ namespace Dordarel.NET.BusinessServices.EditHelper.Derived
             var instance = (InstellingVM)EditObject;
             // Default account number length is 6; the enum defaults are stored as bytes.
             instance.LengteRekeningNummer = (byte)6;
-            instance.Winstberekening = (byte)Winstberekening.WinstExBtw;
-            instance.BTWberekening = (byte)BtwBasis.VerkoopprijsInclBtw;
-            instance.FinancieleKortingType = (byte)FinancieleKortingType.Ex;
-            instance.Kortingberekening = (byte)Kortingberekening.KortingIncBtw;
+            instance.Winstberekening = (byte)WinstberekeningRol.Geen;
+            instance.BTWberekening = (byte)BTWberekeningRol.Inclusief;
+            instance.FinancieleKortingType = (byte)FinancieleKortingTypeRol.Geen;
+            instance.Kortingberekening = (byte)KortingberekeningRol.OpVerkoopprijs;
 
             // Validation runs after every default is set, so the errors reflect the finished
             // record.

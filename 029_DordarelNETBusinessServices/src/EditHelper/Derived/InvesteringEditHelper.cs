@@ -52,7 +52,7 @@ namespace Dordarel.NET.BusinessServices.EditHelper.Derived
             }
         }
 
-        public async override System.Threading.Tasks.Task SetDefaultsForNew()
+        public async override global::System.Threading.Tasks.Task SetDefaultsForNew()
         {
             await base.SetDefaultsForNew();
             InvesteringVM vm = (InvesteringVM)EditObject;

@@ -27,7 +27,7 @@ namespace Dordarel.NET.BusinessServices.EditHelper.Derived
         public override async Task SetDefaultsForNew()
         {
             await base.SetDefaultsForNew();
-            ((FirmaVM)EditObject).DocumentDeliveryMethod = (Byte)DocumentDeleveryMethods.Email;
+            ((FirmaVM)EditObject).DocumentDeliveryMethod = (Byte)DocumentDeliveryMethodEnum.Mail;
         }
     }
 }

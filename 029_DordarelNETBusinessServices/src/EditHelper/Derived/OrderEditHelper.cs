@@ -59,7 +59,7 @@ namespace Dordarel.NET.BusinessServices.EditHelper.Derived
         case OrderRollen.Levering:
           frmText = "leveringen";
           break;
-        case OrderRollen.Divers:
+        case OrderRollen.Divers_order:
           frmText = "diverse orders";
           break;
       }
@@ -148,7 +148,7 @@ namespace Dordarel.NET.BusinessServices.EditHelper.Derived
       // order, not just the copied ones.
       if (FirmaRollen == FirmaRollen.Leverancier)
       {
-        orderType.OrderDetail.ForEach(d => d.BTWcodeVoetenId = null);
+        orderType.OrderDetail.ToList().ForEach(d => d.BTWcodeVoetenId = null);
       }
 
       orderType.Info = vorigOrder.Info;
@@ -181,7 +181,7 @@ namespace Dordarel.NET.BusinessServices.EditHelper.Derived
 
       if (FirmaRollen == FirmaRollen.Leverancier)
       {
-        orderType.OrderDetail.ForEach(d => d.BTWcodeVoetenId = null);
+        orderType.OrderDetail.ToList().ForEach(d => d.BTWcodeVoetenId = null);
       }
 
       orderType.Info = vorigOrder.Info;

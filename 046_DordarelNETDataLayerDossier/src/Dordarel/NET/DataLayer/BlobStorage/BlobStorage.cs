@@ -7,6 +7,7 @@ using Microsoft.WindowsAzure.Storage.Blob;
 using Dordarel.NET.Common;
 using Dordarel.NET.DataLayer.BlobHelper;
 using Dordarel.NET.Domain.Enums;
+using BlobContainers = Dordarel.NET.Common.BlobContainers;
 using Dordarel.NET.Settings;
 using Dordarel.NET.Systeem.Proxy;
 

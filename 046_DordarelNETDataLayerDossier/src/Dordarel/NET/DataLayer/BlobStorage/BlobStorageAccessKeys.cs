@@ -4,6 +4,7 @@ using Microsoft.WindowsAzure.Storage;
 using Microsoft.WindowsAzure.Storage.Blob;
 using Dordarel.NET.Common;
 using Dordarel.NET.Domain.Enums;
+using BlobContainers = Dordarel.NET.Common.BlobContainers;
 using Dordarel.NET.Settings;
 
 namespace Dordarel.NET.DataLayer.BlobStorage

@@ -1,0 +1,7 @@
+namespace Dordarel.NET.BusinessServices.EditHelper.Derived
+{
+    public enum BtwSimulatieResultaat
+    {
+        Collectief = 0
+    }
+}

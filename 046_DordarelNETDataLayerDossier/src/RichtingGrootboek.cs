@@ -1,0 +1,8 @@
+namespace Dordarel.NET.DataLayer.Dossier
+{
+    public enum RichtingGrootboek
+    {
+        Debet,
+        Credit
+    }
+}
