@@ -1,6 +1,6 @@
 #!/usr/bin/env bash
-# Stand-in servers: starts the System Web API, sign-in (https), Dossier Web API, report server and Billit stand-ins and writes the program's appsettings.json.
-#   start-servers.sh start <data-dir> <config-dir>   (ports: SYSAPI_PORT, SIGNIN_PORT, DOSSIERAPI_PORT, REPORTSERVER_PORT, BILLIT_PORT; unset = a free port)
+# Stand-in servers: starts azurite (blob storage), the System Web API, sign-in (https), Dossier Web API, report server and Billit stand-ins and writes the program's appsettings.json.
+#   start-servers.sh start <data-dir> <config-dir>   (ports: AZURITE_PORT, SYSAPI_PORT, SIGNIN_PORT, DOSSIERAPI_PORT, REPORTSERVER_PORT, BILLIT_PORT; unset = a free port)
 #   start-servers.sh stop <data-dir>
 set -euo pipefail
 here="$(cd "$(dirname "$0")" && pwd)"
@@ -11,7 +11,14 @@ mkdir -p "$data"; data="$(cd "$data" && pwd)"
 
 stop() {
   [ -f "$data/pids" ] || return 0
-  while read -r pid; do kill "$pid" 2>/dev/null || true; done < "$data/pids"
+  local pids pid alive; pids="$(cat "$data/pids")"
+  for pid in $pids; do kill "$pid" 2>/dev/null || true; done
+  # azurite closes its service on SIGTERM but its process may stay: it gets 3 s, then SIGKILL.
+  for _ in $(seq 30); do
+    alive=""; for pid in $pids; do kill -0 "$pid" 2>/dev/null && alive=1; done
+    [ -z "$alive" ] && break; sleep 0.1
+  done
+  for pid in $pids; do kill -9 "$pid" 2>/dev/null || true; done
   rm -f "$data/pids"
 }
 
@@ -44,12 +51,32 @@ start_one() { # name, script, extra args...
   echo "$name did not start; see $data/$name.log" >&2; exit 1
 }
 
+# azurite-blob from PATH, else the npm package installed once under the user's cache (outside the repo).
+start_azurite() {
+  local bin port prefix="${AZURITE_PREFIX:-$HOME/.cache/dordarel-standin/azurite}"
+  bin="$(command -v azurite-blob || true)"
+  if [ -z "$bin" ]; then
+    [ -x "$prefix/node_modules/.bin/azurite-blob" ] || npm install --prefix "$prefix" --no-audit --no-fund azurite@3.37.0 >/dev/null 2>&1
+    bin="$prefix/node_modules/.bin/azurite-blob"
+  fi
+  port="${AZURITE_PORT:-$(python3 -c 'import socket; s=socket.socket(); s.bind(("127.0.0.1", 0)); print(s.getsockname()[1])')}"
+  rm -f "$data/azurite.port"
+  "$bin" --blobHost 127.0.0.1 --blobPort "$port" --location "$data/azurite" --skipApiVersionCheck --loose --silent >>"$data/azurite.log" 2>&1 &
+  echo $! >> "$data/pids"
+  for _ in $(seq 300); do
+    if (exec 3<>"/dev/tcp/127.0.0.1/$port") 2>/dev/null; then echo "$port" > "$data/azurite.port"; return 0; fi
+    sleep 0.1
+  done
+  echo "azurite did not start; see $data/azurite.log" >&2; exit 1
+}
+
 case "$cmd" in
   stop) stop ;;
   start)
     config="${3:?config-dir}"; mkdir -p "$config"
     stop
     trust_cert
+    start_azurite
     start_one sysapi sysapi.py --port "${SYSAPI_PORT:-0}"
     start_one signin signin.py --port "${SIGNIN_PORT:-0}" --cert "$certs/cert.pem" --key "$certs/key.pem"
     start_one dossierapi dossierapi.py --port "${DOSSIERAPI_PORT:-0}"
@@ -60,6 +87,7 @@ case "$cmd" in
     rep="http://127.0.0.1:$(cat "$data/reportserver.port")"
     bil="http://127.0.0.1:$(cat "$data/billit.port")/"
     sign="https://127.0.0.1:$(cat "$data/signin.port")/"
+    blob="http://127.0.0.1:$(cat "$data/azurite.port")/devstoreaccount1"
     cat > "$config/appsettings.json" <<JSON
 {
   "AzureAd": {
@@ -76,7 +104,7 @@ case "$cmd" in
 }
 JSON
     # The program takes the Billit address from the environment variable BillitWebApiUrl (no appsettings key).
-    printf 'SYSAPI_URL=%s\nDOSSIERAPI_URL=%s\nSIGNIN_URL=%s\nREPORTSERVER_URL=%s\nBillitWebApiUrl=%s\n' "$sys" "$dos" "$sign" "$rep" "$bil" > "$data/servers.env"
-    echo "stand-ins up: system $sys, dossier $dos, sign-in $sign, reports $rep, billit $bil; config in $config/appsettings.json" ;;
+    printf 'SYSAPI_URL=%s\nDOSSIERAPI_URL=%s\nSIGNIN_URL=%s\nREPORTSERVER_URL=%s\nBillitWebApiUrl=%s\nAZURITE_URL=%s\n' "$sys" "$dos" "$sign" "$rep" "$bil" "$blob" > "$data/servers.env"
+    echo "stand-ins up: system $sys, dossier $dos, sign-in $sign, reports $rep, billit $bil, blobs $blob; config in $config/appsettings.json" ;;
   *) echo "unknown command $cmd" >&2; exit 2 ;;
 esac

@@ -342,6 +342,7 @@ namespace DevExpress.XtraBars
         public void BeginInit() { }
         public void EndInit() { }
         public BarItemLink AddMenuItem(BarItem item) => ItemLinks.Add(item);
+        public BarItemLink AddItem(BarItem item) => ItemLinks.Add(item);
         public PopupMenuBase() { ItemLinks = new BarItemLinkCollection(); LinksPersistInfo = new LinksInfo { Target = ItemLinks }; }
         public BarItemLinkCollection ItemLinks { get; }
         public LinksInfo LinksPersistInfo { get; }

@@ -77,6 +77,8 @@ namespace DevExpress.XtraEditors
         public FormIconOptions IconOptions { get; }
         public XtraForm() { IconOptions = new FormIconOptions(this); }
         public DefaultBoolean AllowFormGlass { get; set; }
+        public DefaultBoolean AutoSizeInLayoutControl { get; set; }
+        public DevExpress.XtraBars.Ribbon.ApplicationButtonMode ApplicationButtonMode { get; set; }
     }
     public class FormIconOptions
     {
@@ -311,6 +313,7 @@ namespace DevExpress.XtraTab
         public DefaultBoolean MultiLine { get => Multiline ? DefaultBoolean.True : DefaultBoolean.False; set => Multiline = value == DefaultBoolean.True; }
         public LookAndFeel.UserLookAndFeel LookAndFeel { get; } = new LookAndFeel.UserLookAndFeel();
         public BorderStyles BorderStyle { get; set; }
+        public string PaintStyleName { get; set; }
         public void BeginInit() { }
         public void EndInit() { }
         protected override void OnSelecting(TabControlCancelEventArgs e)

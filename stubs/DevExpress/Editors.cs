@@ -107,6 +107,9 @@ namespace DevExpress.XtraEditors
         public string ErrorText { get; set; }
         public Image ErrorIcon { get; set; }
         public AppearanceObject Appearance => Properties.Appearance;
+        private global::DevExpress.XtraEditors.ViewInfo.BaseEditViewInfo viewInfo;
+        protected internal global::DevExpress.XtraEditors.ViewInfo.BaseEditViewInfo ViewInfo => viewInfo ??= CreateViewInfo();
+        protected virtual global::DevExpress.XtraEditors.ViewInfo.BaseEditViewInfo CreateViewInfo() => new global::DevExpress.XtraEditors.ViewInfo.BaseEditViewInfo(Properties);
 
         protected void SetEditValueFromInner(object value)
         {
@@ -231,6 +234,7 @@ namespace DevExpress.XtraEditors
 
         public override string Text { get => Box?.Text ?? base.Text; set { if (Box != null) Box.Text = value ?? ""; else base.Text = value; } }
         public void Select(int start, int length) => Box?.Select(start, length);
+        public void SelectAll() => Box?.SelectAll();
         public void Copy() => Box?.Copy();
         public int SelectionStart { get => Box?.SelectionStart ?? 0; set { if (Box != null) Box.SelectionStart = value; } }
         public int SelectionLength { get => Box?.SelectionLength ?? 0; set { if (Box != null) Box.SelectionLength = value; } }
@@ -419,6 +423,8 @@ namespace DevExpress.XtraEditors
         public override string EditorTypeName => "LookUpEdit";
         protected override RepositoryItem CreateRepositoryItem() => new RepositoryItemLookUpEdit();
         public new RepositoryItemLookUpEdit Properties => (RepositoryItemLookUpEdit)base.Properties;
+        protected internal new global::DevExpress.XtraEditors.ViewInfo.LookUpEditViewInfo ViewInfo => (global::DevExpress.XtraEditors.ViewInfo.LookUpEditViewInfo)base.ViewInfo;
+        protected override global::DevExpress.XtraEditors.ViewInfo.BaseEditViewInfo CreateViewInfo() => new global::DevExpress.XtraEditors.ViewInfo.LookUpEditViewInfo(Properties);
     }
 
     public class GridLookUpEditBase : LookUpEditBase

@@ -13,7 +13,11 @@ namespace DevExpress.XtraGrid.Views.Grid
     public enum GridMultiSelectMode { RowSelect, CellSelect, CheckBoxRowSelect }
 
     public class GridOptionsView : ColumnViewOptionsView { }
-    public class GridOptionsBehavior : ColumnViewOptionsBehavior { }
+    public class GridOptionsBehavior : ColumnViewOptionsBehavior
+    {
+        public GridOptionsBehavior() { }
+        public GridOptionsBehavior(ColumnView view) { }
+    }
     public class GridOptionsSelection : ColumnViewOptionsSelection { }
     public class GridOptionsCustomization
     {
@@ -87,6 +91,8 @@ namespace DevExpress.XtraGrid.Views.Grid
             return g == null ? new GridCell[0] : g.SelectedCells.Cast<DataGridViewCell>().Where(c => c.ColumnIndex < cols.Count).Select(c => new GridCell(c.RowIndex, cols[c.ColumnIndex])).ToArray();
         }
         public GridViewInfo GetViewInfo() => new GridViewInfo(this);
+        private GridViewInfo viewInfo;
+        protected internal GridViewInfo ViewInfo => viewInfo ??= new GridViewInfo(this);
         internal readonly Dictionary<(int, GridColumn), GridCellInfo> CellInfos = new Dictionary<(int, GridColumn), GridCellInfo>();
         internal GridCellInfo CellInfo(int rowHandle, GridColumn column)
         {

@@ -450,7 +450,7 @@ namespace DevExpress.XtraGrid.Views.Base
         public void SetColumnError(GridColumn column, string errorText, DevExpress.XtraEditors.DXErrorProvider.ErrorType errorType)
         {
             string key = column?.FieldName ?? "";
-            if (string.IsNullOrEmpty(errorText)) columnErrors.Remove(key); else columnErrors[key] = errorText;
+            if (string.IsNullOrEmpty(errorText)) columnErrors.Remove(key); else { columnErrors[key] = errorText; columnErrorTypes[key] = errorType; }
             var g = GridControl?.Grid;
             if (g != null && focusedRowHandle >= 0 && focusedRowHandle < g.RowCount)
             {
@@ -460,6 +460,20 @@ namespace DevExpress.XtraGrid.Views.Base
             }
         }
         public string GetColumnError(GridColumn column) => columnErrors.TryGetValue(column?.FieldName ?? "", out var e) ? e : "";
+        private readonly Dictionary<string, DevExpress.XtraEditors.DXErrorProvider.ErrorType> columnErrorTypes = new Dictionary<string, DevExpress.XtraEditors.DXErrorProvider.ErrorType>();
+        private DevExpress.XtraEditors.DXErrorProvider.ErrorInfo RowError(int rowHandle, GridColumn column)
+        {
+            var info = new DevExpress.XtraEditors.DXErrorProvider.ErrorInfo();
+            var row = GetRow(rowHandle);
+            if (row is DevExpress.XtraEditors.DXErrorProvider.IDXDataErrorInfo de) { if (column == null) de.GetError(info); else de.GetPropertyError(column.FieldName, info); }
+            else if (row is IDataErrorInfo ie) info.ErrorText = (column == null ? ie.Error : ie[column.FieldName]) ?? "";
+            if (string.IsNullOrEmpty(info.ErrorText) && rowHandle == focusedRowHandle && columnErrors.TryGetValue(column?.FieldName ?? "", out var e))
+                info = new DevExpress.XtraEditors.DXErrorProvider.ErrorInfo(e, columnErrorTypes[column?.FieldName ?? ""]);
+            return info;
+        }
+        public string GetColumnError(int rowHandle, GridColumn column) => RowError(rowHandle, column).ErrorText;
+        public DevExpress.XtraEditors.DXErrorProvider.ErrorType GetColumnErrorType(int rowHandle, GridColumn column) => RowError(rowHandle, column).ErrorType;
+        protected virtual void RaiseFocusedRowChanged(int prevFocused, int focusedRowHandle) => FocusedRowChanged?.Invoke(this, new FocusedRowChangedEventArgs(prevFocused, focusedRowHandle));
 
         // ---- summaries ----
         internal virtual void CalcSummaries() { }

@@ -67,6 +67,7 @@ namespace DevExpress.XtraEditors.Drawing
     public class MemoEditPainter : TextEditPainter { }
     public class ButtonEditPainter : TextEditPainter { }
     public class CheckEditPainter : BaseEditPainter { }
+    public class BlobBaseEditPainter : ButtonEditPainter { }
 }
 
 namespace DevExpress.XtraEditors.Repository

@@ -1,7 +1,9 @@
 # Stand-in for the Dossier Web API: each controller's records per dossier (DossierToken header), kept on disk, served by the generic overview routes.
 import datetime, json, os, re, sys
+from urllib.parse import unquote_plus
 sys.path.insert(0, os.path.dirname(os.path.abspath(__file__)))
 from common import arguments, error, field, get, serve, Reply, Store
+import blobsas
 
 PAGING = ("pageinfo.currentpage", "pageinfo.pagesize", "sortinfo.sortcolumn", "sortinfo.isdescending", "maxrows")
 
@@ -39,10 +41,13 @@ class Dossiers:
         for ctrl, records in self.seed["records"].items():
             store.save(ctrl, records)
         year = datetime.date.today().year
-        store.save("boekjaar", [{"BoekjaarId": 1, "Boekjaar1": year, "Afgesloten": False,
-                                 "StartDatum": f"{year}-01-01T00:00:00", "EindDatum": f"{year}-12-31T00:00:00"}])
-        store.save("boekmaand", [{"Boekmaand1": f"{year}-{m:02d}-01T00:00:00", "BoekjaarId": 1, "Boekjaar1": year,
-                                  "Afgesloten": False, "Boekjaar_Afgesloten": False} for m in range(1, 13)])
+        maanden = [{"BoekmaandId": m, "Boekmaand1": f"{year}-{m:02d}-01T00:00:00", "BoekjaarId": 1, "Boekjaar1": year,
+                    "Afgesloten": False, "Boekjaar_Afgesloten": False} for m in range(1, 13)]
+        store.save("boekjaar", [{"BoekjaarId": 1, "Boekjaar1": year, "Afgesloten": False, "StartDatum": f"{year}-01-01T00:00:00",
+                                 "EindDatum": f"{year}-12-31T00:00:00", "Boekmaand": maanden,
+                                 "DagboekStartNummer": [{"BoekjaarId": 1, "Dagboek1": get(d, "Dagboek1"), "StartNummer": 1}
+                                                        for d in self.seed["records"]["dagboek"]]}])
+        store.save("boekmaand", maanden)
         store.save("_seeded", True)
 
     def key(self, ctrl, records):
@@ -117,7 +122,8 @@ class Dossiers:
                 if value in (None, 0, "", "00000000-0000-0000-0000-000000000000"):
                     if not key.lower().endswith("id"):
                         raise error(403, "De code is verplicht")
-                    vm[key] = max((get(r, key) or 0 for r in records), default=0) + 1
+                    shared = [r for c, k in self.seed["keys"].items() if k == key and c != ctrl for r in store.load(c, [])]
+                    vm[key] = max((get(r, key) or 0 for r in records + shared), default=0) + 1
                 records.append(vm)
             else:
                 if existing is None:
@@ -169,10 +175,31 @@ class Dossiers:
             return True
         raise error(404, f"Onbekende route {ctrl}/{rest}")
 
+    # ---- services the program asks the Dossier API for
+    def data(self):
+        return os.path.dirname(self.folder)
+
+    def sas(self, req, container, blob, minutes=15):
+        """A SAS URL for the blob; the program sends download names URL-encoded, so the name is decoded."""
+        return blobsas.sas_url(self.data(), container, unquote_plus(blob), minutes)
+
+    def billit_url(self, req):
+        with open(os.path.join(self.data(), "billit.port")) as f:
+            return f"http://127.0.0.1:{f.read().strip()}/"
+
+    def beheerder(self, req, name):
+        system = Store(os.path.join(self.data(), "system")).load("system") or {}
+        return get(system.get("Beheerder") or {}, name)
+
     def routes(self):
         C = r"/api/([A-Za-z0-9_]+)"
         low = lambda fn: (lambda req, ctrl, *rest: fn(req, ctrl.lower(), *rest))
         return [
+            ("GET", r"/api/sas/longterm/([^/]+)/(.+)", lambda req, c, b: self.sas(req, c, b, 7 * 24 * 60)),
+            ("GET", r"/api/sas/([^/]+)/(.+)", self.sas),
+            ("GET", r"/api/billit/webapiurl", self.billit_url),
+            ("GET", r"/api/billit/apikey", lambda req: self.beheerder(req, "BillitApiKey")),
+            ("GET", r"/api/billit/accountantpartyid", lambda req: self.beheerder(req, "BillitAccountantPartyID")),
             ("GET", C, low(self.listing)),
             ("GET", C + r"/(.+)", low(self.special_get)),
             ("POST", C, low(lambda req, ctrl: self.save(req, ctrl, True))),

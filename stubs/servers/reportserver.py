@@ -1,7 +1,8 @@
-# Stand-in for the report server: order, invoice and reminder report data and PDF documents, computed from the Dossier Web API stand-in's records.
+# Stand-in for the report server: order, invoice and reminder report data and PDF documents, computed from the Dossier Web API stand-in's records and uploaded to azurite.
 import base64, datetime, os, re, sys
 sys.path.insert(0, os.path.dirname(os.path.abspath(__file__)))
-from common import arguments, error, get, serve
+from common import arguments, error, get, serve, Store
+import blobsas
 from dossierapi import Dossiers, same
 
 KLANT, LEVERANCIER = 1, 2
@@ -229,12 +230,14 @@ class Reports:
         return out
 
     def keep(self, store, table, key, dc, container, blob, lines):
-        """Writes the PDF under <data>/reports/<token>/<container>/<blob>, marks the record as having its document, and answers as ReportCreated."""
+        """Writes the PDF under <data>/reports/<token>/<container>/<blob> and into azurite's container <container><DossierNummer[:8]>,
+        marks the record as having its document, and answers as ReportCreated."""
         content = pdf(lines)
         path = os.path.join(self.data, "reports", os.path.basename(store.folder), container, *blob.split("/"))
         os.makedirs(os.path.dirname(path), exist_ok=True)
         with open(path, "wb") as f:
             f.write(content)
+        blobsas.upload(self.data, container + self.dossier_nummer(store)[:8], blob, content)
         if table:
             with store.lock:
                 records = store.load(table, [])
@@ -244,9 +247,17 @@ class Reports:
                 store.save(table, records)
         return {"Id": dc.get(key) or 0, "BlobName": blob, "Base64Report": base64.b64encode(content).decode()}
 
+    def dossier_nummer(self, store):
+        """The DossierNummer of the dossier whose token names the store, from the System Web API stand-in's data."""
+        system = Store(os.path.join(self.data, "system")).load("system") or {}
+        dossier = next((d for d in system.get("Dossiers", []) if re.sub(r"[^A-Za-z0-9_-]", "_", d["Token"]) == os.path.basename(store.folder)), None)
+        if dossier is None:
+            raise error(404, "Dossier niet gevonden")
+        return dossier["DossierNummer"]
+
     def create_factuur(self, req, id, purchase=None):
         store, table, dc = self.factuur(req, id, purchase)
-        return self.keep(store, table, "GrootboekRekeningId", dc, "facturen", f"master/{dc['GrootboekRekeningId']}.pdf", self.text(dc))
+        return self.keep(store, table, "GrootboekRekeningId", dc, "dossier", f"master/{dc['GrootboekRekeningId']}.pdf", self.text(dc))
 
     def create_order(self, req, id, back=False):
         store, table, dc = self.order(req, id, back)
