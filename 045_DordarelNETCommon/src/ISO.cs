@@ -58,9 +58,10 @@ namespace Dordarel.NET.Common
 
         /// <summary>
         /// IBAN from a national account number: country code + two check digits + BBAN, the BBAN
-        /// left-padded with zeros to the country's length when that length is fixed.
+        /// left-padded with zeros to the country's length when that length is fixed. Without a
+        /// country code this is the creditor reference (RF).
         /// </summary>
-        public static string GenerateISO_11649(string bban, bool isFixedLength, int length, string countryCode)
+        public static string GenerateISO_11649(string bban, bool isFixedLength, int length = 0, string countryCode = "RF")
         {
             string b = Clean(bban);
             string land = Clean(countryCode);

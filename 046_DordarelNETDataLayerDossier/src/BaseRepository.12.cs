@@ -33,12 +33,12 @@ namespace Dordarel.NET.DataLayer.Dossier
                 .GroupBy(el2 => new { el2.GrootboekRekening.Boekmaand })
                 .Select(el3 => new GrootboekrekeningDetailByBoekmaand
                 {
-                    Boekmaand = el3.Key.Boekmaand,
+                    Boekmaand1 = el3.Key.Boekmaand.Boekmaand1,
                     Details = el3.AsQueryable(),
                 })
                 .Select(el3 => new Maandomzet
                 {
-                    Maand = el3.Boekmaand.Boekmaand1,
+                    Maand = el3.Boekmaand1.Value,
                     OmzetDebet = el3.Details.Where(whereDetailPredicate1).Sum(els => els.Debet),
                     OmzetCredit = el3.Details.Where(whereDetailPredicate1).Sum(els => els.Credit),
 

@@ -24,7 +24,7 @@ namespace Dordarel.NET.DataLayer.Dossier
                 .Include(i => i.GrootboekRekening.Boekmaand)
                 .Include(i => i.GrootboekRekening.Boekmaand.Boekjaar)
                 .Where(el => el.GrootboekRekening.Boekmaand.Boekjaar.Afgesloten == false
-                             && el.Rekening.Nummer == rekeningGeldbeweging).Sum(el2 => el2.BedragSigned) ?? 0;
+                             && el.Rekening.Nummer == rekeningGeldbeweging).Sum(el2 => (decimal?)el2.BedragSigned) ?? 0;
         }
 
         /// <summary>
@@ -180,12 +180,12 @@ namespace Dordarel.NET.DataLayer.Dossier
         /// <summary>
         /// Passes straight through to the stored procedure, and nulls are handed on unchanged.
         /// </summary>
-        public IEnumerable<pc_Omzet_Result> Getpc_Omzet(string dagboekrol, DateTime? vanBoekmaand, DateTime? totBoekmaand, string vanRekeningNummer, string totRekeningNummer, string vanRekeningNummer2, string totRekeningNummer2, string landIsoCode2, string firmaGroep1, string firmaGroep2)
+        public IEnumerable<pc_Omzet_Result> Getpc_Omzet(byte dagboekrol, DateTime? vanBoekmaand, DateTime? totBoekmaand, string vanRekeningNummer, string totRekeningNummer, string vanRekeningNummer2, string totRekeningNummer2, string landIsoCode2, string firmaGroep1, string firmaGroep2)
         {
             return DossierContext.pc_Omzet(dagboekrol, vanBoekmaand, totBoekmaand, vanRekeningNummer, totRekeningNummer, vanRekeningNummer2, totRekeningNummer2, landIsoCode2, firmaGroep1, firmaGroep2);
         }
 
-        public List<pc_Vervaldagenbalans_Result> Getpc_Vervaldagenbalans(string dagboekrol)
+        public List<pc_Vervaldagenbalans_Result> Getpc_Vervaldagenbalans(byte dagboekrol)
         {
             return DossierContext.pc_Vervaldagenbalans(dagboekrol);
         }
@@ -205,7 +205,7 @@ namespace Dordarel.NET.DataLayer.Dossier
         /// journal and document number. The order is fixed in the query, so callers receive rows
         /// already sorted.
         /// </summary>
-        public IEnumerable<vw_Rekening_Klanten_Leveranciers> Getvw_Rekening_Klanten_Leveranciers_Openstaand_Where_DagboekRol(string dagboekrol)
+        public IEnumerable<vw_Rekening_Klanten_Leveranciers> Getvw_Rekening_Klanten_Leveranciers_Openstaand_Where_DagboekRol(byte dagboekrol)
         {
             return DossierContext.vw_Rekening_Klanten_Leveranciers().Where(el => el.DagboekRol == dagboekrol && el.Openstaand).OrderBy(el => el.Firma_Naam).ThenBy(el => el.Firma_Nummer).ThenBy(el => el.Boekmaand1).ThenBy(el => el.Dagboek1).ThenBy(el => el.Nummer1);
         }

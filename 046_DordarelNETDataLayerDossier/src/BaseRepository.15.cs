@@ -11,13 +11,12 @@ namespace Dordarel.NET.DataLayer.Dossier
         /// <summary>
         /// Returns one row per open, non-simulated invoice for each ledger detail booked against
         /// the invoice's account. An invoice with no such detail still gets one row, with empty or
-        /// zero payment fields. Any role other than "1" selects purchase invoices.
+        /// zero payment fields. Any role other than 1 selects purchase invoices.
         /// </summary>
-        public List<vw_Rekening_Klanten_Leveranciers> Getvw_OpenstaandeRekening_Klanten_Leveranciers_Where_DagboekRol2(string dagboekrol)
+        public List<vw_Rekening_Klanten_Leveranciers> Getvw_OpenstaandeRekening_Klanten_Leveranciers_Where_DagboekRol2(byte dagboekrol)
         {
             IQueryable<Factuur> factuur;
-            // Roles are compared as strings, so "1" marks the sales journal.
-            var verkoopboek = 1.ToString();
+            byte verkoopboek = 1;
             if (dagboekrol == verkoopboek)
             {
                 // The left join to Boekmaand still returns every invoice, including those without
@@ -79,13 +78,13 @@ namespace Dordarel.NET.DataLayer.Dossier
                         GrootboekRekeningDetailId = el.detail != null ? el.detail.GrootboekRekeningDetailId : 0
                     }).ToList();
         }
-        public IEnumerable<vw_GrootboekRekening_Klanten_Leveranciers> Getvw_GrootboekRekening_Klanten_Leveranciers_Where_DagboekRol(string dagboekrol)
+        public IEnumerable<vw_GrootboekRekening_Klanten_Leveranciers> Getvw_GrootboekRekening_Klanten_Leveranciers_Where_DagboekRol(byte dagboekrol)
         {
             // The filter is deferred and only runs when the result is enumerated.
             return DossierContext.vw_GrootboekRekening_Klanten_Leveranciers().Where(el => el.DagboekRol == dagboekrol);
         }
 
-        public IEnumerable<vw_GrootboekRekening_Klanten_Leveranciers> Getvw_GrootboekRekening_Klanten_Leveranciers_Where_DagboekRol_And_KostenplaatsId(string dagboekrol, int kostenplaatsId)
+        public IEnumerable<vw_GrootboekRekening_Klanten_Leveranciers> Getvw_GrootboekRekening_Klanten_Leveranciers_Where_DagboekRol_And_KostenplaatsId(byte dagboekrol, int kostenplaatsId)
         {
             // The source is typed IEnumerable, so this join and filter run in memory. Distinct
             // removes the repeats of an account that has several details in the cost centre.

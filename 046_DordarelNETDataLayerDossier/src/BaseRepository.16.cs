@@ -69,10 +69,9 @@ namespace Dordarel.NET.DataLayer.Dossier
             #endregion
 
             #region main stuff
-            var dagboekrol = (int)DagboekRollen.FinancieelDagboek;
-            // The role is matched on its integer value as text. Every matching journal gets one
-            // entry, even without statements.
-            foreach (var dagboek in GetDagboek_WhereDagboekRol(dagboekrol.ToString()))
+            var dagboekrol = (byte)DagboekRollen.FinancieelDagboek;
+            // Every matching journal gets one entry, even without statements.
+            foreach (var dagboek in GetDagboek_WhereDagboekRol(dagboekrol))
             {
                 var financInstelling = new FinancieleInstellingSaldo();
                 financInstelling.Dagboek = dagboek.Dagboek1;

@@ -18,13 +18,13 @@ namespace Dordarel.NET.DataLayer.Dossier
             // purchase invoice (AF).
             if (typeof(A) == typeof(VerkoopFactuur))
             {
-                factuur = GetDocumentTypeIdFactuur(((int) DagboekRollen.VerkoopDagboek).ToString());
-                creditnota = GetDocumentTypeIdCreditNota(((int) DagboekRollen.VerkoopDagboek).ToString());
+                factuur = GetDocumentTypeIdFactuur((byte)DagboekRollen.VerkoopDagboek);
+                creditnota = GetDocumentTypeIdCreditNota((byte)DagboekRollen.VerkoopDagboek);
             }
             else
             {
-                factuur = GetDocumentTypeIdFactuur(((int) DagboekRollen.AankoopDagboek).ToString());
-                creditnota = GetDocumentTypeIdCreditNota(((int) DagboekRollen.AankoopDagboek).ToString());
+                factuur = GetDocumentTypeIdFactuur((byte)DagboekRollen.AankoopDagboek);
+                creditnota = GetDocumentTypeIdCreditNota((byte)DagboekRollen.AankoopDagboek);
             }
 
             // Only the first three characters are kept, so every ledger account whose number

@@ -29,9 +29,7 @@ namespace Dordarel.NET.DataLayer.Dossier
             // as a purchase invoice, so a new invoice subtype silently falls into the Aankoop
             // journal role.
             DagboekRollen dagboekrol = typeof(T) == typeof(VerkoopFactuur) ? DagboekRollen.VerkoopDagboek : DagboekRollen.AankoopDagboek;
-            // The journal role is passed as its numeric enum value in text form, matching the
-            // string role that the other two queries take from their callers.
-            string wachtrekening = GetDocumentTypeIdWachtRekening(((int)dagboekrol).ToString());
+            int wachtrekening = GetDocumentTypeIdWachtRekening((byte)dagboekrol);
 
             // Every query filters on DocumentTypeId, Simulatie and sort order in the same way; a
             // change to one of them should be made in all three so the lists stay consistent.
@@ -49,9 +47,9 @@ namespace Dordarel.NET.DataLayer.Dossier
 
         /// <summary>Haalt alle facturen op vanaf een bepaald dagboek zodat deze gesorteerd zijn op DocumentNr.</summary>
         /// <typeparamref name="T"/> is <see cref="Factuur"/> 
-        public IQueryable<T> GetFactuur_WhereDagboek_Desc<T>(string dagboekrol, string dagboek) where T : Factuur
+        public IQueryable<T> GetFactuur_WhereDagboek_Desc<T>(byte dagboekrol, string dagboek) where T : Factuur
         {
-            string wachtrekening = GetDocumentTypeIdWachtRekening(dagboekrol);
+            int wachtrekening = GetDocumentTypeIdWachtRekening(dagboekrol);
 
             var query = DossierContext.GrootboekRekening.OfType<T>()
                         .Include(i => i.Dagboek)
@@ -66,7 +64,7 @@ namespace Dordarel.NET.DataLayer.Dossier
 
         /// <summary>Haalt alle facturen op vanaf een bepaald dagboek zodat deze gesorteerd zijn op DocumentNr.</summary>
         /// <typeparamref name="T"/> is <see cref="Factuur"/> 
-        public IQueryable<T> GetFactuur_WhereDagboekAndBoekjaar_Desc<T>(string dagboekRol, string dagboek, int boekjaar) where T : Factuur
+        public IQueryable<T> GetFactuur_WhereDagboekAndBoekjaar_Desc<T>(byte dagboekRol, string dagboek, int boekjaar) where T : Factuur
         {
             var wachtrekening = GetDocumentTypeIdWachtRekening(dagboekRol);
 

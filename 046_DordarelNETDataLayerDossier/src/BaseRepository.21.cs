@@ -12,7 +12,7 @@ namespace Dordarel.NET.DataLayer.Dossier
 {
     public partial class BaseRepository : IDisposable
     {
-        public Task<List<T>> GetFactuur_WhereDagboekAndBoekjaar_OrderByNummer<T>(string dagboekRol, string dagboek, int boekjaar) where T : Factuur
+        public Task<List<T>> GetFactuur_WhereDagboekAndBoekjaar_OrderByNummer<T>(byte dagboekRol, string dagboek, int boekjaar) where T : Factuur
         {
 
             // The id is fetched before the query so the filter compares against a plain value,
@@ -38,7 +38,7 @@ namespace Dordarel.NET.DataLayer.Dossier
         {
             // The role is fixed to "1" rather than taken from a parameter, so this excludes the
             // document type found for that role whatever the journal's own role is.
-            var wachtrekening = GetDocumentTypeIdWachtRekening(1.ToString());
+            var wachtrekening = GetDocumentTypeIdWachtRekening((byte)1);
 
             var queryable = this.DossierContext.GrootboekRekening
                 .OfType<VerkoopFactuur>()
@@ -60,7 +60,7 @@ namespace Dordarel.NET.DataLayer.Dossier
         public IQueryable<VerkoopFactuur> GetFacturatie_WhereDagboek_Desc(string dagboek, int take = 0)
         {
             // The role is fixed to "1", as in the per-year overload.
-            var wachtrekening = GetDocumentTypeIdWachtRekening(1.ToString());
+            var wachtrekening = GetDocumentTypeIdWachtRekening((byte)1);
 
             var queryable = this.DossierContext.GrootboekRekening
                 .OfType<VerkoopFactuur>()

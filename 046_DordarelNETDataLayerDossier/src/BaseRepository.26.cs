@@ -12,7 +12,7 @@ namespace Dordarel.NET.DataLayer.Dossier
         {
             // Any Factuur subtype other than VerkoopFactuur uses the purchase suspense role; the
             // role is passed as its numeric value in text.
-            int documenttypeidwachtrekening = GetDocumentTypeIdWachtRekening(((int)(typeof(T) == typeof(VerkoopFactuur) ? DagboekRollen.VerkoopDagboek : DagboekRollen.AankoopDagboek)).ToString());
+            int documenttypeidwachtrekening = GetDocumentTypeIdWachtRekening((byte)(typeof(T) == typeof(VerkoopFactuur) ? DagboekRollen.VerkoopDagboek : DagboekRollen.AankoopDagboek));
 
             // Sorting by month, then number, both descending, makes Take keep the newest; results
             // are untracked.

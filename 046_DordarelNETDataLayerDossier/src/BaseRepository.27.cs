@@ -48,7 +48,7 @@ namespace Dordarel.NET.DataLayer.Dossier
 			DagboekRollen dagboekrol = typeof(T) == typeof(VerkoopFactuur) ? DagboekRollen.VerkoopDagboek : DagboekRollen.AankoopDagboek;
 
 			// bepalen documenttype voor wachtrekening
-			int wachtrekening = GetDocumentTypeIdWachtRekening(((int)dagboekrol).ToString());
+			int wachtrekening = GetDocumentTypeIdWachtRekening((byte)dagboekrol);
 
 			// bepalen dagboek voor huidige dagboekrol
 			var dagboek = GetDagboek_Wachtrekeningen(dagboekrol);

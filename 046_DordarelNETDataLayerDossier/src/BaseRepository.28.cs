@@ -52,7 +52,7 @@ namespace Dordarel.NET.DataLayer.Dossier
         {
             // The role enum is passed as its integer in text form. Any invoice type other than
             // VerkoopFactuur counts as Crediteur.
-            var wachtrekening = this.GetDocumentTypeIdWachtRekening( ((int)(typeof(T) == typeof(VerkoopFactuur) ? DagboekRollen.VerkoopDagboek : DagboekRollen.AankoopDagboek)).ToString());
+            var wachtrekening = this.GetDocumentTypeIdWachtRekening((byte)(typeof(T) == typeof(VerkoopFactuur) ? DagboekRollen.VerkoopDagboek : DagboekRollen.AankoopDagboek));
             // Oldest booking month first, then by number.
             return DossierContext.GrootboekRekening
                 .OfType<T>() // Cast

@@ -20,7 +20,7 @@ namespace Dordarel.NET.DataLayer.Dossier
         /// opening-balance (SALDIK/SALDIL) journals, ordered by code. Returns an empty list when
         /// none match.
         /// </summary>
-        public List<Dagboek> GetDagboek_Standard_WhereDagboekRol(string dagboekRol, bool dagontvangsten = false)
+        public List<Dagboek> GetDagboek_Standard_WhereDagboekRol(byte dagboekRol, bool dagontvangsten = false)
         {
             return DossierContext.Dagboek.
                 Include(i => i.Rekening).
@@ -41,9 +41,7 @@ namespace Dordarel.NET.DataLayer.Dossier
         /// </summary>
         public IQueryable<Dagboek> GetDagboek_Banken()
         {
-            // Roles are stored as the enum's integer value in text form, so the enum is cast to
-            // int and then converted to string before comparing.
-            var dagboekRol = ((int)DagboekRollen.FinancieelDagboek).ToString();
+            var dagboekRol = (byte)DagboekRollen.FinancieelDagboek;
             return DossierContext.Dagboek.
                 Include(i => i.Rekening).
                 Where(
@@ -58,7 +56,7 @@ namespace Dordarel.NET.DataLayer.Dossier
         /// several are flagged default, which one comes back is not fixed because no order is
         /// applied.
         /// </summary>
-        public Dagboek GetDagboek_Default_WhereDagboekRol(string dagboekRol)
+        public Dagboek GetDagboek_Default_WhereDagboekRol(byte dagboekRol)
         {
             return DossierContext.Dagboek.
                 Include(i => i.Rekening).
@@ -67,7 +65,7 @@ namespace Dordarel.NET.DataLayer.Dossier
                 && el.IsDefault == true).FirstOrDefault();
         }
 
-        public async Task<Dagboek> GetDagboek_Default_WhereDagboekRolAsync(string dagboekRol)
+        public async Task<Dagboek> GetDagboek_Default_WhereDagboekRolAsync(byte dagboekRol)
         {
             return await DossierContext.Dagboek.
                 Include(i => i.Rekening).
@@ -206,42 +204,42 @@ namespace Dordarel.NET.DataLayer.Dossier
         /// </summary>
         private IQueryable<DocumentType> GetVerkoopFactuurDocumentType_WhereNotDocumentRol(DocumentRollen_Factuur documentRollen)
         {
-            var documentRol = ((int)documentRollen).ToString();
+            var documentRol = (byte)documentRollen;
             return
                 DossierContext.DocumentType.
                 Include(i => i.DocumentTypeOmschrijving).
                 Include(i => i.DocumentTypeOmschrijving.Select(d => d.Taal)).
-                Where(el => el.DocumentRol != documentRol && el.DagboekRol == ((int)DagboekRollen.VerkoopDagboek).ToString());
+                Where(el => el.DocumentRol != documentRol && el.DagboekRol == (byte)DagboekRollen.VerkoopDagboek);
         }
 
         private IQueryable<DocumentType> GetAankoopFactuurDocumentType_WhereNotDocumentRol(DocumentRollen_Factuur documentRollen)
         {
-            var documentRol = ((int)documentRollen).ToString();
+            var documentRol = (byte)documentRollen;
             return
                 DossierContext.DocumentType.
                 Include(i => i.DocumentTypeOmschrijving).
                 Include(i => i.DocumentTypeOmschrijving.Select(d => d.Taal)).
-                Where(el => el.DocumentRol != documentRol && el.DagboekRol == ((int)DagboekRollen.AankoopDagboek).ToString());
+                Where(el => el.DocumentRol != documentRol && el.DagboekRol == (byte)DagboekRollen.AankoopDagboek);
         }
 
         private IQueryable<DocumentType> GetFinancieleBoekingDocumentType_WhereNotDocumentRol(DocumentRollen_Boeking documentRollen)
         {
-            var documentRol = ((int)documentRollen).ToString();
+            var documentRol = (byte)documentRollen;
             return
                 DossierContext.DocumentType.
                 Include(i => i.DocumentTypeOmschrijving).
                 Include(i => i.DocumentTypeOmschrijving.Select(d => d.Taal)).
-                Where(el => el.DocumentRol != documentRol && el.DagboekRol == ((int)DagboekRollen.FinancieelDagboek).ToString());
+                Where(el => el.DocumentRol != documentRol && el.DagboekRol == (byte)DagboekRollen.FinancieelDagboek);
         }
 
         private IQueryable<DocumentType> GetDiverseBoekingDocumentType_WhereNotDocumentRol(DocumentRollen_Boeking documentRollen)
         {
-            var documentRol = ((int)documentRollen).ToString();
+            var documentRol = (byte)documentRollen;
             return
                 DossierContext.DocumentType.
                 Include(i => i.DocumentTypeOmschrijving).
                 Include(i => i.DocumentTypeOmschrijving.Select(d => d.Taal)).
-                Where(el => el.DocumentRol != documentRol && el.DagboekRol == ((int)DagboekRollen.DiversDagboek).ToString());
+                Where(el => el.DocumentRol != documentRol && el.DagboekRol == (byte)DagboekRollen.DiversDagboek);
         }
 
         public IQueryable<DocumentType> GetDocumentTypeNotWachtRekening(Dagboek dagboek)
@@ -251,15 +249,15 @@ namespace Dordarel.NET.DataLayer.Dossier
 
         public IQueryable<DocumentType> GetDocumentTypeNotWachtRekening(DagboekRollen dagboekRollen)
         {
-            return GetDocumentTypeNotWachtRekening(((int)dagboekRollen).ToString());
+            return GetDocumentTypeNotWachtRekening((byte)dagboekRollen);
         }
 
         /// <summary>
         /// Any role other than sales, including financial or miscellaneous, is treated as purchase.
         /// </summary>
-        public IQueryable<DocumentType> GetDocumentTypeNotWachtRekening(string dagboekRol)
+        public IQueryable<DocumentType> GetDocumentTypeNotWachtRekening(byte dagboekRol)
         {
-            if (dagboekRol == ((int)DagboekRollen.VerkoopDagboek).ToString())
+            if (dagboekRol == (byte)DagboekRollen.VerkoopDagboek)
             {
                 return GetVerkoopFactuurDocumentType_WhereNotDocumentRol(DocumentRollen_Factuur.Wachtrekening);
             }
@@ -269,36 +267,36 @@ namespace Dordarel.NET.DataLayer.Dossier
 
         private int GetVerkoopFactuurDocumentTypeId_WhereDefaultDocumentRol(DocumentRollen_Factuur  documentRollen)
         {
-            var documentRol = ((int)documentRollen).ToString();
+            var documentRol = (byte)documentRollen;
             // Yields 0 when no default type exists for this role, since FirstOrDefault on an int
             // returns its default; callers see 0 rather than null.
             return
                 (from el in DossierContext.DocumentType where el.DocumentRol == documentRol && el.IsDefault
-                    && el.DagboekRol == ((int)DagboekRollen.VerkoopDagboek).ToString() select el.DocumentTypeId).FirstOrDefault();
+                    && el.DagboekRol == (byte)DagboekRollen.VerkoopDagboek select el.DocumentTypeId).FirstOrDefault();
         }
 
         private async Task<int> GetVerkoopFactuurDocumentTypeId_WhereDefaultDocumentRolAsync(DocumentRollen_Factuur documentRollen)
         {
-            var documentRol = ((int)documentRollen).ToString();
+            var documentRol = (byte)documentRollen;
             return
                 (await (from el in DossierContext.DocumentType where el.DocumentRol == documentRol && el.IsDefault
-                 && el.DagboekRol == ((int)DagboekRollen.VerkoopDagboek).ToString() select el.DocumentTypeId).FirstOrDefaultAsync());
+                 && el.DagboekRol == (byte)DagboekRollen.VerkoopDagboek select el.DocumentTypeId).FirstOrDefaultAsync());
         }
 
         private int GetAankoopFactuurDocumentTypeId_WhereDefaultDocumentRol(DocumentRollen_Factuur documentRollen)
         {
-            var documentRol = ((int)documentRollen).ToString();
+            var documentRol = (byte)documentRollen;
             return
                 (from el in DossierContext.DocumentType where el.DocumentRol == documentRol && el.IsDefault
-                 && el.DagboekRol == ((int)DagboekRollen.AankoopDagboek).ToString() select el.DocumentTypeId).FirstOrDefault();
+                 && el.DagboekRol == (byte)DagboekRollen.AankoopDagboek select el.DocumentTypeId).FirstOrDefault();
         }
 
         private async Task<int> GetAankoopFactuurDocumentTypeId_WhereDefaultDocumentRolAsync(DocumentRollen_Factuur documentRollen)
         {
-            var documentRol = ((int)documentRollen).ToString();
+            var documentRol = (byte)documentRollen;
             return
                 (await (from el in DossierContext.DocumentType where el.DocumentRol == documentRol && el.IsDefault
-                 && el.DagboekRol == ((int)DagboekRollen.AankoopDagboek).ToString() select el.DocumentTypeId).FirstOrDefaultAsync());
+                 && el.DagboekRol == (byte)DagboekRollen.AankoopDagboek select el.DocumentTypeId).FirstOrDefaultAsync());
         }
 
         /// <summary>
@@ -306,22 +304,22 @@ namespace Dordarel.NET.DataLayer.Dossier
         /// </summary>
         private DocumentType GetVerkoopFactuurDocumentType_WhereDefaultDocumentRol(DocumentRollen_Factuur documentRollen)
         {
-            var documentRol = ((int)documentRollen).ToString();
+            var documentRol = (byte)documentRollen;
             return DossierContext.DocumentType.
                     Include(i => i.DocumentTypeOmschrijving).
                     Include( i => i.DocumentTypeOmschrijving.Select(d => d.Taal)).
-                    Where(el => el.DocumentRol == documentRol && el.DagboekRol == ((int)DagboekRollen.VerkoopDagboek).ToString() && el.IsDefault).
+                    Where(el => el.DocumentRol == documentRol && el.DagboekRol == (byte)DagboekRollen.VerkoopDagboek && el.IsDefault).
                     FirstOrDefault();
 
         }
 
         private DocumentType GetAankoopFactuurDocumentType_WhereDefaultDocumentRol(DocumentRollen_Factuur documentRollen)
         {
-            var documentRol = ((int)documentRollen).ToString();
+            var documentRol = (byte)documentRollen;
             return DossierContext.DocumentType.
                     Include(i => i.DocumentTypeOmschrijving).
                     Include(i => i.DocumentTypeOmschrijving.Select(d => d.Taal)).
-                    Where(el => el.DocumentRol == documentRol && el.DagboekRol == ((int)DagboekRollen.AankoopDagboek).ToString() && el.IsDefault).
+                    Where(el => el.DocumentRol == documentRol && el.DagboekRol == (byte)DagboekRollen.AankoopDagboek && el.IsDefault).
                     FirstOrDefault();
         }
 
@@ -340,18 +338,18 @@ namespace Dordarel.NET.DataLayer.Dossier
         /// Non-sales roles resolve against purchase document types, so a financial or miscellaneous
         /// role gets the purchase suspense type or 0.
         /// </summary>
-        public int GetDocumentTypeIdWachtRekening(string dagboekRol)
+        public int GetDocumentTypeIdWachtRekening(byte dagboekRol)
         {
-            if (dagboekRol == ((int)DagboekRollen.VerkoopDagboek).ToString())
+            if (dagboekRol == (byte)DagboekRollen.VerkoopDagboek)
             {
                 return GetVerkoopFactuurDocumentTypeId_WhereDefaultDocumentRol(DocumentRollen_Factuur.Wachtrekening);
             }
             return GetAankoopFactuurDocumentTypeId_WhereDefaultDocumentRol(DocumentRollen_Factuur.Wachtrekening);
         }
 
-        public Task<int> GetDocumentTypeIdWachtRekeningAsync(string dagboekRol)
+        public Task<int> GetDocumentTypeIdWachtRekeningAsync(byte dagboekRol)
         {
-            if (dagboekRol == ((int)DagboekRollen.VerkoopDagboek).ToString())
+            if (dagboekRol == (byte)DagboekRollen.VerkoopDagboek)
             {
                 return  GetVerkoopFactuurDocumentTypeId_WhereDefaultDocumentRolAsync(DocumentRollen_Factuur.Wachtrekening);
             }
@@ -360,9 +358,9 @@ namespace Dordarel.NET.DataLayer.Dossier
         }
 
 
-        public DocumentType GetDocumentTypeWachtRekening(string dagboekRol)
+        public DocumentType GetDocumentTypeWachtRekening(byte dagboekRol)
         {
-            if (dagboekRol == ((int)DagboekRollen.VerkoopDagboek).ToString())
+            if (dagboekRol == (byte)DagboekRollen.VerkoopDagboek)
             {
                 return GetVerkoopFactuurDocumentType_WhereDefaultDocumentRol(DocumentRollen_Factuur.Wachtrekening);
             }
@@ -381,7 +379,7 @@ namespace Dordarel.NET.DataLayer.Dossier
         /// </summary>
         public DocumentType GetDocumentTypeFactuur(Dagboek dagboek)
         {
-            if (dagboek.DagboekRol == ((int)DagboekRollen.VerkoopDagboek).ToString())
+            if (dagboek.DagboekRol == (byte)DagboekRollen.VerkoopDagboek)
             {
                 return GetVerkoopFactuurDocumentType_WhereDefaultDocumentRol(DocumentRollen_Factuur.Factuur);
             }
@@ -391,7 +389,7 @@ namespace Dordarel.NET.DataLayer.Dossier
 
         public DocumentType GetDocumentTypeCreditnota(Dagboek dagboek)
         {
-            if (dagboek.DagboekRol == ((int)DagboekRollen.VerkoopDagboek).ToString())
+            if (dagboek.DagboekRol == (byte)DagboekRollen.VerkoopDagboek)
             {
                 return GetVerkoopFactuurDocumentType_WhereDefaultDocumentRol(DocumentRollen_Factuur.Creditnota);
             }
@@ -404,9 +402,9 @@ namespace Dordarel.NET.DataLayer.Dossier
             return GetDocumentTypeIdCreditNota(dagboek.DagboekRol);
         }
 
-        public int GetDocumentTypeIdFactuur(string dagboekRol)
+        public int GetDocumentTypeIdFactuur(byte dagboekRol)
         {
-            if (dagboekRol == ((int)DagboekRollen.VerkoopDagboek).ToString())
+            if (dagboekRol == (byte)DagboekRollen.VerkoopDagboek)
             {
                 return GetVerkoopFactuurDocumentTypeId_WhereDefaultDocumentRol(DocumentRollen_Factuur.Factuur);
             }
@@ -414,9 +412,9 @@ namespace Dordarel.NET.DataLayer.Dossier
 
         }
 
-        public int GetDocumentTypeIdCreditNota(string dagboekRol)
+        public int GetDocumentTypeIdCreditNota(byte dagboekRol)
         {
-            if (dagboekRol == ((int)DagboekRollen.VerkoopDagboek).ToString())
+            if (dagboekRol == (byte)DagboekRollen.VerkoopDagboek)
             {
                 return GetVerkoopFactuurDocumentTypeId_WhereDefaultDocumentRol(DocumentRollen_Factuur.Creditnota);
             }
@@ -433,9 +431,9 @@ namespace Dordarel.NET.DataLayer.Dossier
         /// Unlike the invoice lookups, the opening-balance and booking types are resolved by the
         /// context itself for any role.
         /// </summary>
-        public DocumentType GetDocumentTypeBeginsaldo_of_balans(string dagboekRol)
+        public DocumentType GetDocumentTypeBeginsaldo_of_balans(byte dagboekRol)
         {
-            return  DossierContext.GetDocumentTypeBeginsaldo_of_balans(dagboekRol);
+            return  DossierContext.GetDocumentTypeBeginsaldo_of_balans((DagboekRollen)dagboekRol);
         }
 
         public DocumentType GetDocumentTypeBoeking(Dagboek dagboek)
@@ -444,9 +442,9 @@ namespace Dordarel.NET.DataLayer.Dossier
         }
 
 
-        public DocumentType GetDocumentTypeBoeking(string dagboekRol)
+        public DocumentType GetDocumentTypeBoeking(byte dagboekRol)
         {
-            return DossierContext.GetDocumentTypeBoeking(dagboekRol);
+            return DossierContext.GetDocumentTypeBoeking((DagboekRollen)dagboekRol);
         }
 
     }

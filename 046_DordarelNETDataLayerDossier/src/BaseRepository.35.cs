@@ -8,20 +8,18 @@ namespace Dordarel.NET.DataLayer.Dossier
 {
     public partial class BaseRepository : IDisposable
     {
-        public Task<DocumentType> GetDocumentTypeBoekingAsync(string dagboekRol)
+        public Task<DocumentType> GetDocumentTypeBoekingAsync(byte dagboekRol)
         {
-            // DocumentRol holds the numeric value of DocumentTypeRol as text. Building the string
-            // here keeps the query a plain string comparison.
-            string documentRol = ((int)DocumentRollen_Boeking.Boeking).ToString();
+            byte documentRol = (byte)DocumentRollen_Boeking.Boeking;
             // Only the type marked as default for this role and journal role is returned. If
             // several are marked, which one comes back is not fixed. If none is marked, the result
             // is null.
             return DossierContext.DocumentType.Where(i => i.DocumentRol == documentRol && i.DagboekRol == dagboekRol && i.IsDefault == true).FirstOrDefaultAsync();
         }
 
-        public Task<DocumentType> GetDocumentTypeBeginsaldo_of_balansAsync(string dagboekRol)
+        public Task<DocumentType> GetDocumentTypeBeginsaldo_of_balansAsync(byte dagboekRol)
         {
-            string documentRol = ((int)DocumentRollen_Boeking.Beginsaldo_of_balans).ToString();
+            byte documentRol = (byte)DocumentRollen_Boeking.Beginsaldo_of_balans;
             return DossierContext.DocumentType.Where(i => i.DocumentRol == documentRol && i.DagboekRol == dagboekRol && i.IsDefault == true).FirstOrDefaultAsync();
         }
 
@@ -161,9 +159,7 @@ namespace Dordarel.NET.DataLayer.Dossier
 
         public IQueryable<BTWcodeVoeten> GetBTWcodeVoeten_WhereDagboekRol(DagboekRollen dagboekRol)
         {
-            // DagboekRol is compared as the enum's numeric value in text form, as with the
-            // document roles.
-            string rol = ((int)dagboekRol).ToString();
+            byte rol = (byte)dagboekRol;
 
             return GetBTWcodeVoeten_All()
                     .Where(el => el.BTWcode.DagboekRol == rol);
@@ -220,7 +216,7 @@ namespace Dordarel.NET.DataLayer.Dossier
             // Only the sales role has an exempt rate here; every other role gets null.
             if (dagboekRol == DagboekRollen.VerkoopDagboek)
             {
-                string rol = ((int)dagboekRol).ToString();
+                byte rol = (byte)dagboekRol;
                 // The role filter leaves a single DagboekRol, so the ordering puts the newest rate
                 // valid on datum first. The exempt rate is one with empty invoice and credit note
                 // grids, a zero rate and category code "E".
@@ -317,7 +313,7 @@ namespace Dordarel.NET.DataLayer.Dossier
 
         public IQueryable<BTWcode> GetBTWcode_WhereDagboekRol(DagboekRollen dagboekRol)
         {
-            string rol = ((int)dagboekRol).ToString();
+            byte rol = (byte)dagboekRol;
 
             return DossierContext.BTWcode.Where(bc => bc.DagboekRol == rol);
         }

@@ -11,9 +11,7 @@ namespace Dordarel.NET.DataLayer.Dossier
     {
         public BTWcode GetBTWcode_WhereBTWcode(string bTWcode, DagboekRollen dagboekRol)
         {
-            // The journal role is stored as the enum's numeric value in text form, for example "2"
-            // for a role whose value is 2, so it is compared as a string.
-            string rol = ((int)dagboekRol).ToString();
+            byte rol = (byte)dagboekRol;
             return this.DossierContext.BTWcode.Where(el => el.DagboekRol == rol && el.BTWcode1 == bTWcode).FirstOrDefault();
         }
 

@@ -21,11 +21,11 @@ namespace Dordarel.NET.DataLayer.Dossier
 {
     public partial class BaseRepository : IDisposable
     {
-        public IQueryable<VerkoopFactuur> GetDagontvangsten_All_Desc(string dagboekrol, string dagboek)
+        public IQueryable<VerkoopFactuur> GetDagontvangsten_All_Desc(byte dagboekrol, string dagboek)
         {
             return GetFactuur_WhereDagboek_Desc<VerkoopFactuur>(dagboekrol, dagboek);
         }
-        public IQueryable<VerkoopFactuur> GetDagontvangsten_WhereBoekjaar_Desc(string dagboekrol, string dagboek, int boekjaar)
+        public IQueryable<VerkoopFactuur> GetDagontvangsten_WhereBoekjaar_Desc(byte dagboekrol, string dagboek, int boekjaar)
         {
             return GetFactuur_WhereDagboekAndBoekjaar_Desc<VerkoopFactuur>(dagboekrol, dagboek, boekjaar);
         }
@@ -62,7 +62,7 @@ namespace Dordarel.NET.DataLayer.Dossier
             // The suspense-account document type id is fetched once before the query, so the query
             // compares against a fixed value. Invoices of that type are left out, as are simulated
             // ones (Simulatie not 0).
-            var wachtrekening = GetDocumentTypeIdWachtRekening(Convert.ToString((int)DagboekRollen.AankoopDagboek));
+            var wachtrekening = GetDocumentTypeIdWachtRekening((byte)DagboekRollen.AankoopDagboek);
 
             return DossierContext.GrootboekRekening.OfType<AankoopFactuur>()
                 .Include(i => i.Dagboek)
@@ -75,7 +75,7 @@ namespace Dordarel.NET.DataLayer.Dossier
         }
         public IQueryable<AankoopFactuur> GetAankoopFactuur_OpenstaandeAll_NonDetailed()
         {
-            var wachtrekening = GetDocumentTypeIdWachtRekening(Convert.ToString((int)DagboekRollen.AankoopDagboek));
+            var wachtrekening = GetDocumentTypeIdWachtRekening((byte)DagboekRollen.AankoopDagboek);
 
             // Same filter as GetAankoopFactuur_OpenstaandeAll, but without related entities and
             // without ordering.

@@ -18,10 +18,9 @@ namespace Dordarel.NET.DataLayer.Dossier
         /// </summary>
         public IEnumerable<FinancieleBoekingAfdruk> GetFinancieleBoekingAfdruk(Expression<Func<FinancieleBoeking, bool>> wherePredicate)
         {
-            // DagboekRol is held as text, so the role value is compared in string form. A detail
-            // whose counter-invoice journal has this role is printed as "K", and any other
-            // counter-invoice as "L".
-            var factuurSoortId = 1.ToString();
+            // A detail whose counter-invoice journal has this role is printed as "K", and any
+            // other counter-invoice as "L".
+            byte factuurSoortId = 1;
             // Every navigation property read in the mapping loop is eager-loaded here, so the
             // whole print set comes from one query. Add an Include for any new property the loop
             // reads.
@@ -125,7 +124,7 @@ namespace Dordarel.NET.DataLayer.Dossier
         /// </summary>
         public IEnumerable<DiverseBoekingAfdruk> GetDiverseBoekingAfdruk(Expression<Func<DiverseBoeking, bool>> wherePredicate)
         {
-            var factuurSoortId = 1.ToString();
+            byte factuurSoortId = 1;
             var boekingenQry = DossierContext.GrootboekRekening.OfType<DiverseBoeking>()
                 .Include(i => i.Dagboek)
                 .Include(i => i.Boekmaand)

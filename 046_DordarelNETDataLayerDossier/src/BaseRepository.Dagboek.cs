@@ -30,22 +30,22 @@ namespace Dordarel.NET.DataLayer.Dossier
         /// The list, async and query forms all run the same context query. Only the Q form stays
         /// composable and unexecuted.
         /// </summary>
-        public List<Dagboek> GetDagboek_WhereDagboekRolAndGenummerd(string dagboekRol)
+        public List<Dagboek> GetDagboek_WhereDagboekRolAndGenummerd(byte dagboekRol)
         {
-            return DossierContext.GetDagboek_WhereDagboekRolAndGenummerd(dagboekRol).ToList();
+            return DossierContext.GetDagboek_WhereDagboekRolAndGenummerd((DagboekRollen)dagboekRol).ToList();
         }
 
-        public Task<List<Dagboek>> GetDagboek_WhereDagboekRolAndGenummerdAsync(string dagboekRol)
+        public Task<List<Dagboek>> GetDagboek_WhereDagboekRolAndGenummerdAsync(byte dagboekRol)
         {
-            return DossierContext.GetDagboek_WhereDagboekRolAndGenummerd(dagboekRol).ToListAsync();
+            return DossierContext.GetDagboek_WhereDagboekRolAndGenummerd((DagboekRollen)dagboekRol).ToListAsync();
         }
 
-        public IQueryable<Dagboek> GetDagboek_WhereDagboekRolAndGenummerdQ(string dagboekRol)
+        public IQueryable<Dagboek> GetDagboek_WhereDagboekRolAndGenummerdQ(byte dagboekRol)
         {
-            return DossierContext.GetDagboek_WhereDagboekRolAndGenummerd(dagboekRol);
+            return DossierContext.GetDagboek_WhereDagboekRolAndGenummerd((DagboekRollen)dagboekRol);
         }
 
-        public IQueryable<Dagboek> GetDagboek_WhereDagboekRol(string dagboekRol)
+        public IQueryable<Dagboek> GetDagboek_WhereDagboekRol(byte dagboekRol)
         {
             return DossierContext.Dagboek.Include(i => i.Rekening).Where(el => el.DagboekRol == dagboekRol).OrderBy(el => el.Dagboek1);
         }

@@ -94,11 +94,11 @@ namespace Dordarel.NET.DataLayer.Dossier
                     sumTegenboekingen = -sumTegenboekingen;
                     // Purchase invoices look up the waiting-account type with key "2", all others
                     // with "1".
-                    wachtReken = await GetDocumentTypeIdWachtRekeningAsync(2.ToString());
+                    wachtReken = await GetDocumentTypeIdWachtRekeningAsync((byte)2);
 
                 }
                 else
-                    wachtReken = await GetDocumentTypeIdWachtRekeningAsync(1.ToString());
+                    wachtReken = await GetDocumentTypeIdWachtRekeningAsync((byte)1);
                 // Invoices of this document type skip the amount check.
                 if (factuur.DocumentTypeId == wachtReken)
                     return true;
@@ -115,9 +115,9 @@ namespace Dordarel.NET.DataLayer.Dossier
                     factuurBedragSigned = factuur.BedragSigned;
                     int wachtReken = 0;
                     if (factuur is AankoopFactuur)
-                        wachtReken = await GetDocumentTypeIdWachtRekeningAsync(2.ToString());
+                        wachtReken = await GetDocumentTypeIdWachtRekeningAsync((byte)2);
                     else
-                        wachtReken = await GetDocumentTypeIdWachtRekeningAsync(1.ToString());
+                        wachtReken = await GetDocumentTypeIdWachtRekeningAsync((byte)1);
                     if (factuur.DocumentTypeId == wachtReken)
                         return true;
                 }

@@ -253,7 +253,7 @@ namespace Dordarel.NET.DataLayer.Dossier
 
         public EntityState EntityState(object obj)
         {
-            return obj.EntityState(DossierContext);
+            return obj.GetEntityState(DossierContext);
         }
 
         public IEnumerable<DbEntityEntry> GetObjectStateEntries(EntityState entityState)

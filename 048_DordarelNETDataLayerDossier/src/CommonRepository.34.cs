@@ -21,6 +21,13 @@ namespace Dordarel.NET.DataLayer.Dossier
 				.FirstOrDefaultAsync();
 		}
 
+		public Task<TEntity> GetOrderTypeLightAsync<TEntity>(int id) where TEntity : OrderType
+		{
+			return DossierContext.OrderType.OfType<TEntity>()
+				.Include(i => i.Order)
+				.FirstOrDefaultAsync(i => i.OrderTypeId == id);
+		}
+
 		public async Task<Dordarel.NET.Dossier.Parameters.OrderRollen> GetFullEntityRollenAsync(int orderTypeId)
 		{
 			var orderType =
@@ -76,43 +83,5 @@ namespace Dordarel.NET.DataLayer.Dossier
 					.Where(i => i.Order.Nummer == nummer)
 					.ToListAsync();
 		}
-
-		#region Reports
-		public async Task<List<OpenstaandeFacturenReportVM>> GetOpenstaandeFacturenReportAsync<T>(FactuurReportParameters param) where T : Factuur
-		{
-			var document = NextDocNumber((FactuurTypes)param.FactuurTypeId, param.Richting, param.BedrijfVesDcoumentBehorendBij);
-
-			var rekeningIds = await GetRekeningIds_Fixed();
-
-            var q = DossierContext.GrootboekRekeningDetail.OfType<FinancieleBoekingDetail>()
-				.Include(i => i.GrootboekRekening)
-				.Include(i => i.GrootboekRekening.FactuurRekening)
-				.Include(i => i.GrootboekRekening.RelatieRekening)
-				.Include(i => i.GrootboekRekening.BetaalGerekend)
-				.Include(i => i.GrootboekRekening.BankRekening)
-				.Include(i => i.Order)
-				.Include(i => i.Persoon.DefaultAdres)
-				.Include(i => i.Kostenplaats)
-
-				.Where(i => i.GrootboekRekening.Factuur.BedrijfVestigingId == document.DocumentVolgordeBedrijfVesDocId &&
-							i.GrootboekRekening.Factuur.FactuurTypeId == param.FactuurTypeId
-							&& (i.GrootboekRekening.Datum >= param.StartDt && i.GrootboekRekening.Datum <= param.EndDt)
-							&& !rekeningIds.Contains((int)i.RekeningId));
-
-			// Any other direction leaves both debet and credit lines in the result.
-			switch (param.Richting)
-			{
-				case RichtingGrootboek.Debet:
-					q = q.Where(i => i.Debet);
-					break;
-				case RichtingGrootboek.Credit:
-					q = q.Where(i => i.Credit);
-					break;
-			}
-
-			return await q.Select(FillOpenstaandeFacturenReportVM()).ToListAsync();
-		}
-
-		#endregion
 	}
 }

@@ -265,6 +265,14 @@ namespace Dordarel.NET.DataLayer.Dossier
                 .Where(el => el.DocumentRol == (byte)documentRollen && el.DagboekRol == (byte)DagboekRollen.VerkoopDagboek && el.IsDefault).FirstOrDefault();
         }
 
+        private Task<DocumentType> GetVerkoopFactuurDocumentType_WhereDefaultDocumentRolAsync(DocumentRollen_Factuur documentRollen)
+        {
+            return DossierContext.DocumentType
+                .Include(i => i.DocumentTypeOmschrijving)
+                .Include(i => i.DocumentTypeOmschrijving.Select(d => d.Taal))
+                .Where(el => el.DocumentRol == (byte)documentRollen && el.DagboekRol == (byte)DagboekRollen.VerkoopDagboek && el.IsDefault).FirstOrDefaultAsync();
+        }
+
         public async Task<DocumentType> GetDocumentTypeDefault_WhereDocumentRolAndDagboekRolAsync(
             DocumentRollen_Factuur documentRollen, DagboekRollen dagboekRollen)
         {
@@ -295,6 +303,14 @@ namespace Dordarel.NET.DataLayer.Dossier
                 .Include(i => i.DocumentTypeOmschrijving) // receive the DocumentTypeOmschrijving 
                 .Include(i => i.DocumentTypeOmschrijving.Select(d => d.Taal)) // and for every DocumentTypeOmschrijving return the Taal 
                 .Where(el => el.DocumentRol == (byte)documentRollen && el.DagboekRol == (byte)DagboekRollen.AankoopDagboek && el.IsDefault).FirstOrDefault();
+        }
+
+        private Task<DocumentType> GetAankoopFactuurDocumentType_WhereDefaultDocumentRolAsync(DocumentRollen_Factuur documentRollen)
+        {
+            return DossierContext.DocumentType
+                .Include(i => i.DocumentTypeOmschrijving)
+                .Include(i => i.DocumentTypeOmschrijving.Select(d => d.Taal))
+                .Where(el => el.DocumentRol == (byte)documentRollen && el.DagboekRol == (byte)DagboekRollen.AankoopDagboek && el.IsDefault).FirstOrDefaultAsync();
         }
 
         public int GetDocumentTypeIdWachtRekening(Dagboek dagboek)

@@ -48,6 +48,35 @@ namespace Dordarel.NET.DataLayer.Dossier
                                    .ThenByDescending(el => el.Nummer)
                                    .FirstOrDefaultAsync();
         }
+        public T GetFactuur_Last<T>(T factuur) where T : Factuur
+        {
+            int wachtrekening = GetDocumentTypeIdWachtRekening(factuur.Dagboek.DagboekRol);
+
+            return this.DossierContext.GrootboekRekening.OfType<T>()
+                                                     .Include(i => i.Dagboek)
+                                                     .Include(i => i.Boekmaand)
+                                                     .Include(i => i.Boekmaand.Boekjaar)
+                                                     .Include(i => i.Firma)
+                                                     .Include(i => i.DocumentType)
+                                                     .Where(el => el.Dagboek1 == factuur.Dagboek.Dagboek1
+                                                               && el.Boekmaand.Boekjaar.Boekjaar1 == factuur.Boekmaand.Boekjaar.Boekjaar1
+                                                               && el.DocumentTypeId != wachtrekening)
+                                                     .OrderByDescending(el => el.Nummer)
+                                                     .FirstOrDefault();
+        }
+        public async Task<T> GetFactuur_LastAsync<T>(T factuur) where T : Factuur
+        {
+            int wachtrekening = await GetDocumentTypeIdWachtRekeningAsync(factuur.Dagboek.DagboekRol);
+
+            return await this.DossierContext.GrootboekRekening.OfType<T>()
+                                                              .Include(i => i.Boekmaand)
+                                                              .Include(i => i.DocumentType)
+                                                              .Where(el => el.Dagboek1 == factuur.Dagboek1
+                                                                        && el.Boekmaand.BoekjaarId == factuur.Boekmaand.BoekjaarId
+                                                                        && el.DocumentTypeId != wachtrekening)
+                                                              .OrderByDescending(el => el.Nummer)
+                                                              .FirstOrDefaultAsync();
+        }
         public Factuur GetFactuur_Previous(Factuur factuur)
         {
             int DocumentTypeId = GetDocumentTypeIdWachtRekening(factuur.Dagboek.DagboekRol);

@@ -4,6 +4,7 @@ namespace Dordarel.NET.DataLayer.Dossier
     using System.Data.Entity;
     using System.Linq;
     using System.Threading.Tasks;
+    using Dordarel.NET.Common;
     using Dordarel.NET.Dossier.ReportViewModels;
 
     public partial class CommonRepository
@@ -61,33 +62,6 @@ namespace Dordarel.NET.DataLayer.Dossier
                 .CountAsync();
         }
 
-        /// <summary>
-        /// Builds up to hitCount proposals for lots that are flagged for invoicing and not
-        /// cancelled, where the owning property is still to be invoiced. The ordering by street,
-        /// house number and box number runs before Take, so the first hitCount lots in address
-        /// order are chosen.
-        /// </summary>
-        public async Task<List<Proposal4Template>> GetProposals4Template(int hitCount, int aantalJaar)
-        {
-            var proposals = await this.DossierContext.Lot
-                .Include(i => i.Eigendom)
-                .Where(el => el.Eigendom.NogTeFactureren && el.TeFactureren && !el.Opgezegd)
-                .OrderBy(el => el.Eigendom.StraatNaamId)
-                .ThenBy(el => el.Eigendom.HuisNr)
-                .ThenBy(el => el.Eigendom.BusNr)
-                .Take(hitCount)
-                .Select(el => new Proposal4Template()
-                {
-                    Eigendom = el.Eigendom,
-                    Straatnaam = el.Eigendom.StraatNaamId.HasValue ? el.Eigendom.Postcode.Plaats.Straat.FirstOrDefault(s => s.StraatId == el.Eigendom.StraatNaamId).Straat1 : string.Empty,
-                    NaamEigenaar = el.Eigendom.Firma.FirstOrDefault() != null ? el.Eigendom.Firma.FirstOrDefault().Naam : string.Empty,
-                    VoornaamEigenaar = el.Eigendom.Firma.FirstOrDefault() != null ? MijnenHelper.GetAanhefEigenaar(el.Eigendom.Firma.FirstOrDefault(), aantalJaar + 1) : string.Empty,
-                    Lot = el
-                })
-                .ToListAsync();
-
-            return proposals;
-        }
         #endregion
 
         #region Herinneringsbrief
@@ -130,6 +104,66 @@ namespace Dordarel.NET.DataLayer.Dossier
             return this.DossierContext.GrootboekRekening
                 .OfType<VerkoopFactuur>()
                 .Where(el => el.Openstaand == true && el.Teller < 3);
+        }
+
+        public IQueryable<Firma_NAW_telefoon> GetFirma_NAW_telefoon<T>(Dordarel.NET.Dossier.Parameters.FirmaParameters param) where T : Firma
+        {
+            IQueryable<T> firmaQuery = this.DossierContext.Firma.OfType<T>()
+                .Include(i => i.Adres)
+                .Include(i => i.Adres.LandIsoCode)
+                .Include(i => i.FirmaStatus)
+                .Include(i => i.FirmaGroep1)
+                .Include(i => i.FirmaGroep2)
+                .Include(i => i.Contact)
+                .Include(i => i.Taal);
+            if (param.FirmaIds != null && param.FirmaIds.Any())
+            {
+                firmaQuery = firmaQuery.Where(i => param.FirmaIds.Contains(i.FirmaId));
+            }
+            else if (param.SortMode == 0)
+            {
+                string vanNaam = string.IsNullOrEmpty(param.VanNaam) ? "" : param.VanNaam.ToUpper();
+                string totNaam = (string.IsNullOrEmpty(param.TotNaam) ? "" : param.TotNaam.ToUpper()).ExtendForFilter();
+                firmaQuery = firmaQuery.Where(el => string.Compare(el.Naam, vanNaam) >= 0 && string.Compare(el.Naam, totNaam) <= 0);
+            }
+            else
+            {
+                if (param.VanNummer != null)
+                    firmaQuery = firmaQuery.Where(el => el.Nummer >= param.VanNummer);
+                if (param.TotNummer != null)
+                    firmaQuery = firmaQuery.Where(el => el.Nummer <= param.TotNummer);
+            }
+            if (!string.IsNullOrEmpty(param.FirmaGroep1_Code))
+                firmaQuery = firmaQuery.Where(el => el.FirmaGroep1.Code.Contains(param.FirmaGroep1_Code));
+            if (!string.IsNullOrEmpty(param.FirmaGroep2_Code))
+                firmaQuery = firmaQuery.Where(el => el.FirmaGroep2.Code.Contains(param.FirmaGroep2_Code));
+
+            return from el in firmaQuery
+                   let default_contact = el.Contact.FirstOrDefault(el2 => el2.IsDefault == true)
+                   select new Firma_NAW_telefoon
+                   {
+                       FirmaId = el.FirmaId,
+                       Nummer = el.Nummer,
+                       Naam = el.Naam,
+                       SortNaam = el.SortNaam,
+                       Aanhef = el.Aanhef,
+                       Adres = el.Adres.Adres1,
+                       Adres2 = el.Adres.Adres2,
+                       LandIsoCode2 = el.Adres.LandIsoCode.LandIsoCode2,
+                       Land = el.Adres.LandIsoCode.Omschrijving,
+                       Woonplaats = el.Adres.PostCode + " " + el.Adres.Gemeente,
+                       ContactId = (default_contact == null ? 0 : default_contact.ContactId),
+                       Contact_Naam = (default_contact == null ? "" : default_contact.Naam),
+                       Telefoon = (default_contact == null ? "" : default_contact.Telefoon),
+                       Fax = (default_contact == null ? "" : default_contact.Fax),
+                       GSM = (default_contact == null ? "" : default_contact.GSM),
+                       Email = (default_contact == null ? "" : default_contact.Email),
+                       Status = el.FirmaStatus == null ? (byte)1 : el.FirmaStatus.Status,
+                       TaalId = el.Taal == null ? 1 : el.Taal.TaalId,
+                       DocumentDeliveryMethod = el.DocumentDeliveryMethod,
+                       IsBTWplichtig = el.IsBTWplichtig,
+                       BTWnummer = (string.IsNullOrEmpty(el.BTWisoCode1) ? "" : el.BTWisoCode1 + " ") + el.BTWnummer
+                   };
         }
         #endregion
     }

@@ -19,7 +19,7 @@ namespace Dordarel.NET.DataLayer.Dossier
         Func<DossierContext, IQueryable<Dagboek>, DagboekOverviewParameters, IQueryable<Dagboek>> filterFunc =
           (DossierContext dc, IQueryable<Dagboek> query, DagboekOverviewParameters parameters) =>
           {
-              if (parameters.DagboekRol != DagboekRollen.NVT)
+              if (parameters.DagboekRol != 0)
               {
                   query = query.Where(x => x.DagboekRol == parameters.DagboekRol);
               }

@@ -76,5 +76,143 @@ namespace Dordarel.NET.DataLayer.Dossier
                 .Include(i => i.Order.OrderDetail.Select(d => d.LeveringDetail.Select(t => t.OrderType)))
                 .Include(i => i.Order.Kostenplaats);
         }
+
+        public static IQueryable<TEntity> Include4OrderType<TEntity>(this IQueryable<TEntity> query)
+            where TEntity : OrderType
+        {
+            return query
+                .IncludeOrderTypeBasic()
+                .Include(i => i.DocumentTypeOrder.DocumentTypeOrderOmschrijving)
+                .Include(i => i.Adres)
+                .Include(i => i.Adres.LandIsoCode)
+                .Include(i => i.Order.Firma.Contact)
+                .Include(i => i.Order.Kostenplaats)
+                .Include(i => i.Order.OrderDetail.Select(d => d.Artikel.ArtikelEenheid))
+                .Include(i => i.Order.OrderDetail.Select(d => d.Artikel.ArtikelFirmas))
+                .Include(i => i.Order.OrderDetail.Select(d => d.BTWcodeVoeten.BTWcodeVoetenOmschrijving))
+                .Include(i => i.Order.OrderDetail.Select(d => d.OrderDetailTaksen.Select(t => t.TaksRol)))
+                .Include(i => i.Order.OrderDetail.Select(d => d.LeveringDetail))
+                .Include(i => i.LeveringDetail);
+        }
+
+        public static IQueryable<TEntity> Include4Report<TEntity>(this IQueryable<TEntity> query)
+            where TEntity : OrderType
+        {
+            return query
+                .IncludeOrderTypeBasic()
+                .Include(i => i.DocumentTypeOrder.DocumentTypeOrderOmschrijving)
+                .Include(i => i.Adres)
+                .Include(i => i.Adres.LandIsoCode)
+                .Include(i => i.Order.Firma.Taal)
+                .Include(i => i.Order.OrderDetail.Select(d => d.BTWcodeVoeten.BTWcodeVoetenOmschrijving))
+                .Include(i => i.Order.OrderDetail.Select(d => d.OrderDetailTaksen.Select(t => t.TaksRol)))
+                .Include(i => i.LeveringDetail);
+        }
+
+        public static IQueryable<TEntity> Include4SendReport<TEntity>(this IQueryable<TEntity> query)
+            where TEntity : OrderType
+        {
+            return query
+                .Include4Report()
+                .Include(i => i.Order.Firma.Contact)
+                .Include(i => i.Order.OrderDetail.Select(d => d.LeveringDetail));
+        }
+
+        public static IQueryable<TEntity> Include4ReportLevering<TEntity>(this IQueryable<TEntity> query)
+            where TEntity : OrderType
+        {
+            return query
+                .Include4Levering()
+                .Include(i => i.Order.Firma.Taal);
+        }
+
+        public static IQueryable<TEntity> Include4CreateVorderingsstaat<TEntity>(this IQueryable<TEntity> query)
+            where TEntity : OrderType
+        {
+            return query
+                .Include(i => i.DocumentTypeOrder)
+                .Include(i => i.Adres)
+                .Include(i => i.Order)
+                .Include(i => i.Order.Firma)
+                .Include(i => i.Order.OrderDetail)
+                .Include(i => i.Order.OrderDetail.Select(d => d.Artikel))
+                .Include(i => i.Order.OrderDetail.Select(d => d.BTWcodeVoeten))
+                .Include(i => i.Order.OrderDetail.Select(d => d.OrderDetailTaksen))
+                .Include(i => i.Order.OrderDetail.Select(d => d.LeveringDetail.Select(t => t.OrderType)))
+                .Include(i => i.LeveringDetail);
+        }
+
+        public static IQueryable<TEntity> Include4OrderTypeDelete<TEntity>(this IQueryable<TEntity> query)
+            where TEntity : OrderType
+        {
+            return query
+                .Include(i => i.Order)
+                .Include(i => i.Order.OrderDetail)
+                .Include(i => i.Order.OrderDetail.Select(d => d.OrderDetailTaksen))
+                .Include(i => i.Order.OrderDetail.Select(d => d.LeveringDetail))
+                .Include(i => i.LeveringDetail);
+        }
+
+        public static IQueryable<TEntity> IncludeOrderTypeMapper<TEntity>(this IQueryable<TEntity> query)
+            where TEntity : OrderType
+        {
+            return query
+                .Include(i => i.Order)
+                .Include(i => i.Order.Firma)
+                .Include(i => i.Order.OrderDetail)
+                .Include(i => i.Order.OrderDetail.Select(d => d.Artikel))
+                .Include(i => i.Order.OrderDetail.Select(d => d.LeveringDetail))
+                .Include(i => i.Order.OrderDetail.Select(d => d.OrderDetailTaksen))
+                .Include(i => i.Order.OrderDetail.Select(d => d.OrderDetailTaksen.Select(t => t.TaksRol)))
+                .Include(i => i.LeveringDetail);
+        }
+
+        public static IQueryable<TEntity> IncludeDeliveryMapper<TEntity>(this IQueryable<TEntity> query)
+            where TEntity : OrderType
+        {
+            return query
+                .Include(i => i.Order)
+                .Include(i => i.Order.Firma)
+                .Include(i => i.Order.OrderDetail)
+                .Include(i => i.Order.OrderDetail.Select(d => d.OrderDetailTaksen))
+                .Include(i => i.Order.OrderDetail.Select(d => d.LeveringDetail))
+                .Include(i => i.LeveringDetail);
+        }
+
+        public static IQueryable<TEntity> Include4OrderTypeOverview<TEntity>(this IQueryable<TEntity> query)
+            where TEntity : OrderType
+        {
+            return query
+                .Include(i => i.DocumentTypeOrder)
+                .Include(i => i.Order.Firma)
+                .Include(i => i.Order.Munt)
+                .Include(i => i.Order.OrderDetail.Select(d => d.Artikel));
+        }
+
+        /// <summary>
+        /// With includeOrderTypes the order's documents and their document types are loaded too.
+        /// </summary>
+        public static IQueryable<O> Include4Order<O>(this IQueryable<O> query, bool includeOrderTypes)
+            where O : Order
+        {
+            query = query
+                .Include(i => i.Firma)
+                .Include(i => i.Firma.Adres)
+                .Include(i => i.Firma.FirmaRekeningen)
+                .Include(i => i.Munt)
+                .Include(i => i.Contact)
+                .Include(i => i.Kostenplaats)
+                .Include(i => i.OrderDetail)
+                .Include(i => i.OrderDetail.Select(d => d.Artikel))
+                .Include(i => i.OrderDetail.Select(d => d.BTWcodeVoeten.BTWcode))
+                .Include(i => i.OrderDetail.Select(d => d.BTWcodeVoeten.BTWcodeVoetenOmschrijving))
+                .Include(i => i.OrderDetail.Select(d => d.Rekening))
+                .Include(i => i.OrderDetail.Select(d => d.Kostenplaats))
+                .Include(i => i.OrderDetail.Select(d => d.TaksRol))
+                .Include(i => i.OrderDetail.Select(d => d.OrderDetailTaksen));
+            return includeOrderTypes
+                ? query.Include(i => i.OrderType).Include(i => i.OrderType.Select(t => t.DocumentTypeOrder))
+                : query;
+        }
     }
 }

@@ -16,6 +16,15 @@ namespace Dordarel.NET.DataLayer.Dossier
         {
             return GetProjectAsync(id);
         }
+        public IQueryable<Project> GetProject_All()
+        {
+            IOrderedQueryable<Project> query =
+                from el in DossierContext.Project
+                orderby el.Code
+                select el;
+
+            return query;
+        }
         public override IQueryable<Project> GetItems()
         {
             return GetProject_All();

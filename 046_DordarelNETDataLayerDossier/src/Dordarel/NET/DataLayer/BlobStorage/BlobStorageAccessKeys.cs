@@ -39,7 +39,7 @@ namespace Dordarel.NET.DataLayer.BlobStorage
         private CloudBlockBlob GetCloudBlockBlob(string blobName)
         {
             // Create a blob client.
-            var blobClient = CloudStorageAccount.Parse(userHelper.StorageConnectionString).CreateCloudBlobClient();
+            var blobClient = new CloudStorageAccount(new Microsoft.WindowsAzure.Storage.Auth.StorageCredentials(userHelper.ActiefDossier_StorageAccountName, userHelper.ActiefDossier_StorageAccountKey), true).CreateCloudBlobClient();
 
             // Get a reference to a container (or folder) name "container_name".
             var container = blobClient.GetContainerReference(ContainerName);

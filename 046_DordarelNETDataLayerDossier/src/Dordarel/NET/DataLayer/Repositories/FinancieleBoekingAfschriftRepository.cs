@@ -64,10 +64,10 @@ namespace Dordarel.NET.DataLayer.Repositories
         {
             IQueryable<FinancieleBoekingAfschrift> items;
 
-            // With Boekjaar1 set, both Dagboek1 and Boekjaar1 filter; without it, only Dagboek1.
-            if (parameters.Boekjaar1 != null)
+            // With BoekjaarId set, both Dagboek1 and that fiscal year filter; without it, only Dagboek1.
+            if (parameters.BoekjaarId != null)
             {
-                items = GetFinancieleBoekingAfschrift_WhereDagboekAndBoekjaar_Desc(parameters.Dagboek1, parameters.Boekjaar1.Value);
+                items = GetFinancieleBoekingAfschrift_WhereDagboekAndBoekjaar_Desc(parameters.Dagboek1, GetBoekjaar_WhereId(parameters.BoekjaarId.Value).Boekjaar1);
             }
             else
             {
