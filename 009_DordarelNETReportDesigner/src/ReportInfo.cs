@@ -1,5 +1,6 @@
 using DevExpress.XtraReports.UI;
 using Dordarel.NET.Common;
+using Dordarel.NET.Dossier.Parameters.DataContracts;
 using System.Collections.Generic;
 
 namespace Dordarel.NET.ReportDesigner

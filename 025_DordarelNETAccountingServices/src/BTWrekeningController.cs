@@ -9,10 +9,10 @@ namespace Dordarel.NET.AccountingServices
         private List<BTWrekening> BTWrekeningen;
 
         private readonly List<Kosten_OpbrengstenRekening> details;
-        private readonly Common.DagboekRollen dagboekRol;
+        private readonly DagboekRollen dagboekRol;
         private readonly CommonRepository repository;
 
-        public BTWrekeningController(CommonRepository repos, Common.DagboekRollen dagboekrol, List<Kosten_OpbrengstenRekening> rekeningen)
+        public BTWrekeningController(CommonRepository repos, DagboekRollen dagboekrol, List<Kosten_OpbrengstenRekening> rekeningen)
         {
             repository = repos;
             BTWrekeningen = new List<BTWrekening>();
@@ -66,7 +66,7 @@ namespace Dordarel.NET.AccountingServices
                                 {
                                     BTWrekeningen.Add(new BTWrekening(item.BTWcodeVoeten, RekeningVerschuldigdeBTW,
                                         null, item.Rekening,
-                                        item.BTWAftrekbaarPercent, item.BedragSigned, item.PrivePercent));
+                                        item.BTWAftrekbaarPercent, item.BedragSigned, item.PrivePercent, item.OrderTypeId));
                                 }
                                 else
                                     el.Bedrag += item.BedragSigned;
@@ -105,7 +105,7 @@ namespace Dordarel.NET.AccountingServices
                         {
                             BTWrekeningen.Add(new BTWrekening(item.BTWcodeVoeten, RekeningVerschuldigdeBTW,
                                 RekeningAftrekbareBTW, item.Rekening,
-                                item.BTWAftrekbaarPercent, item.BedragSigned, item.PrivePercent));
+                                item.BTWAftrekbaarPercent, item.BedragSigned, item.PrivePercent, item.OrderTypeId));
                         }
                         else
                             el.Bedrag += item.BedragSigned;
@@ -125,7 +125,7 @@ namespace Dordarel.NET.AccountingServices
                         {
                             BTWrekeningen.Add(new BTWrekening(item.BTWcodeVoeten, RekeningVerschuldigdeBTW,
                                 RekeningAftrekbareBTW, item.Rekening,
-                                item.BTWAftrekbaarPercent, item.BedragSigned, item.PrivePercent));
+                                item.BTWAftrekbaarPercent, item.BedragSigned, item.PrivePercent, item.OrderTypeId));
                         }
                         else
                             el.Bedrag += item.BedragSigned;
@@ -145,7 +145,7 @@ namespace Dordarel.NET.AccountingServices
                             {
                                 BTWrekeningen.Add(new BTWrekening(item.BTWcodeVoeten, RekeningVerschuldigdeBTW,
                                     RekeningAftrekbareBTW, item.Rekening,
-                                    item.BTWAftrekbaarPercent, item.BedragSigned, item.PrivePercent));
+                                    item.BTWAftrekbaarPercent, item.BedragSigned, item.PrivePercent, item.OrderTypeId));
                             }
                             else
                                 el.Bedrag += item.BedragSigned;

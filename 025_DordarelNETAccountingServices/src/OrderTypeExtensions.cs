@@ -30,7 +30,7 @@ public static class OrderTypeExtensions
                 .Where(i => i.Totaal.HasValue && i.Aantal.HasValue)
                 .ToList<IOrderInvoiceDetail>()
             ;
-        if (orderType.OrderRol == (int)OrderRole.OrderType)
+        if (orderType.OrderRol == (int)OrderRollen.Bestelling)
         {
             orderDetails = orderDetails
                 .Where(i => i.IsOrdered)
@@ -38,7 +38,7 @@ public static class OrderTypeExtensions
             ;
         }
         else
-        if (orderType.OrderRol == (int)OrderRole.Offerteaanvraag)
+        if (orderType.OrderRol == (int)OrderRollen.Offerte)
         {
             orderDetails = orderDetails
                 .Where(i => i.IsOffered)
@@ -46,7 +46,7 @@ public static class OrderTypeExtensions
             ;
         }
         else
-        if (orderType.OrderRol == (int)OrderRole.LeverOpdracht)
+        if (orderType.OrderRol == (int)OrderRollen.Levering)
         {
             // A delivery with delivery lines counts only what was delivered; without them it takes
             // the lines that are neither offered nor ordered.

@@ -56,7 +56,7 @@ namespace Dordarel.NET.BasicForms
              UIhost.MainRibbon.SelectedPage = this.ribbonPageTools;
         }
 
-        public virtual void SetDefaultTabPage(RibbonPage tabPage)
+        public virtual void SetDefaultTabPage(DevExpress.XtraBars.Ribbon.RibbonPage tabPage)
         {
         }
 

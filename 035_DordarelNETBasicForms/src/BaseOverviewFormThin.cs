@@ -14,7 +14,6 @@ using Dordarel.NET.Business.Edit;
 using Dordarel.NET.Dossier.WebApi.ViewModels;
 using Dordarel.NET.BasicForms.Controls;
 using Dordarel.NET.BusinessServices.EditHelper;
-using Dordarel.NET.Common.Helpers;
 using Dordarel.NET.Logging;
 using Dordarel.NET.Plugin;
 using Dordarel.NET.Plugin.Command;

@@ -1,4 +1,3 @@
-using Dordarel.NET.Common.Commons;
 
 namespace Dordarel.NET.BasicForms
 {

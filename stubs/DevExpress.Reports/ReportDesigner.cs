@@ -65,7 +65,8 @@ namespace DevExpress.XtraReports.UserDesigner
     public class XRDesignMdiController : Component
     {
         readonly List<XRDesignPanel> panels = new List<XRDesignPanel>();
-        internal Form Host { get; set; }
+        internal Form Host { get => XtraTabbedMdiManager.MdiParent; set => XtraTabbedMdiManager.MdiParent = value; }
+        public DevExpress.XtraBars.Docking2010.DocumentManager XtraTabbedMdiManager { get; } = new DevExpress.XtraBars.Docking2010.DocumentManager { View = new DevExpress.XtraBars.Docking2010.Views.Tabbed.TabbedView() };
         public XRDesignPanel ActiveDesignPanel => panels.LastOrDefault();
         public event DesignerLoadedEventHandler DesignPanelLoaded;
         public void OpenReport(XtraReport report)
@@ -78,9 +79,9 @@ namespace DevExpress.XtraReports.UserDesigner
         }
         void OnFormOpened(Native.XRDesignPanelForm form)
         {
-            if (Host == null) return;
-            form.MdiParent = Host;
-            form.Show();
+            if (Host != null) form.MdiParent = Host;
+            XtraTabbedMdiManager.View.AddDocument(form);
+            if (Host != null) form.Show();
         }
         public void SetCommandVisibility(ReportCommand command, CommandVisibility visibility) { }
         public void SetCommandVisibility(ReportCommand[] commands, CommandVisibility visibility) { }

@@ -32,7 +32,7 @@ namespace Dordarel.NET.BasicForms.Controllers
 		/// <summary>
 		/// Control específico para mostrar los errores.
 		/// </summary>
-		private DevExpress.XtraEditors.BaseControl errorIconControl;
+		private Control errorIconControl;
 
 		/// <summary>
 		/// Lista de Grillas a controlar
@@ -44,7 +44,7 @@ namespace Dordarel.NET.BasicForms.Controllers
 		/// </summary>
 		public event ErrorProviderEventHandler Validated;
 
-		public RxDataErrorProvider(BaseControl errorIconControl)
+		public RxDataErrorProvider(Control errorIconControl)
 		{
 			this.ErrorProviders = new List<DXErrorProvider>();
 			this.gridViews = new List<GridView>();

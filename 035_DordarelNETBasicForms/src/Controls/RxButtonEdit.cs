@@ -82,5 +82,17 @@ namespace Dordarel.NET.BasicForms.Controls
         {
             this.needSelectText = this.isFocusing;
         }
+
+        /// <summary>
+        /// After the focusing click, the whole text is selected once the click is handled.
+        /// </summary>
+        private void RxButtonEdit_MouseUp(object sender, MouseEventArgs e)
+        {
+            if (this.needSelectText)
+            {
+                this.SelectAll();
+            }
+            this.needSelectText = false;
+        }
     }
 }

@@ -116,6 +116,14 @@ namespace Dordarel.NET.BasicForms.Controls
             this.needSelectText = this.isFocusing;
 
         }
+
+        /// <summary>
+        /// A check box has no text to select; the focusing click only clears the flag.
+        /// </summary>
+        private void RxCheckEdit_MouseUp(object sender, MouseEventArgs e)
+        {
+            this.needSelectText = false;
+        }
         /// <summary>
         /// Passes the edit to a form implementing IEditFormValidation.
         /// </summary>

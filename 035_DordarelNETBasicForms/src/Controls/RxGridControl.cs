@@ -2,6 +2,7 @@ using System;
 using System.ComponentModel;
 using System.Reflection;
 
+using DevExpress.XtraEditors;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Registrator;
 using DevExpress.XtraGrid.Views.Base;
@@ -89,6 +90,37 @@ namespace Dordarel.NET.BasicForms.Controls
         [Browsable(false)]
         public IEditController EditController { get; set; }
 		#endregion
+
+        /// <summary>
+        /// A new record through the grid's controller.
+        /// </summary>
+        public void NieuwItem()
+        {
+            EditController.NieuwItem();
+        }
+
+        /// <summary>
+        /// The focused record is edited through the grid's controller.
+        /// </summary>
+        public void BewerkenItem()
+        {
+            EditController.BewerkenItem();
+        }
+
+        /// <summary>
+        /// Deletes the selected records through the controller; with ConfirmDeleteAndAutoSave the
+        /// user confirms first and the delete is saved at once.
+        /// </summary>
+        public void VerwijderenItem()
+        {
+            List<object> selectedObjects = GetSelectedObjects();
+            if (selectedObjects.Count == 0)
+                return;
+            if (ConfirmDeleteAndAutoSave && XtraMessageBox.Show("Verwijderen ?", "", MessageBoxButtons.YesNo, MessageBoxIcon.Warning,
+                    MessageBoxDefaultButton.Button2) != DialogResult.Yes)
+                return;
+            EditController.VerwijderenItem(selectedObjects, ConfirmDeleteAndAutoSave);
+        }
 
         /// <summary>
         /// Binds the grid to the controller's rows, with the security info that rsc holds for this grid.

@@ -1,7 +1,10 @@
+using System;
+using System.Collections.Generic;
 using System.ComponentModel;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Registrator;
 using DevExpress.XtraGrid.Views.Base;
+using DevExpress.XtraGrid.Views.Grid;
 
 namespace Dordarel.NET.BasicForms.Controls
 {
@@ -21,10 +24,43 @@ namespace Dordarel.NET.BasicForms.Controls
             base.RegisterAvailableViewsCore(collection);
             collection.Add(new RxGridViewBaseInfoRegistrator());
         }
+
+        /// <summary>
+        /// Title of the grid's content.
+        /// </summary>
+        public string Title { get; set; }
+
+        /// <summary>
+        /// Identifies the grid's stored layout.
+        /// </summary>
+        public Guid StorageId { get; set; }
+
+        /// <summary>
+        /// The rows selected in the main view; with none selected, the focused row.
+        /// </summary>
+        public List<object> GetSelectedObjects()
+        {
+            var selectedObjects = new List<object>();
+            if (MainView is not GridView gridView)
+                return selectedObjects;
+            int[] rows = gridView.GetSelectedRows();
+            if (rows.Length == 0)
+            {
+                var focused = gridView.GetRow(gridView.FocusedRowHandle);
+                if (focused != null)
+                    selectedObjects.Add(focused);
+            }
+            else
+            {
+                foreach (int rowHandle in rows)
+                    selectedObjects.Add(gridView.GetRow(rowHandle));
+            }
+            return selectedObjects;
+        }
     }
 
     [ToolboxItem(true)]
-    public class RxGridControlOverview : RxGridControlBase
+    public class RxGridControlOverview : RxGridControl
     {
         protected override BaseView CreateDefaultView()
         {

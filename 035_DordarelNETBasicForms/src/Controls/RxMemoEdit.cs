@@ -59,6 +59,16 @@ namespace Dordarel.NET.BasicForms.Controls
             needSelectText = isFocusing;
         }
 
+        private void RxMemoEdit_MouseUp(object sender, MouseEventArgs e)
+        {
+            // Selects the whole text after the click that gave focus.
+            if (needSelectText)
+            {
+                (sender as TextEdit)?.SelectAll();
+            }
+            needSelectText = false;
+        }
+
         public override string EditorTypeName => RxMemoEditName;
 
         public static void RegisterRxMemoEdit()
@@ -118,6 +128,16 @@ namespace Dordarel.NET.BasicForms.Controls
         {
             // needSelectText is true only for a press that happened while focus was entering.
             needSelectText = isFocusing;
+        }
+
+        private void RxMemoEdit_MouseUp(object sender, MouseEventArgs e)
+        {
+            // Selects the whole text after the click that gave focus.
+            if (needSelectText)
+            {
+                SelectAll();
+            }
+            needSelectText = false;
         }
     }
 }

@@ -80,5 +80,17 @@ namespace Dordarel.NET.BasicForms.Controls
         {
             this.needSelectText = this.isFocusing;
         }
+
+        /// <summary>
+        /// After the focusing click, the whole text is selected once the click is handled.
+        /// </summary>
+        private void RxMemoExEdit_MouseUp(object sender, MouseEventArgs e)
+        {
+            if (this.needSelectText)
+            {
+                this.SelectAll();
+            }
+            this.needSelectText = false;
+        }
     }
 }

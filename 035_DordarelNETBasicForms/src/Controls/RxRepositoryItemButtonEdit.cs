@@ -66,6 +66,18 @@ namespace Dordarel.NET.BasicForms.Controls
             this.needSelectText = this.isFocusing;
         }
 
+        /// <summary>
+        /// After the focusing click, the editor's whole text is selected.
+        /// </summary>
+        private void RxButtonEdit_MouseUp(object sender, MouseEventArgs e)
+        {
+            if (this.needSelectText)
+            {
+                (sender as TextEdit)?.SelectAll();
+            }
+            this.needSelectText = false;
+        }
+
         public override string EditorTypeName
         {
             get

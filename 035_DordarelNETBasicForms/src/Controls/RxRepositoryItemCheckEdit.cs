@@ -66,6 +66,14 @@ namespace Dordarel.NET.BasicForms.Controls
             this.needSelectText = this.isFocusing;
         }
 
+        /// <summary>
+        /// A check box has no text to select; the focusing click only clears the flag.
+        /// </summary>
+        private void RxCheckEdit_MouseUp(object sender, MouseEventArgs e)
+        {
+            this.needSelectText = false;
+        }
+
         public override string EditorTypeName
         {
             get

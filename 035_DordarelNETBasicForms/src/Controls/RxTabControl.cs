@@ -15,5 +15,13 @@ namespace Dordarel.NET.BasicForms.Controls
     public class RxTabPage : XtraTabPage
     {
         public RxGridControl GridControl { get; set; }
+
+        /// <summary>
+        /// Reads the page's rows again from their data source.
+        /// </summary>
+        public void Requery()
+        {
+            GridControl?.RefreshDataSource();
+        }
     }
 }

@@ -2,6 +2,8 @@ using Dordarel.NET.ApplicationConfiguration;
 using Dordarel.NET.Common;
 using Dordarel.NET.DataLayer;
 using Dordarel.NET.DataLayer.Dossier;
+using FinancieleKortingTypeRol = Dordarel.NET.Dossier.Parameters.FinancieleKortingTypeRol;
+using DagboekRollen = Dordarel.NET.Dossier.Parameters.DagboekRollen;
 using Dordarel.NET.Logging;
 using Dordarel.NET.UBL.Common;
 using SystemWebApi.DataContracts;
@@ -231,7 +233,7 @@ namespace Dordarel.NET.UBL.Out
                     invoiceAmount = -invoiceAmount;
                 }
 
-                var financieleKortingTypeRol = FinancieleKortingTypeRol.Standaard;
+                var financieleKortingTypeRol = FinancieleKortingTypeRol.KortingKontant;
                 if (factuur.FinancieleKortingType.HasValue)
                 {
                     financieleKortingTypeRol = (FinancieleKortingTypeRol)factuur.FinancieleKortingType.Value;
@@ -261,7 +263,7 @@ namespace Dordarel.NET.UBL.Out
                     // decimals.
                     decimal totalAmount = bTWrekeningen.Sum(i => i.Bedrag);
 
-                    if (financieleKortingTypeRol == FinancieleKortingTypeRol.ReductieOpFinanciëleKorting)
+                    if (financieleKortingTypeRol == FinancieleKortingTypeRol.Kredietbeperking)
                     {
                         totalAmount += financialDiscount;
                     }
@@ -770,7 +772,7 @@ namespace Dordarel.NET.UBL.Out
 
             decimal discountedAmount = amount;
 
-            if (financieleKortingPercent != 0 && financieleKortingTypeRol == FinancieleKortingTypeRol.ReductieOpFinanciëleKorting)
+            if (financieleKortingPercent != 0 && financieleKortingTypeRol == FinancieleKortingTypeRol.Kredietbeperking)
             {
                 // The discount percent is on the 0-100 scale: 100.00 at 2 gives 98.00.
                 discountedAmount = amount * (1 - financieleKortingPercent / 100);
@@ -787,7 +789,7 @@ namespace Dordarel.NET.UBL.Out
             // The array is sized to the one or two allowances that apply, line discount first and
             // cash discount second, so no slot stays null.
             if (detail.Korting.HasValue
-                || (financieleKortingPercent != 0 && financieleKortingTypeRol == FinancieleKortingTypeRol.ReductieOpFinanciëleKorting ))
+                || (financieleKortingPercent != 0 && financieleKortingTypeRol == FinancieleKortingTypeRol.Kredietbeperking ))
             {
                 int size = 0;
 
@@ -796,7 +798,7 @@ namespace Dordarel.NET.UBL.Out
                     size++;
                 }
 
-                if (financieleKortingPercent != 0 && financieleKortingTypeRol == FinancieleKortingTypeRol.ReductieOpFinanciëleKorting)
+                if (financieleKortingPercent != 0 && financieleKortingTypeRol == FinancieleKortingTypeRol.Kredietbeperking)
                 {
                     size++;
                 }
@@ -846,7 +848,7 @@ namespace Dordarel.NET.UBL.Out
                     index++;
                 }
 
-                if (financieleKortingPercent != 0 && financieleKortingTypeRol == FinancieleKortingTypeRol.ReductieOpFinanciëleKorting)
+                if (financieleKortingPercent != 0 && financieleKortingTypeRol == FinancieleKortingTypeRol.Kredietbeperking)
                 {
                     // The per-line cash discount uses the undiscounted amount as its base: 2
                     // percent of 100.00 is 2.00.
