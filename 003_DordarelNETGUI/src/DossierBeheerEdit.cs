@@ -6,16 +6,12 @@ using DevExpress.XtraBars;
 using DevExpress.XtraEditors.DXErrorProvider;
 using DevExpress.XtraGrid.Views.Grid;
 using Dordarel.NET.BasicForms;
-using Dordarel.NET.Business.Common;
 using Dordarel.NET.BusinessServices;
-using Dordarel.NET.GUI.Common;
 using Dordarel.NET.Security;
 using Dordarel.NET.Settings;
 using SystemWebApi.DataContracts;
-using StaticGetList = Dordarel.NET.BusinessServices.Services.StaticGetList;
 using Dordarel.NET.Business.Edit;
 using Dordarel.NET.Common;
-using Dordarel.NET.GUI.Common.ExtensionMethods;
 using Dordarel.NET.GUI.ViewModels;
 using Dordarel.NET.Systeem.Proxy.Requests;
 

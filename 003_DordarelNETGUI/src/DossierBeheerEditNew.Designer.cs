@@ -1,3 +1,4 @@
+using System.Windows.Forms;
 using Dordarel.NET.BasicForms.Controls;
 
 namespace Dordarel.NET.GUI

@@ -13,6 +13,7 @@ using Dordarel.NET.Settings;
 using Dordarel.NET.Systeem.Proxy.Requests;
 using Dordarel.NET.SystemDataContracts;
 using System.ComponentModel;
+using System.Windows.Forms;
 
 namespace Dordarel.NET.GUI
 {

@@ -152,7 +152,7 @@ namespace Dordarel.NET.GUI
             ScriptPermissionManager.GlobalInstance = new ScriptPermissionManager(ExecutionMode.Unrestricted);
             DeserializationSettings.RegisterTrustedAssembly(typeof(Dordarel.NET.Dossier.Parameters.DataContracts.AfschrijvingAfdruk).Assembly);
             DeserializationSettings.RegisterTrustedAssembly(typeof(InventarisOverviewVM).Assembly);
-            DeserializationSettings.RegisterTrustedAssembly(typeof(Dordarel.NET.Dossier.Parameters.DataContracts.ClientListingDetail).Assembly);
+            DeserializationSettings.RegisterTrustedAssembly(typeof(Dordarel.NET.Common.ClientListingDetail).Assembly);
             DeserializationSettings.RegisterTrustedAssembly(typeof(Dordarel.NET.Dossier.Reports.Design.DataContracts.OrderDC).Assembly);
         }
 
@@ -443,7 +443,7 @@ namespace Dordarel.NET.GUI
 
         private async Task CodaboxTest()
         {
-            HttpClient client = await SysteemService.CreateHttpClient(await GetAccessToken4AfUser());
+            HttpClient client = SysteemService.CreateHttpClient(await GetAccessToken4AfUser());
             client.BaseAddress = new Uri(SysteemService.BaseUrl);
 
             _ = (await client.GetAsync("Codabox/Podclients")).IsSuccessStatusCode;
@@ -452,7 +452,7 @@ namespace Dordarel.NET.GUI
         private async Task SignInAsAfUser()
         {
             var bearerToken = await GetAccessToken4AfUser();
-            HttpClient httpClient = await SysteemService.CreateHttpClient(bearerToken);
+            HttpClient httpClient = SysteemService.CreateHttpClient(bearerToken);
             httpClient.BaseAddress = new Uri(SysteemService.BaseUrl);
             HttpResponseMessage response = await httpClient.GetAsync($"dossier/token/{SettingsController.Instance.Properties.Dossier.Id}");
             if (response.IsSuccessStatusCode)
@@ -461,7 +461,7 @@ namespace Dordarel.NET.GUI
                 var jsonrequest = JsonSerializer.Serialize(new TokenModel { Token = token });
                 var content = new StringContent(jsonrequest, Encoding.UTF8, "application/json");
 
-                HttpClient AfHttpClient = await SysteemService.CreateHttpClient(bearerToken);
+                HttpClient AfHttpClient = SysteemService.CreateHttpClient(bearerToken);
                 AfHttpClient.BaseAddress = new Uri(SysteemService.BaseUrl);
                 response = await AfHttpClient.PostAsync(SysteemService.BaseUrl + "dossier/RecreateAfUser", content);
                 if (response.IsSuccessStatusCode)
@@ -475,7 +475,7 @@ namespace Dordarel.NET.GUI
         {
             var bearerToken = await GetAccessToken4AfUser();
 
-            HttpClient httpClient = await SysteemService.CreateHttpClient(bearerToken);
+            HttpClient httpClient = SysteemService.CreateHttpClient(bearerToken);
             httpClient.BaseAddress = new Uri(SysteemService.BaseUrl);
             HttpResponseMessage response = await httpClient.GetAsync($"dossier/token/{SettingsController.Instance.Properties.Dossier.Id}");
             if (response.IsSuccessStatusCode)

@@ -5,6 +5,7 @@ using Microsoft.Kiota.Abstractions.Authentication;
 using Dordarel.NET.Common;
 using Dordarel.NET.Dossier.Proxy.Requests;
 using Dordarel.NET.Logging;
+using Dordarel.NET.Dossier.WebApi.ViewModels;
 using System.IdentityModel.Tokens.Jwt;
 using System.Security.Cryptography;
 

@@ -330,7 +330,7 @@ namespace Dordarel.NET.VerkoopOrderReports
             // 
             // xrSubreport1
             // 
-            this.xrSubreport1.ReportSource = new VerkoopOrderBTWRapport();
+            this.xrSubreport1.ReportSource = new Dordarel.NET.Dossier.Reports.Design.BTWRapport();
             // 
             // xrLabel41
             // 
@@ -409,7 +409,7 @@ namespace Dordarel.NET.VerkoopOrderReports
             // 
             // xrSubreport2
             // 
-            this.xrSubreport2.ReportSource = new VerkoopOrderBetalingenRapport();
+            this.xrSubreport2.ReportSource = new Dordarel.NET.Dossier.Reports.Design.OrderBetalingenRapport();
             // 
             // xrLabel65
             // 

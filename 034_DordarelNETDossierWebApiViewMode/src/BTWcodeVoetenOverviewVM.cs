@@ -9,5 +9,9 @@ namespace Dordarel.NET.Dossier.WebApi.ViewModels
         public string? BTWcode1 { get; set; }
         public decimal BTWvoet1 { get; set; }
         public DateTime Geldigheidsdatum { get; set; }
+        public string? RoosterFactuur { get; set; }
+        public string? RoosterCreditnota { get; set; }
+        public string? IsoCode5305 { get; set; }
+        public string? IsoCode5153 { get; set; }
     }
 }

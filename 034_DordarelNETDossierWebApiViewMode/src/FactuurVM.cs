@@ -1,5 +1,6 @@
 using System.ComponentModel;
 using Dordarel.NET.Dossier.Parameters;
+using Dordarel.NET.Dossier.Parameters.Data;
 using Dordarel.NET.Dossier.Parameters.DataContracts;
 
 namespace Dordarel.NET.Dossier.WebApi.ViewModels
@@ -26,6 +27,7 @@ namespace Dordarel.NET.Dossier.WebApi.ViewModels
         public bool? HasArtikels { get; set; }
         public BindingList<FactuurArtikelsVM> FactuurArtikels { get; set; } = new BindingList<FactuurArtikelsVM>();
         public List<BetalingVM>? TegenboekingGrootboekRekeningDetail { get; set; }
+        public List<BtwData>? BTWgroups { get; set; }
         public byte? DocumentDeliveryMethod { get; set; }
         public DateTime? LogDatum { get; set; }
         public string? WebApiResponse { get; set; }

@@ -1,6 +1,7 @@
 using System.ComponentModel;
 using Dordarel.NET.Dossier.WebApi.ViewModels;
 using Dordarel.NET.Common;
+using Dordarel.NET.Dossier.Parameters.Data;
 using Dordarel.NET.Dossier.Parameters.DataContracts;
 
 namespace Dordarel.NET.Dossier.WebApi.ViewModels
@@ -37,6 +38,7 @@ namespace Dordarel.NET.Dossier.WebApi.ViewModels
         public BindingList<OrderDetailVM> OrderDetail { get; set; } = new BindingList<OrderDetailVM>();
         public AdresVM? Adres { get; set; }
         public List<BetalingVM>? TegenboekingGrootboekRekeningDetail { get; set; }
+        public List<BtwData>? BTWgroups { get; set; }
         public int? KostenplaatsId { get; set; }
         public KostenplaatsVM? Kostenplaats { get; set; }
         public int? ProjectId { get; set; }

@@ -173,6 +173,7 @@ namespace Dordarel.NET.ApplicationConfiguration
         /// </summary>
         UnInitialized,
         Unavailable,
-        Available
+        Available,
+        SqlDeveloper
     }
 }

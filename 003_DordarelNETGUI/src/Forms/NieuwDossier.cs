@@ -93,11 +93,10 @@ namespace Dordarel.NET.GUI.Forms
         }
 
         /// <summary>
-        /// This is async void, so exceptions that escape are not awaited by any caller. Each
-        /// failure step catches its own and shows it in the info label. Both buttons are disabled
-        /// first so a second click cannot start a parallel registration.
+        /// Each failure step catches its own exception and shows it in the info label. Both buttons
+        /// are disabled first so a second click cannot start a parallel registration.
         /// </summary>
-        public override async void OnAccept()
+        public override async Task OnAccept()
         {
             acceptButton.Enabled = false;
             cancelButton.Enabled = false;

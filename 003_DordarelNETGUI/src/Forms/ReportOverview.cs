@@ -52,7 +52,7 @@ public class ReportOverview : BaseOverviewFormNew0
         this.bindingSource0.DataSource = await ViewModelStore.GetReport();
     }
 
-    protected override async Task<(bool Success, string Error)> VerwijderenItem(object row)
+    protected override async Task<(bool, string)> VerwijderenItem(object row)
     {
         var vm = (ReportOverviewVM)row;
         // Naam is the key sent to the delete request; the tuple goes back to the base form.

@@ -1,7 +1,7 @@
 using Dordarel.NET.Common;
-using Dordarel.NET.GUI.Helpers;
 using Dordarel.NET.GUI.Properties;
 using Dordarel.NET.Logging;
+using Dordarel.NET.Dossier.WebApi.ViewModels;
 using System;
 using System.Windows.Forms;
 

@@ -28,13 +28,13 @@ namespace Dordarel.NET.GUI.Startup
         }
         /// <summary>
         /// Nothing is raised when IsOK() is false, so the step stays open. isCompleted picks
-        /// Complete, otherwise Close.
+        /// Continue, otherwise Retry.
         /// </summary>
         protected void OnAccept(bool isCompleted)
         {
             if (IsOK())
             {
-                OnFinished(new SplashEventArgs() { Action = isCompleted ? SplashAction.Complete : SplashAction.Close });
+                OnFinished(new SplashEventArgs() { Action = isCompleted ? SplashAction.Continue : SplashAction.Retry });
                 // Raising Leave lets subclasses release handlers, such as the Trace subscription
                 // in ApplicationLoadingControl.
                 this.OnLeave(new EventArgs());

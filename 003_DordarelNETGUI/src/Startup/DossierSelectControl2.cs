@@ -3,11 +3,9 @@ using System.Linq;
 using System.Threading.Tasks;
 using System.Windows.Forms;
 using Dordarel.NET.BasicForms;
-using Dordarel.NET.Enumerations;
 using Dordarel.NET.Logging;
 using Dordarel.NET.Settings;
 using Dordarel.NET.SystemDataContracts;
-using Dordarel.NET.SystemDataContracts.Parameters;
 
 namespace Dordarel.NET.GUI.Startup
 {
@@ -63,7 +61,7 @@ namespace Dordarel.NET.GUI.Startup
                     if (selected)
                     {
                         ReportsSet.Reset();
-                        _ = Task.Run(() => Dossier.Proxy.ViewModelStore.ResetCache(clearAll: true));
+                        _ = Task.Run(() => Dossier.Proxy.ViewModelStore.ResetCache(true));
                         SettingsController.OnActiefDossierChanged();
                     }
 

@@ -7,13 +7,9 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraRichEdit;
 using DevExpress.XtraSplashScreen;
 using Dordarel.NET.ApplicationConfiguration;
-using Dordarel.NET.ApplicationConfiguration.GUI;
 using Dordarel.NET.Common;
-using Dordarel.NET.Common.Security;
 using Dordarel.NET.Dossier.Proxy.Requests;
 using Dordarel.NET.Logging;
-using Dordarel.NET.Resources;
-using Dordarel.NET.Security.License;
 using Dordarel.NET.Settings;
 using SystemWebApi.DataContracts;
 using System;
@@ -172,24 +168,24 @@ namespace Dordarel.NET.GUI.Startup
             bool verder;
             switch (SystemSettings.Instance.Properties.LicenseStatus)
             {
-                case LicenseStatus.ValidLicense:
+                case Settings.LicenseStatus.Licensed:
                     verder = true;
                     break;
-                case LicenseStatus.ExpiredLicense:
+                case Settings.LicenseStatus.Expired:
                     MessageBox.Show(this, "Je licentie is verlopen. Read-only modus.", "Fout", MessageBoxButtons.OK, MessageBoxIcon.Error);
                     verder = true;
                     break;
-                case LicenseStatus.AlmostExpiredLicense:
+                case Settings.LicenseStatus.NearToExpire:
                     MessageBox.Show(this,"Je licentie is bijna verlopen. Contacteer ondersteuning.", "Waarschuwing", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                     verder = true;
                     break;
-                case LicenseStatus.NoLicense:
+                case Settings.LicenseStatus.None:
                 default:
                     MessageBox.Show(this,"U hebt geen geldige licentie. Contacteer ondersteuning.", "Fout", MessageBoxButtons.OK, MessageBoxIcon.Error);
                     verder = false;
                     break;
             }
-            // Expired and almost-expired licences still let startup continue. Only NoLicense and
+            // Expired and almost-expired licences still let startup continue. Only None and
             // any unlisted status stop it.
             return verder ? StageContinue.Yes : StageContinue.No;
         }

@@ -193,11 +193,11 @@ namespace Dordarel.NET.BaseOrderReports.ReportData
             {
                 var orderDetailTaksenVMs = new List<OrderDetailTaksenVM>();
                 // OrderDetailId takes the tax record's Id, not the order line's Id.
-                orderDetailVm.OrderDetailTaksen.ForEach(t => orderDetailTaksenVMs.Add(new OrderDetailTaksenVM { OrderDetailId = t.Id, TaksRolId = t.TaksRolId, TaksRol = t.TaksRol, Taks = t.Taks }));
+                orderDetailVm.OrderDetailTaksen.ToList().ForEach(t => orderDetailTaksenVMs.Add(new OrderDetailTaksenVM { OrderDetailId = t.Id, TaksRolId = t.TaksRolId, TaksRol = t.TaksRol, Taks = t.Taks }));
 
                 var tmpOrderDetailReportData = new OrderDetailReportData
                 {
-                    Artikelcode = (orderType.Firma?.FirmaRol == (int)FirmaRolVM.Klant) ? orderDetailVm.Artikelcode : (string.IsNullOrEmpty(orderDetailVm.ArtikelFirmas_Artikelcode) ? orderDetailVm.Artikelcode : orderDetailVm.ArtikelFirmas_Artikelcode),
+                    Artikelcode = (orderType.Firma?.FirmaRol == (int)FirmaRollen.Klant) ? orderDetailVm.Artikelcode : (string.IsNullOrEmpty(orderDetailVm.ArtikelFirmas_Artikelcode) ? orderDetailVm.Artikelcode : orderDetailVm.ArtikelFirmas_Artikelcode),
                     Omschrijving = orderDetailVm.Omschrijving,
                     Aantal = orderDetailVm.Aantal,
                     Aantal1 = orderDetailVm.Aantal1,
@@ -280,7 +280,7 @@ namespace Dordarel.NET.BaseOrderReports.ReportData
             // A null company or missing delivery method counts as 0. Only when the method is Print
             // does the document type's Briefhoofding flag decide; DocumentTypeOrder must then not
             // be null.
-            if ((orderType.Firma?.DocumentDeliveryMethod ?? 0) == (int)DocumentDeliveryMethod.Print)
+            if ((orderType.Firma?.DocumentDeliveryMethod ?? 0) == (int)DocumentDeliveryMethodEnum.Afdrukken)
             {
                 report.IsBriefhoofdingVisible = orderType.DocumentTypeOrder.Briefhoofding;
             }

@@ -27,7 +27,7 @@ namespace Dordarel.NET.Invoice.Reports.ReportData
         [HighlightedMember]
         public DateTime Datum { get; set; }
         [HighlightedMember]
-        public DateTime Vervaldag { get; set; }
+        public DateTime? Vervaldag { get; set; }
         [HighlightedMember]
         public DateTime? VervaldagFinancieleKorting { get; set; }
         [HighlightedMember]
@@ -157,7 +157,7 @@ namespace Dordarel.NET.Invoice.Reports.ReportData
                 // Copies each tax into a new view model. FactuurArtikelsId takes the tax's own Id,
                 // not the article's. FactuurArtikelsTaksen must not be null, and Taksen must
                 // already be created by FactuurDetailReportData.
-                article.FactuurArtikelsTaksen.ForEach(t =>
+                article.FactuurArtikelsTaksen.ToList().ForEach(t =>
                 {
                     factuurDetailReportData.Taksen.Add(new FactuurArtikelsTaksenVM()
                     {
@@ -243,7 +243,7 @@ namespace Dordarel.NET.Invoice.Reports.ReportData
             // The letterhead is shown by default. Only for customers whose delivery method is
             // e-mail does the document type decide. A missing Firma leaves it visible, but with an
             // e-mail customer a null DocumentType throws here.
-            if (factuur.Firma?.DocumentDeliveryMethod == (int)For_Dordarel.Types.TDocumentDeliveryMethod.Email)
+            if (factuur.Firma?.DocumentDeliveryMethod == (int)DocumentDeliveryMethodEnum.Mail)
             {
                 factuurRapportReportData.IsBriefhoofdingVisible = factuur.DocumentType.Briefhoofding;
             }

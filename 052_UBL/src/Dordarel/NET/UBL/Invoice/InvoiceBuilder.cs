@@ -23,7 +23,7 @@ namespace Dordarel.NET.UBL.Out
     /// a stream with CreateXml or CreateXmlInMemory; the static members read a stored document
     /// back.
     /// </summary>
-    public class InvoiceBuilder
+    public partial class InvoiceBuilder
     {
         InvoiceBaseType invoiceBase;
 
@@ -615,17 +615,12 @@ namespace Dordarel.NET.UBL.Out
         /// </summary>
         private PaymentMeansType CreatePaymentMeansType(DateTime vervaldag, string referentie)
         {
-            string IBAN = "";
-            string BIC = "";
-
             var dagboek = Repository.GetDagboek_Default_WhereDagboekRol(DagboekRollen.VerkoopDagboek);
+            return CreatePaymentMeansType(vervaldag, referentie, dagboek?.IBAN ?? "", dagboek?.BIC ?? "");
+        }
 
-            if (dagboek != null)
-            {
-                IBAN = dagboek.IBAN;
-                BIC = dagboek.BIC;
-            }
-
+        private PaymentMeansType CreatePaymentMeansType(DateTime vervaldag, string referentie, string IBAN, string BIC)
+        {
             var paymentMeans1 = new PaymentMeansType
             {
                 PaymentMeansCode = new PaymentMeansCodeType { listID = "UNCL4461", Value = "30" },
@@ -998,10 +993,11 @@ namespace Dordarel.NET.UBL.Out
         private TaxCategoryType CreateTaxCategoryForCashDisount(DateTime datum)
         {
             var btwcodeVoet = Repository.GetBTWcodeVoeten_ExemptFromVat(DagboekRollen.VerkoopDagboek, datum);
+            return CreateTaxCategoryForCashDisount(btwcodeVoet?.IsoCode5305, btwcodeVoet?.IsoCode5153);
+        }
 
-            var isoCode5305 = btwcodeVoet?.IsoCode5305;
-            var isoCode5153 = btwcodeVoet?.IsoCode5153;
-
+        private TaxCategoryType CreateTaxCategoryForCashDisount(string isoCode5305, string isoCode5153)
+        {
             if (string.IsNullOrEmpty(isoCode5153)) isoCode5153 = "VAT";
 
             var taxCategory = new TaxCategoryType
