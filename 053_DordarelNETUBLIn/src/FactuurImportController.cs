@@ -89,7 +89,7 @@ namespace Dordarel.NET.UBL.In
                 {
                     // Keeps only items for this client's party with entity type "Order". Other
                     // clients' items stay in the shared accountant feed.
-                    var feedItems = (await accountantProxy.GetFeedItems(SystemHelper.Beheerder.BillitApiKey, SystemHelper.Beheerder.BillitAccountantPartyID))
+                    var feedItems = (await accountantProxy.GetFeedItems(SystemHelper.Beheerder.BillitApiKey?.ToString(), SystemHelper.Beheerder.BillitAccountantPartyID))
                             .Where(i => i.PartyID == billitPartyId && i.EntityType == "Order")
                             .ToList();
 
@@ -110,7 +110,7 @@ namespace Dordarel.NET.UBL.In
                         {
                             ErrorLogService.Information("FactuurImportController: Get EntityId = " + item.EntityID.ToString());
 
-                            UblOrder order = await ordersProxy.GetOrderAsUBL21(item.PartyID, item.EntityID, SystemHelper.Beheerder.BillitApiKey, SystemHelper.Beheerder.BillitAccountantPartyID);
+                            UblOrder order = await ordersProxy.GetOrderAsUBL21(item.PartyID, item.EntityID, SystemHelper.Beheerder.BillitApiKey?.ToString(), SystemHelper.Beheerder.BillitAccountantPartyID);
 
                             // An order that cannot be fetched is removed from the feed at once and
                             // is never retried.
@@ -155,7 +155,7 @@ namespace Dordarel.NET.UBL.In
                             }
                             else
                             {
-                                await accountantProxy.DeleteFeedItem(item.FeedItemID, SystemHelper.Beheerder.BillitApiKey, SystemHelper.Beheerder.BillitAccountantPartyID);
+                                await accountantProxy.DeleteFeedItem(item.FeedItemID, SystemHelper.Beheerder.BillitApiKey?.ToString(), SystemHelper.Beheerder.BillitAccountantPartyID);
                             }
                         }
 
@@ -258,7 +258,7 @@ namespace Dordarel.NET.UBL.In
                     {
                         // The feed item is deleted before the blob. If the blob delete fails, the
                         // invoice is still not re-imported.
-                        await accountantProxy.DeleteFeedItem(item.Item3, SystemHelper.Beheerder.BillitApiKey, SystemHelper.Beheerder.BillitAccountantPartyID);
+                        await accountantProxy.DeleteFeedItem(item.Item3, SystemHelper.Beheerder.BillitApiKey?.ToString(), SystemHelper.Beheerder.BillitAccountantPartyID);
                         await DeleteTempBlob(item.Item3);
                     }
                 }
@@ -284,7 +284,7 @@ namespace Dordarel.NET.UBL.In
                 {
                     if (await aankoopInvoiceImporter.Execute<AankoopFactuur>(item.Item1, item.Item2))
                     {
-                        await accountantProxy.DeleteFeedItem(item.Item3, SystemHelper.Beheerder.BillitApiKey, SystemHelper.Beheerder.BillitAccountantPartyID);
+                        await accountantProxy.DeleteFeedItem(item.Item3, SystemHelper.Beheerder.BillitApiKey?.ToString(), SystemHelper.Beheerder.BillitAccountantPartyID);
                         await DeleteTempBlob(item.Item3);
                     }
                 }

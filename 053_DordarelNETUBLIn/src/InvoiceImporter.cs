@@ -54,7 +54,7 @@ namespace Dordarel.NET.UBL.In
     {
       IsSales = isSales;
       Repository = repository;
-      Dagboek = Repository.GetDagboek_WhereDagBoek(dgbk);
+      Dagboek = Repository.GetDagboek_WhereDagBoek(dgbk.Dagboek1);
       FactuurDetailFactory = new FactuurDetailFactory(Repository, isSales, defaultRekeningForDagboek, defaultBTWcodeForDagboek);
       SetDefaults();
       SystemHelper = systemHelper;
@@ -544,7 +544,7 @@ namespace Dordarel.NET.UBL.In
         var totalAmountExclPaymentTermAndAllowanceCharge = 0m;
 
         // totalAmountExclPaymentTermAndAllowanceCharge is always 0 at this call.
-        var details = FactuurDetailFactory.Calculate(netAmount,
+        var details = FactuurDetailFactory.Calculate(factuur.BedragSigned, netAmount,
                               totalAmountExclPaymentTermAndAllowanceCharge,
                               creditNote, totalVat);
         foreach (var item in details)
@@ -685,7 +685,7 @@ namespace Dordarel.NET.UBL.In
           SecurityCategory = 6,
           GrootboekRekeningId = factuur.GrootboekRekeningId,
           Gelezen = false,
-          BerichtRol = (int)BerichtRollen.Factuurimporteren
+          BerichtRol = (int)BerichtRollen.FactuurCheckConsistencies3
         };
         Repository.Add(bericht);
         Repository.SaveChanges(true);
