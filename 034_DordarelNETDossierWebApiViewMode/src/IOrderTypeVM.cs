@@ -71,6 +71,7 @@ namespace Dordarel.NET.Dossier.WebApi.ViewModels
         string ProjectCode { get; set; }
         int? OrdinalNumber { get; set; }
         string MemoHerziening { get; set; }
+        List<Dordarel.NET.Dossier.Parameters.Data.BtwData>? BTWgroups { get; set; }
 
     }
 }

@@ -430,16 +430,16 @@ public class FacturatieReportControllerNew
 
     public async Task SendReport(bool useMailServer)
     {
-        // PostNlSend goes through Mail. Delivery methods not listed here do nothing.
+        // Delivery methods not listed here do nothing.
         switch ((DocumentDeliveryMethodEnum)factuur.DocumentDeliveryMethod)
         {
-            case DocumentDeliveryMethodEnum.PostNlSend:
+            case DocumentDeliveryMethodEnum.Mail:
                 await Mail(useMailServer);
                 break;
             case DocumentDeliveryMethodEnum.Peppol:
                 await Peppol();
                 break;
-            case DocumentDeliveryMethodEnum.Printer:
+            case DocumentDeliveryMethodEnum.Afdrukken:
                 await Afdrukken(true);
                 break;
             default:

@@ -212,7 +212,7 @@ namespace Dordarel.NET.ReportControllers
             }
             catch (Exception ex)
             {
-                ex.HandleException(true);
+                LogHelper.HandleException(ex, true);
             }
         }
 
@@ -252,7 +252,7 @@ namespace Dordarel.NET.ReportControllers
             }
             catch (Exception ex)
             {
-                ex.HandleException(true);
+                LogHelper.HandleException(ex, true);
             }
 
             return message;

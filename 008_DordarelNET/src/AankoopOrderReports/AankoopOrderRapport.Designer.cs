@@ -432,7 +432,7 @@ namespace Dordarel.NET.AankoopOrderReports
             // 
             // xrSubreport1
             // 
-            this.xrSubreport1.ReportSource = new Dordarel.NET.AankoopOrderReports.AankoopOrderBTWRapport();
+            this.xrSubreport1.ReportSource = new Dordarel.NET.Dossier.Reports.Design.BTWRapport();
             this.xrSubreport1.Visible = false;
             // 
             // Detail1

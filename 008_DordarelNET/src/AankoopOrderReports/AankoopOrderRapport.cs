@@ -5,7 +5,6 @@ using DevExpress.XtraReports.UI;
 using Dordarel.NET.BaseOrderReports;
 using Dordarel.NET.BaseOrderReports.ReportData;
 using Dordarel.NET.Common;
-using Dordarel.NET.Common.Extensions;
 using Dordarel.NET.Dossier.Parameters;
 
 namespace Dordarel.NET.AankoopOrderReports;

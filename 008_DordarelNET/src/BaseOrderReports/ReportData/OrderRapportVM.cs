@@ -2,10 +2,8 @@ using DevExpress.DataAccess.ObjectBinding;
 using Dordarel.NET.ApplicationConfiguration;
 using Dordarel.NET.Common;
 using Dordarel.NET.Dossier.Parameters.Data;
-using Dordarel.NET.Dossier.ReportVM;
 using Dordarel.NET.Dossier.WebApi.ViewModels;
 using Dordarel.NET.Reports.ReportData;
-using Dordarel.NET.System.DataContracts.Aardtaal;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
@@ -163,7 +161,7 @@ namespace Dordarel.NET.BaseOrderReports.ReportData
                 var orderDetailReportData = new OrderDetailRapportVM
                 {
                     OrderDetailId = detail.OrderDetailId,
-                    Artikelcode = orderType.Firma?.FirmaRol == (byte)FirmaRolEnum.Klant ? detail.Artikelcode :
+                    Artikelcode = orderType.Firma?.FirmaRol == (byte)FirmaRollen.Klant ? detail.Artikelcode :
                                   !string.IsNullOrEmpty(detail.ArtikelFirmas_Artikelcode) ? detail.ArtikelFirmas_Artikelcode : detail.Artikelcode,
                     Omschrijving = detail.Omschrijving,
                     Aantal = detail.Aantal,
@@ -184,7 +182,7 @@ namespace Dordarel.NET.BaseOrderReports.ReportData
                 };
 
                 // Each tax line's Id goes into OrderDetailId, as the report model expects.
-                detail.OrderDetailTaksen.ForEach(t => {
+                detail.OrderDetailTaksen.ToList().ForEach(t => {
                     orderDetailReportData.Taksen.Add(new OrderDetailTaksenVM
                     {
                         OrderDetailId = t.Id,
@@ -295,7 +293,7 @@ namespace Dordarel.NET.BaseOrderReports.ReportData
             // type's Briefhoofding setting. The cast requires DocumentTypeOrder to be a
             // DocumentTypeOrderOverviewVM and not null, or it throws.
             orderReportEntity.IsBriefhoofdingVisible = true;
-            if (orderType.Firma?.DocumentDeliveryMethod == (byte)DocumentDeliveryMethodEnum.Email)
+            if (orderType.Firma?.DocumentDeliveryMethod == (byte)DocumentDeliveryMethodEnum.Mail)
             {
                 orderReportEntity.IsBriefhoofdingVisible=((DocumentTypeOrderOverviewVM)orderType.DocumentTypeOrder).Briefhoofding;
             }

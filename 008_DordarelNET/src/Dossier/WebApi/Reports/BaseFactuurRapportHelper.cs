@@ -58,7 +58,7 @@ public class BaseFactuurRapportHelper
     
     public IReportProvider ReportProvider { get; private set; }
     /// <summary>
-    /// Starts true and is only ever set to false, never back. After one DigiConnect or Peppol
+    /// Starts true and is only ever set to false, never back. After one Peppol
     /// customer, every later document from the same instance is exported as UBL too.
     /// </summary>
     protected bool ExportAsPdf { get; set; } = true;
@@ -85,8 +85,8 @@ public class BaseFactuurRapportHelper
         // A null language on the customer falls back to language id 1.
         var taalId = Factuur.Firma.TaalId ?? 1;
         ReportData = FactuurRapportVM.Get(Factuur, taalId, Briefhoofdingen, DocumentTitelOmschrijvingen, FactuurTeksten);
-        //If digiconnect of peppol then export ALWAYS as UBL
-        if (Factuur.Firma.DocumentDeliveryMethod == (byte)DocumentDeliveryMethodType.DigiConnect || Factuur.Firma.DocumentDeliveryMethod == (byte)DocumentDeliveryMethodType.Peppol)
+        //If peppol then export ALWAYS as UBL
+        if (Factuur.Firma.DocumentDeliveryMethod == (byte)DocumentDeliveryMethodEnum.Peppol)
             ExportAsPdf = false;
         await Task.CompletedTask;
     }
@@ -233,8 +233,8 @@ public class BaseFactuurRapportHelper
     {
         (sender as FactuurRapport).SetReportData(ReportData);
         var report = sender as FactuurRapport;
-        (report.xrSubreport1.ReportSource.DataSource as ObjectDataSource).DataSource = ReportData;
-        (report.xrSubreport2.ReportSource.DataSource as ObjectDataSource).DataSource = ReportData;
+        (report.xrSubreportBTW.ReportSource.DataSource as ObjectDataSource).DataSource = ReportData;
+        (report.xrSubreportBetalingen.ReportSource.DataSource as ObjectDataSource).DataSource = ReportData;
     }
 
     public async Task<bool> CreateReportOnDisk(FactuurVM factuur, bool isCreditNote)

@@ -57,7 +57,7 @@ namespace Dordarel.NET.Invoice.Reports.ReportData
         public DateTime Datum { get; set; }
 
         [HighlightedMember]
-        public DateTime Vervaldag { get; set; }
+        public DateTime? Vervaldag { get; set; }
 
         [HighlightedMember]
         public DateTime? VervaldagFinancieleKorting { get; set; }
@@ -220,8 +220,8 @@ namespace Dordarel.NET.Invoice.Reports.ReportData
                         Aard = factuurArtikels.Aard
                     };
 
-                // FactuurArtikelsTaksen must be a non-null List, since ForEach is a List method.
-                factuurArtikels.FactuurArtikelsTaksen.ForEach(t =>
+                // FactuurArtikelsTaksen must be non-null.
+                factuurArtikels.FactuurArtikelsTaksen.ToList().ForEach(t =>
                 {
                     factuurDetailReportData.Taksen.Add(new FactuurArtikelsTaksenVM { FactuurArtikelsId = t.Id, TaksRolId = t.TaksRolId, TaksRol = t.TaksRol, Taks = t.Taks});
                 }
