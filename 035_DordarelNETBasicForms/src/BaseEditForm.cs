@@ -18,6 +18,8 @@ namespace Dordarel.NET.BasicForms
         protected DevExpress.XtraBars.Ribbon.RibbonControl ribbonControl1;
         protected BarManager barManager;
         protected PopupMenu popupMenuNieuwBewerken;
+        protected BarButtonItem barButtonItemNieuw;
+        protected BarButtonItem barButtonItemBewerken;
         protected PanelControl pnlDetail;
         protected DevExpress.XtraDataLayout.DataLayoutControl dataLayoutControl1;
         protected DevExpress.XtraLayout.LayoutControl layoutControl1;
@@ -35,6 +37,10 @@ namespace Dordarel.NET.BasicForms
             ribbonControl1 = new DevExpress.XtraBars.Ribbon.RibbonControl();
             barManager = new BarManager { Form = this };
             popupMenuNieuwBewerken = new PopupMenu { Ribbon = ribbonControl1 };
+            barButtonItemNieuw = new BarButtonItem { Caption = "Nieuw", Id = 0, Name = "barButtonItemNieuw" };
+            barButtonItemBewerken = new BarButtonItem { Caption = "Bewerken", Id = 1, Name = "barButtonItemBewerken" };
+            barManager.Items.Add(barButtonItemBewerken);
+            popupMenuNieuwBewerken.ItemLinks.Add(barButtonItemBewerken);
             rsc = new DordarelSecurityControl();
             layoutControl1 = new DevExpress.XtraLayout.LayoutControl { Dock = DockStyle.Bottom, Height = 40 };
             acceptButton = new SimpleButton { Text = "O&pslaan", Width = 137 };

@@ -24,6 +24,8 @@ public partial class BaseEditFormNew0 : RootForm, IEditFormValidation
     private IContainer components;
     protected DevExpress.XtraBars.Ribbon.RibbonControl ribbonControl1;
     protected SplitContainerControl splitContainerControl1;
+    protected SplitGroupPanel pnlDetail;
+    protected SplitGroupPanel pnlButtons;
     protected DevExpress.XtraLayout.LayoutControl layoutControl1;
     protected DevExpress.XtraLayout.LayoutControlGroup layoutControlGroup1;
     protected DevExpress.XtraLayout.LayoutControl layoutControl0;
@@ -41,6 +43,8 @@ public partial class BaseEditFormNew0 : RootForm, IEditFormValidation
     protected DevExpress.XtraBars.BarButtonItem barButtonItemNieuw;
     protected DevExpress.XtraBars.BarButtonItem barButtonItemBewerken;
     protected DevExpress.XtraBars.PopupMenu popupMenuNieuwBewerken;
+    protected DevExpress.XtraBars.PopupMenu popupMenuNieuwBewerken2;
+    protected DevExpress.XtraBars.PopupMenu popupMenuView;
     protected DevExpress.XtraDataLayout.DataLayoutControl dataLayoutControl1;
     protected DevExpress.XtraLayout.LayoutControlGroup layoutControlGroupRoot;
     protected DevExpress.XtraLayout.LayoutControlItem layoutControlItemRoot;
@@ -200,6 +204,8 @@ public partial class BaseEditFormNew0 : RootForm, IEditFormValidation
         layoutControlItemAnnuleren = new DevExpress.XtraLayout.LayoutControlItem();
         emptySpaceItem0 = new DevExpress.XtraLayout.EmptySpaceItem();
         splitContainerControl1 = new DevExpress.XtraEditors.SplitContainerControl();
+        pnlDetail = splitContainerControl1.Panel1;
+        pnlButtons = splitContainerControl1.Panel2;
         layoutControl1 = new DevExpress.XtraLayout.LayoutControl();
         layoutControlGroup1 = new DevExpress.XtraLayout.LayoutControlGroup();
         layoutControl2 = new DevExpress.XtraLayout.LayoutControl();
@@ -215,6 +221,8 @@ public partial class BaseEditFormNew0 : RootForm, IEditFormValidation
         barButtonItemBewerken = new DevExpress.XtraBars.BarButtonItem();
         barButtonItemNieuw = new DevExpress.XtraBars.BarButtonItem();
         popupMenuNieuwBewerken = new DevExpress.XtraBars.PopupMenu();
+        popupMenuNieuwBewerken2 = new DevExpress.XtraBars.PopupMenu { Ribbon = ribbonControl1 };
+        popupMenuView = new DevExpress.XtraBars.PopupMenu { Ribbon = ribbonControl1 };
         ((ISupportInitialize)(ribbonControl1)).BeginInit();
         ((ISupportInitialize)(dataLayoutControl1)).BeginInit();
         dataLayoutControl1.SuspendLayout();

@@ -41,6 +41,7 @@ namespace Dordarel.NET.BasicForms
         protected DevExpress.XtraBars.BarButtonItem printPreviewButton;
         protected DevExpress.XtraBars.BarButtonItem listButton;
         protected DevExpress.XtraBars.BarButtonItem exportExcelSimpleButton;
+        protected Dordarel.NET.Security.DordarelSecurityControl rsc;
         #endregion
 
         public string Title { get; set; }
@@ -346,6 +347,7 @@ namespace Dordarel.NET.BasicForms
             this.components = new System.ComponentModel.Container();
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(FilterForm));
             ribbonControl = new DevExpress.XtraBars.Ribbon.RibbonControl();
+            rsc = new Dordarel.NET.Security.DordarelSecurityControl();
             printButton = new DevExpress.XtraBars.BarButtonItem();
             printPreviewButton = new DevExpress.XtraBars.BarButtonItem();
             listButton = new DevExpress.XtraBars.BarButtonItem();

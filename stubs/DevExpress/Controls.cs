@@ -5,6 +5,7 @@ using DevExpress.XtraEditors.Controls;
 namespace DevExpress.XtraEditors
 {
     public enum LabelAutoSizeMode { Default, None, Horizontal, Vertical }
+    public class SplitterControl : System.Windows.Forms.Splitter { }
     public enum AnimationMode { Default, EnableAll, DisableAll }
     public enum SplitFixedPanel { None, Panel1, Panel2 }
 

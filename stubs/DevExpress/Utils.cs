@@ -133,6 +133,21 @@ namespace DevExpress.Utils
     {
         public ToolTipController() { }
         public ToolTipController(IContainer container) { container?.Add(this); }
+        public int AutoPopDelay { get; set; }
+    }
+
+    public class DefaultToolTipController : Component
+    {
+        private readonly System.Windows.Forms.ToolTip toolTip = new System.Windows.Forms.ToolTip();
+        public DefaultToolTipController() { }
+        public DefaultToolTipController(IContainer container) { container?.Add(this); }
+        public ToolTipController DefaultController { get; } = new ToolTipController();
+        public void SetToolTip(System.Windows.Forms.Control control, string text)
+        {
+            toolTip.AutoPopDelay = DefaultController.AutoPopDelay > 0 ? DefaultController.AutoPopDelay : 5000;
+            toolTip.SetToolTip(control, text);
+        }
+        public void SetAllowHtmlText(System.Windows.Forms.Control control, DefaultBoolean value) { }
     }
 
 

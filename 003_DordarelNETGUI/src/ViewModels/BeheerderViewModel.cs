@@ -152,6 +152,11 @@ namespace Dordarel.NET.GUI.ViewModels
 			}
 		}
 
+		public DossierViewModel(Dordarel.NET.SystemDataContracts.DossierSummary dossier, IEnumerable<DossierGebruikerDetail> gebruikers)
+			: this(new DossierSummary { Id = dossier.Id, Naam = dossier.Naam, Status = dossier.Status, IsDefault = dossier.IsDefault }, gebruikers)
+		{
+		}
+
 		public DossierSummary Dossier => this.dossier;
 		public Guid Id => this.dossier.Id;
 
