@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using System.ComponentModel.DataAnnotations.Schema;
 
 namespace Dordarel.NET.DataLayer.Dossier
 {
@@ -29,6 +30,10 @@ namespace Dordarel.NET.DataLayer.Dossier
         public int? ProjectId { get; set; }
         public string Aard { get; set; }
         public byte Teller { get; set; }
+        [NotMapped]
+        public decimal? BTWvoet1 { get; set; }
+        [NotMapped]
+        public BTWberekeningRol BTWberekening1 { get; set; }
         public virtual ArtikelEenheid ArtikelEenheid { get; set; }
         public virtual ArtikelGroep ArtikelGroep { get; set; }
         public virtual BTWcode BTWcode { get; set; }

@@ -1,5 +1,7 @@
+using DevExpress.XtraEditors.DXErrorProvider;
 using Dordarel.NET.Common;
 using System;
+using System.ComponentModel;
 using System.Collections.ObjectModel;
 using System.ComponentModel.DataAnnotations;
 using System.ComponentModel.DataAnnotations.Schema;
@@ -9,10 +11,18 @@ namespace Dordarel.NET.DataLayer.Dossier
     /// <summary>
     /// Company record shared by customers and suppliers. Type distinguishes the two.
     /// </summary>
-    public class Firma : IPocoWithKey
+    public class Firma : IPocoWithKey, INotifyPropertyChanged, IDXDataErrorInfo, IRxErrorProvider
     {
         public object[] PrimaryKey => [FirmaId];
 
+        #region INotifyPropertyChanged Members
+        public event PropertyChangedEventHandler PropertyChanged;
+
+        public virtual void OnPropertyChanged(string propertyName)
+        {
+            PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(propertyName));
+        }
+        #endregion INotifyPropertyChanged Members
 
         public Firma()
         {
@@ -121,6 +131,73 @@ namespace Dordarel.NET.DataLayer.Dossier
             // "L".
             get { return (this is Klant) ? "K" : "L"; }
         }
+
+        [NotMapped]
+        public bool nummerHasError { get; set; }
+
+        [NotMapped]
+        public ErrorInfo nummerErrorInfo { get; set; }
+
+        [NotMapped]
+        public bool bTWnummerHasError { get; set; }
+
+        [NotMapped]
+        public ErrorInfo bTWnummerErrorInfo { get; set; }
+
+        [NotMapped]
+        public bool ibanHasError { get; set; }
+
+        [NotMapped]
+        public ErrorInfo ibanErrorInfo { get; set; }
+
+        [NotMapped]
+        public bool bicHasError { get; set; }
+
+        [NotMapped]
+        public ErrorInfo bicErrorInfo { get; set; }
         #endregion NotMapped Members
+
+        #region IDXDataErrorInfo Members
+        void IDXDataErrorInfo.GetError(ErrorInfo info)
+        {
+        }
+
+        public virtual void GetPropertyError(string propertyName, ErrorInfo info)
+        {
+            ErrorInfo err = null;
+            switch (propertyName)
+            {
+                case "Nummer":
+                    if (nummerHasError) err = nummerErrorInfo;
+                    break;
+                case "BTWnummer":
+                    if (bTWnummerHasError) err = bTWnummerErrorInfo;
+                    break;
+                case "IBAN":
+                    if (ibanHasError) err = ibanErrorInfo;
+                    break;
+                case "BIC":
+                    if (bicHasError) err = bicErrorInfo;
+                    break;
+                default:
+                    return;
+            }
+            if (err != null)
+            {
+                info.ErrorText = err.ErrorText;
+                info.ErrorType = err.ErrorType;
+            }
+            OnRxValidated(info, propertyName);
+        }
+        #endregion IDXDataErrorInfo Members
+
+        #region IRxErrorProvider Members
+        public event RxErrorProviderDelegate RxValidated;
+
+        public void OnRxValidated(ErrorInfo info, string propertyName = "")
+        {
+            RxValidated?.Invoke(info);
+        }
+        #endregion IRxErrorProvider Members
     }
 }

@@ -250,6 +250,12 @@ public partial class ViewModelStore
         BTWcodeVoetenOverviewVerkoop.ResetBindings();
     }
 
+    public static void ResetBTWcodeVoeten()
+    {
+        ResetBTWcodeVoetenOverviewAankoop();
+        ResetBTWcodeVoetenOverviewVerkoop();
+    }
+
     public static async Task<BindingList<BTWcodeVoetenOverviewVM>> GetBTWcodeVoetenVerkoop()
     {
         await Task.CompletedTask;

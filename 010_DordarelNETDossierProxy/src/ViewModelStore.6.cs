@@ -359,7 +359,7 @@ namespace Dordarel.NET.Dossier.Proxy {
 			}
 		}
 
-		private static void ResetKostenplaats() {
+		public static void ResetKostenplaats() {
 			KostenplaatsOverview.ResetBindings();
 		}
 

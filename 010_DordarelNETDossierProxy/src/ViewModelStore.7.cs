@@ -553,7 +553,7 @@ namespace Dordarel.NET.Dossier.Proxy
         /// <summary>
         /// Reset de boel
         /// </summary>
-        private static void Resetrekening()
+        public static void ResetRekening()
         {
             RekeningOverview.ResetBindings();
         }

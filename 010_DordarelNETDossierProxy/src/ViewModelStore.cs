@@ -425,7 +425,7 @@ namespace Dordarel.NET.Dossier.Proxy
             }
         }
 
-        private static void ResetArtikel()
+        public static void ResetArtikel()
         {
             ArtikelOverview.ResetBindings();
         }

@@ -24,7 +24,7 @@ namespace Dordarel.NET.Business.Edit
             // The cached product list is cleared only after the base save has finished.
             ViewModelStore.ResetArtikel();
         }
-        public ObservableCollection<ArtikelOmschrijving> GetArtikelOmschrijving()
+        public ICollection<ArtikelOmschrijving> GetArtikelOmschrijving()
         {
             Artikel me = CurrentObjectCasted;
             foreach (Taal taal in ((CommonRepository)Repository).GetTaal_All())

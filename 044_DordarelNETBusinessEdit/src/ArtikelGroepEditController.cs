@@ -26,7 +26,7 @@ namespace Dordarel.NET.Business.Edit
         /// Ensures the current group has one description per language known to the repository, then
         /// returns the group's description collection.
         /// </summary>
-        public ObservableCollection<ArtikelGroepOmschrijving> GetArtikelGroepOmschrijving()
+        public ICollection<ArtikelGroepOmschrijving> GetArtikelGroepOmschrijving()
         {
             var groep = CurrentObjectCasted;
 

@@ -62,7 +62,7 @@ namespace Dordarel.NET.Business.Edit
             VanBoekmaand = vanBoekmaand;
             TotBoekmaand = totBoekmaand;
 
-            int dossierID = GlobalSettings.Dossier.Id;
+            Guid dossierID = GlobalSettings.Dossier.Id;
             Guid gebruikerID = GlobalSettings.Gebruiker.Id;
 
             string period = GetPeriod(VanBoekmaand, TotBoekmaand);
@@ -176,7 +176,7 @@ namespace Dordarel.NET.Business.Edit
         public void SaveBTWaangifte()
         {
             try {
-                int dossierID = GlobalSettings.Dossier.Id;
+                Guid dossierID = GlobalSettings.Dossier.Id;
                 Guid gebruikerID = GlobalSettings.Gebruiker.Id;
                 string period = GetPeriod(VanBoekmaand, TotBoekmaand);
 
@@ -300,7 +300,7 @@ namespace Dordarel.NET.Business.Edit
         {
             var records = Repository.GetFactuurDetail_WhereBoekmaanden<VerkoopFactuurDetail>(VanBoekmaand, TotBoekmaand).Where(i => i.Simulatie == 0);
 
-            Dagboek dagboek = Repository.GetDagboek_Default_WhereDagboekRol(DagboekRollen.Verkoop);
+            Dagboek dagboek = Repository.GetDagboek_Default_WhereDagboekRol(DagboekRollen.VerkoopDagboek);
             if (dagboek == null) { throw new Exception("Zet een voorkeur verkoopboek"); }
             int documentTypeIdCreditnota = Repository.GetDocumentTypeIdCreditNota(dagboek);
             dagboek = null;
@@ -352,7 +352,7 @@ namespace Dordarel.NET.Business.Edit
         {
             var records = Repository.GetFactuurDetail_WhereBoekmaanden<AankoopFactuurDetail>(VanBoekmaand, TotBoekmaand).Where(i => i.Simulatie == 0);
             
-            Dagboek dagboek = Repository.GetDagboek_Default_WhereDagboekRol(DagboekRollen.Aankoop);
+            Dagboek dagboek = Repository.GetDagboek_Default_WhereDagboekRol(DagboekRollen.AankoopDagboek);
             if (dagboek == null) { throw new Exception("Zet een voorkeur aankoopboek"); }
             int documentTypeIdCreditnota = Repository.GetDocumentTypeIdCreditNota(dagboek);
             dagboek = null;
@@ -606,7 +606,7 @@ namespace Dordarel.NET.Business.Edit
         /// </summary>
         public List<string> GetRoostersIntraListing()
         {
-            var records = Repository.GetBTWcodeVoeten_WhereDagboekRol(DagboekRollen.Verkoop)
+            var records = Repository.GetBTWcodeVoeten_WhereDagboekRol(DagboekRollen.VerkoopDagboek)
                 .Where(el => el.IntraCode != null && el.IntraCode != " ");
 
             List<string> roosters = new List<string>();

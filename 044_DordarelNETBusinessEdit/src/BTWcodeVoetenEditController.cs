@@ -23,7 +23,7 @@ namespace Dordarel.NET.Business.Edit
         /// Ensures the current footnote has one description per language, adding empty ones for
         /// missing languages, then returns the full collection.
         /// </summary>
-        public ObservableCollection<BTWcodeVoetenOmschrijving> GetBTWcodeVoetenOmschrijving()
+        public ICollection<BTWcodeVoetenOmschrijving> GetBTWcodeVoetenOmschrijving()
         {
             var CurrentObject = CurrentObjectCasted;
 

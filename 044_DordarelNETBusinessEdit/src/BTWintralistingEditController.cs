@@ -53,9 +53,9 @@ namespace Dordarel.NET.Business.Edit
             foreach (BTWintralistingDetail element in bTWintralisting.BTWintralistingDetail)
             {
                 IntraListingAfdruk printelement = new IntraListingAfdruk();
-                // Each detail's VAT number must resolve to a firm in any role; the name and number
+                // Each detail's VAT number must resolve to a customer; the name and number
                 // are read from that result directly.
-                Firma f = Repository.GetFirma_WhereVATNumber(element.VATNumber, FirmaRollen.Alle);
+                Firma f = Repository.GetFirma_WhereVATNumber(element.VATNumber, FirmaRollen.Klant);
                 printelement.Naam = f.Naam;
                 printelement.Nummer = f.Nummer;
                 printelement.VATNumber = element.VATNumber;
@@ -76,7 +76,7 @@ namespace Dordarel.NET.Business.Edit
             TotBoekmaand = totBoekmaand;
             IEnumerable<IntraListingDetail> intraListingdata = this.Repository.GetIntraListingDetail(VanBoekmaand, TotBoekmaand);
 
-            int dossierId = GlobalSettings.Dossier.Id;
+            Guid dossierId = GlobalSettings.Dossier.Id;
             Guid gebruikerId = GlobalSettings.Gebruiker.Id;
             // Computed before anything is added, so a range that is neither one month nor a
             // quarter throws before any entity is created.
@@ -109,7 +109,7 @@ namespace Dordarel.NET.Business.Edit
         {
             try
             {
-                int dossierId = GlobalSettings.Dossier.Id;
+                Guid dossierId = GlobalSettings.Dossier.Id;
                 Guid gebruikerId = GlobalSettings.Gebruiker.Id;
                 // The period is rebuilt from the stored bounds and is the key for spotting an
                 // earlier listing of the same user.

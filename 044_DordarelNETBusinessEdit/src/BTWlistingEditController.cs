@@ -36,7 +36,7 @@ namespace Dordarel.NET.Business.Edit
             {
                 ClientListingViewModel item = new ClientListingViewModel();
                 // Each line is matched to a customer by VAT number to show its name and number.
-                var firma = this.Repository.GetFirma_WhereVATNumber(detail.VATNumber, FirmaRollen.isKlant);
+                var firma = this.Repository.GetFirma_WhereVATNumber(detail.VATNumber, FirmaRollen.Klant);
                 item.Naam = firma.Naam;
                 item.Nummer = firma.Nummer;
                 item.VATNumber = detail.VATNumber;

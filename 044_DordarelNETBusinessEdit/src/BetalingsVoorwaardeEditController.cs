@@ -26,7 +26,7 @@ namespace Dordarel.NET.Business.Edit
         /// Adds an empty description for every language the payment term lacks, then returns the
         /// term's description collection.
         /// </summary>
-        public ObservableCollection<BetalingsVoorwaardeOmschrijving> GetBetalingsVoorwaardeOmschrijving()
+        public ICollection<BetalingsVoorwaardeOmschrijving> GetBetalingsVoorwaardeOmschrijving()
         {
             var betalingsVoorwaarde = CurrentObjectCasted;
 

@@ -68,7 +68,7 @@ namespace Dordarel.NET.Business.Edit
         {
             if (CurrentObjectCasted != null)
             {
-                var documentTypeBalanceBooking = Repository.GetDocumentTypeBeginsaldo_of_balans(DagboekRollen.Diverse);
+                var documentTypeBalanceBooking = Repository.GetDocumentTypeBeginsaldo_of_balans(DagboekRollen.DiversDagboek);
                 // An entry is marked as a balance booking when its document type matches the
                 // opening-balance or balance type of the miscellaneous journal.
                 if (((GrootboekRekening)CurrentObjectCasted).DocumentType?.DocumentTypeId
@@ -161,7 +161,7 @@ namespace Dordarel.NET.Business.Edit
                 var sumexisting = boeking.GrootboekRekeningDetail.Select(el => el.BedragSigned).Sum();
                 bedrag = boeking.BedragSigned - sumexisting;
 
-                if (factuur.Dagboek.DagboekRol == (int)Common.DagboekRollen.Inkoop)
+                if (factuur.Dagboek.DagboekRol == (int)DagboekRollen.AankoopDagboek)
                 {
                     bedrag = -bedrag;
                 }
@@ -173,7 +173,7 @@ namespace Dordarel.NET.Business.Edit
             // negated for Inkoop journals. For a suspense-account invoice the amount was already
             // negated above, so the two flips cancel and the detail keeps the open difference of
             // the entry unchanged.
-            if (factuur.Dagboek.DagboekRol == (int)Common.DagboekRollen.Inkoop)
+            if (factuur.Dagboek.DagboekRol == (int)DagboekRollen.AankoopDagboek)
             {
                 bedrag = -bedrag;
             }
@@ -206,12 +206,12 @@ namespace Dordarel.NET.Business.Edit
             if (firma is Klant)
             {
                 factuur = new VerkoopFactuur();
-                factuur.Dagboek = Repository.GetDagboek_Wachtrekeningen(DagboekRollen.Verkoop);
+                factuur.Dagboek = Repository.GetDagboek_Wachtrekeningen(DagboekRollen.VerkoopDagboek);
             }
             else
             {
                 factuur = new AankoopFactuur();
-                factuur.Dagboek = Repository.GetDagboek_Wachtrekeningen(DagboekRollen.Inkoop);
+                factuur.Dagboek = Repository.GetDagboek_Wachtrekeningen(DagboekRollen.AankoopDagboek);
             }
 
             factuur.Firma = firma;
@@ -691,7 +691,7 @@ namespace Dordarel.NET.Business.Edit
 
         public BlobStatus GetBlobStatus(GrootboekRekeningDetail boekingDetail)
         {
-            BlobStatus blobStatus = BlobStatus.GeenBlob;
+            BlobStatus blobStatus = BlobStatus.Null;
 
             if (boekingDetail != null)
             {
@@ -699,13 +699,13 @@ namespace Dordarel.NET.Business.Edit
 
                 if (!String.IsNullOrEmpty(blobName))
                 {
-                    blobStatus = BlobStatus.Blob;
+                    blobStatus = BlobStatus.ToSave;
 
                     // Blobs whose name begins with "detail/" are the ones this controller uploads,
                     // and only those can be downloaded or deleted here.
                     if (blobName.StartsWith("detail/"))
                     {
-                        blobStatus = BlobStatus.BlobHost;
+                        blobStatus = BlobStatus.Saved;
                     }
                 }
             }
@@ -715,40 +715,40 @@ namespace Dordarel.NET.Business.Edit
 
         public BlobPermissions GetBlobPermissions(GrootboekRekeningDetail boekingDetail, out BlobStatus blobStatus)
         {
-            BlobPermissions blobPermissions = BlobPermissions.Geen;
-            blobStatus = BlobStatus.GeenBlob;
+            BlobPermissions blobPermissions = BlobPermissions.None;
+            blobStatus = BlobStatus.Null;
 
             if (CurrentObjectCasted != null && boekingDetail != null)
             {
                 blobStatus = GetBlobStatus(boekingDetail);
 
-                if (blobStatus == BlobStatus.BlobHost)
+                if (blobStatus == BlobStatus.Saved)
                 {
                     if (SelectEnabled)
                     {
-                        blobPermissions = BlobPermissions.Downloaden;
+                        blobPermissions = BlobPermissions.Download;
                     }
                     // Deletion also requires the month and year to be open. This check assumes
                     // Boekmaand is set, unlike the upload branch below.
                     if (VerwijderenEnabled && CurrentObjectCasted.Boekmaand.Afgesloten == false && CurrentObjectCasted.Boekmaand.Boekjaar.Afgesloten == false)
                     {
-                        blobPermissions |= BlobPermissions.Verwijderen;
+                        blobPermissions |= BlobPermissions.Delete;
                     }
                 }
-                else if (blobStatus != BlobStatus.BlobHost)
+                else if (blobStatus != BlobStatus.Saved)
                 {
                     if (NieuwEnabled)
                     {
                         // When no month is chosen yet, upload is allowed without a lock check.
                         if (CurrentObjectCasted.Boekmaand == null)
                         {
-                            blobPermissions = BlobPermissions.Uploaden;
+                            blobPermissions = BlobPermissions.Upload;
                         }
                         else
                         {
                             if (CurrentObjectCasted.Boekmaand.Afgesloten == false && CurrentObjectCasted.Boekmaand.Boekjaar.Afgesloten == false)
                             {
-                                blobPermissions = BlobPermissions.Uploaden;
+                                blobPermissions = BlobPermissions.Upload;
                             }
                         }
                     }

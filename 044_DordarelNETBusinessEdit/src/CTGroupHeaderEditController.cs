@@ -30,7 +30,7 @@ namespace Dordarel.NET.Business.Edit
             }
             if (instelling.Naam != null)
             {
-                groupHeader.Naam = instelling.Naam.WithMaxLength(70);
+                groupHeader.Naam = instelling.Naam.Truncate(70);
             }
             if (instelling.LandIsoCode2 != null)
             {
@@ -38,11 +38,11 @@ namespace Dordarel.NET.Business.Edit
             }
             if (instelling.Adres != null)
             {
-                groupHeader.Adres = instelling.Adres.WithMaxLength(70);
+                groupHeader.Adres = instelling.Adres.Truncate(70);
             }
             if ((instelling.PostCode != null) && (instelling.Gemeente != null))
             {
-                groupHeader.Woonplaats = (instelling.PostCode + "  " + instelling.Gemeente).WithMaxLength(70);
+                groupHeader.Woonplaats = (instelling.PostCode + "  " + instelling.Gemeente).Truncate(70);
             }
 
             // The date text is later used with slashes turned into dashes, so the mask's
@@ -78,7 +78,7 @@ namespace Dordarel.NET.Business.Edit
                 informationElement.Factuur = factuur;
                 informationElement.BTWisoCode1 = factuur.Firma.BTWisoCode1;
                 informationElement.BTWnummer = factuur.Firma.BTWnummer;
-                informationElement.Naam = factuur.Firma.Naam.WithMaxLength(70);
+                informationElement.Naam = factuur.Firma.Naam.Truncate(70);
                 if (factuur.Firma.IBAN != null)
                 {
                     // Spaces are removed so the IBAN goes into the payment file in compact form.
@@ -99,7 +99,7 @@ namespace Dordarel.NET.Business.Edit
                     {
                         adres += " " + factuur.Firma.Adres.Adres2;
                     }
-                    informationElement.Adres = adres.WithMaxLength(70);
+                    informationElement.Adres = adres.Truncate(70);
                     if (factuur.Firma.Adres.LandIsoCode != null)
                     {
                         informationElement.LandIsoCode2 = factuur.Firma.Adres.LandIsoCode.LandIsoCode2;
@@ -113,12 +113,12 @@ namespace Dordarel.NET.Business.Edit
                     {
                         woonPlaats += factuur.Firma.Adres.Gemeente;
                     }
-                    woonPlaats = woonPlaats.WithMaxLength(70);
+                    woonPlaats = woonPlaats.Truncate(70);
                     informationElement.Woonplaats = woonPlaats;
                 }
                 informationElement.InstructionPriority = false;
                 // The invoice reference becomes the remittance info, limited to 35 characters.
-                informationElement.Info = factuur.Referentie.WithMaxLength(35);
+                informationElement.Info = factuur.Referentie.Truncate(35);
                 informationElement.Bedrag = factuur.Saldo;
                 informationElement.Factuur = factuur;
                 informationElement.Checked = false;

@@ -112,8 +112,8 @@ namespace Dordarel.NET.Business.Edit
             if (laatsteVerkoopFactuur != null)
             {
                 // is beide in dzelfde boekjaar ?
-                var jr = Repository.GetBoekjaar_WhereDatum(laatsteVerkoopFactuur.Datum).Boekjaar1;
-                var SettDatJr = Repository.GetBoekjaar_WhereDatum(SettingsController.BoekDatum).Boekjaar1;
+                var jr = Repository.GetBoekjaar_WhereDatum(laatsteVerkoopFactuur.Datum, false).Boekjaar1;
+                var SettDatJr = Repository.GetBoekjaar_WhereDatum(SettingsController.BoekDatum, false).Boekjaar1;
 
                 // The day after the last receipt is only used when it lies in the same fiscal year
                 // as the booking date; otherwise the booking date stays, so a new year does not
@@ -456,7 +456,7 @@ namespace Dordarel.NET.Business.Edit
                 if (!string.IsNullOrEmpty(factuur.Dagboek1))
                     dagboek = Repository.GetDagboek_WhereDagBoek(factuur.Dagboek1);
                 else
-                    dagboek = Repository.GetDagboek_Default_WhereDagboekRol(DagboekRollen.VerkoopRol);
+                    dagboek = Repository.GetDagboek_Default_WhereDagboekRol(DagboekRollen.VerkoopDagboek);
             }
 
             // Any document type other than the journal's invoice type counts as a credit note;

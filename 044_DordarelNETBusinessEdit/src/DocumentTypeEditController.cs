@@ -13,19 +13,19 @@ namespace Dordarel.NET.Business.Edit
     /// </summary>
     public interface IDocumentTypeEditController
     {
-        ObservableCollection<DocumentTypeOmschrijving> GetDocumentTypeOmschrijving();
+        ICollection<DocumentTypeOmschrijving> GetDocumentTypeOmschrijving();
     }
 
     public abstract class DocumentTypeEditController<T> : EditController<T>, IDocumentTypeEditController where T : DocumentType, new()
     {
         public DocumentTypeEditController() : base() { }
-        public DocumentTypeEditController(BaseRepository baseRepository, GlobalSettings globalSettings) : base(baseRepository, globalSettings) { }
+        public DocumentTypeEditController(BaseRepository baseRepository, Dordarel.NET.SystemDataContracts.GlobalSettings globalSettings) : base(baseRepository, globalSettings) { }
 
         /// <summary>
         /// Makes sure the current document type has one description per language before returning
         /// its collection, so the editor can show a row for every language.
         /// </summary>
-        public ObservableCollection<DocumentTypeOmschrijving> GetDocumentTypeOmschrijving()
+        public ICollection<DocumentTypeOmschrijving> GetDocumentTypeOmschrijving()
         {
             DocumentType documentType = (DocumentType)CurrentObjectCasted;
             foreach (Taal taal in Repository.GetTaal_All())

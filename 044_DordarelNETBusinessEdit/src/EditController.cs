@@ -18,7 +18,6 @@ using System.Data.Entity;
 using Dordarel.NET.Security.Components;
 
 namespace Dordarel.NET.Business.Edit {
-    public delegate void EditControllerDelegate(object sender);
 
     /// <summary>
     /// Class for controlling editing objects

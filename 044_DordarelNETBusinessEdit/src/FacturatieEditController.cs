@@ -2,6 +2,7 @@ using System;
 using System.Linq;
 using Dordarel.NET.Domain;
 using Dordarel.NET.Common;
+using Dordarel.NET.Dossier.Parameters.DataContracts;
 using Dordarel.NET.BlobStorage;
 using Dordarel.NET.Settings;
 using SystemWebApi.DataContracts;
@@ -11,6 +12,8 @@ using Dordarel.NET.BusinessServices.EditHelper.Derived;
 using Dordarel.NET.Dossier.WebApi.ViewModels;
 using Dordarel.NET.Dossier.Proxy.Requests;
 using Dordarel.NET.DataLayer.Dossier;
+using Dordarel.NET.ReportControllers;
+using Dordarel.NET.ReportServer.Proxy;
 
 namespace Dordarel.NET.Business.Edit
 {
@@ -267,7 +270,7 @@ namespace Dordarel.NET.Business.Edit
             }
             base.Opslaan();
 
-            // The id is recorded even when deleting. GetBlobPermissions later grants ReadWrite for
+            // The id is recorded even when deleting. GetBlobPermissions later grants upload and download for
             // every id in this list.
             EditedInvoices4Blob.Add(factuur.GrootboekRekeningId);
 
@@ -352,7 +355,7 @@ namespace Dordarel.NET.Business.Edit
                     }).ToList();
 
             var instelling = Repository.GetInstelling();
-            if (instelling.BTWberekening1 == BTWberekeningRol.UitMaatstafVanHeffingExclBTW)
+            if (instelling.BTWberekening1 == BTWberekeningRol.Inclusief)
             {
                 groupedTotals.ForEach(i =>
                 {
@@ -366,7 +369,7 @@ namespace Dordarel.NET.Business.Edit
 
             bedragKorting = 0;
             decimal kortingPercent = factuur.FinancieleKortingPercent.HasValue ? factuur.FinancieleKortingPercent.Value : 0;
-            if (factuur.FinancieleKortingType1 == FinancieleKortingTypeRol.OpTotaal)
+            if (factuur.FinancieleKortingType1 == FinancieleKortingTypeRol.KortingKontant)
             {
                 foreach (var i in groupedTotals)
                 {
@@ -377,7 +380,7 @@ namespace Dordarel.NET.Business.Edit
                     bedragKorting += (i.BedragExclusief - i.MaatstafVanHeffing);
                 }
             }
-            if (factuur.FinancieleKortingType1 == FinancieleKortingTypeRol.OpRegelsExclBTW)
+            if (factuur.FinancieleKortingType1 == FinancieleKortingTypeRol.Kredietbeperking)
             {
                 //Korting op regels exclusief BTW dus er is geen MaatstafVanHeffing waardering meer
                 decimal kor = 0;
@@ -409,8 +412,8 @@ namespace Dordarel.NET.Business.Edit
                                      Omschrijving = BTWcodeGroup.FirstOrDefault().Omschrijving
                                  };
             // Because groupedBTWcode has not run yet, this zeroing also makes the
-            // MaatstafVanHeffing per VAT code 0 for every discount type except OpTotaal.
-            if (factuur.FinancieleKortingType1 != FinancieleKortingTypeRol.OpTotaal)
+            // MaatstafVanHeffing per VAT code 0 for every discount type except KortingKontant.
+            if (factuur.FinancieleKortingType1 != FinancieleKortingTypeRol.KortingKontant)
             {
                 //Nul maken omdat bedragkorting beschikbaar is
                 groupedTotals.ForEach(i => { i.MaatstafVanHeffing = 0; });
@@ -478,27 +481,28 @@ namespace Dordarel.NET.Business.Edit
         public async Task CreateUbl(bool downloadPdf)
         {
             var verkoopfactuur = CurrentObjectCasted;
-            var factuur = await FacturatieRequests.Instance.Get4ReportBis(verkoopfactuur.GrootboekRekeningId);
-            var helper = new FacturatieEditHelper(new DagboekOverviewVM());
-            await helper.CreateUbl(factuur, downloadPdf);
+            var report = await RapportRequests.CreateFactuurRapport(verkoopfactuur.GrootboekRekeningId);
+            if (downloadPdf && !string.IsNullOrEmpty(report.Base64Report))
+                await new FacturatieReportControllerNew(new FactuurOverviewVM { GrootboekRekeningId = verkoopfactuur.GrootboekRekeningId, BlobName = report.BlobName }, true)
+                    .SaveReport2Disk(report.Base64Report, report.BlobName);
         }
         public void CreateAndUploadBlob()
         {
             var factuur = CurrentObjectCasted;
-            FacturatieRequests.Instance.CreateAndUploadBlob(factuur.GrootboekRekeningId);
+            RapportRequests.CreateFactuurRapport(factuur.GrootboekRekeningId);
         }
 
         public override BlobPermissions GetBlobPermissions(out BlobStatus blobStatus)
         {
             var blobPermissions= base.GetBlobPermissions(out blobStatus);
-            if (blobStatus == BlobStatus.Exists)
+            if (blobStatus == BlobStatus.Saved)
             {
                 var factuur = CurrentObjectCasted;
                 // FirstOrDefault returns 0 when the id is not in the list, so an invoice with id 0
-                // never gets ReadWrite here.
+                // never gets upload and download here.
                 if (EditedInvoices4Blob.FirstOrDefault(i => i == factuur.GrootboekRekeningId) != default(int))
                 {
-                    blobPermissions= BlobPermissions.ReadWrite;
+                    blobPermissions= BlobPermissions.Upload | BlobPermissions.Download;
                 }
             }
             return blobPermissions;
@@ -558,7 +562,7 @@ namespace Dordarel.NET.Business.Edit
             FactuurArtikelsEditController.BuildEditController(false, true);
 
             // Copying an order marks it as invoiced and closes it.
-            var verkoopOrderType = Repository.GetOrderTypeLight<VerkoopOrderType>(vorigOrder.OrderTypeId);
+            var verkoopOrderType = Repository.GetOrderTypeAndOrderNoIncludes<VerkoopOrderType>(vorigOrder.OrderTypeId);
             if (verkoopOrderType != null)
             {
                 verkoopOrderType.IsInvoiced = true;

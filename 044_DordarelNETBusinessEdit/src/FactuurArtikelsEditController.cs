@@ -101,22 +101,22 @@ namespace Dordarel.NET.Business.Edit
 							// text, and the question is only raised in that case.
 							List<string> memoList = GetArtikelOmschrijvingAndMemo(artikel, firma.TaalId, out string? omschrijving, out string? memo);
 
-							// Defaults to Neen, so with no handler attached the memo is never
+							// Defaults to No, so with no handler attached the memo is never
 							// added.
-							var questionAddMemo = new RxDialogResultAddText(AddText.Neen, "Memo toevoegen?");
+							var questionAddMemo = new RxDialogResultAddText(AddText.No, "Memo toevoegen?");
 							if (memoList.Any())
 							{
 								ShowingMessageBoxAddMemo?.Invoke(this, questionAddMemo);
 							}
 
 							factuurArtikel.Omschrijving = omschrijving;
-							if (memoList.Any() && questionAddMemo.DialogResult != AddText.Neen)
+							if (memoList.Any() && questionAddMemo.DialogResult != AddText.No)
 							{
-								if (questionAddMemo.DialogResult == AddText.Append)
+								if (questionAddMemo.DialogResult == AddText.Yes)
 								{
 									factuurArtikel.Memo = memo;
 								}
-								else if (questionAddMemo.DialogResult == AddText.AppendStackLineToMemo)
+								else if (questionAddMemo.DialogResult == AddText.NewOrderDetails)
 								{
 									// Each memo line becomes its own invoice line after the
 									// current last one, and the article line is then placed after

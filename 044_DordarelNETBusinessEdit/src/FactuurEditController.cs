@@ -5,6 +5,7 @@ using Dordarel.NET.ApplicationConfiguration;
 using Dordarel.NET.BlobStorage;
 using Vervaldag = Dordarel.NET.Dossier.Parameters.Vervaldag;
 using Dordarel.NET.Common;
+using DownloadAndExtractDocument = Dordarel.NET.Domain.Enums.DownloadAndExtractDocument;
 using Dordarel.NET.DataLayer.Dossier;
 using Dordarel.NET.Dossier.Proxy.Requests;
 using Dordarel.NET.Logging;
@@ -235,7 +236,7 @@ namespace Dordarel.NET.Business.Edit
             Instelling instelling = Repository.GetInstelling();
             currentObject.FinancieleKortingType1 = instelling.FinancieleKortingType1;
 
-            if (currentObject.FinancieleKortingType1 != FinancieleKortingTypeRol.geenKorting)
+            if (currentObject.FinancieleKortingType1 != FinancieleKortingTypeRol.Geen)
             {
                 currentObject.FinancieleKortingPercent = instelling.FinancieleKortingPercent;
             }
@@ -358,7 +359,7 @@ namespace Dordarel.NET.Business.Edit
 
             FinancieleKortingTypeRol financieleKortingTypeRol = currentObject.FinancieleKortingType1;
             decimal kortingPercent = 0;
-            if (currentObject.FinancieleKortingType1 != FinancieleKortingTypeRol.geenKorting)
+            if (currentObject.FinancieleKortingType1 != FinancieleKortingTypeRol.Geen)
             {
                 kortingPercent = (currentObject.FinancieleKortingPercent != null) ? currentObject.FinancieleKortingPercent.Value : 0;
             }
@@ -418,16 +419,16 @@ namespace Dordarel.NET.Business.Edit
                     }
                     switch (currentObject.FinancieleKortingType1)
                     {
-                        case FinancieleKortingTypeRol.geenKorting:
+                        case FinancieleKortingTypeRol.Geen:
                             // Example: 121 incl., 0.21 rate, no fixed part gives 121 / 1.21 = 100.
                             bedragExcl = (bedragSigned - privePercentagesBedrag) / (1 + btwvoet);
                             break;
-                        case FinancieleKortingTypeRol.optotaal:
+                        case FinancieleKortingTypeRol.KortingKontant:
                             // Discount on the total: VAT is charged on the discounted base. With
                             // 0.02 discount and 0.21 VAT, 121 / (1 + 0.98 × 0.21) ≈ 100.80.
                             bedragExcl = (bedragSigned - privePercentagesBedrag) / (1 + (1 - kortingPercent) * btwvoet);
                             break;
-                        case FinancieleKortingTypeRol.ophetbedrag:
+                        case FinancieleKortingTypeRol.Kredietbeperking:
                             // Discount on the amount: the percent is added to the divisor
                             // alongside the rate. 121 / (1 + 0.21 + 0.02) ≈ 98.37.
                             bedragExcl = (bedragSigned - privePercentagesBedrag) / (1 + btwvoet + kortingPercent);
@@ -437,7 +438,7 @@ namespace Dordarel.NET.Business.Edit
                 // For a discount on the total, the base passed on is the discounted excl. amount;
                 // otherwise it is the excl. amount itself. The fixed part is added back in both
                 // cases.
-                if (currentObject.FinancieleKortingType1 == FinancieleKortingTypeRol.optotaal)
+                if (currentObject.FinancieleKortingType1 == FinancieleKortingTypeRol.KortingKontant)
                 {
                     exclusiefBasis = bedragExcl * (1 - kortingPercent) + privePercentagesBedrag;
                 }
@@ -487,7 +488,7 @@ namespace Dordarel.NET.Business.Edit
                 }
                 else
                 {
-                    dagboek = Repository.GetDagboek_Default_WhereDagboekRol(CurrentObjectCasted is VerkoopFactuur ? DagboekRollen.verkoop : DagboekRollen.aankoop);
+                    dagboek = Repository.GetDagboek_Default_WhereDagboekRol(CurrentObjectCasted is VerkoopFactuur ? DagboekRollen.VerkoopDagboek : DagboekRollen.AankoopDagboek);
                 }
 
 
@@ -534,13 +535,13 @@ namespace Dordarel.NET.Business.Edit
                     }
                     switch (currentObject.FinancieleKortingType1)
                     {
-                        case FinancieleKortingTypeRol.geenKorting:
+                        case FinancieleKortingTypeRol.Geen:
                             exclusief = inclusief / (1 + btwvoet);
                             break;
-                        case FinancieleKortingTypeRol.optotaal:
+                        case FinancieleKortingTypeRol.KortingKontant:
                             exclusief = inclusief / (1 + (1 - kortingPercent) * btwvoet);
                             break;
-                        case FinancieleKortingTypeRol.ophetbedrag:
+                        case FinancieleKortingTypeRol.Kredietbeperking:
                             exclusief = inclusief / (1 + btwvoet + kortingPercent);
                             break;
                     }
@@ -661,7 +662,7 @@ namespace Dordarel.NET.Business.Edit
                 if (firmaRekeningen.Sum(el => el.Verdeelsleutel != null ? el.Verdeelsleutel.Value : 1) != 1)
                     return Uitsplitsen.FirmaRekeningenZonderBedragen;
 
-                if (firmaRekeningen.GroupBy(el => el.BTWcode != null ? el.BTWcode : el.Rekening.BTWcode).Count() > 1 && factuur.FinancieleKortingType1 != FinancieleKortingTypeRol.geenKorting)
+                if (firmaRekeningen.GroupBy(el => el.BTWcode != null ? el.BTWcode : el.Rekening.BTWcode).Count() > 1 && factuur.FinancieleKortingType1 != FinancieleKortingTypeRol.Geen)
                     return Uitsplitsen.FirmaRekeningenZonderBedragen;
             }
 
@@ -753,7 +754,7 @@ namespace Dordarel.NET.Business.Edit
             {
                 // A separate repository reads the blob name as stored in the database, not the
                 // edited value, so a changed or cleared attachment can be detected.
-                BaseRepository repo = new BaseRepository(GlobalSettings.Dossier.ConnectionString, GlobalSettings.Gebruiker.Id, GlobalSettings.Dossier.Id);
+                BaseRepository repo = new BaseRepository(UserSettings.Instance.Properties.ActiefDossier_ConnectionString, GlobalSettings.Gebruiker.Id, GlobalSettings.Dossier.Id);
                 blobNameTOD = repo.GetFactuur_WhereGrootboekRekeningId<O>(IsDeleting ? ObjectToDelete.GrootboekRekeningId : OTD.GrootboekRekeningId)?.BlobName;
             }
 
@@ -856,7 +857,7 @@ namespace Dordarel.NET.Business.Edit
             {
                 add = true;
             }
-            Bericht_Validate(SecurityCategory.FactuurEditController, BerichtRollen.TegenboekingenDoen, add);
+            Bericht_Validate(SecurityCategory.FactuurEditController, BerichtRollen.FactuurCheckConsistencies3, add);
         }
 
         private void CheckBTW()
@@ -884,14 +885,14 @@ namespace Dordarel.NET.Business.Edit
                     add = true;
                 }
 
-                Bericht_Validate(SecurityCategory.FactuurEditController, BerichtRollen.BerekenBTW, add);
+                Bericht_Validate(SecurityCategory.FactuurEditController, BerichtRollen.FactuurCheckConsistencies1, add);
 
                 IEnumerable<GrootboekRekeningDetail> grdCol = currentObject.GrootboekRekeningDetail;
                 bool ok = true;
                 // Sales lines must use turnover (two-character prefix) or payable-VAT accounts.
                 // Purchase lines must use cost, payable-VAT or deductible-VAT accounts. Anything
                 // else records a warning.
-                if (currentObject.Dagboek.DagboekRol == (int)DagboekRollen.verkoop)
+                if (currentObject.Dagboek.DagboekRol == (int)DagboekRollen.VerkoopDagboek)
                 {
                     foreach (GrootboekRekeningDetail grd in grdCol)
                     {
@@ -901,7 +902,7 @@ namespace Dordarel.NET.Business.Edit
                         }
                     }
                 }
-                else if (currentObject.Dagboek.DagboekRol == (int)DagboekRollen.aankoop)
+                else if (currentObject.Dagboek.DagboekRol == (int)DagboekRollen.AankoopDagboek)
                 {
                     foreach (GrootboekRekeningDetail grd in grdCol)
                     {
@@ -916,7 +917,7 @@ namespace Dordarel.NET.Business.Edit
                 {
                     add = true;
                 }
-                Bericht_Validate(SecurityCategory.FactuurEditController, BerichtRollen.Keuzerekeningen, add);
+                Bericht_Validate(SecurityCategory.FactuurEditController, BerichtRollen.FactuurCheckConsistencies2, add);
 
             }
             catch (Exception ex)
@@ -1014,7 +1015,7 @@ namespace Dordarel.NET.Business.Edit
         {
             O currentObject = CurrentObjectCasted;
 
-            BlobStatus bs = BlobStatus.leeg;
+            BlobStatus bs = BlobStatus.Null;
 
             if (currentObject != null)
             {
@@ -1022,12 +1023,12 @@ namespace Dordarel.NET.Business.Edit
 
                 if (!string.IsNullOrEmpty(blobName))
                 {
-                    bs = BlobStatus.bijlageAanwezig;
+                    bs = BlobStatus.ToSave;
                     // Only blobs under "master/" count as the stored attachment; any other name is
                     // a pending local file.
                     if (blobName.StartsWith("master/"))
                     {
-                        bs = BlobStatus.masterAanwezig;
+                        bs = BlobStatus.Saved;
                     }
                 }
             }
@@ -1037,9 +1038,9 @@ namespace Dordarel.NET.Business.Edit
 
         public virtual BlobPermissions GetBlobPermissions(out BlobStatus blobStatus)
         {
-            BlobPermissions blobPermissions = BlobPermissions.geen;
+            BlobPermissions blobPermissions = BlobPermissions.None;
 
-            blobStatus = BlobStatus.leeg;
+            blobStatus = BlobStatus.Null;
             if (BindingSource?.Count > 0)
             {
                 O currentObject = CurrentObjectCasted;
@@ -1048,22 +1049,22 @@ namespace Dordarel.NET.Business.Edit
                 {
                     blobStatus = GetBlobStatus();
 
-                    if (blobStatus == BlobStatus.masterAanwezig)
+                    if (blobStatus == BlobStatus.Saved)
                     {
                         if (SelectEnabled)
-                            blobPermissions = BlobPermissions.download;
+                            blobPermissions = BlobPermissions.Download;
                         // Delete also grants download, and only while the month and year are open.
                         if (VerwijderenEnabled)
                             if (!currentObject.Boekmaand.Afgesloten && !currentObject.Boekmaand.Boekjaar.Afgesloten)
-                                blobPermissions |= BlobPermissions.download | BlobPermissions.delete;
+                                blobPermissions |= BlobPermissions.Download | BlobPermissions.Delete;
                     }
                     else
                     // indien de blob nog nie master is dan is upload mogelijk (als nieuw) of upload en download als andere status
                     {
-                        if (blobStatus != BlobStatus.masterAanwezig && NieuwEnabled)
+                        if (blobStatus != BlobStatus.Saved && NieuwEnabled)
                             if (currentObject.Boekmaand != null)
                                 if (!currentObject.Boekmaand.Afgesloten && !currentObject.Boekmaand.Boekjaar.Afgesloten)
-                                    blobPermissions = BlobPermissions.upload;
+                                    blobPermissions = BlobPermissions.Upload;
                     }
                 }
             }
@@ -1128,7 +1129,7 @@ namespace Dordarel.NET.Business.Edit
                 {
                     var result = await DownloadBlobWithoutOpening(factuur.BlobName, (DocumentDeliveryMethodEnum)factuur.Firma.DocumentDeliveryMethod, true);
 
-                    if (result.Item1 != DownloadAndExtractDocument.Error)
+                    if (result.Item1 != DownloadAndExtractDocument.Failed)
                     {
                         string blobNameToOpen = result.Item2;
 
@@ -1157,16 +1158,16 @@ namespace Dordarel.NET.Business.Edit
                 blobNameToOpen = await ((Dordarel.NET.BlobStorage.BlobStorage)blobStorage).DownloadBlob(path, blobName);
 
                 bool requestedFormatIsXml = blobNameToOpen.EndsWith(".xml");
-                bool pdfRequested = (documentDeliveryMethod == DocumentDeliveryMethodEnum.PlainTextPDF || documentDeliveryMethod == DocumentDeliveryMethodEnum.PlainTextPDFandXML);
+                bool pdfRequested = (documentDeliveryMethod == DocumentDeliveryMethodEnum.Afdrukken || documentDeliveryMethod == DocumentDeliveryMethodEnum.Mail);
 
                 //Virtual print situatie
                 if(!alwaysExtract && !requestedFormatIsXml && pdfRequested)
                 {
-                    return new Tuple<DownloadAndExtractDocument, string>(DownloadAndExtractDocument.XmlNotChecked, blobNameToOpen);
+                    return new Tuple<DownloadAndExtractDocument, string>(DownloadAndExtractDocument.Succeeded_But_Format_Is_Different, blobNameToOpen);
                 }
 
                 // For XML, the embedded PDF is extracted next to it. If extraction fails, the XML
-                // path is returned with XmlNotChecked.
+                // path is returned with Succeeded_But_Format_Is_Different.
                 if (requestedFormatIsXml && (alwaysExtract || !pdfRequested)) //create pdf wanneer we de pdf expliciet gedownload wensen of pdf is vereist als distributievorm en oproep kwam vanuit de webservice
                 {
                     string blobNameNew = blobNameToOpen.Replace(".xml", ".pdf");
@@ -1174,22 +1175,22 @@ namespace Dordarel.NET.Business.Edit
                     if (InvoiceBuilder.ExtractPdf2Disk(blobNameToOpen, blobNameNew))
                     {
                         blobNameToOpen = blobNameNew;
-                        return new Tuple<DownloadAndExtractDocument, string>(DownloadAndExtractDocument.ExtractOk, blobNameToOpen);
+                        return new Tuple<DownloadAndExtractDocument, string>(DownloadAndExtractDocument.Succeeded, blobNameToOpen);
                     }
                     else //Pdf extractie is mislukt
                     {
-                        return new Tuple<DownloadAndExtractDocument, string>(DownloadAndExtractDocument.XmlNotChecked, blobNameToOpen);
+                        return new Tuple<DownloadAndExtractDocument, string>(DownloadAndExtractDocument.Succeeded_But_Format_Is_Different, blobNameToOpen);
                     }
                 }
-                return new Tuple<DownloadAndExtractDocument, string>(DownloadAndExtractDocument.ExtractOk, blobNameToOpen);
+                return new Tuple<DownloadAndExtractDocument, string>(DownloadAndExtractDocument.Succeeded, blobNameToOpen);
             }
             catch (Exception ex)
             {
                 LogHelper.HandleException(ex, true);
                 // On failure, the blob name is returned instead of a local path, together with
-                // Error.
+                // Failed.
                 blobNameToOpen = blobName;
-                return new Tuple<DownloadAndExtractDocument, string>(DownloadAndExtractDocument.Error, blobNameToOpen);
+                return new Tuple<DownloadAndExtractDocument, string>(DownloadAndExtractDocument.Failed, blobNameToOpen);
             }
         }
 
@@ -1197,7 +1198,7 @@ namespace Dordarel.NET.Business.Edit
         {
             try
             {
-                return await blobStorage.DownloadBlobToMemoryStream(blobName);
+                return await ((Dordarel.NET.BlobStorage.BlobStorage)blobStorage).DownloadBlobToMemoryStream(blobName);
             }
             catch (Exception)
             {
@@ -1293,7 +1294,7 @@ namespace Dordarel.NET.Business.Edit
                     bool succeeded = false;
                     try
                     {
-                        succeeded = await FactuurImportRequests.FactuurImport(bytes);
+                        succeeded = await FactuurImportRequests.FactuurImport(Path.GetFileName(file), bytes);
                     }
                     catch (Exception ) { }
 

@@ -25,7 +25,7 @@ namespace Dordarel.NET.Business.Edit
 
         public FactuurTekstEditController()
 		{			
-			blobStorage = new BlobStorage.BlobStorage(Dordarel.NET.Common.BlobContainers.ContainerFactuur, UserHelper);
+			blobStorage = new BlobStorage.BlobStorage(Dordarel.NET.Common.BlobContainers.ContainerFactuur, GlobalSettings);
 		}
 		public FactuurTekstEditController(BaseRepository baseRepository, Dordarel.NET.SystemDataContracts.GlobalSettings globalSettings, IBlobStorage blobStorage) :
 		  base(baseRepository, globalSettings)

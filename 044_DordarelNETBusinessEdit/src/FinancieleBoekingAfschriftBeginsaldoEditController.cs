@@ -104,7 +104,7 @@ namespace Dordarel.NET.Business.Edit
             if (bd != null)
             {
                 decimal runningtotal=0.0M;
-                var balansBeginsaldoRol = this.Repository.GetDocumentTypeBeginsaldo_of_balans(DagboekRollen.BalansBeginsaldo);
+                var balansBeginsaldoRol = this.Repository.GetDocumentTypeBeginsaldo_of_balans(DagboekRollen.FinancieelDagboek);
 
                 // Seeds the running total with the first entry's statement balance, so an
                 // unchanged list leaves that balance as the starting point.

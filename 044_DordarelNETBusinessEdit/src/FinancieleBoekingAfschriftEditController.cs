@@ -417,7 +417,7 @@ namespace Dordarel.NET.Business.Edit
 
 		public BlobStatus GetBlobStatusAfschrift()
 		{
-			BlobStatus blobStatus = BlobStatus.Exception;
+			BlobStatus blobStatus = BlobStatus.Null;
 			if (this.CurrentObjectCasted != null)
 			{
 				FinancieleBoekingAfschrift afschrift = this.CurrentObjectCasted;
@@ -426,11 +426,11 @@ namespace Dordarel.NET.Business.Edit
 					string blobName = afschrift.BlobName;
 					if (!String.IsNullOrEmpty(blobName))
 					{
-						blobStatus = BlobStatus.NeedsSaving;
+						blobStatus = BlobStatus.ToSave;
 						// A name with the "afschrift/" prefix is taken as a stored blob. Any other
-						// non-empty name still needs saving, and an empty name leaves Exception.
+						// non-empty name still needs saving, and an empty name leaves Null.
 						if (blobName.StartsWith("afschrift/"))
-							blobStatus = BlobStatus.BlobCorrect;
+							blobStatus = BlobStatus.Saved;
 					}
 				}
 			}
@@ -440,9 +440,9 @@ namespace Dordarel.NET.Business.Edit
 
 		public BlobPermissions GetBlobPermissionsAfschrift(out BlobStatus blobStatus)
 		{
-			BlobPermissions permissions = BlobPermissions.Nothing;
+			BlobPermissions permissions = BlobPermissions.None;
 
-			blobStatus = BlobStatus.Exception;
+			blobStatus = BlobStatus.Null;
 
 			if (this.CurrentObjectCasted == null)
 			{
@@ -453,7 +453,7 @@ namespace Dordarel.NET.Business.Edit
 			{
 				blobStatus = GetBlobStatusAfschrift();
 
-				if (blobStatus == BlobStatus.BlobCorrect)
+				if (blobStatus == BlobStatus.Saved)
 				{
 					if (this.SelectEnabled)
 						permissions = BlobPermissions.Download;
@@ -475,7 +475,7 @@ namespace Dordarel.NET.Business.Edit
 							permissions |= BlobPermissions.Delete;
 					}
 				}
-				else if (blobStatus != BlobStatus.BlobCorrect && this.NieuwEnabled)
+				else if (blobStatus != BlobStatus.Saved && this.NieuwEnabled)
 				{
 					bool isLocked = false;
 					foreach (GrootboekRekening boeking in this.CurrentObjectCasted.GrootboekRekening)

@@ -554,7 +554,7 @@ namespace Dordarel.NET.Business.Edit
             if (fbFirst != null)
             {
                 decimal saldo = 0;
-                DocumentType documentTypeBeginSaldo = Repository.GetDocumentTypeBeginsaldo_of_balans(DagboekRollen.OpeningAndClosing);
+                DocumentType documentTypeBeginSaldo = Repository.GetDocumentTypeBeginsaldo_of_balans(DagboekRollen.FinancieelDagboek);
                 // An opening-balance booking resets the running total to its own stored saldo
                 // instead of adding its amount.
                 if (fbFirst.DocumentType.Equals(documentTypeBeginSaldo))
@@ -734,7 +734,7 @@ namespace Dordarel.NET.Business.Edit
         /// </summary>
         public BlobStatus GetBlobStatusAfschrift()
         {
-            BlobStatus blobStatus = BlobStatus.Undefined;
+            BlobStatus blobStatus = BlobStatus.Null;
             if (CurrentObjectCasted != null)
             {
                 var afschrift = CurrentObjectCasted.FinancieleBoekingAfschrift;
@@ -743,10 +743,10 @@ namespace Dordarel.NET.Business.Edit
                     var blobName = afschrift.BlobName;
                     if (!String.IsNullOrEmpty(blobName))
                     {
-                        blobStatus = BlobStatus.DocumentManagement;
+                        blobStatus = BlobStatus.ToSave;
                         if (blobName.StartsWith("afschrift/"))
                         {
-                            blobStatus = BlobStatus.ExistingBlob;
+                            blobStatus = BlobStatus.Saved;
                         }
                     }
                 }
@@ -763,12 +763,12 @@ namespace Dordarel.NET.Business.Edit
         {
             BlobPermissions blobPermissions = BlobPermissions.None;
 
-            blobStatus = BlobStatus.Undefined;
+            blobStatus = BlobStatus.Null;
 
             if (BindingSource?.Count > 0)
             {
                 blobStatus = GetBlobStatusAfschrift();
-                if (blobStatus == BlobStatus.ExistingBlob)
+                if (blobStatus == BlobStatus.Saved)
                 {
                     if (SelectEnabled)
                     {
@@ -779,7 +779,7 @@ namespace Dordarel.NET.Business.Edit
                         blobPermissions = blobPermissions | BlobPermissions.Delete;
                     }
                 }
-                else if (blobStatus != BlobStatus.ExistingBlob)
+                else if (blobStatus != BlobStatus.Saved)
                 {
                     if (NieuwEnabled && (CurrentObjectCasted.Boekmaand != null && !CurrentObjectCasted.Boekmaand.Afgesloten && !CurrentObjectCasted.Boekmaand.Boekjaar.Afgesloten))
                     {
@@ -1061,7 +1061,7 @@ namespace Dordarel.NET.Business.Edit
             }
             Bericht bericht = grootboekRekening.Bericht.Where(el => el.SecurityCategory == (int)SecurityCategory.Boekhouding
                                 && el.GrootboekRekeningId == grootboekRekening.GrootboekRekeningId
-                                && el.BerichtRol == (int)BerichtRollen.BoekhoudingConstraints).FirstOrDefault();
+                                && el.BerichtRol == (int)BerichtRollen.FactuurCheckConsistencies4).FirstOrDefault();
 
             bool remove = grootboekRekening.GrootboekRekeningDetail.Count == 0;
 
@@ -1075,7 +1075,7 @@ namespace Dordarel.NET.Business.Edit
             {
                 // The new message is linked to CurrentObjectCasted, not to the argument, so
                 // calling this for another booking attaches the message to the current one.
-                Bericht_Add(SecurityCategory.Boekhouding, BerichtRollen.BoekhoudingConstraints);
+                Bericht_Add(SecurityCategory.Boekhouding, BerichtRollen.FactuurCheckConsistencies4);
             }
         }
 

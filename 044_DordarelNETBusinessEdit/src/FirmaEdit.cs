@@ -6,6 +6,7 @@ using Dordarel.NET.Common;
 using Dordarel.NET.ApplicationConfiguration;
 using DevExpress.XtraEditors.DXErrorProvider;
 using SystemWebApi.DataContracts;
+using GlobalSettings = Dordarel.NET.SystemDataContracts.GlobalSettings;
 using Dordarel.NET.Dossier.Proxy;
 
 namespace Dordarel.NET.Business.Edit
@@ -59,7 +60,7 @@ namespace Dordarel.NET.Business.Edit
             firma.EasCode1 = "0208";
             firma.Adres = new Adres();
             firma.Adres.LandIsoCode = Repository.GetLandIsoCode_WhereNational();
-            firma.DocumentDeliveryMethod = (byte)DocumentDeliveryMethod.DocumentenViaUpload;
+            firma.DocumentDeliveryMethod = (byte)DocumentDeliveryMethodEnum.Peppol;
         }
 
         /// <summary>
@@ -119,7 +120,7 @@ namespace Dordarel.NET.Business.Edit
                         }
                         if (Nationaal)
                         {
-                            if (!Common.VATnumber.Validate(firma.BTWnummer))
+                            if (!VATnumber.Validate(firma.BTWnummer))
                             {
                                 err = new ErrorInfo("Foutief BTW-nummer", ErrorType.Critical);
                                 firma.bTWnummerHasError = true;
@@ -170,8 +171,8 @@ namespace Dordarel.NET.Business.Edit
                 case "DocumentDeliveryMethod":
                     // Mail or upload delivery needs exactly one default contact; zero or two
                     // defaults both give the error.
-                    if (firma.DocumentDeliveryMethod == (byte)DocumentDeliveryMethod.DocumentenViaMail
-                        || firma.DocumentDeliveryMethod == (byte)DocumentDeliveryMethod.DocumentenViaUpload)
+                    if (firma.DocumentDeliveryMethod == (byte)DocumentDeliveryMethodEnum.Mail
+                        || firma.DocumentDeliveryMethod == (byte)DocumentDeliveryMethodEnum.Peppol)
                     {
                         int aantalDefaults = firma.Contact.Where(i => i.IsDefault == true).Count();
                         if (aantalDefaults != 1)
@@ -326,27 +327,27 @@ namespace Dordarel.NET.Business.Edit
                     // Waits for the view model on the calling thread so the overview is updated
                     // before Opslaan returns.
                     firmaOverviewVM = Task.Run(() => ViewModelStore.GetLeverancier(firma.FirmaId)).Result;
-                    ViewModelStore.AddOrUpdateOverviewLeverancier(firmaOverviewVM);
+                    ViewModelStore.AddUpdateDeleteLeverancierOverview(typeof(Dossier.WebApi.ViewModels.LeverancierOverviewVM), firmaOverviewVM, (Dossier.WebApi.ViewModels.FirmaVM)firmaOverviewVM);
                 }
                 else
                 {
                     firmaOverviewVM = Task.Run(() => ViewModelStore.GetKlant(firma.FirmaId)).Result;
-                    ViewModelStore.AddOrUpdateOverviewKlant(firmaOverviewVM);
+                    ViewModelStore.AddUpdateDeleteKlantOverview(typeof(Dossier.WebApi.ViewModels.KlantOverviewVM), firmaOverviewVM, (Dossier.WebApi.ViewModels.FirmaVM)firmaOverviewVM);
                 }
-                ViewModelStore.AddOrUpdateOverviewFirma(firmaOverviewVM);
+                ViewModelStore.AddUpdateDeleteOverviewFirma(firmaOverviewVM);
             }
             else
             {
                 if (firma is Leverancier)
                 {
-                    ViewModelStore.DeleteFromLeverancierOverview(firmaId);
+                    ViewModelStore.AddUpdateDeleteLeverancierOverview(typeof(Dossier.WebApi.ViewModels.LeverancierOverviewVM), new Dossier.WebApi.ViewModels.FirmaOverviewVM { FirmaId = firmaId }, null, true);
                 }
                 else
                 {
-                    ViewModelStore.DeleteFromKlantOverview(firmaId);
+                    ViewModelStore.AddUpdateDeleteKlantOverview(typeof(Dossier.WebApi.ViewModels.KlantOverviewVM), new Dossier.WebApi.ViewModels.FirmaOverviewVM { FirmaId = firmaId }, null, true);
                 }
 
-                ViewModelStore.DeleteFromFirmaOverview(firmaId);
+                ViewModelStore.AddUpdateDeleteOverviewFirma(new Dossier.WebApi.ViewModels.FirmaOverviewVM { FirmaId = firmaId }, true);
             }
 
         }

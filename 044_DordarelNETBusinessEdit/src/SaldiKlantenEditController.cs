@@ -70,9 +70,9 @@ namespace Dordarel.NET.Business.Edit
         {
             var factuur = this.CurrentObjectCasted;
 
-            factuur.Dagboek = this.Repository.GetDagboek_SaldiFirma(DagboekRollen.Debiteur);
+            factuur.Dagboek = this.Repository.GetDagboek_SaldiFirma(DagboekRollen.VerkoopDagboek);
 
-            var factuurType = this.Repository.GetDocumentTypeIdFactuur(DagboekRollen.Debiteur);
+            var factuurType = this.Repository.GetDocumentTypeIdFactuur(DagboekRollen.VerkoopDagboek);
 
             factuur.DocumentTypeId = factuurType;
             factuur.Simulatie = 0;

@@ -70,9 +70,9 @@ namespace Dordarel.NET.Business.Edit
         {
             var factuur = this.CurrentObjectCasted;
 
-            factuur.Dagboek = this.Repository.GetDagboek_SaldiFirma(DagboekRollen.Crediteur);
+            factuur.Dagboek = this.Repository.GetDagboek_SaldiFirma(DagboekRollen.AankoopDagboek);
 
-            var factuurType = this.Repository.GetDocumentTypeIdFactuur(DagboekRollen.Crediteur);
+            var factuurType = this.Repository.GetDocumentTypeIdFactuur(DagboekRollen.AankoopDagboek);
 
             factuur.DocumentTypeId = factuurType;
             factuur.Simulatie = 0;

@@ -6,6 +6,7 @@ using System.Threading.Tasks;
 using DevExpress.XtraEditors;
 using Dordarel.NET.Common;
 using Dordarel.NET.Dossier.Parameters;
+using Dordarel.NET.Dossier.Parameters.DataContracts;
 using Dordarel.NET.Dossier.WebApi.ViewModels;
 using Dordarel.NET.Systeem.Proxy;
 using Task = System.Threading.Tasks.Task;
@@ -205,5 +206,22 @@ public class FacturatieRequests  : OverviewModelRequest<FactuurOverviewVM, Factu
          }
      }
        
+    public async Task<FactuurVM> Get4ReportBis(int grootboekrekeningId)
+    {
+        using (var client = DossierService.CreateHttpClient(await AuthenticatorService.GetTokenAsync()))
+        {
+            var response = await client.GetAsync(DossierService.BaseUrl + Instance.Controller + "/4reportbis/" + grootboekrekeningId);
+            return await response.CastOrShowErrorAsync<FactuurVM>();
+        }
+    }
+    public async Task<bool> UpdateBetalingen(int grootboekrekeningId, List<BetalingVM> betalingen)
+    {
+        using (var client = DossierService.CreateHttpClient(await AuthenticatorService.GetTokenAsync()))
+        {
+            var response = await client.PostAsJsonAsync(DossierService.BaseUrl + Instance.Controller + "/betalingen/" + grootboekrekeningId, betalingen);
+            return await response.CastOrShowErrorAsync<bool>();
+        }
+    }
+
   public static FacturatieRequests Instance { get; } = new FacturatieRequests();
 }

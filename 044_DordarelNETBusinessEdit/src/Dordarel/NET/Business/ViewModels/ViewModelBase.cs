@@ -54,6 +54,10 @@ namespace Dordarel.NET.Business.ViewModels
 
         public IReadOnlyList<TChild> RemovedItems => removedItems;
 
+        public IEnumerable<TChild> DirtyItems => this.Where(i => i.IsDirty && !i.IsNew);
+
+        public IEnumerable<TChild> NewItems => this.Where(i => i.IsNew);
+
         protected override void RemoveItem(int index)
         {
             var item = this[index];

@@ -1,0 +1,6 @@
+namespace Dordarel.NET.DataLayer.Dossier {
+    public class AankoopFactuurDocumentType : DocumentType {
+        public AankoopFactuurDocumentType() {
+        }
+    }
+}
