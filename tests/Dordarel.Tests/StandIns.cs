@@ -35,7 +35,7 @@ namespace Dordarel.Tests
 
         private static string FindRoot()
         {
-            var dir = new DirectoryInfo(AppDomain.CurrentDomain.BaseDirectory);
+            var dir = new DirectoryInfo(Path.GetDirectoryName(typeof(StandIns).Assembly.Location));
             while (!File.Exists(Path.Combine(dir.FullName, "stubs", "start-servers.sh"))) dir = dir.Parent;
             return dir.FullName;
         }

@@ -43,7 +43,7 @@ namespace Dordarel.Tests
         public async Task ANewerProgramAsksForTheDatabaseUpdateAndDoesNotOpenTheDossier()
         {
             var dossier = await Dossier("Tweede Dossier NV");
-            Assert.False(await SettingsController.GetSettingsByDossierId(dossier.Id, "0.0.0.1"));
+            Assert.False(await Ui.OnUiThread(() => SettingsController.GetSettingsByDossierId(dossier.Id, "0.0.0.1")));
             Assert.Equal("0.0.0.1", (await DossierProxy.GetSettingsByDossierId(dossier.Id)).Dossier.DatabaseVersion);
         }
 
@@ -56,7 +56,7 @@ namespace Dordarel.Tests
             data["Dossiers"].Single(d => (string)d["Naam"] == "Nog Niet Klaar")["Status"] = (int)DossierStatus.Creating;
             File.WriteAllText(file, data.ToString());
 
-            Assert.False(await SettingsController.GetSettingsByDossierId(created.Id, "0.0.0.0"));
+            Assert.False(await Ui.OnUiThread(() => SettingsController.GetSettingsByDossierId(created.Id, "0.0.0.0")));
             Assert.Contains("Dossier is nog niet klaar. Even geduld.", boxes.Texts);
         }
     }
