@@ -34,6 +34,10 @@ namespace Dordarel.NET.DataLayer.Dossier
         public decimal? BTWvoet1 { get; set; }
         [NotMapped]
         public BTWberekeningRol BTWberekening1 { get; set; }
+        [NotMapped]
+        public decimal? VerkoopprijsExclusief { get => Verkoopprijs; set => Verkoopprijs = value; }
+        [NotMapped]
+        public decimal? VerkoopprijsInclusief { get => Verkoopprijs * (1 + (BTWvoet1 ?? 0)); set => Verkoopprijs = value.HasValue ? decimal.Round(value.Value / (1 + (BTWvoet1 ?? 0)), 4) : null; }
         public virtual ArtikelEenheid ArtikelEenheid { get; set; }
         public virtual ArtikelGroep ArtikelGroep { get; set; }
         public virtual BTWcode BTWcode { get; set; }

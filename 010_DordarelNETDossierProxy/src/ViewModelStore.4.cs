@@ -113,7 +113,7 @@ namespace Dordarel.NET.Dossier.Proxy
         /// A null rate is passed on as the filter value. Returns null on any failure, and nothing
         /// is cached here.
         /// </summary>
-        public static async Task<BindingList<BTWvoetOverviewVM>?> GetBTWVoeten(decimal? voet)
+        public static async Task<BindingList<BTWvoetOverviewVM>?> GetBTWVoeten(decimal? voet = null)
         {
             try
             {

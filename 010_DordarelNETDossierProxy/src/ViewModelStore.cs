@@ -143,6 +143,25 @@ namespace Dordarel.NET.Dossier.Proxy
             return result;
         }
 
+        public static async Task<List<OrderTypeOverviewVM>> GetVerkoopOrders(OrderRollen orderRollen, bool isAfgesloten)
+        {
+            try
+            {
+                var parameters = new OrdersOverviewParameters
+                {
+                    Rol = (int)orderRollen,
+                    Template = false,
+                    GroupedByAankoop = false,
+                    IsAfgesloten = isAfgesloten
+                };
+                return (await OrdersRequests.Instance.Get(parameters)).Items;
+            }
+            catch (Exception)
+            {
+                return new List<OrderTypeOverviewVM>();
+            }
+        }
+
         private static void ResetAantal()
         {
             AantalOverview.ResetBindings();

@@ -8,7 +8,6 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Views.Base;
 using Dordarel.NET.ApplicationConfiguration;
 using Dordarel.NET.BasicForms;
-using Dordarel.NET.BasicForms.Constants;
 using Dordarel.NET.BasicForms.Controllers;
 using Dordarel.NET.BasicForms.Controls;
 using Dordarel.NET.BaseOrders;

@@ -19,7 +19,6 @@ using System.Windows.Forms;
 using System;
 using Dordarel.NET.BasicForms;
 using Dordarel.NET.BasicForms.Controls;
-using Dordarel.NET.Dossier.Proxy.Responses;
 using Dordarel.NET.SystemDataContracts;
 
 namespace Dordarel.NET.BaseOrders;
@@ -45,7 +44,6 @@ public partial class BaseLeveringEdit : BaseEditFormNew01
 
     private SynchronizationContext context;
 
-    private IContainer components;
     protected RibbonControl ribbonControl1;
     protected RibbonPageCategory ribbonPageCategoryBewerken;
     protected RibbonPageGroup ribbonPageGroupCRUD;

@@ -6,23 +6,13 @@ using Dordarel.NET.BasicForms;
 using DevExpress.XtraBars.Ribbon;
 using DevExpress.XtraBars;
 using Dordarel.NET.ApplicationConfiguration;
-using Dordarel.NET.ApplicationConfiguration.Security;
 using System.Runtime.CompilerServices;
 using Dordarel.NET.Dossier.Proxy;
 using Dordarel.NET.Common;
-using Dordarel.NET.BasicForms.Validation;
 using Dordarel.NET.Settings;
-using Dordarel.NET.BasicForms.Wizard;
-using Dordarel.NET.ApplicationConfiguration.Permission;
 using Dordarel.NET.BasicForms.Controls;
 using Dordarel.NET.Dossier.Parameters.DataContracts;
-using Dordarel.NET.Dossier.Parameters.Settings;
-using Dordarel.NET.BasicForms.Forms;
-using Dordarel.NET.BasicForms.Controls.GridControlEx;
-using Dordarel.NET.Dossier.AddReference;
 using Dordarel.NET.Plugin;
-using Dordarel.NET.BasicForms.Controls.SearchForm;
-using Dordarel.NET.BasicForms.Controls.SearchForm.ViewModel;
 
 namespace Dordarel.NET.BaseOrders
 {

@@ -13,10 +13,7 @@ using Dordarel.NET.BasicForms;
 using Dordarel.NET.Common;
 using Dordarel.NET.BasicForms.Controls;
 using Dordarel.NET.BusinessServices.EditHelper;
-using Dordarel.NET.BusinessServices.Helpers;
 using Dordarel.NET.Dossier.WebApi.ViewModels;
-using Dordarel.NET.Dossier.WebApi.Proxy;
-using Dordarel.NET.ApplicationConfiguration.Settings;
 using Dordarel.NET.Dossier.Proxy;
 using Dordarel.NET.Dossier.Parameters;
 using DevExpress.XtraGrid.Views.Base;
@@ -24,7 +21,6 @@ using Dordarel.NET.Settings;
 using Dordarel.NET.BusinessServices.EditHelper.Derived;
 using Dordarel.NET.Dossier.Parameters.DataContracts;
 using DevExpress.XtraGrid.Views.Layout;
-using Dordarel.NET.BusinessServices.Helpers.ProjectHelper;
 
 namespace Dordarel.NET.BaseOrders;
 

@@ -17,15 +17,11 @@ using Dordarel.NET.BasicForms.Controls;
 using Dordarel.NET.BusinessServices.EditHelper;
 using Dordarel.NET.BusinessServices.EditHelper.Derived;
 using Dordarel.NET.Settings;
-using Dordarel.NET.Common.RichEdit;
 using Dordarel.NET.Dossier.Proxy;
-using Dordarel.NET.Common.RichEdit.Messages;
 using Dordarel.NET.Dossier.Parameters;
 using DevExpress.XtraGrid.Views.Layout;
 using DevExpress.Utils;
 using Dordarel.NET.SystemDataContracts;
-using Dordarel.NET.Settings.EventArgs;
-using Dordarel.NET.Settings.Events;
 namespace Dordarel.NET.BaseOrders
 {
     public partial class BaseOrderTypeEditNew

@@ -118,7 +118,7 @@ namespace Dordarel.NET.BaseOrders
             catch (Exception ex)
             {
                 // Exceptions are logged and not rethrown. The caller only sees false.
-                ex.HandleException(logError: true);
+                LogHelper.HandleException(ex);
             }
             
             return false;

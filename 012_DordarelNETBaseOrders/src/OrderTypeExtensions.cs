@@ -4,8 +4,7 @@ using Dordarel.NET.Dossier.WebApi.ViewModels;
 using System.Text.RegularExpressions;
 using System.IO;
 using Dordarel.NET.ApplicationConfiguration;
-using Dordarel.NET.DataLayer.BlobStorage;
-using Dordarel.NET.Domain.Enums;
+using Dordarel.NET.Common;
 using Dordarel.NET.Settings;
 using DevExpress.XtraEditors;
 using System.Windows.Forms;
@@ -33,7 +32,7 @@ namespace Dordarel.NET.BaseOrders
 
             var bestandsnaamOrigineel = orderType.BlobName;
 
-            var dataPath = ApplicationDataFolder.GetDossierDataPath(UserSettings.Instance.Properties.ActiefDossier.Naam);
+            var dataPath = ApplicationDataFolder.GetDossierDataPath(SettingsController.Instance.Properties.Dossier.Naam);
 
             // Language 1 is used when the order type has no company.
             var taalId = orderType.Firma?.TaalId ?? 1;
@@ -47,7 +46,7 @@ namespace Dordarel.NET.BaseOrders
             var bestandsnaam = System.IO.Path.Combine(subFolder, omschrijvingOrderStandaard + orderType.Nummer + System.IO.Path.GetExtension(bestandsnaamOrigineel));
             // Blocks on .Result until the download finishes; a failed download surfaces as an
             // AggregateException here.
-            var orderDocument = new BlobStorage(BlobContainers.SjablonenDossier).DownloadBlob(dataPath, bestandsnaamOrigineel, bestandsnaam).Result;
+            var orderDocument = new BlobStorage.BlobStorage(BlobContainers.SjablonenDossier, SettingsController.Instance.Properties).DownloadBlob(dataPath, bestandsnaamOrigineel, bestandsnaam).Result;
 
             return orderDocument;
         }

@@ -90,7 +90,7 @@ namespace Dordarel.NET.BaseOrders {
                     this.colAantal3.Visible = false;
                 }
 
-                orderTypeOverviewVMBindingSource.DataSource = await ViewModelStore.GetVerkoopOrders(OrderRollen.Open, false);
+                orderTypeOverviewVMBindingSource.DataSource = await ViewModelStore.GetVerkoopOrders(OrderRollen.Bestelling, false);
                 barButtonItemDetails.Visibility = visibility;
             } catch (Exception) {
 #if DEBUG

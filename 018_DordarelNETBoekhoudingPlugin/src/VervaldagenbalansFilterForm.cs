@@ -6,6 +6,7 @@ using Dordarel.NET.Dossier.Parameters;
 using Dordarel.NET.Dossier.Proxy;
 using Dordarel.NET.Dossier.ReportVM;
 using Dordarel.NET.Dossier.ReportViewModels;
+using Dordarel.NET.FrontEnd.Reports;
 using Dordarel.NET.Plugin.Command;
 using Dordarel.NET.Settings;
 using System;

@@ -42,7 +42,7 @@ namespace Dordarel.NET.Utility.Plugin
 			return result;
 		}
 
-		protected override async Task<(bool retVal, string msg)> VerwijderenItem(object row)
+		protected override async Task<(bool, string)> VerwijderenItem(object row)
 		{
 			var btwCodeVoetenOverviewRow = (BTWcodeVoetenOverviewVM)row;
 			// Deletion uses only the row's BTWcodeVoetenId, and the request's success flag and

@@ -55,7 +55,7 @@ namespace Dordarel.NET.Utility.Plugin
       return (IEditHelper) helper;
     }
 
-    protected override async Task<(bool success, string message)> VerwijderenItem(
+    protected override async Task<(bool, string)> VerwijderenItem(
       object row)
     {
       BTWcodeOverviewVM btWcodeOverviewVm = (BTWcodeOverviewVM) row;
@@ -75,7 +75,7 @@ namespace Dordarel.NET.Utility.Plugin
       this.xtraScrollableControl1.SuspendLayout();
       this.rxGridControl0.BeginInit();
       this.rxGridView0.BeginInit();
-      this.bindingSource0.BeginInit();
+      ((ISupportInitialize)this.bindingSource0).BeginInit();
       this.SuspendLayout();
       this.ribbonControl.ExpandCollapseItem.Id = 0;
       this.ribbonControl.Margin = new Padding(2, 5, 2, 5);
@@ -161,7 +161,7 @@ namespace Dordarel.NET.Utility.Plugin
       this.xtraScrollableControl1.ResumeLayout(false);
       this.rxGridControl0.EndInit();
       this.rxGridView0.EndInit();
-      this.bindingSource0.EndInit();
+      ((ISupportInitialize)this.bindingSource0).EndInit();
       this.ResumeLayout(false);
       this.PerformLayout();
     }

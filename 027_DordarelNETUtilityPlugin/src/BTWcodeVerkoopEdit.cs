@@ -25,7 +25,7 @@ namespace Dordarel.NET.Utility.Plugin
             // A helper of any other type throws InvalidCastException here.
             BTWCodeEditHelper btw = (BTWCodeEditHelper)editHelper;
 
-            editObject = btw.EditObject;
+            editObject = (BTWcodeVM)btw.EditObject;
 
             // The code can be typed only while the record is new; for an existing record it is
             // read-only.

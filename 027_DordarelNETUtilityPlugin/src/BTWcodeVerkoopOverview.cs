@@ -50,7 +50,7 @@ namespace Dordarel.NET.Utility.Plugin
 
             return helper;
         }
-        protected override async Task<(bool succeeded, string message)> VerwijderenItem(object row)
+        protected override async Task<(bool, string)> VerwijderenItem(object row)
         {
             // The cast throws InvalidCastException if the row is not a BTWcodeOverviewVM; the grid
             // is bound to that type, so selected rows always are.

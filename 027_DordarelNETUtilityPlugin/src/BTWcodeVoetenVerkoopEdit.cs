@@ -16,7 +16,6 @@ using Dordarel.NET.BusinessServices.EditHelper.Derived;
 using Dordarel.NET.Common;
 using Dordarel.NET.Dossier.Proxy;
 using Dordarel.NET.Plugin;
-using Dordarel.NET.System.DataContracts;
 using Dordarel.NET.Dossier.Proxy.Requests;
 using Dordarel.NET.Dossier.WebApi.ViewModels;
 

@@ -54,7 +54,7 @@ namespace Dordarel.NET.Utility.Plugin
             return helper;
         }
 
-        protected override async Task<(bool success, string errorMessage)> VerwijderenItem(object row)
+        protected override async Task<(bool, string)> VerwijderenItem(object row)
         {
             var editObject = (BTWvoetOverviewVM)row;
 

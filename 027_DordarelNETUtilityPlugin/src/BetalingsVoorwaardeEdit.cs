@@ -12,14 +12,11 @@ using DevExpress.XtraGrid.Views.Grid;
 using Dordarel.NET.BasicForms;
 using Dordarel.NET.BasicForms.Controls;
 using Dordarel.NET.BusinessServices;
-using Dordarel.NET.BusinessServices.Data;
 using Dordarel.NET.BusinessServices.EditHelper;
 using Dordarel.NET.BusinessServices.EditHelper.Derived;
-using Dordarel.NET.BusinessServices.Repositories.Derived;
 using Dordarel.NET.Dossier.Parameters;
 using Dordarel.NET.Dossier.Proxy;
 using Dordarel.NET.Dossier.Proxy.Requests;
-using Dordarel.NET.Dossier.WebApi.Service;
 using Dordarel.NET.Dossier.WebApi.ViewModels;
 using Dordarel.NET.Settings;
 

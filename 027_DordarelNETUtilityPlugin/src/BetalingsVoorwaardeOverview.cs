@@ -65,7 +65,7 @@ namespace Dordarel.NET.Utility.Plugin
         /// Deletes by the BetalingsVoorwaarde1 key and returns the request's (Success, Error)
         /// result unchanged; the caller decides how to report a failure.
         /// </summary>
-        protected override async Task<(bool Success, string Error)> VerwijderenItem(object row)
+        protected override async Task<(bool, string)> VerwijderenItem(object row)
         {
             var overViewVM = (BetalingsVoorwaardeOverviewVM)row;
             return await BetalingsVoorwaardeRequests.Instance.Delete(overViewVM.BetalingsVoorwaarde1);

@@ -35,7 +35,7 @@ namespace Dordarel.NET.Utility.Plugin
 			// The cast assumes the caller passes a BoekjaarEditHelper; any other helper throws
 			// InvalidCastException here.
 			BoekjaarEditHelper vehicleEditHelper = (BoekjaarEditHelper)editHelper;
-			editObject = vehicleEditHelper.EditObject;
+			editObject = (BoekjaarVM)vehicleEditHelper.EditObject;
 
 			// The year can only be typed for a new record; once saved it is fixed, so the field
 			// stays read-only.

@@ -1,3 +1,4 @@
+using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using Dordarel.NET.BasicForms;
 using Dordarel.NET.Common;

@@ -6,6 +6,7 @@ using Dordarel.NET.BasicForms;
 using Dordarel.NET.BusinessServices;
 using Dordarel.NET.BusinessServices.EditHelper.Derived;
 using Dordarel.NET.Common;
+using Dordarel.NET.Dossier.Parameters;
 using Dordarel.NET.Dossier.Proxy.Requests;
 using Dordarel.NET.Dossier.WebApi.ViewModels;
 using Dordarel.NET.Plugin;
@@ -29,14 +30,14 @@ namespace Dordarel.NET.Utility.Plugin
             await base.InitializeData(editHelper);
 
             DagboekEditHelper helper = (DagboekEditHelper)editHelper;
-            editObject = helper.EditObject;
+            editObject = (DagboekVM)helper.EditObject;
 
             // The journal code can only be typed for a new record; existing journals keep their
             // code.
             dagboek1TextEdit.Properties.ReadOnly = !editObject.IsNew;
             if (!editObject.IsNew)
             {
-                Text += helper.EditObject.Dagboek1;
+                Text += editObject.Dagboek1;
             }
 
 
@@ -68,12 +69,12 @@ namespace Dordarel.NET.Utility.Plugin
 
         private void ActualiseerRekening()
         {
-            // The account field stays enabled for every role except Memo; IBAN and BIC only for
-            // Bank. Called once after the data is bound and again whenever the role editor is
+            // The account field stays enabled for every role except Divers; IBAN and BIC only for
+            // Financieel. Called once after the data is bound and again whenever the role editor is
             // validated, so the fields follow the chosen role.
-            rekeningLayoutControlItem.Enabled = editObject.DagboekRol != DagboekRolEnum.Memo;
-            iBANRxTextEdit.Enabled = editObject.DagboekRol == DagboekRolEnum.Bank;
-            bICRxTextEdit.Enabled = editObject.DagboekRol == DagboekRolEnum.Bank;
+            rekeningLayoutControlItem.Enabled = editObject.DagboekRol != (byte)DagboekRollen.DiversDagboek;
+            iBANRxTextEdit.Enabled = editObject.DagboekRol == (byte)DagboekRollen.FinancieelDagboek;
+            bICRxTextEdit.Enabled = editObject.DagboekRol == (byte)DagboekRollen.FinancieelDagboek;
         }
 
         private async void barButtonItemBewerken_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)

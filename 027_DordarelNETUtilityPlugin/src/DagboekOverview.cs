@@ -6,13 +6,10 @@ using DevExpress.XtraGrid.Columns;
 using Dordarel.NET.BasicForms;
 using Dordarel.NET.BusinessServices.EditHelper;
 using Dordarel.NET.BusinessServices.EditHelper.Derived;
-using Dordarel.NET.Common.Helpers;
-using Dordarel.NET.Common.Rapporten;
 using Dordarel.NET.Dossier.Parameters;
 using Dordarel.NET.Dossier.Proxy;
 using Dordarel.NET.Dossier.Proxy.Requests;
 using Dordarel.NET.Dossier.WebApi.ViewModels;
-using Dordarel.NET.System.Proxy;
 
 namespace Dordarel.NET.Utility.Plugin
 {
@@ -75,7 +72,7 @@ namespace Dordarel.NET.Utility.Plugin
         }
 
 
-		protected override async System.Threading.Tasks.Task<(bool success, string errorText)> VerwijderenItem(object row)
+		protected override async System.Threading.Tasks.Task<(bool, string)> VerwijderenItem(object row)
 		{
             var dagboek = (DagboekOverviewVM)row;
 

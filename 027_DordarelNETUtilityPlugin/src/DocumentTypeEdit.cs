@@ -3,12 +3,10 @@ using Dordarel.NET.BasicForms;
 using Dordarel.NET.BasicForms.Controls;
 using Dordarel.NET.BusinessServices.EditHelper;
 using Dordarel.NET.BusinessServices.EditHelper.Derived;
-using Dordarel.NET.BusinessServices.Functions;
 using Dordarel.NET.Common;
 using Dordarel.NET.Dossier.Proxy;
 using Dordarel.NET.Dossier.Proxy.Requests;
 using Dordarel.NET.Dossier.WebApi.ViewModels;
-using Dordarel.NET.System.Proxy;
 using System;
 using System.ComponentModel;
 using System.Drawing;
@@ -62,7 +60,7 @@ namespace Dordarel.NET.Utility.Plugin
             await base.InitializeData(editHelper);
             var drh = (DocumentTypeEditHelper)editHelper;
 
-            editObject = drh.EditObject;
+            editObject = (Dossier.WebApi.ViewModels.DocumentTypeVM)drh.EditObject;
 
             // The code is editable only while the type is new; once saved it is locked and shown
             // in the caption instead.

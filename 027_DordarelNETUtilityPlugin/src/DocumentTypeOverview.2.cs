@@ -3,10 +3,10 @@ using System.ComponentModel;
 using Dordarel.NET.BasicForms;
 using Dordarel.NET.DataLayer;
 using Dordarel.NET.DataLayer.Dossier;
+using Dordarel.NET.Dossier.Parameters;
 using Dordarel.NET.Common;
 using Dordarel.NET.Business.Edit;
 using System.Windows.Forms;
-using Dordarel.NET.DataLayer.Boekhouding;
 
 namespace Dordarel.NET.Utility.Plugin
 {

@@ -5,7 +5,6 @@ using Dordarel.NET.BasicForms;
 using Dordarel.NET.BusinessServices.EditHelper;
 using Dordarel.NET.BusinessServices.EditHelper.Derived;
 using Dordarel.NET.Common;
-using Dordarel.NET.Common.Extensions;
 using Dordarel.NET.Dossier.Parameters;
 using Dordarel.NET.Dossier.Proxy;
 using Dordarel.NET.Dossier.Proxy.Requests;
@@ -84,7 +83,7 @@ public partial class DocumentTypeOverview : BaseOverviewFormNew0
         return helper;
     }
 
-    protected override async Task<(bool isgelukt, string fout)> VerwijderenItem(object row)
+    protected override async Task<(bool, string)> VerwijderenItem(object row)
     {
         var i = (DocumentTypeVM)row;
         return await DocumentTypeRequests.Instance.Delete(i.DocumentTypeId);

@@ -42,7 +42,7 @@ namespace Dordarel.NET.Utility.Plugin
             await base.InitializeData(editHelper);
 
             var helper = (EasCodeEditHelper)editHelper;
-            editObject = helper.EditObject;
+            editObject = (EasCodeVM)helper.EditObject;
             // An existing code is the record's key, so it can only be typed while the record is
             // new; descriptions and country stay editable.
             easCode1TextEdit.Properties.ReadOnly = !editObject.IsNew;

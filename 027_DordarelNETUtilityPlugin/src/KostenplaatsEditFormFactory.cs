@@ -1,3 +1,4 @@
+using System.Windows.Forms;
 using Dordarel.NET.BasicForms;
 using Dordarel.NET.BusinessServices.EditHelper.Derived;
 using Dordarel.NET.Dossier.Proxy;

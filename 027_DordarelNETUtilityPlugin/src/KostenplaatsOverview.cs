@@ -45,7 +45,7 @@ namespace Dordarel.NET.Utility.Plugin
             return helper;
         }
 
-        protected override async Task<(bool success, string message)> VerwijderenItem(object row)
+        protected override async Task<(bool, string)> VerwijderenItem(object row)
         {
             var kostenplaats = (KostenplaatsOverviewVM)row;
             // The success flag and message come straight from the delete request. Nothing is

@@ -54,7 +54,7 @@ namespace Dordarel.NET.Utility.Plugin
             return helper;
         }
 
-        protected async override Task<(bool Success, string ErrorMessage)> VerwijderenItem(object row)
+        protected async override Task<(bool, string)> VerwijderenItem(object row)
         {
             // Rows must be LandIsoCodeOverviewVM; any other row type throws InvalidCastException
             // here.

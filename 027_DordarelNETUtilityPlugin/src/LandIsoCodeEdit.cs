@@ -30,7 +30,7 @@ namespace Dordarel.NET.Utility.Plugin
             // The cast fails with InvalidCastException unless the caller passes a
             // LandIsoCodeEditHelper; the form takes its edit object from it.
             var helper = (LandIsoCodeEditHelper)editHelper;
-            editObject = helper.EditObject;
+            editObject = (LandIsoCodeVM)helper.EditObject;
 
             // The two-letter code is only editable while creating; for an existing record it stays
             // fixed in the form.

@@ -7,10 +7,7 @@ using Dordarel.NET.Common;
 using Dordarel.NET.Dossier.Proxy;
 using Dordarel.NET.Dossier.Proxy.Requests;
 using Dordarel.NET.BasicForms;
-using Dordarel.NET.BusinessServices.Data;
-using Dordarel.NET.BusinessServices.Definitions;
 using Dordarel.NET.BusinessServices.EditHelper;
-using Dordarel.NET.Dossier.Definitions;
 using Dordarel.NET.BusinessServices.EditHelper.Derived;
 using Dordarel.NET.Dossier.WebApi.ViewModels;
 

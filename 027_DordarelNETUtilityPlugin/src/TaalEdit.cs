@@ -26,7 +26,7 @@ public partial class TaalEdit : BaseEditFormNew0
         // The cast throws unless the caller passes a TaalEditHelper.
         var taalEditHelper = (TaalEditHelper)editHelper;
 
-        editObject = taalEditHelper.EditObject;
+        editObject = (TaalVM)taalEditHelper.EditObject;
 
         // New records keep the bare prefix. The cast throws InvalidCastException unless the edit
         // object is a TaalOverviewVM at runtime.

@@ -38,7 +38,7 @@ namespace Dordarel.NET.Utility.Plugin {
             return helper;
         }
 
-        protected override async Task<(bool succes, string message)> VerwijderenItem(object row) {
+        protected override async Task<(bool, string)> VerwijderenItem(object row) {
             // Same cast rule as in GetEditHelper; the server's success flag and message are
             // returned unchanged.
             var rowv = (TaalOverviewVM)row;

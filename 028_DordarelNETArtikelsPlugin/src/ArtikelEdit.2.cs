@@ -18,7 +18,7 @@ using Dordarel.NET.Dossier.WebApi;
 using Dordarel.NET.Dossier.WebApi.ViewModels;
 using Dordarel.NET.Plugin;
 using Dordarel.NET.Reports;
-using Dordarel.NET.System.DataContracts;
+using Dordarel.NET.SystemDataContracts;
 using Dordarel.NET.BusinessServices.Common;
 
 namespace Dordarel.NET.Artikels.Plugin
@@ -32,7 +32,7 @@ namespace Dordarel.NET.Artikels.Plugin
 			// 4 decimals.
 			switch (winstberekeningRol)
 			{
-				case WinstberekeningRol.Verkoopprijs:
+				case WinstberekeningRol.Aankoopprijs:
 					verkoopprijs = editObject.VerkoopprijsExclusief.HasValue ? editObject.VerkoopprijsExclusief.Value : 0m;
 					if (aankoopprijs != 0)
 					{
@@ -43,7 +43,7 @@ namespace Dordarel.NET.Artikels.Plugin
 						editObject.Winst = Decimal.Round(winst, 4);
 					}
 					break;
-				case WinstberekeningRol.AankoopprijsMargeProcent:
+				case WinstberekeningRol.VerkoopprijsMetWinstBerekening:
 					verkoopprijs = editObject.VerkoopprijsExclusief.HasValue ? editObject.VerkoopprijsExclusief.Value : 0m;
 					if (verkoopprijs != 0)
 					{
@@ -54,7 +54,7 @@ namespace Dordarel.NET.Artikels.Plugin
 					}
 
 					break;
-				case WinstberekeningRol.AankoopprijsMargeEuro:
+				case WinstberekeningRol.VerkoopprijsMetAankoopprijsBerekening:
 					verkoopprijs = editObject.VerkoopprijsExclusief.HasValue ? editObject.VerkoopprijsExclusief.Value : 0m;
 					// Winst stays fixed and the purchase price is derived instead, using the last
 					// stored winst. For example, 100 * (1 - 0.20) = 80.
@@ -69,14 +69,14 @@ namespace Dordarel.NET.Artikels.Plugin
 		{
 			switch (winstberekeningRol)
 			{
-				case WinstberekeningRol.Verkoopprijs:
+				case WinstberekeningRol.Aankoopprijs:
 					winst = editObject.Winst.HasValue ? editObject.Winst.Value : 0m;
 					// This is the inverse of the markup formula. For example, 80 * (1 + 0.25) =
 					// 100.
 					verkoopprijs = aankoopprijs * (1 + winst);
 					editObject.VerkoopprijsExclusief = Decimal.Round(verkoopprijs, 4);
 					break;
-				case WinstberekeningRol.AankoopprijsMargeEuro:
+				case WinstberekeningRol.VerkoopprijsMetAankoopprijsBerekening:
 					winst = editObject.Winst.HasValue ? editObject.Winst.Value : 0m;
 					aankoopprijs = verkoopprijs * (1 - winst);
 					editObject.Aankoopprijs = Decimal.Round(aankoopprijs, 4);
@@ -89,12 +89,12 @@ namespace Dordarel.NET.Artikels.Plugin
 		{
 			switch (winstberekeningRol)
 			{
-				case WinstberekeningRol.Verkoopprijs:
+				case WinstberekeningRol.Aankoopprijs:
 					aankoopprijs = editObject.Aankoopprijs.HasValue ? editObject.Aankoopprijs.Value : 0m;
 					verkoopprijs = aankoopprijs * (1 + winst);
 					editObject.VerkoopprijsExclusief = Decimal.Round(verkoopprijs, 4);
 					break;
-				case WinstberekeningRol.AankoopprijsMargeProcent:
+				case WinstberekeningRol.VerkoopprijsMetWinstBerekening:
 					aankoopprijs = editObject.Aankoopprijs.HasValue ? editObject.Aankoopprijs.Value : 0m;
 					if (verkoopprijs != 0)
 					{
@@ -202,14 +202,14 @@ namespace Dordarel.NET.Artikels.Plugin
 
 				editObject.ArtikelOmschrijving.Clear();
 				// Copied child rows are re-pointed to the article being edited.
-				t.ArtikelOmschrijving.ForEach(i => { i.ArtikelId = artikelId; editObject.ArtikelOmschrijving.Add(i); });
+				t.ArtikelOmschrijving.ToList().ForEach(i => { i.ArtikelId = artikelId; editObject.ArtikelOmschrijving.Add(i); });
 
 				editObject.ArtikelVoorraad.Clear();
 				// Stock settings are copied, but the quantity on hand starts at zero.
-				t.ArtikelVoorraad.ForEach(i => { i.ArtikelId = artikelId; i.Voorraad = 0; editObject.ArtikelVoorraad.Add(i); });
+				t.ArtikelVoorraad.ToList().ForEach(i => { i.ArtikelId = artikelId; i.Voorraad = 0; editObject.ArtikelVoorraad.Add(i); });
 
 				editObject.ArtikelTaksen.Clear();
-				t.ArtikelTaksen.ForEach(i => { i.ArtikelId = artikelId; editObject.ArtikelTaksen.Add(i); });
+				t.ArtikelTaksen.ToList().ForEach(i => { i.ArtikelId = artikelId; editObject.ArtikelTaksen.Add(i); });
 				PropMapper<ArtikelVM, ArtikelVM>.CopyTo(t, editObject);
 				SetDataSources();
 

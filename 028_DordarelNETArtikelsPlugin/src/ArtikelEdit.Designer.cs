@@ -2,8 +2,6 @@ namespace Dordarel.NET.Artikels.Plugin;
 public partial class ArtikelEdit : Dordarel.NET.BasicForms.BaseEditFormNew0
 {
 
-  private System.ComponentModel.IContainer components = null;
-
   private void InitializeComponent()
   {
     this.components = new System.ComponentModel.Container();

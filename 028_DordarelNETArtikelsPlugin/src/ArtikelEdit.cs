@@ -160,8 +160,8 @@ public partial class ArtikelEdit : BaseEditFormNew0
     /// </summary>
     private Action<ArtikelEdit> CheckArtikelFirmas = (form) => 
     {
-        form.bestelhoeveelheidRxSpinEdit.Enabled = form.editObject.ArtikelFirmas.FirmaId.HasValue;
-        form.artikelcodeLeverancierRxTextEdit.Enabled = form.editObject.ArtikelFirmas.FirmaId.HasValue;
+        form.bestelhoeveelheidRxSpinEdit.Enabled = form.editObject.ArtikelFirmas.FirstOrDefault()?.FirmaId.HasValue == true;
+        form.artikelcodeLeverancierRxTextEdit.Enabled = form.editObject.ArtikelFirmas.FirstOrDefault()?.FirmaId.HasValue == true;
     };
     #endregion
 
@@ -192,7 +192,7 @@ public partial class ArtikelEdit : BaseEditFormNew0
         await base.InitializeData(editHelper);
         this.editHelper = (ArtikelEditHelper)editHelper;
 
-        editObject = this.editHelper.EditObject;
+        editObject = (ArtikelVM)this.editHelper.EditObject;
 
         // The article code is added to the title only for existing articles; a new one has no code
         // yet.
@@ -245,12 +245,12 @@ public partial class ArtikelEdit : BaseEditFormNew0
         // the purchase price is locked. Any other setting leaves all three price fields editable.
         switch (winstberekeningRol)
         {
-            case WinstberekeningRol.Brutowinst:
+            case WinstberekeningRol.VerkoopprijsMetWinstBerekening:
                 winstRxSpinEdit.Properties.ReadOnly = true;
                 winstRxSpinEdit.TabStop = false;
                 break;
 
-            case WinstberekeningRol.Marge_op_verkoopprijs:
+            case WinstberekeningRol.VerkoopprijsMetAankoopprijsBerekening:
                 aankoopprijsRxSpinEdit.Properties.ReadOnly = true;
                 aankoopprijsRxSpinEdit.TabStop = false;
                 break;

@@ -59,7 +59,7 @@ public class ArtikelOverview : BaseOverviewFormNew0
         return helper;
     }
 
-    protected override async Task<(bool IsDeleted, string Message)> VerwijderenItem(object row)
+    protected override async Task<(bool, string)> VerwijderenItem(object row)
     {
         var item = (ArtikelOverviewVM)row;
         // The article is deleted by its ArtikelId, and the result and message are passed back

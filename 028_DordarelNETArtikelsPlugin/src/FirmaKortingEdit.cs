@@ -65,7 +65,7 @@ namespace Dordarel.NET.Artikels.Plugin
             // The helper passed in must be a FirmaKortingEditHelper; any other IEditHelper makes
             // this cast throw InvalidCastException.
             FirmaKortingEditHelper helper = (FirmaKortingEditHelper)editHelper;
-            this.editObject = helper.EditObject;
+            this.editObject = (FirmaKortingVM)helper.EditObject;
             // Only an existing discount gets the group code in its title, so a new one keeps
             // "FirmaKorting ". The trailing space in the constructor's text separates the code,
             // e.g. group code "A1" gives "FirmaKorting A1".

@@ -21,6 +21,8 @@ using Dordarel.NET.Plugin.Command;
 using Dordarel.NET.Settings;
 using System.ComponentModel;
 using System.Data;
+using System.Drawing;
+using System.Windows.Forms;
 
 namespace Dordarel.NET.Artikels.Plugin;
 
@@ -329,7 +331,7 @@ public class InventarisOverviewForm : RootForm
         try
         {
             var filterForm = info.NewFilterForm();
-            SetFilterFormRows(filterForm, RowsSetEnum.Selection);
+            SetFilterFormRows(filterForm, RowsSetEnum.ParentRows);
 
             new AddFormCommand(filterForm).Execute();
         }
@@ -342,7 +344,7 @@ public class InventarisOverviewForm : RootForm
     /// <summary>
     /// Passes the rows selected in the grid to the report filter.
     /// </summary>
-    protected virtual void SetFilterFormRows(FilterForm filterForm, RowsSetEnum rowsSetEnum = RowsSetEnum.Selection)
+    protected virtual void SetFilterFormRows(FilterForm filterForm, RowsSetEnum rowsSetEnum = RowsSetEnum.ParentRows)
     {
         UseWaitCursor = true;
         var rows = rxGridControl0.GetSelectedObjects();

@@ -24,7 +24,7 @@ namespace Dordarel.NET.Artikels.Plugin
             await base.InitializeData(editHelper);
 
             VoorraadLocatieEditHelper editFormHelper = (VoorraadLocatieEditHelper)editHelper;
-            this.editObject = editFormHelper.EditObject;
+            this.editObject = (VoorraadLocatieVM)editFormHelper.EditObject;
             // New entries keep the plain title without a code.
             if (!this.editObject.IsNew)
             {

@@ -43,7 +43,7 @@ namespace Dordarel.NET.Artikels.Plugin
             return helper;
         }
 
-        protected override async Task<(bool isSuccess, string errorMessage)> VerwijderenItem(object row)
+        protected override async Task<(bool, string)> VerwijderenItem(object row)
         {
             var vm = (VoorraadLocatieOverviewVM)row;
             // Deletes by id only; the success flag and message are passed back unchanged.

@@ -230,7 +230,7 @@ namespace Dordarel.NET.Artikels.Plugin
         /// <summary>
         /// By default, passes the grid's selected rows to the filter form.
         /// </summary>
-        protected virtual void SetFilterFormRows(FilterForm filterForm, RowsSetEnum rowsSetEnum = RowsSetEnum.Selected)
+        protected virtual void SetFilterFormRows(FilterForm filterForm, RowsSetEnum rowsSetEnum = RowsSetEnum.ParentRows)
         {
             this.UseWaitCursor = true;
             var selectedRows = rxGridControl0.GetSelectedObjects();

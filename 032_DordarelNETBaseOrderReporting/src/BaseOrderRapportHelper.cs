@@ -1,8 +1,8 @@
 using DevExpress.XtraReports.UI;
 using Dordarel.NET.BaseOrderReports;
 using Dordarel.NET.BaseOrderReports.ReportData;
+using Dordarel.NET.Dossier.Parameters;
 using Dordarel.NET.Dossier.Proxy.Requests;
-using Dordarel.NET.Dossier.WebApi.OverviewParameters;
 using Dordarel.NET.Dossier.WebApi.ViewModels;
 using Dordarel.NET.ReportDesigner;
 using Dordarel.NET.Reports;
@@ -29,14 +29,14 @@ namespace Dordarel.NET.BaseOrderReporting
 
         protected async Task InitializeOtherData(OrderTypeVM orderType)
         {
-            var briefhoofdingen = await Dossier.Proxy.ViewModelStore.GetBriefhoofdingen_WhereDefaultDagboek();
+            var briefhoofdingen = await Dossier.Proxy.ViewModelStore.GetBriefhoofdingen_WhereDefaultDagboek(IsAankoopOrder ? DagboekRollen.AankoopDagboek : DagboekRollen.VerkoopDagboek);
             var documentTitelOmschrijvingen = (await DocumentTitelRequests.Instance.Get(new BaseOverviewParameters())).Items.SelectMany(i => i.DocumentTitelOmschrijving);
-            var factuurTekstList = (await FactuurTekstRequests.Get()).Items;
+            var factuurTekstList = (await FactuurTekstRequests.Instance.Get(new BaseOverviewParameters())).Items;
 
             // Falls back to language id 1 when the company has no language set.
             int taalId = orderType.Firma.TaalId ?? 1;
 
-            ReportData = OrderRapportReportData.GetOrderRapportReportData(orderType, taalId, briefhoofdingen, documentTitelOmschrijvingen, factuurTekstList);
+            ReportData = OrderRapportReportData.Get(orderType, taalId, briefhoofdingen, documentTitelOmschrijvingen, factuurTekstList);
 
             // The code is trimmed because it is compared with "LB" and used to build the layout
             // name.
@@ -63,7 +63,7 @@ namespace Dordarel.NET.BaseOrderReporting
 
         public async Task CreateReportOnDisk(OrderTypeVM orderType)
         {
-            (string orderTypeFolder, string fileName) = OrderReportController.GetUserFriendlyFileName(orderType, IsAankoopOrder);
+            (string orderTypeFolder, string fileName) = OrderReportController.GetUserFriendlyFileName(orderType, !IsAankoopOrder);
 
             var path = System.IO.Path.Combine(orderTypeFolder, fileName);
             // Any previous file at this path is removed first. OpenOrCreate does not truncate, so

@@ -78,7 +78,7 @@ namespace Dordarel.NET.BaseOrderReporting
 
                 this.documentTypeOrderOverviewVMRxGridLookUpEdit.EditValue = defaultDocumentType;
 
-                if (this.RowsSet == RowsSetEnum.OrderTypeOverview)
+                if (this.RowsSet == RowsSetEnum.ParentRows)
                 {
                     var rs = this.Rows.Cast<OrderTypeOverviewVM>().ToList();
 

@@ -3,12 +3,15 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraPdfViewer;
 using Dordarel.NET.BlobStorage;
 using Dordarel.NET.Common;
+using Dordarel.NET.Dossier.Parameters;
+using Dordarel.NET.Dossier.Parameters.DataContracts;
 using Dordarel.NET.Dossier.Proxy;
 using Dordarel.NET.Dossier.Proxy.Requests;
 using Dordarel.NET.Dossier.WebApi.Reports;
 using Dordarel.NET.Dossier.WebApi.ViewModels;
 using Dordarel.NET.Logging;
 using System.Drawing.Printing;
+using System.Windows.Forms;
 using Outlook = Microsoft.Office.Interop.Outlook;
 
 namespace Dordarel.NET.BaseOrderReporting
@@ -48,7 +51,7 @@ namespace Dordarel.NET.BaseOrderReporting
 			{
 				// The letterheads are loaded before the mail body is built, because
 				// CreateFactuurvoorwaardenRapport picks one by the firm's language.
-				briefhoofdingen = await ViewModelStore.GetBriefhoofdingen_WhereDefaultDagboek();
+				briefhoofdingen = await ViewModelStore.GetBriefhoofdingen_WhereDefaultDagboek(IsSales ? DagboekRollen.VerkoopDagboek : DagboekRollen.AankoopDagboek);
 				(bool fileNeedsToBeLoaded, string pathAndFilename) = IsFileAvailableAndUpToDate(OrderType, IsSales);
 
 				// The local path is replaced by the downloaded file's path. DownloadBlob returns
@@ -57,7 +60,7 @@ namespace Dordarel.NET.BaseOrderReporting
 					pathAndFilename = await DownloadBlob(OrderType, IsSales);
 
 				// Any delivery method other than Afdrukken goes to Outlook.
-				if (OrderType.Firma.DocumentDeliveryMethod == EnumDocumentDeliveryMethod.Afdrukken)
+				if ((DocumentDeliveryMethodEnum)OrderType.Firma.DocumentDeliveryMethod == DocumentDeliveryMethodEnum.Afdrukken)
 					await Print(pathAndFilename);
 				else
 					await MailUsingOutlookClient(pathAndFilename);
@@ -282,7 +285,7 @@ namespace Dordarel.NET.BaseOrderReporting
 
 		public static (string path, string filenameWithoutExtention) GetUserFriendlyFileName(IOrderTypeVM orderType, bool isSales)
 		{
-			return BaseOrderRapportHelper<Dordarel.NET.BaseOrderReports.OrderRapport>.GetUserFriendlyFileName(orderType, isSales, Dordarel.NET.Settings.SettingsController.Instance.Properties.Dossier.Naam, true);
+			return Dordarel.NET.Dossier.WebApi.Reports.BaseOrderRapportHelper<Dordarel.NET.BaseOrderReports.OrderRapport>.GetUserFriendlyFileName(orderType, isSales, Dordarel.NET.Settings.SettingsController.Instance.Properties.Dossier.Naam, true);
 		}
 
 		public static (bool fileNeedsToBeLoaded, string pathAndFilename) IsFileAvailableAndUpToDate(OrderTypeVM orderType, bool isSales)

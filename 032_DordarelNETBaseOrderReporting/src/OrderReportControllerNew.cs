@@ -1,5 +1,6 @@
 using Dordarel.NET.ApplicationConfiguration;
 using Dordarel.NET.BlobStorage;
+using Dordarel.NET.Common;
 using Dordarel.NET.Dossier.WebApi.ViewModels;
 
 namespace Dordarel.NET.BaseOrderReporting

@@ -215,6 +215,18 @@ namespace Dordarel.NET.BlobStorage
             return pathAndFileName;
         }
 
+        public async Task<string> DownloadBlob(string destinationDirectory, string blobName, string fileName)
+        {
+            Directory.CreateDirectory(destinationDirectory);
+            string pathAndFileName = Path.Combine(destinationDirectory, fileName);
+            var blob = await GetCloudBlockBlob(HttpUtility.UrlEncode(blobName));
+            using (var fileStream = File.Create(pathAndFileName))
+            {
+                await blob.DownloadToAsync(fileStream);
+            }
+            return pathAndFileName;
+        }
+
         public async Task<MemoryStream> DownloadBlobToMemoryStream(string blobName)
         {
             if (string.IsNullOrWhiteSpace(blobName))

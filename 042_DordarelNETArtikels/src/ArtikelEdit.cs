@@ -7,6 +7,7 @@ using Dordarel.NET.Business;
 using Dordarel.NET.Business.Edit;
 using Dordarel.NET.Common;
 using Dordarel.NET.DataLayer.Dossier;
+using Dordarel.NET.Dossier.Parameters;
 using Dordarel.NET.Dossier.Proxy;
 using Dordarel.NET.Dossier.WebApi.ViewModels;
 using Dordarel.NET.Plugin;
@@ -91,7 +92,7 @@ namespace Dordarel.NET.Artikels
             // excluding VAT is read and written, whichever price field raises the event.
             switch (winstberekeningRol)
             {
-                case WinstberekeningRol.Aankoopprijs_Winst:
+                case WinstberekeningRol.Aankoopprijs:
                 // Purchase price plus margin mode: margin is a markup on cost, e.g. cost 80 and
                 // margin 0.25 give a sales price of 100.
                 aankoopprijsRxSpinEdit.Validated += AankoopprijsRxSpinEdit_Validated;
@@ -103,7 +104,7 @@ namespace Dordarel.NET.Artikels
                     verkoopprijsInclusiefRxSpinEdit.Validated += VerkoopprijsRxSpinEdit_Validated;
                 break;
 
-                case WinstberekeningRol.Verkoopprijs_Winst:
+                case WinstberekeningRol.VerkoopprijsMetWinstBerekening:
                 // Sales price plus margin mode: margin is computed, so it is read-only and skipped
                 // by Tab.
                 winstRxSpinEdit.Properties.ReadOnly = true;
@@ -117,7 +118,7 @@ namespace Dordarel.NET.Artikels
                     verkoopprijsInclusiefRxSpinEdit.Validated += VerkoopprijsRxSpinEdit_Validated1;
                 break;
 
-                case WinstberekeningRol.Verkoopprijs_Aankoopprijs:
+                case WinstberekeningRol.VerkoopprijsMetAankoopprijsBerekening:
                 // Sales price minus margin mode: purchase price is computed, so it is read-only
                 // and skipped by Tab.
                 aankoopprijsRxSpinEdit.Properties.ReadOnly = true;
@@ -348,7 +349,7 @@ namespace Dordarel.NET.Artikels
         /// Keeps the navigation properties in step with the foreign-key ids bound to the lookups,
         /// or clears them when an id is cleared.
         /// </summary>
-        public async Task ValidateField(object sender, string bindingField)
+        public async Task ValidateField(object sender, string bindingField, object oldEditValue)
         {
             switch (bindingField)
             {
@@ -378,7 +379,7 @@ namespace Dordarel.NET.Artikels
         /// <summary>
         /// Per-value validation is not used by this form and always completes at once.
         /// </summary>
-        public Task ValidateField(object sender, string bindingField, object current, object editValue)
+        public Task ValidateField(object sender, string bindingField, object current, object editValue, object oldEditValue)
         {
             return Task.CompletedTask;
         }

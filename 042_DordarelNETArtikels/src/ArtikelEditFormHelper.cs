@@ -2,7 +2,6 @@ using Dordarel.NET.Business.Edit;
 using Dordarel.NET.DataLayer.Dossier;
 using Dordarel.NET.Plugin;
 using Dordarel.NET.Plugin.Command;
-using Dordarel.NET.Plugin.ProductCore;
 using System.Windows.Forms;
 
 namespace Dordarel.NET.Artikels

@@ -22,7 +22,7 @@ namespace Dordarel.NET.Artikels
             return typeof(ArtikelEenheidVM);
         }
 
-        protected override async Task InitializeData()
+        protected override async Task InitializeDataCore()
         {
             // Every grid row comes from this list, so the casts to ArtikelEenheidOverviewVM depend
             // on it.

@@ -5,7 +5,6 @@ using Dordarel.NET.Business.Edit;
 using Dordarel.NET.BusinessServices.EditHelper;
 using Dordarel.NET.BusinessServices.EditHelper.Derived;
 using Dordarel.NET.Dossier.Proxy.Requests;
-using Dordarel.NET.Dossier.WebApi.OverviewParameters;
 using Dordarel.NET.Dossier.WebApi.ViewModels;
 using System;
 using System.Linq;

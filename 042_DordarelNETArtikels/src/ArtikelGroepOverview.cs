@@ -5,11 +5,8 @@ using Dordarel.NET.BasicForms;
 using Dordarel.NET.BasicForms.Controls;
 using Dordarel.NET.BusinessServices.EditHelper;
 using Dordarel.NET.BusinessServices.EditHelper.Derived;
-using Dordarel.NET.BusinessServices.Service;
 using Dordarel.NET.Dossier.Proxy;
 using Dordarel.NET.Dossier.Proxy.Requests;
-using Dordarel.NET.Dossier.WebApi.OverviewParameters;
-using Dordarel.NET.Dossier.WebApi.VM;
 using Dordarel.NET.Dossier.WebApi.ViewModels;
 
 namespace Dordarel.NET.Artikels
@@ -27,7 +24,7 @@ namespace Dordarel.NET.Artikels
             return typeof(ArtikelGroepVM);
         }
 
-        protected override async Task InitializeData()
+        protected override async Task InitializeDataCore()
         {
             // Replaces the designer's type-only DataSource with the loaded list. The grid columns
             // bind to "Groep", "DefaultOmschrijving" and "Rekening.Nummer", so each item must
@@ -48,7 +45,7 @@ namespace Dordarel.NET.Artikels
             return editHelper;
         }
 
-        protected override async Task<(bool gedeactiveerd, string functieLijstRegels)> VerwijderenItem(object row)
+        protected override async Task<(bool, string)> VerwijderenItem(object row)
         {
             // Rows must be ArtikelGroepOverviewVM. Any other row type throws InvalidCastException
             // before the service is called.

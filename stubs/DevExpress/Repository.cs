@@ -464,12 +464,21 @@ namespace DevExpress.XtraEditors.Repository
         public string ValueMember { get; set; } = "";
         public int DropDownRows { get; set; } = 7;
         public bool AllowMultiSelect { get; set; }
-        public IEnumerable<CheckedListBoxItem> GetItems()
+        private CheckedListBoxItemCollection dataItems;
+        private object dataItemsSource;
+        public CheckedListBoxItemCollection GetItems()
         {
             if (dataSource == null) return Items;
             object ds = dataSource is IListSource ls ? ls.GetList() : dataSource;
             if (!(ds is IEnumerable e)) return Items;
-            return e.Cast<object>().Select(r => new CheckedListBoxItem(RepositoryItemLookUpEditBase.GetMemberValue(r, ValueMember), RepositoryItemLookUpEditBase.GetMemberValue(r, DisplayMember)?.ToString())).ToList();
+            if (dataItems == null || !ReferenceEquals(dataItemsSource, ds))
+            {
+                dataItemsSource = ds;
+                dataItems = new CheckedListBoxItemCollection();
+                foreach (var r in e.Cast<object>())
+                    dataItems.Add(new CheckedListBoxItem(RepositoryItemLookUpEditBase.GetMemberValue(r, ValueMember), RepositoryItemLookUpEditBase.GetMemberValue(r, DisplayMember)?.ToString()));
+            }
+            return dataItems;
         }
     }
 

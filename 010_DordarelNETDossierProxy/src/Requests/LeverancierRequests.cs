@@ -1,3 +1,4 @@
+using Dordarel.NET.Common;
 using Dordarel.NET.Dossier.Parameters;
 using Dordarel.NET.Dossier.WebApi.ViewModels;
 
@@ -6,6 +7,10 @@ namespace Dordarel.NET.Dossier.Proxy.Requests
     public class LeverancierRequests : OverviewModelRequest<FirmaOverviewVM, FirmaVM, FirmaOverviewParameters, int>
     {
         public static LeverancierRequests Instance { get; } = new LeverancierRequests();
+
+        public Task<ItemsWrapper<OrderTypeVM>> GetOrderDetails(int firmaId, int take, int afgesloten) => FirmaRequests.GetOrderDetails(Controller, firmaId, take, afgesloten);
+
+        public Task<ItemsWrapper<FactuurVM>> GetFactuurDetails(int firmaId, int take) => FirmaRequests.GetFactuurDetails(Controller, firmaId, take);
 
         protected override string Controller => "leverancier";
     }

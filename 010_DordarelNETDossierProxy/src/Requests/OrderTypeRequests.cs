@@ -110,6 +110,16 @@ namespace Dordarel.NET.Dossier.Proxy.Requests
             }
         }
 
+        public async Task<bool> UploadBlobFromDiskFile(int orderTypeId, string pathAndFileName)
+        {
+            var base64String = Convert.ToBase64String(File.ReadAllBytes(pathAndFileName));
+            using (var client = DossierService.CreateHttpClient(await Systeem.Proxy.AuthenticatorService.GetTokenAsync(false)))
+            {
+                var response = await client.PostAsJsonAsync(DossierService.BaseUrl + Controller + $"/uploadblobfrombase64string/{orderTypeId}/{Path.GetExtension(pathAndFileName)}", base64String);
+                return await response.CastOrShowErrorAsync<bool>();
+            }
+        }
+
         public async Task<List<BetalingVM>> GetBetalingen(int id)
         {
             string token = await Systeem.Proxy.AuthenticatorService.GetTokenAsync(false);

@@ -77,5 +77,19 @@ namespace Dordarel.NET.Utility.Plugin.Instellingen
 
     /// <summary>Het BTW-nummer van het bedrijf in CCVAT-nummer formaat.</summary>
     public string VATnumber { get; set; }
+
+    public static explicit operator Dordarel.NET.SystemDataContracts.BeheerderSummary(BeheerderViewModel vm) => new()
+    {
+      Name = vm.Name,
+      Street = vm.Street,
+      CountryCode = vm.CountryCode,
+      PostCode = vm.PostCode,
+      City = vm.City,
+      EmailAddress = vm.EmailAddress,
+      Phone = vm.Phone,
+      VATnumber = vm.VATnumber,
+      IdentificationType = vm.IdentificationType,
+      OtherQlf = vm.OtherQlf
+    };
   } // BeheerderViewModel
 } // namespace

@@ -52,7 +52,7 @@ public class DocumentTitelOverview : BaseOverviewFormNew0
         return helper;
     }
 
-    protected override async Task<(bool Success, string Message)> VerwijderenItem(object row)
+    protected override async Task<(bool, string)> VerwijderenItem(object row)
     {
         var document = (DocumentTitelVM) row;
         // The title is deleted by its DocumentTitel1 value, the same field the grid shows as

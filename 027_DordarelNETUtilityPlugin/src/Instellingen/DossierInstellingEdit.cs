@@ -205,7 +205,7 @@ namespace Dordarel.NET.Utility.Plugin.Instellingen
 
             // The helper must be an InstellingEditHelper; any other helper makes this cast throw.
             var instellingEditHelper = (InstellingEditHelper)editHelper;
-            editObject = instellingEditHelper.EditObject;
+            editObject = (InstellingVM)instellingEditHelper.EditObject;
 
             instellingBindingSource.DataSource = editObject;
 

@@ -200,7 +200,7 @@ namespace Dordarel.NET.Artikels.Plugin.Reports
             // 
             // ObjectDataSource
             // 
-            this.ObjectDataSource.DataSource = typeof(Dossier.Parameters.DataContracts.ArtikelVolledigeLijstVM);
+            this.ObjectDataSource.DataSource = typeof(Dossier.ReportViewModels.ArtikelVolledigeLijstVM);
             // 
             // topMarginBand1
             // 

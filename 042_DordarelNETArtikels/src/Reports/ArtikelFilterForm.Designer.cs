@@ -440,6 +440,7 @@ namespace Dordarel.NET.Artikels.Reports
         private DevExpress.XtraLayout.EmptySpaceItem emptySpaceItem1;
         private DevExpress.XtraLayout.LayoutControlGroup layoutControlGroup4;
         private System.Windows.Forms.BindingSource taalVMBindingSource;
+        private DevExpress.XtraEditors.PanelControl pnlButtons = new DevExpress.XtraEditors.PanelControl();
         private DevExpress.XtraGrid.Columns.GridColumn colOmschrijving;
     }
 }

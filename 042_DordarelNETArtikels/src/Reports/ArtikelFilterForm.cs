@@ -3,7 +3,8 @@ namespace Dordarel.NET.Artikels.Reports
     using BasicForms;
     using DevExpress.XtraEditors;
     using DevExpress.XtraReports.UI;
-    using Domain.Parameters;
+    using Dossier.Parameters;
+    using Dossier.Parameters.DataContracts;
     using Dossier.Proxy;
     using Dossier.Proxy.Requests;
     using Dossier.WebApi.ViewModels;
@@ -46,7 +47,7 @@ namespace Dordarel.NET.Artikels.Reports
 
         /// <summary> Sets the query. </summary>
         /// <returns> An <see cref="IEnumerable"/>. </returns>
-        protected override IEnumerable SetQuery()
+        protected override async Task<IEnumerable> SetQueryAsync()
         {
             string subTitle = "";
             ArtikelReportParameters parameters = new ArtikelReportParameters();
@@ -90,7 +91,7 @@ namespace Dordarel.NET.Artikels.Reports
             return SetQuery2(parameters, subTitle);
         }
 
-        protected List<ArtikelReportVM> SetQuery2(ArtikelReportParameters parameters, string subTitel)
+        protected List<ArtikelPrijslijstVM> SetQuery2(ArtikelReportParameters parameters, string subTitel)
         {
             // An empty subtitle leaves the form's earlier SubTitle unchanged.
             if (!string.IsNullOrEmpty(subTitel))
@@ -103,7 +104,7 @@ namespace Dordarel.NET.Artikels.Reports
             parameters.TaalId = taal.TaalId;
 
             // Like the language fetch, this blocks until the service returns the report rows.
-            return Task.Run(() => ArtikelRequests.GetReport(parameters)).Result;
+            return Task.Run(() => ArtikelRequests.Instance.GetPriceList(parameters)).Result;
         }
 
         private void sortComboBoxEdit_EditValueChanged(object sender, EventArgs e)
@@ -117,7 +118,7 @@ namespace Dordarel.NET.Artikels.Reports
             this.totGroepRxTextEdit.Enabled = !isVanTotArtikelcode;
         }
 
-        protected override void OnReportBuilt(RxReport rxReport)
+        protected override void OnReportBuilt(IRxReport rxReport)
         {
             // The base class runs first, so the group settings below are added to the report it
             // has prepared.

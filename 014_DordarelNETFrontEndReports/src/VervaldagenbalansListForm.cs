@@ -3,11 +3,10 @@ using System;
 using System.ComponentModel;
 using System.Threading.Tasks;
 using DevExpress.XtraReports.UI;
-using Dordarel.NET.Boekhouding.Plugin;
 using Dordarel.NET.Dossier.ReportViewModels;
 using Dordarel.NET.Settings;
 
-namespace Dordarel.NET.Boekhouding.Plugin
+namespace Dordarel.NET.FrontEnd.Reports
 {
     /// <summary>
     /// Read-only list of the aged balance per partner; rows come from the filter form, and the grid
@@ -24,9 +23,7 @@ namespace Dordarel.NET.Boekhouding.Plugin
         {
             Text = FilterForm.ReportInfo.RapportTitel;
             // FilterForm must be set before the form loads; the title and rows both come from it.
-            pc_Vervaldagenbalans_ResultBindingSource.DataSource = FilterForm.SelectData();
-            // Nothing is awaited here; the completed task only satisfies the async override.
-            await Task.CompletedTask;
+            pc_Vervaldagenbalans_ResultBindingSource.DataSource = await FilterForm.SelectDataAsync();
         }
 
         protected override void Dispose(bool disposing)

@@ -1,0 +1,10 @@
+namespace Dordarel.NET.Utility.Plugin
+{
+    public class BTWcodeAankoopEdit : BTWcodeVerkoopEdit
+    {
+        public BTWcodeAankoopEdit()
+        {
+            Text = "BTW-code Aankoop ";
+        }
+    }
+}
