@@ -232,6 +232,7 @@ namespace DevExpress.XtraBars
         public int GroupIndex { get; set; }
         public bool Down { get => down; set { if (down == value) return; down = value; Refresh(); DownChanged?.Invoke(this, new ItemClickEventArgs(this, null)); } }
         public event ItemClickEventHandler DownChanged;
+        public event EventHandler EditValueChanged;
         internal protected override BarItemLink CreateLink() => new BarButtonItemLink(this);
         internal override void OnClick(BarItemLink link)
         {

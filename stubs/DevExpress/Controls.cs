@@ -159,6 +159,21 @@ namespace DevExpress.XtraEditors
         public new System.Collections.IList Items => base.Items;
     }
 
+    public static class XtraDialog
+    {
+        public static DialogResult Show(Control content, string caption, MessageBoxButtons buttons)
+        {
+            using var form = new Form { Text = caption, StartPosition = FormStartPosition.CenterParent, AutoSize = true, AutoSizeMode = AutoSizeMode.GrowAndShrink, MinimizeBox = false, MaximizeBox = false };
+            var panel = new FlowLayoutPanel { Dock = DockStyle.Bottom, FlowDirection = FlowDirection.RightToLeft, AutoSize = true };
+            foreach (var result in buttons == MessageBoxButtons.OK ? new[] { DialogResult.OK } : buttons == MessageBoxButtons.YesNo ? new[] { DialogResult.No, DialogResult.Yes } : new[] { DialogResult.Cancel, DialogResult.OK })
+                panel.Controls.Add(new Button { Text = result.ToString(), DialogResult = result });
+            content.Dock = DockStyle.Fill;
+            form.Controls.Add(content);
+            form.Controls.Add(panel);
+            return form.ShowDialog();
+        }
+    }
+
     public static class XtraMessageBox
     {
         public static DialogResult Show(string text) => MessageBox.Show(text);
@@ -425,5 +440,13 @@ namespace DevExpress.XtraBars.Alerter
             f.Show(); t.Start();
         }
         public void Show(Form owner, string caption, string text, Image image) => Show(owner, caption, text);
+    }
+}
+
+namespace System.Windows.Forms
+{
+    public static class ControlBindingsCollectionExtensions
+    {
+        public static void AddRange(this ControlBindingsCollection bindings, Binding[] items) { foreach (var b in items) bindings.Add(b); }
     }
 }

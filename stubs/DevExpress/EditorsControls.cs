@@ -9,6 +9,21 @@ namespace DevExpress.XtraEditors
 
 namespace DevExpress.XtraEditors.Controls
 {
+    public enum StringId { PictureEditOpenFileTitle, PictureEditOpenFileFilter }
+    public class Localizer
+    {
+        public static Localizer Active { get; set; } = new Localizer();
+        public virtual string GetLocalizedString(StringId id) => id == StringId.PictureEditOpenFileTitle ? "Open" : "Image Files(*.bmp;*.jpg;*.gif;*.png)|*.bmp;*.jpg;*.gif;*.png|All files (*.*)|*.*";
+    }
+    public static class ByteImageConverter
+    {
+        public static byte[] ToByteArray(System.Drawing.Image image, System.Drawing.Imaging.ImageFormat format)
+        {
+            using var ms = new System.IO.MemoryStream();
+            image.Save(ms, format);
+            return ms.ToArray();
+        }
+    }
     public enum ButtonPredefines { Glyph, Close, Right, Left, Up, Down, Ellipsis, Combo, DropDown, Plus, Minus, Redo, Undo, Delete, Search, Clear, OK, SpinUp, SpinDown, SpinLeft, SpinRight, Separator, Spin, SpinUpDown }
     public enum BorderStyles { Default, NoBorder, Simple, Flat, HotFlat, UltraFlat, Style3D, Office2003 }
     public enum ShowDropDown { Never, SingleClick, DoubleClick }
