@@ -24,7 +24,7 @@ namespace Dordarel.NET.Artikels
             // The overview always supplies an ArtikelEenheidEditHelper; any other helper type
             // throws InvalidCastException here.
             var helper = (ArtikelEenheidEditHelper)editHelper;
-            this.editObject = helper.EditObject;
+            this.editObject = (ArtikelEenheidVM)helper.EditObject;
 
             if (!this.editObject.IsNew)
             {

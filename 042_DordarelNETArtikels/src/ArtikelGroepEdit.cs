@@ -32,7 +32,7 @@ namespace Dordarel.NET.Artikels
         {
             await base.InitializeData(editHelper);
             ArtikelGroepEditHelper artikelGroepEditHelper = (ArtikelGroepEditHelper)editHelper;
-            this.editObject = artikelGroepEditHelper.EditObject;
+            this.editObject = (ArtikelGroepVM)artikelGroepEditHelper.EditObject;
             // New groups keep the bare title because they have no group code yet.
             if (!editObject.IsNew)
             {
@@ -70,11 +70,11 @@ namespace Dordarel.NET.Artikels
             await detailEditHelper.InitializeEditObjectAsync(detail);
         }
 
-        public override async Task ValidateField(object sender, string bindingField, object detail, Object editValue)
+        public override async Task ValidateField(object sender, string bindingField, object detail, Object editValue, object oldEditValue)
         {
             // Every field change is routed to the helper of the currently selected description
             // row.
-            await this.detailEditHelper.OnPropertyChanged(sender, bindingField);
+            await this.detailEditHelper.OnPropertyChanged(sender, bindingField, oldEditValue);
         }
 
         protected override async Task<IModelErrorInfo> Opslaan()

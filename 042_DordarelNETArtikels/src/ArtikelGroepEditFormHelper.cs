@@ -1,5 +1,6 @@
 using DevExpress.XtraEditors;
 using Dordarel.NET.Business.Edit;
+using Dordarel.NET.Business.Repository;
 using Dordarel.NET.DataLayer;
 using Dordarel.NET.DataLayer.Dossier;
 using Dordarel.NET.Plugin.Command;

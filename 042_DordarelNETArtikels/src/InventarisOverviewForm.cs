@@ -13,6 +13,8 @@ using Dordarel.NET.Business;
 using Dordarel.NET.Common;
 using Dordarel.NET.Domain;
 using Dordarel.NET.Dossier.Proxy.Requests;
+using Dordarel.NET.Dossier.Proxy.Resources;
+using Dordarel.NET.Dossier.Proxy.Services;
 using Dordarel.NET.Reports;
 using System;
 using System.Collections;
@@ -340,7 +342,7 @@ namespace Dordarel.NET.Artikels
       this.Cursor = Cursors.Default;
     }
 
-    protected virtual void SetFilterFormRows(FilterForm filterForm, RowsSetEnum rowsSetEnum = RowsSetEnum.ParentRows)
+    protected virtual void SetFilterFormRows(FilterForm filterForm, RowsSetEnum rowsSetEnum = RowsSetEnum.Selected)
     {
       this.Cursor = Cursors.WaitCursor;
 

@@ -53,7 +53,7 @@ namespace Dordarel.NET.Artikels.Reports
             ArtikelReportParameters parameters = new ArtikelReportParameters();
 
             // SortMode carries the combo index (0 or 1), not the item text.
-            parameters.SortMode = sortComboBoxEdit.SelectedIndex;
+            parameters.SortMode = (byte)sortComboBoxEdit.SelectedIndex;
 
             // Only the range that matches the sort mode is sent. Text left in the disabled pair of
             // fields is ignored.
