@@ -1,5 +1,6 @@
 using System;
 using System.ComponentModel;
+using System.Threading.Tasks;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
@@ -14,7 +15,13 @@ namespace Dordarel.NET.BaseOrders
 {
     public partial class BaseOrderTypeEditNew
     {
-        private async void OrderDetailBindingSource_AddingNew(object sender, AddingNewEventArgs e)
+        private Task BeforeInitialize(BusinessServices.EditHelper.IEditHelper editHelper) => base.InitializeData(editHelper);
+
+        private void BtnVorigeFacturen_EditValueChanged(object sender, EventArgs e) => btnVorigeFacturen_ItemClick(sender, null);
+
+        private void BtnVorigeOrders_EditValueChanged(object sender, EventArgs e) => btnVorigeOrders_ItemClick(sender, null);
+
+        private async void OrderDetail_AddingNew(object sender, AddingNewEventArgs e)
         {
             await InitializeDetailHelper(null);
 
@@ -23,17 +30,17 @@ namespace Dordarel.NET.BaseOrders
             e.NewObject = detailEditHelper.EditObject;
         }
 
-        private async void BindingSource_CurrentChanged(object sender, EventArgs e)
+        private async void OrderDetailBindingSource_CurrentChanged(object sender, EventArgs e)
         {
             var currentRow = orderDetailBindingSource.Current as OrderDetailVM;
             await InitializeDetailHelper(currentRow);
         }
 
-        private async void KostenplaatsRxGridLookUpEdit_EditValueChanged(object sender, EventArgs e)
+        private async void kostenplaatsRxGridLookUpEdit_EditValueChanged(object sender, EventArgs e)
         {
             // Skipped during initialisation so that loading the form neither overwrites
             // KostenplaatsId nor reloads the articles.
-            if (IsInitializing)
+            if (IsInitializingData)
                 return;
 
             var kostenplaatsId = kostenplaatsRxGridLookUpEdit.EditValue.ParseInt();
@@ -43,13 +50,13 @@ namespace Dordarel.NET.BaseOrders
             await InitializeArtikels();
         }
 
-        private void FirmaRxGridLookUpEdit_EditValueChanged(object sender, EventArgs e)
+        private void OrderEditHelper_FirmaValidated(object sender, EventArgs e)
         {
             // Order lines can only be edited while a company is set on the order.
             detailRxGridControlEditNew.Enabled = editObject.Firma != null;
         }
 
-        private void ArtikelLookUp_Closed(object sender, ClosedEventArgs e)
+        private void ArtikelRxRepositoryItemGridLookUpEdit_Closed(object sender, ClosedEventArgs e)
         {
             if ((sender as RxGridLookUpEdit).GetSelectedDataRow() is ArtikelOverviewVM)
             {
@@ -64,13 +71,13 @@ namespace Dordarel.NET.BaseOrders
             await CalculateTotal();
         }
 
-        private async void RecalculateTotal(object sender, EventArgs e)
+        private async void DetailRxGridViewEditNew_RowCountChanged(object sender, EventArgs e)
         {
             await CalculateTotal();
         }
 
         #region MemoExEdit
-        private async void DetailRxGridViewEditNew_KeyDown(object sender, KeyEventArgs e)
+        private async void OmschrijvingRxRepositoryItemTextEdit_KeyDown(object sender, KeyEventArgs e)
         {
             var col = detailRxGridViewEditNew.FocusedColumn;
 
@@ -132,7 +139,7 @@ namespace Dordarel.NET.BaseOrders
         }
         #endregion
 
-        private async void DetailRxGridViewEditNew_KeyUp(object sender, KeyEventArgs e)
+        private async void EenheidsprijsRxRepositoryItemSpinEdit_KeyDown(object sender, KeyEventArgs e)
         {
             if (e.KeyCode == Keys.F2)
             {

@@ -239,21 +239,7 @@ public partial class BaseOrderTypeEditNew : BaseEditFormNew0
     
     public async override Task InitializeData(IEditHelper editHelper)
     {
-        // An edit helper that does not implement IOrderEditHelper gives null here, and the
-        // GetEditObject call on the next line then throws.
-        this.orderEditHelper = editHelper as IOrderEditHelper;
-
-        editObject = (OrderTypeVM)orderEditHelper.GetEditObject();
-
-        await SetDataSources();
-
-        // These handlers are wired after the data sources are bound, so none of them fires while
-        // the initial data is loading.
-        this.detailRxGridViewEditNew.KeyUp += KeyEventHandler;
-
-        this.detailRxGridControlEditNew.Enter += DetailRxGridControlEditNew_Enter;
-
-        this.tegenboekingGrootboekRekeningDetailBindingSource.AddingNew += TegenboekingGrootboekRekeningDetailBindingSource_AddingNew;
+        await Initialize(editHelper);
 
         this.btnVorigeFacturen.EditValueChanged += BtnVorigeFacturen_EditValueChanged;
 

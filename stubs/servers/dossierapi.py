@@ -1,10 +1,12 @@
 # Stand-in for the Dossier Web API: each controller's records per dossier (DossierToken header), kept on disk, served by the generic overview routes.
-import datetime, json, os, re, sys
+import base64, datetime, json, os, re, sys
 from urllib.parse import unquote_plus
 sys.path.insert(0, os.path.dirname(os.path.abspath(__file__)))
 from common import arguments, error, field, get, serve, Reply, Store
 import blobsas
 
+INVOICE_TABLES = ("factu", "selfbilling", "saldi")
+BUCKETS = ((0, "Nul"), (30, "Dertig"), (60, "Zestig"), (90, "Negentig"), (365, "MeerDanNegentig"), (None, "MeerDan365"))
 PAGING = ("pageinfo.currentpage", "pageinfo.pagesize", "sortinfo.sortcolumn", "sortinfo.isdescending", "maxrows")
 
 
@@ -18,6 +20,17 @@ def same(value, text):
         except ValueError:
             return False
     return value is not None and str(value).lower() == text.lower()
+
+
+def num(value):
+    try:
+        return float(value or 0)
+    except (TypeError, ValueError):
+        return 0.0
+
+
+def day(text):
+    return datetime.datetime.fromisoformat(re.sub(r"(\.\d+)?(Z|[+-]\d\d:\d\d)?$", "", str(text))) if text else None
 
 
 class Dossiers:
@@ -175,6 +188,262 @@ class Dossiers:
             return True
         raise error(404, f"Onbekende route {ctrl}/{rest}")
 
+    # ---- blobs, invoices and listings computed from the stored records
+    def dossier(self, store):
+        """The System Web API stand-in's dossier whose token names the store."""
+        system = Store(os.path.join(self.data(), "system")).load("system") or {}
+        found = next((d for d in system.get("Dossiers", []) if re.sub(r"[^A-Za-z0-9_-]", "_", d["Token"]) == os.path.basename(store.folder)), None)
+        if found is None:
+            raise error(404, "Dossier niet gevonden")
+        return found
+
+    def upload_blob(self, req, ctrl, id, ext):
+        """Stores the base64 body as master/<id><ext> in the controller's container and sets the record's blob name."""
+        if not isinstance(req.body, str):
+            raise error(400, "Geen bestand")
+        store = self.store(req)
+        container = "bankstatements" if ctrl == "diverseboeking" else "orders"
+        blob = f"master/{id}{ext}"
+        key = self.key(ctrl, store.load(ctrl, []))
+        with store.lock:
+            tables = {name: store.load(name, []) for name in {c for c, k in self.seed["keys"].items() if k == key} | {ctrl}}
+            found = [r for records in tables.values() for r in records if same(get(r, key), id)]
+            if not found:
+                raise error(404, f"{ctrl} {id} niet gevonden")
+            blobsas.upload(self.data(), container + self.dossier(store)["DossierNummer"][:8], blob, base64.b64decode(req.body))
+            for r in found:
+                r.update(BlobName=blob, HasBlob=True)
+            for name, records in tables.items():
+                if any(r in found for r in records):
+                    store.save(name, records)
+        return True
+
+    def one(self, store, table, key, value):
+        return next((r for r in store.load(table, []) if same(get(r, key), str(value))), None) if value is not None else None
+
+    def invoices(self, store):
+        """Each stored invoice (the fullest copy of each GrootboekRekeningId) with its table."""
+        found = {}
+        for name in sorted(os.listdir(store.folder)):
+            table = name[:-5]
+            if not name.endswith(".json") or "_" in table or not any(t in table for t in INVOICE_TABLES):
+                continue
+            for r in store.load(table, []):
+                if isinstance(r, dict) and get(r, "GrootboekRekeningId") and field(r, "FirmaId"):
+                    old = found.get(get(r, "GrootboekRekeningId"))
+                    if old is None or len(r) > len(old[1]):
+                        found[get(r, "GrootboekRekeningId")] = (table, r)
+        return found
+
+    def rol(self, store, table, f):
+        dagboek = self.one(store, "dagboek", "Dagboek1", get(f, "Dagboek1")) or {}
+        return get(dagboek, "DagboekRol") or get(f, "DagboekRol") or (2 if table.startswith("aankoop") or "leverancier" in table else 1)
+
+    def firma(self, store, f, rol):
+        return dict(get(f, "Firma") or {}, **(self.one(store, "klant" if rol == 1 else "leverancier", "FirmaId", get(f, "FirmaId")) or {}))
+
+    def payments(self, store, table, f, rol):
+        """Payments in the invoice's sign: its own list (as last updated), then the financial booking lines that settle it."""
+        gid = get(f, "GrootboekRekeningId")
+        own = store.load(f"{table}/betalingen/{gid}")
+        out = list(own if own is not None else get(f, "TegenboekingGrootboekRekeningDetail") or [])
+        seen = {get(b, "GrootboekRekeningDetailId") for b in out} - {None, 0}
+        for name in sorted(os.listdir(store.folder)):
+            records = store.load(name[:-5], []) if name.endswith(".json") and not name.startswith("_") else []
+            for r in records if isinstance(records, list) else []:
+                if not isinstance(r, dict) or get(r, "GrootboekRekeningId") == gid:
+                    continue
+                for d in get(r, "GrootboekRekeningDetail") or []:
+                    if get(d, "TegenboekingGrootboekRekeningId") == gid and get(d, "GrootboekRekeningDetailId") not in seen:
+                        seen.add(get(d, "GrootboekRekeningDetailId"))
+                        out.append({"GrootboekRekeningDetailId": get(d, "GrootboekRekeningDetailId") or 0, "GrootboekRekeningId": get(r, "GrootboekRekeningId"),
+                                    "Dagboek1": get(r, "Dagboek1"), "DagboekRol": get(r, "DagboekRol") or 0, "Datum": get(r, "Datum"),
+                                    "Nummer": get(r, "Nummer"), "Boekmaand1": self.boekmaand(r), "Info": get(d, "Info") or get(r, "Info"),
+                                    "BedragSigned": -num(get(d, "BedragSigned")) if rol == 2 else num(get(d, "BedragSigned")),
+                                    "TegenboekingGrootboekRekeningId": gid})
+        return out
+
+    def boekmaand(self, f):
+        return get(f, "Boekmaand1") or get(get(f, "Boekmaand") or {}, "Boekmaand1")
+
+    def open_items(self, store, rol=None):
+        """Each invoice (of the role) with its firm, payments and remaining balance."""
+        items = []
+        for gid, (table, f) in self.invoices(store).items():
+            r = self.rol(store, table, f)
+            if rol is not None and r != rol:
+                continue
+            firma = self.firma(store, f, r)
+            betalingen = self.payments(store, table, f, r)
+            saldo = round(num(get(f, "BedragSigned")) - sum(num(get(b, "BedragSigned")) for b in betalingen), 2)
+            soort = get(f, "DocumentType") or self.one(store, "documenttype", "DocumentTypeId", get(f, "DocumentTypeId")) or {}
+            items.append({"table": table, "f": f, "rol": r, "firma": firma, "betalingen": betalingen, "saldo": saldo, "open": abs(saldo) > 0.005,
+                          "code": get(f, "DocumentType_Code") or get(soort, "Code"), "naam": get(firma, "Naam") or get(f, "Firma_Naam"),
+                          "nummer": get(firma, "Nummer") or get(f, "Firma_Nummer")})
+        return sorted(items, key=lambda i: ((i["naam"] or "").lower(), i["nummer"] or 0, self.boekmaand(i["f"]) or "",
+                                            get(i["f"], "Dagboek1") or "", get(i["f"], "Nummer") or 0))
+
+    def report_row(self, i):
+        f = i["f"]
+        return {"GrootboekRekeningId": get(f, "GrootboekRekeningId"), "Dagboek": get(f, "Dagboek1"), "DocumentType_Code": i["code"],
+                "Nummer": get(f, "Nummer"), "Boekmaand": self.boekmaand(f), "Datum": get(f, "Datum"), "Vervaldag": get(f, "Vervaldag"),
+                "BedragSigned": num(get(f, "BedragSigned")), "FirmaId": get(f, "FirmaId"), "Firma_Naam": i["naam"], "Firma_Nummer": i["nummer"],
+                "Info": get(f, "Info"), "Referentie": get(f, "Referentie"), "Openstaand": i["open"], "Saldo": i["saldo"],
+                "Tegenboekingen": [{"GrootboekRekeningDetailId": get(b, "GrootboekRekeningDetailId") or 0, "Dagboek": get(b, "Dagboek1"),
+                                    "Nummer": get(b, "Nummer"), "Boekmaand": get(b, "Boekmaand1"), "Datum": get(b, "Datum"),
+                                    "BedragSigned": num(get(b, "BedragSigned")), "Info": get(b, "Info")} for b in i["betalingen"]]}
+
+    def open_report(self, req, rol):
+        return [self.report_row(i) for i in self.open_items(self.store(req), int(rol)) if i["open"]]
+
+    def invoice_report(self, req):
+        """Invoices of a journal with their payments, by booking month range or by year and number range."""
+        p, store = req.body or {}, self.store(req)
+        ids, jaar = get(p, "GrootboekRekeningIds") or [], get(p, "Boekjaar1")
+        if jaar is None and get(p, "BoekjaarId") is not None:
+            jaar = get(self.one(store, "boekjaar", "BoekjaarId", get(p, "BoekjaarId")) or {}, "Boekjaar1")
+        rows = []
+        for i in self.open_items(store):
+            f = i["f"]
+            if (get(p, "Dagboek1") and get(f, "Dagboek1") != get(p, "Dagboek1")) or (ids and get(f, "GrootboekRekeningId") not in ids) \
+                    or (get(p, "Openstaand") and not i["open"]):
+                continue
+            if not get(p, "Volledig"):
+                maand, nummer = (self.boekmaand(f) or get(f, "Datum") or "")[:10], get(f, "Nummer") or 0
+                if (get(p, "VanBoekmaand") and maand < get(p, "VanBoekmaand")[:10]) or (get(p, "TotBoekmaand") and maand > get(p, "TotBoekmaand")[:10]) \
+                        or (jaar and (get(f, "Boekjaar1") or int(maand[:4] or 0)) != jaar) \
+                        or (get(p, "VanNummer") and nummer < get(p, "VanNummer")) or (get(p, "TotNummer") and nummer > get(p, "TotNummer")):
+                    continue
+            rows.append(self.report_row(i))
+        return rows
+
+    def open_overview(self, req):
+        """Open invoices of one firm, else those whose signed amount lies within the bounds (no bounds: all)."""
+        p = req.body or {}
+        low, high = get(p, "MinBedragSigned"), get(p, "MaxBedragSigned")
+        out = []
+        for i in self.open_items(self.store(req)):
+            f = i["f"]
+            if not i["open"]:
+                continue
+            if get(p, "FirmaId") is not None:
+                if get(f, "FirmaId") != get(p, "FirmaId"):
+                    continue
+            elif not (low in (None, 0) and high in (None, 0)) and not (
+                    (low is None or num(get(f, "BedragSigned")) >= low) and (high is None or num(get(f, "BedragSigned")) <= high)):
+                continue
+            out.append({"GrootboekRekeningId": get(f, "GrootboekRekeningId"), "DagboekRol": i["rol"], "Checked": False, "CheckedSaldo": False,
+                        "DocumentType_Code": i["code"], "Nummer": get(f, "Nummer"), "Datum": get(f, "Datum"), "Vervaldag": get(f, "Vervaldag"),
+                        "FirmaId": get(f, "FirmaId"), "Firma_Naam": i["naam"], "Firma_Nummer": i["nummer"] or 0,
+                        "BedragSigned": num(get(f, "BedragSigned")), "Referentie": get(f, "Referentie"), "Saldo": i["saldo"],
+                        "InfoTegenboeking": get(f, "Info"), "Teller": len(i["betalingen"])})
+        return out
+
+    def vervaldagenbalans(self, req, soort):
+        """Per firm, the open balance by days past the due date (<0, <=30, <=60, <=90, <=365, >365)."""
+        today, rows = datetime.datetime.now(), {}
+        for i in self.open_items(self.store(req), 1 if soort.lower() == "klant" else 2):
+            if not i["open"]:
+                continue
+            firma, f = i["firma"], i["f"]
+            row = rows.setdefault(get(f, "FirmaId"), dict({"FirmaId": get(f, "FirmaId"), "Naam": i["naam"], "SortNaam": get(firma, "SortNaam") or i["naam"],
+                                                           "Nummer": i["nummer"] or 0, "BTWisoCode": get(firma, "BTWisoCode1"), "BTWnummer": get(firma, "BTWnummer")},
+                                                          **{b: None for _, b in BUCKETS}))
+            dagen = (today - (day(get(f, "Vervaldag")) or day(get(f, "Datum")))).days
+            bucket = next(b for limit, b in BUCKETS if limit is None or (dagen < 0 if limit == 0 else dagen <= limit))
+            row[bucket] = round((row[bucket] or 0) + i["saldo"], 2)
+        return sorted(rows.values(), key=lambda r: ((r["SortNaam"] or "").lower(), r["Nummer"]))
+
+    def btw_groups(self, store, f):
+        from reportserver import Reports  # imported here: the report server imports this module
+        return Reports(self.data(), self).vat(store, get(f, "FactuurArtikels") or [], get(f, "BedragKorting"))
+
+    def invoice_4report(self, req, ctrl, id):
+        """The stored invoice with its firm, contact, currency, journal, document type, booking month, payments and VAT groups."""
+        store = self.store(req)
+        table, f = self.invoices(store).get(int(id)) or (None, None)
+        if f is None:
+            raise error(404, f"Factuur {id} niet gevonden")
+        rol = self.rol(store, table, f)
+        vm, firma = dict(f), self.firma(store, f, rol)
+        vm.update(Firma=firma, DagboekRol=rol, TegenboekingGrootboekRekeningDetail=self.payments(store, table, f, rol),
+                  Contact=get(f, "Contact") or next((c for c in get(firma, "Contact") or [] if same(get(c, "ContactId"), str(get(f, "ContactId")))), None),
+                  Munt=get(f, "Munt") or self.one(store, "munt", "MuntId", get(f, "MuntId")),
+                  Dagboek=self.one(store, "dagboek", "Dagboek1", get(f, "Dagboek1")) or get(f, "Dagboek"),
+                  DocumentType=get(f, "DocumentType") or self.one(store, "documenttype", "DocumentTypeId", get(f, "DocumentTypeId")),
+                  Boekmaand=get(f, "Boekmaand") or self.one(store, "boekmaand", "Boekmaand1", self.boekmaand(f)),
+                  BTWgroups=get(f, "BTWgroups") or self.btw_groups(store, f)[0])
+        return vm
+
+    def amounts(self, store, f):
+        """Turnover excluding VAT and the VAT amount of a sales invoice: from its article lines, else from its revenue and VAT booking lines."""
+        if get(f, "FactuurArtikels"):
+            groups, _ = self.btw_groups(store, f)
+            sign = -1 if num(get(f, "BedragSigned")) < 0 else 1
+            return sign * sum(g["MaatstafVanHeffing"] for g in groups), sign * sum(g["BedragBTW"] for g in groups)
+        omzet = btw = 0.0
+        for d in get(f, "GrootboekRekeningDetail") or []:
+            nummer = str(get(get(d, "Rekening") or {}, "Nummer") or get(self.one(store, "rekening", "RekeningId", get(d, "RekeningId")) or {}, "Nummer") or "")
+            if nummer.startswith("7") and not nummer.startswith("709000"):
+                omzet += num(get(d, "BedragSigned"))
+            elif nummer.startswith("451"):
+                btw += num(get(d, "BedragSigned"))
+        return omzet, btw
+
+    def listing_sales(self, store, jaar):
+        """The year's sales invoices with their VAT-liable customer."""
+        for i in self.open_items(store, 1):
+            if (day(get(i["f"], "Datum")) or datetime.datetime.min).year == int(jaar) and get(i["firma"], "IsBTWplichtig"):
+                yield i
+
+    def btw_listing(self, req):
+        """One line per national VAT number with sales in the year; the listing is kept (replacing the year's previous one)."""
+        p, store = req.body or {}, self.store(req)
+        national = get(next((c for c in store.load("btwisocode", []) if get(c, "IsNational")), {}), "BTWisoCode1")
+        lines = {}
+        for i in self.listing_sales(store, get(p, "Jaar")):
+            iso, nummer = get(i["firma"], "BTWisoCode1"), (get(i["firma"], "BTWnummer") or "").strip()
+            if iso != national or not nummer:
+                continue
+            line = lines.setdefault(iso + nummer, {"Naam": i["naam"], "Nummer": i["nummer"] or 0, "VATNumber": iso + nummer, "TurnOver": 0.0, "VATAmount": 0.0})
+            omzet, btw = self.amounts(store, i["f"])
+            line["TurnOver"], line["VATAmount"] = round(line["TurnOver"] + omzet, 2), round(line["VATAmount"] + btw, 2)
+        details = [l for l in lines.values() if l["TurnOver"] >= num(get(p, "Omzet")) or (l["TurnOver"] < 0 and get(p, "Negatives"))]
+        with store.lock:
+            listings = [l for l in store.load("btwlisting", []) if get(l, "Period") != str(get(p, "Jaar"))]
+            listing_id = max((get(l, "BTWlistingID") or 0 for l in store.load("btwlisting", [])), default=0) + 1
+            listings.append({"BTWlistingID": listing_id, "Period": str(get(p, "Jaar")), "IsXMLgenerated": False, "IsSelected": True,
+                             "ReplacedClientListing": get(p, "ReplacedClientListing"), "Comment": get(p, "Comment"), "DossierId": self.dossier(store)["Id"],
+                             "BTWlistingDetail": [{"BTWlistingDetailID": n, "BTWlistingID": listing_id, "VATNumber": d["VATNumber"], "TurnOver": d["TurnOver"],
+                                                   "VATAmount": d["VATAmount"]} for n, d in enumerate(details, 1)]})
+            store.save("btwlisting", listings)
+        return details
+
+    def btw_missing(self, req, jaar):
+        """Customers with sales in the year whose VAT number (or its country code) is missing."""
+        out = {}
+        for i in self.listing_sales(self.store(req), jaar):
+            if not (get(i["firma"], "BTWisoCode1") or "").strip() or not (get(i["firma"], "BTWnummer") or "").strip():
+                out.setdefault(get(i["f"], "FirmaId"), {"Naam": i["naam"], "Nummer": i["nummer"] or 0, "VATNumber": None, "TurnOver": 0.0, "VATAmount": 0.0})
+        return list(out.values())
+
+    def btw_listing_details(self, req, id):
+        listing = self.one(self.store(req), "btwlisting", "BTWlistingID", id)
+        if listing is None:
+            raise error(404, f"BTW-listing {id} niet gevonden")
+        return get(listing, "BTWlistingDetail") or []
+
+    def btw_listing_generated(self, req):
+        store = self.store(req)
+        with store.lock:
+            listings = store.load("btwlisting", [])
+            listing = next((l for l in listings if same(get(l, "BTWlistingID"), str(get(req.body or {}, "BTWlistingId")))), None)
+            if listing is None:
+                raise error(404, "BTW-listing niet gevonden")
+            listing["IsXMLgenerated"] = True
+            store.save("btwlisting", listings)
+        return True
+
     # ---- services the program asks the Dossier API for
     def data(self):
         return os.path.dirname(self.folder)
@@ -200,6 +469,17 @@ class Dossiers:
             ("GET", r"/api/billit/webapiurl", self.billit_url),
             ("GET", r"/api/billit/apikey", lambda req: self.beheerder(req, "BillitApiKey")),
             ("GET", r"/api/billit/accountantpartyid", lambda req: self.beheerder(req, "BillitAccountantPartyID")),
+            ("POST", r"/api/(ordertype|verkoopordertype|aankoopordertype|diverseboeking)/uploadblobfrombase64string/(\d+)/(\.?[A-Za-z0-9]*)",
+             low(self.upload_blob)),
+            ("GET", r"/api/(facturatie)/4reportbis/(\d+)", self.invoice_4report),
+            ("GET", r"/api/openstaandefacturen/4report/(\d+)", self.open_report),
+            ("POST", r"/api/openstaandefacturen/4report", self.invoice_report),
+            ("POST", r"/api/openstaandefacturen", self.open_overview),
+            ("GET", r"/api/rapporten/(klant|leverancier)/vervaldagenbalans", self.vervaldagenbalans),
+            ("POST", r"/api/btwlisting/?", self.btw_listing),
+            ("GET", r"/api/btwlisting/ontbrekendebtwnummers/(\d+)", self.btw_missing),
+            ("GET", r"/api/btwlisting/details/(\d+)", self.btw_listing_details),
+            ("POST", r"/api/btwlisting/savexmlgeneratedbtwlistings", self.btw_listing_generated),
             ("GET", C, low(self.listing)),
             ("GET", C + r"/(.+)", low(self.special_get)),
             ("POST", C, low(lambda req, ctrl: self.save(req, ctrl, True))),

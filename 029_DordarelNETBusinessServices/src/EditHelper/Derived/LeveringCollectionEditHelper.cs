@@ -135,6 +135,15 @@ namespace Dordarel.NET.BusinessServices.EditHelper.Derived
             return actueleLevering;
         }
 
+        /// <summary>
+        /// Validates a line again after it was changed in the delivery grid.
+        /// </summary>
+        public Task ValidateDetailOfOrderDetail(OrderDetailVM detail)
+        {
+            detail.Validate();
+            return Task.CompletedTask;
+        }
+
         public void CalculateTotal(LeveringVM levering)
         {
             var editObject = (LeveringCollectionVM)EditObject;
