@@ -81,13 +81,18 @@ namespace Dordarel.Tests
                 Modules = Enum.GetValues(typeof(Dordarel.NET.License.DordarelModule)).Cast<Dordarel.NET.License.DordarelModule>().Select(m => Dordarel.NET.License.Module.GetIdByEnum(m)).ToList()
             };
 
-            var ribbonPages = await Ui.OnUiThread(() =>
+            // The plugin loader searches the current folder, as the program's start command runs it from bin/.
+            Environment.CurrentDirectory = Path.GetDirectoryName(typeof(MainForm).Assembly.Location);
+            var pages = await Ui.OnUiThread(() =>
             {
                 using var mainForm = new MainForm();
-                return Ui.Field<DevExpress.XtraBars.Ribbon.RibbonControl>(mainForm, "mainRibbonControl").Pages.Cast<DevExpress.XtraBars.Ribbon.RibbonPage>().Select(p => p.Name).ToList();
+                return Ui.Field<DevExpress.XtraBars.Ribbon.RibbonControl>(mainForm, "mainRibbonControl").Pages.Cast<DevExpress.XtraBars.Ribbon.RibbonPage>()
+                    .ToDictionary(p => p.Name, p => p.Groups.Cast<DevExpress.XtraBars.Ribbon.RibbonPageGroup>().Select(g => g.Text).ToList());
             });
 
-            Assert.Contains("startRibbonPage", ribbonPages);
+            Assert.Contains("startRibbonPage", pages.Keys);
+            // The Utility plugin, whose modules the licence holds, merged its ribbon into the main one.
+            Assert.Contains(pages.Values, groups => groups.Contains("Basisgegevens"));
         });
     }
 }
