@@ -84,7 +84,7 @@ namespace Dordarel.NET.VerkoopOrders.Plugin
 			{
 				ActiefDossier_Id = SettingsController.Instance.Properties.Dossier.Id;
 
-				briefhoofdingen = await ViewModelStore.GetBriefhoofdingen_WhereDefaultDagboek();
+				briefhoofdingen = await ViewModelStore.GetBriefhoofdingen_WhereDefaultDagboek(DagboekRollen.VerkoopDagboek);
 
 				var response = await DocumentTitelRequests.Instance.Get(new BaseOverviewParameters());
 

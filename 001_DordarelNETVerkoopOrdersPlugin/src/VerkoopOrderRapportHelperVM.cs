@@ -20,7 +20,7 @@ namespace Dordarel.NET.VerkoopOrders.Plugin
 		/// <param name="orderTypeId">The OrderTypeID used in initializing the data.</param>
 		protected override async Task InitializeData(int orderTypeId)
 		{
-			OrderTypeVM orderTypeVM = await ViewModelStore.GetVerkoopOrderByOrderTypeId4ReportGeneric(orderTypeId);
+			OrderTypeVM orderTypeVM = await ViewModelStore.GetVerkoopOrder4Report(orderTypeId);
 
 			// Runs only after the order type view model has been fetched, since the remaining
 			// report data is filled from it.

@@ -167,7 +167,7 @@ namespace Dordarel.NET.VerkoopOrders.Plugin
         }
 
 
-        protected override async Task<(bool groupDeleted, string message)> VerwijderenItem(object row)
+        protected override async Task<(bool, string)> VerwijderenItem(object row)
         {
             var vm = (OrderTypeOverviewVM)row;
             return await VerkoopOrderRequests.Instance.Delete(vm.OrderTypeId);

@@ -23,6 +23,12 @@ public partial class ViewModelStore
         return null;
     }
 
+    public static async Task<OrderTypeVM?> GetAankoopOrder4Report(int orderTypeId) =>
+        await AankoopOrderRequests.Instance.GetByPK(orderTypeId);
+
+    public static async Task<OrderTypeVM?> GetVerkoopOrder4Report(int orderTypeId) =>
+        await VerkoopOrderRequests.Instance.GetByPK(orderTypeId);
+
     public static async Task<List<OrderTypeOverviewVM>?> GetAankoopOrdertypes(OrderRollen orderRollen,
         bool isAfgesloten)
     {

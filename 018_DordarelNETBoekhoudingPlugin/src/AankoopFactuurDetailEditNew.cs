@@ -1,7 +1,6 @@
 using DevExpress.XtraBars;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Views.Base;
-using Dordarel.NET.Artikels.Plugin;
 using Dordarel.NET.BasicForms;
 using Dordarel.NET.BasicForms.Controls;
 using Dordarel.NET.BusinessServices.EditHelper.Derived;

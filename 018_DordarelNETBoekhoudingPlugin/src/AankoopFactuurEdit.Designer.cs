@@ -17,6 +17,15 @@ namespace Dordarel.NET.Boekhouding.Plugin
 {
     public partial class AankoopFactuurEdit : BaseEditFormNew0
     {
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
         #region Windows Form Designer generated code
 
         /// <summary>
@@ -2290,5 +2299,176 @@ namespace Dordarel.NET.Boekhouding.Plugin
             PerformLayout();
         }
         #endregion
+        private System.ComponentModel.IContainer components = null;
+        private DataLayoutControl dataLayoutControl1;
+        private RxLookUpEdit documentTypeRxLookUpEdit;
+        private BindingSource factuurBindingSource;
+        private RxTextEdit dagboekRxTextEdit;
+        private RxGridControlEditNew grootboekRekeningAantallenRxGridControlEdit;
+        private BindingSource grootboekRekeningAantallenBindingSource;
+        private RxGridViewEditNew grootboekRekeningAantallenRxGridViewEdit;
+        private GridColumn colArtikelEenheidId;
+        private RxRepositoryItemGridLookUpEdit artikelEenheidRxRepositoryItemGridLookUpEdit;
+        private BindingSource artikelEenheidBindingSource;
+        private RxGridViewBase artikelEenheidRxRepositoryItemGridLookUpEditView;
+        private GridColumn colEenheid;
+        private GridColumn colAantalId;
+        private RxRepositoryItemGridLookUpEdit aantalRxRepositoryItemGridLookUpEdit;
+        private BindingSource aantalBindingSource;
+        private RxGridViewBase aantalRxRepositoryItemGridLookUpEditView;
+        private GridColumn colCode2;
+        private GridColumn colOmschrijving1;
+        private GridColumn colAantal1;
+        private RxRepositoryItemSpinEdit aantalRxRepositoryItemSpinEdit;
+        private GridColumn colEenheidsprijs;
+        private RxRepositoryItemSpinEdit eenheidsprijsRxRepositoryItemSpinEdit;
+        private GridColumn colTotaal;
+        private RxRepositoryItemSpinEdit totaalRxRepositoryItemSpinEdit;
+        private RxTextEdit verschilRxTextEdit;
+        private RibbonControl ribbonControl1;
+        private BarButtonItem btnVorigeFacturen;
+        private BarButtonItem btnCreateTegenboekingen;
+        private BarButtonItem btnCreateTegenboekingenBTW;
+        private BarButtonItem uploadBlobBarButtonItem;
+        private BarButtonItem downloadBlobBarButtonItem;
+        private BarButtonItem deleteBlobBarButtonItem;
+        private RibbonPageCategory ribbonPageCategoryDocument;
+        private RibbonPage ribbonPageTools;
+        private RibbonPageGroup vorigeRibbonPageGroup;
+        private RibbonPageGroup tegenboekingenRibbonPageGroup;
+        private RibbonPageGroup opslagRibbonPageGroup;
+        private RxGridControlEditNew berichtRxGridControl;
+        private BindingSource berichtBindingSource;
+        private RxGridViewEditNew berichtRxGridView;
+        private GridColumn colGelezen;
+        private GridColumn colOmschrijvingBericht;
+        private RxImageComboBoxEdit referentieTypeRxImageComboBoxEdit;
+        private RxTextEdit referentieRxTextEdit;
+        private RxTextEdit kostenplaatsRxTextEdit;
+        private BindingSource kostenplaatsBindingSource;
+        private RxSpinEdit financieleKortingPercentRxSpinEdit;
+        private RxTextEdit woonplaatsRxTextEdit;
+        private BindingSource adresBindingSource;
+        private RxTextEdit bTWcodeAankoopRxTextEdit;
+        private RxGridControlEditNew detailRxGridControlEditNew;
+        private BindingSource grootboekRekeningDetailBindingSource;
+        private RxGridViewEditNew detailRxGridViewEditNew;
+        private GridColumn colRekeningId;
+        private RxRepositoryItemGridLookUpEdit rekeningRxRepositoryItemGridLookUpEdit;
+        private BindingSource rekeningOverviewBindingSource;
+        private RxGridViewBase rekeningRxGridViewBase;
+        private GridColumn colNummer1;
+        private GridColumn colOmschrijving3;
+        private GridColumn colBTWAftrekbaarPercent;
+        private GridColumn colRoosterFactuur;
+        private GridColumn colRoosterCreditnota;
+        private GridColumn colBTWcode2;
+        private GridColumn colBTWcodeVoetenId;
+        private RxRepositoryItemGridLookUpEdit bTWcodeVoetenRxRepositoryItemGridLookUpEdit;
+        private BindingSource bTWcodeVoetenOverviewBindingSource;
+        private RxGridViewBase bTWcodeVoetenRxGridViewBase;
+        private GridColumn colBTWcode3;
+        private GridColumn colBTWvoet;
+        private GridColumn colOmschrijving5;
+        private GridColumn colRoosterFactuur1;
+        private GridColumn colRoosterCreditnota1;
+        private GridColumn colRekeningAftrekbareBTW;
+        private GridColumn colRekeningVerschuldigdeBTW;
+        private GridColumn colGeldigheidsdatum;
+        private GridColumn colBedrag;
+        private RxRepositoryItemSpinEdit bedragSignedRepositoryItemRxSpinEdit;
+        private GridColumn colInfo1;
+        private RxRepositoryItemTextEdit infoRxRepositoryItemTextEdit;
+        private GridColumn colKostenplaatsId;
+        private RxRepositoryItemGridLookUpEdit kostenplaatsRxRepositoryItemGridLookUpEdit;
+        private BindingSource kostenplaatsOverviewBindingSource;
+        private RxGridViewBase kostenplaatsRxGridViewBase;
+        private GridColumn colCode1;
+        private GridColumn colOmschrijving4;
+        private GridColumn colReduction_Warrant;
+        private RxDateEdit datumRxDateEdit;
+        private RxGridLookUpEdit bTWcodeRxGridLookUpEdit;
+        private BindingSource firmaBindingSource;
+        private BindingSource bTWcodeOverviewBindingSource;
+        private DevExpress.XtraGrid.Views.Grid.GridView bTWcodeGridView;
+        private GridColumn colBTWcode1;
+        private GridColumn colIsNational;
+        private RxTextEdit bTWnummerRxTextEdit;
+        private RxTextEdit adres2RxTextEdit;
+        private RxTextEdit adres1RxTextEdit;
+        private RxImageComboBoxEdit financieleKortingTypeRxImageComboBoxEdit;
+        private RxSpinEdit bedragSignedRxSpinEdit;
+        private RxTextEdit infoRxTextEdit;
+        private DevExpress.XtraGrid.GridControl firmaRekeningenGridControl;
+        private BindingSource firmaRekeningenBindingSource;
+        private DevExpress.XtraGrid.Views.Grid.GridView firmaRekeningenGridView;
+        private GridColumn colRekeningNummer;
+        private GridColumn colRekeningOmschrijving;
+        private GridColumn colVerdeelsleutel;
+        private GridColumn colVast;
+        private GridColumn colBTWcode;
+        private RxDateEdit vervaldagRxDateEdit;
+        private RxDateEdit vervaldagFinancieleKortingRxDateEdit;
+        private RxGridLookUpEdit firmaRxGridLookUpEdit;
+        private BindingSource firmaOverviewBindingSource;
+        private RxGridViewBase firmaRxGridViewBase;
+        private GridColumn colNaam;
+        private GridColumn colSortNaam;
+        private GridColumn colNummer;
+        private GridColumn colBTWisoCode1;
+        private GridColumn colBTWnummer1;
+        private GridColumn colInfo;
+        private RxSpinEdit nummerRxSpinEdit;
+        private RxGridLookUpEdit boekmaandRxGridLookUpEdit;
+        private BindingSource boekmaandOverviewBindingSource;
+        private RxGridViewBase boekmaandRxGridViewBase;
+        private GridColumn colBoekmaandString;
+        private GridColumn colSortBoekmaand;
+        private GridColumn colAfgesloten;
+        private GridColumn colBoekjaar;
+        private RxGridLookUpEdit documentTypeRxGridLookUpEdit;
+        private BindingSource documentTypeBindingSource;
+        private DevExpress.XtraGrid.Views.Grid.GridView documentTypeGridView;
+        private GridColumn colCode;
+        private GridColumn colDefaultOmschrijving;
+        private DevExpress.XtraEditors.CheckEdit hasArtikelsCheckEdit;
+        private DevExpress.XtraLayout.LayoutControlItem itemForDocumentType;
+        private DevExpress.XtraLayout.LayoutControlItem itemForDagboek;
+        private DevExpress.XtraLayout.LayoutControlGroup layoutControlGroup1;
+        private DevExpress.XtraLayout.TabbedControlGroup tabbedControlGroup1;
+        private DevExpress.XtraLayout.LayoutControlGroup autoGeneratedGroup0;
+        private DevExpress.XtraLayout.LayoutControlGroup layoutControlGroup3;
+        private DevExpress.XtraLayout.LayoutControlItem layoutControlItem1;
+        private DevExpress.XtraLayout.LayoutControlItem layoutControlItem7;
+        private DevExpress.XtraLayout.LayoutControlItem layoutControlItem10;
+        private DevExpress.XtraLayout.LayoutControlItem layoutControlItem19;
+        private DevExpress.XtraLayout.LayoutControlItem kostenplaatsLayoutControlItem;
+        private DevExpress.XtraLayout.LayoutControlItem ItemForVervaldag;
+        private DevExpress.XtraLayout.LayoutControlItem layoutControlItem8;
+        private DevExpress.XtraLayout.LayoutControlItem tegenboekingenLayoutControlItem;
+        private DevExpress.XtraLayout.LayoutControlItem itemForBedragSigned;
+        private DevExpress.XtraLayout.LayoutControlItem layoutControlItem16;
+        private DevExpress.XtraLayout.LayoutControlItem layoutControlItem17;
+        private DevExpress.XtraLayout.LayoutControlItem layoutControlItem9;
+        private DevExpress.XtraLayout.LayoutControlItem itemForNummer;
+        private DevExpress.XtraLayout.LayoutControlItem layoutControlItem4;
+        private DevExpress.XtraLayout.LayoutControlItem itemForInfo;
+        private DevExpress.XtraLayout.LayoutControlItem layoutControlItem3;
+        private DevExpress.XtraLayout.EmptySpaceItem emptySpaceItem1;
+        private DevExpress.XtraLayout.LayoutControlItem layoutControlItem11;
+        private DevExpress.XtraLayout.LayoutControlItem layoutControlItem22;
+        private DevExpress.XtraLayout.LayoutControlItem layoutControlItem21;
+        private DevExpress.XtraLayout.LayoutControlItem layoutControlItem14;
+        private DevExpress.XtraLayout.LayoutControlItem layoutControlItem15;
+        private DevExpress.XtraLayout.LayoutControlItem itemForKortingPercent;
+        private DevExpress.XtraLayout.LayoutControlItem ItemForVervaldagKorting;
+        private DevExpress.XtraLayout.LayoutControlItem layoutControlItem13;
+        private DevExpress.XtraLayout.LayoutControlGroup aantalLayoutControlGroup;
+        private DevExpress.XtraLayout.LayoutControlItem layoutControlItem12;
+        private DevExpress.XtraLayout.EmptySpaceItem emptySpaceItem4;
+        private DevExpress.XtraLayout.LayoutControlGroup berichtLayoutControlGroup;
+        private DevExpress.XtraLayout.LayoutControlItem layoutControlItem20;
+        private DevExpress.XtraBars.PopupMenu popupMenuInvestering;
+        private DevExpress.XtraBars.BarButtonItem barButtonItemInvestering;
     }
 }

@@ -156,7 +156,7 @@ namespace Dordarel.NET.Boekhouding.Plugin
             boekjaarBarEditItem.EditValue = null;
         }
 
-        protected override async Task InitializeData()
+        protected override async Task InitializeDataCore()
         {
             if (!isInitializing)
             {

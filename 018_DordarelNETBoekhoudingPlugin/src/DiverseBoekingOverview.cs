@@ -16,7 +16,6 @@ using System.Data;
 using Dordarel.NET.Settings;
 using System.ComponentModel.Design.Serialization;
 using Dordarel.NET.Dossier.Proxy.Requests;
-using Dordarel.NET.Dossier.Proxy.Responses;
 using Dordarel.NET.Dossier.Parameters;
 using Dordarel.NET.BusinessServices.EditHelper;
 using Dordarel.NET.ApplicationConfiguration;
@@ -265,7 +264,7 @@ namespace Dordarel.NET.Boekhouding.Plugin
 			return helper;
 		}
 
-		protected override async Task<(bool succeeded, string requestError)> VerwijderenItem(object row)
+		protected override async Task<(bool, string)> VerwijderenItem(object row)
 		{
 			var overviewItem = (DiverseBoekingOverviewVM)row;
 

@@ -1,6 +1,5 @@
 using DevExpress.XtraBars;
 using Dordarel.NET.BasicForms;
-using Dordarel.NET.Common.Tools;
 using Dordarel.NET.Dossier.Parameters.DataContracts;
 using System;
 using System.Threading.Tasks;

@@ -5,6 +5,7 @@ using System.Linq;
 using System.Threading.Tasks;
 using System.Windows.Forms;
 
+using Dordarel.NET.Dossier.ReportViewModels;
 using Dordarel.NET.BasicForms;
 using Dordarel.NET.Common;
 using Dordarel.NET.Dossier.Parameters;

@@ -3,17 +3,11 @@ namespace Dordarel.NET.Boekhouding.Plugin
     using System;
     using System.Collections;
     using System.Linq;
-    using System.Linq.Expressions;
 
     using Dordarel.NET.BasicForms;
-    using Dordarel.NET.BasicForms.WinForms;
-    using Dordarel.NET.BasicForms.WinForms.Docking;
-    using Dordarel.NET.CloudDataLayer.Dossier;
     using Dordarel.NET.Common;
-    using Dordarel.NET.CommunicationClient;
-    using Dordarel.NET.CommunicationClient.Dossier;
-    using Dordarel.NET.DataLayer;
-    using Dordarel.NET.DataLayer.Dossier;
+    using Dordarel.NET.Dossier.Parameters;
+    using Dordarel.NET.Dossier.Proxy.Requests;
     using Dordarel.NET.Plugin;
 
     /// <summary>
@@ -29,39 +23,9 @@ namespace Dordarel.NET.Boekhouding.Plugin
             InitializeComponent();
         }
 
-        protected override IEnumerable GetData(Expression<Func<FinancieleBoeking, bool>> wherePredicate)
+        protected override async System.Threading.Tasks.Task<IEnumerable> GetData(BoekingReportParameters parameters)
         {
-            // The centralisation query works on Boeking, so the predicate written against
-            // FinancieleBoeking is rewritten for that type before it reaches the repository.
-            Expression<Func<Boeking, bool>> boekingPredicate = ExpressionTransformer<FinancieleBoeking, Boeking>.Transform(
-                wherePredicate);
-
-            return ((CommonRepository)Repository).GetCentralisatieAfdruk<FinancieleBoeking>(boekingPredicate);
-        }
-
-        protected override IEnumerable SetQueryResultRows()
-        {
-            var fbaData = Rows.Cast<FinancieleBoekingAfschrift>();
-
-            // With no selected statements there is nothing to filter on, so no data is returned at
-            // all rather than every posting.
-            if (fbaData.Count() > 0)
-            {
-                // Ids are materialised into a list so the predicate captures a fixed set the query
-                // provider can translate into an IN clause; an id shared by two statements appears
-                // twice, which only repeats a value in that set.
-                var grBekData = fbaData.SelectMany(el => el.GrootboekRekening).Select(
-                    el2 => el2.GrootboekRekeningId).ToList();
-
-                Expression<Func<FinancieleBoeking, bool>> predicate
-                    = (el) => grBekData.Contains((int)el.GrootboekRekeningId);
-
-                return GetData(predicate);
-            }
-            else
-            {
-                return null;
-            }
+            return await RapportenRequests.GetFinancieelCentralisatieAfdruk(parameters);
         }
 
         protected override void Dispose(bool disposing)

@@ -3,16 +3,10 @@ namespace Dordarel.NET.Boekhouding.Plugin
     using System;
     using System.Collections;
     using System.Linq;
-    using System.Linq.Expressions;
 
     using Dordarel.NET.BasicForms;
-    using Dordarel.NET.BasicForms.WinForms;
-    using Dordarel.NET.BasicForms.WinForms.Docking;
-    using Dordarel.NET.CloudDataLayer.Dossier;
-    using Dordarel.NET.CommunicationClient;
-    using Dordarel.NET.CommunicationClient.Dossier;
-    using Dordarel.NET.DataLayer;
-    using Dordarel.NET.DataLayer.Dossier;
+    using Dordarel.NET.Dossier.Parameters;
+    using Dordarel.NET.Dossier.Proxy.Requests;
     using Dordarel.NET.Plugin;
 
     /// <summary>
@@ -28,34 +22,9 @@ namespace Dordarel.NET.Boekhouding.Plugin
             InitializeComponent();
         }
 
-        protected override IEnumerable GetData(Expression<Func<FinancieleBoeking, bool>> wherePredicate)
+        protected override async System.Threading.Tasks.Task<IEnumerable> GetData(BoekingReportParameters parameters)
         {
-            // Unlike the centralised screen, the detailed print query takes the FinancieleBoeking
-            // predicate unchanged.
-            return ((CommonRepository)Repository).GetFinancieleBoekingAfdruk(wherePredicate);
-        }
-
-        protected override IEnumerable SetQueryResultRows()
-        {
-            var fbaData = Rows.Cast<FinancieleBoekingAfschrift>();
-
-            // An empty selection returns null, so the print gets no rows instead of all postings.
-            if (fbaData.Count() > 0)
-            {
-                // The list fixes the account ids at this moment; later changes to the selection do
-                // not affect an already built predicate.
-                var grBekData = fbaData.SelectMany(el => el.GrootboekRekening).Select(
-                    el2 => el2.GrootboekRekeningId).ToList();
-
-                Expression<Func<FinancieleBoeking, bool>> predicate
-                = (el) => grBekData.Contains((int)el.GrootboekRekeningId);
-
-                return GetData(predicate);
-            }
-            else
-            {
-                return null;
-            }
+            return await RapportenRequests.GetFinancieelDetailAfdruk(parameters);
         }
 
         protected override void Dispose(bool disposing)

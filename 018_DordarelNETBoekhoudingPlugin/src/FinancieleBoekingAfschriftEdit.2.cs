@@ -8,7 +8,6 @@ using Dordarel.NET.BasicForms.Controls;
 using Dordarel.NET.BlobStorage;
 using Dordarel.NET.Business.Edit;
 using Dordarel.NET.Common;
-using Dordarel.NET.Common.DataTransferObjects;
 using Dordarel.NET.DataLayer.Dossier;
 using Dordarel.NET.Dossier.Proxy;
 using Dordarel.NET.Logging;
@@ -431,7 +430,7 @@ namespace Dordarel.NET.Boekhouding.Plugin
             barManager.SetPopupContextMenu((Control)sender, popupMenuNieuwBewerken);
         }
 
-        protected override void Opslaan_Invalidated()
+        protected void Opslaan_Invalidated()
         {
             XtraMessageBox.Show("Afschrift bevat fouten (mogelijk heeft een bepaalde regel noch een tegenboeking noch een rekeningnummer toegekend)"
                                 , "Opslaan", MessageBoxButtons.OK, MessageBoxIcon.Error);

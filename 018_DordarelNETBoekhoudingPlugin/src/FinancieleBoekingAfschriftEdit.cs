@@ -16,7 +16,6 @@ using DevExpress.XtraLayout;
 using DevExpress.XtraLayout.Utils;
 using DevExpress.XtraDataLayout;
 using DevExpress.XtraBars.Ribbon;
-using Dordarel.NET.ApplicationConfiguration.VM;
 using Dordarel.NET.BasicForms;
 using Dordarel.NET.BasicForms.Controls;
 using Dordarel.NET.Business.Edit;
@@ -28,10 +27,8 @@ using Dordarel.NET.Plugin;
 using Dordarel.NET.Reports;
 using Dordarel.NET.Security;
 using Dordarel.NET.Settings;
-using Dordarel.NET.System.Proxy;
 using DevExpress.XtraBars;
 using Dordarel.NET.ReportDesigner;
-using Dordarel.NET.Dossier.ReportVM;
 using Dordarel.NET.Dossier.WebApi.ViewModels;
 
 namespace Dordarel.NET.Boekhouding.Plugin

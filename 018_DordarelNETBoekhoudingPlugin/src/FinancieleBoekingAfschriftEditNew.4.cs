@@ -10,20 +10,13 @@ using Dordarel.NET.BasicForms;
 using Dordarel.NET.BlobStorage;
 using Dordarel.NET.Dossier.Parameters;
 using Dordarel.NET.Dossier.Proxy;
-using Dordarel.NET.Dossier.Reports.Boekhouding;
 using Dordarel.NET.Dossier.Reports.Design;
-using Dordarel.NET.Dossier.Reports.Design.Boekhouding;
-using Dordarel.NET.Dossier.WebApi.VM;
 using Dordarel.NET.FrontEnd.Reports;
 using Dordarel.NET.Intervat;
 using Dordarel.NET.Logging;
 using Dordarel.NET.Plugin;
-using Dordarel.NET.Reports.InternalDataModel;
 using Dordarel.NET.ReportServer.Proxy;
 using Dordarel.NET.Settings;
-using Dordarel.NET.ShowForm;
-using Dordarel.NET.System.DataContracts;
-using Dordarel.NET.System.Proxy;
 using System.Windows.Forms;
 
 namespace Dordarel.NET.Boekhouding.Plugin

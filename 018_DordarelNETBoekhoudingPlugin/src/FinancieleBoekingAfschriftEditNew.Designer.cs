@@ -4,7 +4,6 @@ namespace Dordarel.NET.Boekhouding.Plugin
 {
     using DevExpress.XtraGrid.Repository;
     using Dordarel.NET.BasicForms;
-    using Dordarel.NET.BasicForms.ExtraControls;
     using System.Windows.Forms;
     using System.Linq;
     using DevExpress.Data;
@@ -12,15 +11,11 @@ namespace Dordarel.NET.Boekhouding.Plugin
     using DevExpress.XtraEditors.DXErrorProvider;
     using DevExpress.XtraEditors.Repository;
     using DevExpress.XtraPrinting.BarCode.Native;
-    using Dordarel.NET.BasicForms.Controls.General;
-    using Dordarel.NET.Common.Toegang;
     using Dordarel.NET.Dossier.WebApi.ViewModels;
     using System;
     using System.Collections.Generic;
     using DevExpress.XtraLayout.Utils;
     using Dordarel.NET.BusinessServices;
-    using Dordarel.NET.BasicForms.Forms.PrintReport;
-    using Dordarel.NET.Boekhouding.Plugin.Controls;
     using DevExpress.Utils;
 
     public partial class FinancieleBoekingAfschriftEditNew : BaseEditFormNew0

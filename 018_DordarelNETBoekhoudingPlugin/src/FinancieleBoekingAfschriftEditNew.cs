@@ -1,3 +1,4 @@
+using Dordarel.NET.BusinessServices.EditHelper;
 using System;
 using System.ComponentModel;
 using System.Linq;

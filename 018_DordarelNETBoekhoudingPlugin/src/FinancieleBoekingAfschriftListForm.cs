@@ -2,7 +2,6 @@ using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraReports.UI;
 using Dordarel.NET.ApplicationConfiguration;
 using Dordarel.NET.BasicForms;
-using Dordarel.NET.System.Proxy;
 using System.Collections.Generic;
 using System.Threading.Tasks;
 using System.Windows.Forms;

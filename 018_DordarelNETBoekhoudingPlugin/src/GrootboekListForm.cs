@@ -13,16 +13,13 @@ using System;
 using System.Diagnostics;
 using System.Threading.Tasks;
 using DevExpress.XtraReports.UI;
-using Dordarel.NET.BusinessServices.Controllers;
-using Dordarel.NET.BusinessServices.Repositories;
-using Dordarel.NET.Proxy.DataContracts;
 using System.Windows.Forms;
 using Dordarel.NET.Plugin;
 using Dordarel.NET.ReportDesigner;
 
 namespace Dordarel.NET.Boekhouding.Plugin
 {
-    public class GrootboekListForm : BaseListFormNew
+    public partial class GrootboekListForm : BaseListFormNew
     {
         protected BlobStorage.BlobStorage blobStorage;
 

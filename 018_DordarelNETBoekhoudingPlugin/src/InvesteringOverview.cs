@@ -20,8 +20,6 @@ using Dordarel.NET.Plugin;
 using Dordarel.NET.ReportControllers;
 using Dordarel.NET.ReportDesigner;
 using Dordarel.NET.Reports;
-using Dordarel.NET.System.Proxy.Requests;
-using Dordarel.NET.System.DataContracts;
 namespace Dordarel.NET.Boekhouding.Plugin
 {
     /// <summary>

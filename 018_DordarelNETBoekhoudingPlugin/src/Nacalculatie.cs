@@ -1,4 +1,3 @@
-using Dordarel.NET.Settings.Devex;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
@@ -7,11 +6,10 @@ using System.Windows.Forms;
 using DevExpress.XtraReports.UI;
 using System.Text.RegularExpressions;
 using Dordarel.NET.Reports;
-using Dordarel.NET.Reports.ObjectDataSources;
-using Dordarel.NET.Reports.SQLDataSources;
 using System.Data.Common;
 using Dordarel.NET.Dossier.Parameters.DataContracts;
 using DevExpress.Utils;
+using DevExpress.XtraPrinting;
 namespace Dordarel.NET.Boekhouding.Plugin
 {
     public class Nacalculatie : RxReportBase

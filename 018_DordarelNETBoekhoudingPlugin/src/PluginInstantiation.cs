@@ -11,7 +11,7 @@ namespace Dordarel.NET.Boekhouding.Plugin
 	{
 		public void InitPlugin()
 		{
-			BoekhoudingPluginController.Instance.InitPlugin();
+			FacturatiePlusPluginController.Instance.InitPlugin();
 		}
 
 		public IList<Guid> ModuleId
@@ -34,12 +34,12 @@ namespace Dordarel.NET.Boekhouding.Plugin
 
 		public void InitReports()
 		{
-			BoekhoudingPluginController.Instance.InitReports();
+			FacturatiePlusPluginController.Instance.InitReports();
 		}
 
 		public void InitMenus()
 		{
-			BoekhoudingPluginController.Instance.InitMenus();
+			FacturatiePlusPluginController.Instance.InitMenus();
 		}
 	}
 }

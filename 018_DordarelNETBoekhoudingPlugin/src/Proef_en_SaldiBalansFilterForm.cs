@@ -1,26 +1,17 @@
-using BasicForms;
 using DevExpress.XtraLayout;
-using HelperFunctions;
-using Proxy.ApplicationServices.Interfaces;
-using Dordarel.NET.BasicForms.Helpers;
-using Dordarel.NET.Common.Listeners;
-using Dordarel.NET.Common.ViewModels;
 using Dordarel.NET.Dossier.Parameters;
 using Dordarel.NET.Dossier.Parameters.DataContracts;
 using Dordarel.NET.Dossier.Proxy.Requests;
 using Dordarel.NET.Dossier.WebApi.ViewModels;
 using Dordarel.NET.Dossier.WebApi.ViewModels.Extensions;
 using Dordarel.NET.ReportControllers;
-using Dordarel.NET.ReportControllers.Apoth;
 using Dordarel.NET.Reports;
-using Dordarel.NET.Reports.Model;
 using Dordarel.NET.Settings;
 using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Threading.Tasks;
 using System.Windows.Forms;
-using Utilities.Extensions;
 
 namespace Dordarel.NET.Boekhouding.Plugin
 {

@@ -1,4 +1,3 @@
-using BasicForms;
 using DevExpress.XtraEditors;
 
 namespace Dordarel.NET.Boekhouding.Plugin

@@ -4,7 +4,6 @@ using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
 using Dordarel.NET.BasicForms;
-using Dordarel.NET.Plugin.BaseClasses.UserControls;
 using System;
 using System.Drawing;
 using System.Threading.Tasks;

@@ -1,16 +1,6 @@
 using Dordarel.NET.DataLayer.Dossier;
-using Dordarel.NET.DataLayer.Intervat;
-using Dordarel.NET.DataLayer.Fin;
 using Dordarel.NET.DataLayer;
-using Dordarel.NET.Dossier.ReportVM;
 using Dordarel.NET.BlobStorage;
-using Dordarel.NET.BusinessServices.Repository;
-using static Dordarel.NET.DataLayer.Fin.WerkGelegenheidBoekStuk;
-using Dordarel.NET.Security.Authorization;
-using Dordarel.NET.Common.Exceptions;
-using Dordarel.NET.DataLayer.HRM;
-using Dordarel.NET.BusinessServices.Factory;
-using Security.Manager;
 
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
@@ -28,8 +18,6 @@ using Dordarel.NET.Business;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using System.Windows.Forms.VisualStyles;
 using System.Windows.Forms.Design;
-using Dordarel.NET.ReportDesigner.Report;
-using Dordarel.NET.Boekhouding.Helper;
 using Dordarel.NET.Reports;
 
 namespace Dordarel.NET.Boekhouding.Plugin

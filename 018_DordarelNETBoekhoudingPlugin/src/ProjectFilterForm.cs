@@ -4,9 +4,10 @@ using System.Windows.Forms;
 using Dordarel.NET.BasicForms;
 using System.Collections;
 using Dordarel.NET.Common;
-using Dordarel.NET.DataLayer.Dossier;
-using Dordarel.NET.Dossier.ReportViewModels;
-using Dordarel.NET.Settings;
+using System.Threading.Tasks;
+using Dordarel.NET.Dossier.Parameters;
+using Dordarel.NET.Dossier.Proxy;
+using Dordarel.NET.Dossier.Proxy.Requests;
 
 namespace Dordarel.NET.Boekhouding.Plugin
 {
@@ -19,11 +20,11 @@ namespace Dordarel.NET.Boekhouding.Plugin
             InitializeComponent();
         }
 
-        protected override IEnumerable SetQueryResultRows()
+        protected override async Task<IEnumerable> SetQueryResultRowsAsync()
         {
             return null;
         }
-        protected override IEnumerable SetQuery()
+        protected override async Task<IEnumerable> SetQueryAsync()
         {
             string van_rekeningnr = vanProjectRxTextEdit.Text;
             // Only the upper bound is widened with ExtendForFilter; the lower bound is passed as
@@ -38,37 +39,29 @@ namespace Dordarel.NET.Boekhouding.Plugin
                 DateTime boekmaand_tot = DateTime.Parse(totBoekmaandRxMonthEdit.Text);
 
                 SubTitle = "Van: " + boekmaand_van.ToString(DateTimeExtensions.MaandMask) + "  tot: " + boekmaand_tot.ToString(DateTimeExtensions.MaandMask);
-                var QueryResultRows = Repository.GetProjectViewModel(false, boekmaand_van, boekmaand_tot, van_rekeningnr, tot_rekeningnr).ToList();
+                var QueryResultRows = await RapportenRequests.GetProject(new GrootboekReportParameters { VanBoekmaand = boekmaand_van, TotBoekmaand = boekmaand_tot, VanRekeningNummer = van_rekeningnr, TotRekeningNummer = tot_rekeningnr });
                 return QueryResultRows;
             }
             else
             {
-                // In full-history mode the two dates are placeholders; the first argument true
-                // tells the repository to ignore them, and SubTitle is left unchanged from any
-                // earlier run.
-                var QueryResultRows = Repository.GetProjectViewModel(true, DateTime.Now, DateTime.Now, van_rekeningnr, tot_rekeningnr).ToList();
+                // In full-history mode no month range is sent, and SubTitle is left unchanged from
+                // any earlier run.
+                var QueryResultRows = await RapportenRequests.GetProject(new GrootboekReportParameters { VanRekeningNummer = van_rekeningnr, TotRekeningNummer = tot_rekeningnr });
                 return QueryResultRows;
             }
         }
 
-        protected override void OnLoadForm()
+        protected override async void OnLoadForm()
         {
-            Repository = new BaseRepository();
-
             // Both month editors default to the first and last booking month of the fiscal year
-            // that contains SettingsController.BoekDatum.
-            Boekjaar boekjaar = Repository.GetBoekjaar_WhereDatum(SettingsController.BoekDatum, false);
-            var van_boekmaand_item = Repository.GetBoekmaandFirst_WhereBoekjaar(boekjaar.Boekjaar1);
-            var van_boekmaand = van_boekmaand_item.Boekmaand1;
-            vanBoekmaandRxMonthEdit.Text = van_boekmaand.ToString(DateTimeExtensions.MaandMask);
+            // that contains the booking date of the settings.
+            var boekmaanden_ = await ViewModelStore.GetBoekmaanden_WhereSystemSettingsDate();
+            vanBoekmaandRxMonthEdit.Text = boekmaanden_.FirstOrDefault().Boekmaand1.ToString(DateTimeExtensions.MaandMask);
+            totBoekmaandRxMonthEdit.Text = boekmaanden_.LastOrDefault().Boekmaand1.ToString(DateTimeExtensions.MaandMask);
 
-            var tot_boekmaand_item = Repository.GetBoekmaandLast_WhereBoekjaar(boekjaar.Boekjaar1);
-            var tot_boekmaand = tot_boekmaand_item.Boekmaand1;
-            totBoekmaandRxMonthEdit.Text = tot_boekmaand.ToString(DateTimeExtensions.MaandMask);
-
-            if (RowsSet != RowsSetEnum.Autofill)
+            if (RowsSet != RowsSetEnum.NoRows)
                 pnlDetail.Visible = false;
-            if (RowsSet == RowsSetEnum.Listbutton)
+            if (RowsSet == RowsSetEnum.ReportRows)
                 SetListButtonDisabled();
 
             // The account-number range is always hidden on this form; filtering uses only the

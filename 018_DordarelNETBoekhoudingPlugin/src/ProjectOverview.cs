@@ -54,7 +54,7 @@ public partial class ProjectOverview : BaseOverviewFormNew0
         return helper;
     }
 
-    protected override async Task<(bool returnValue, string? message)> VerwijderenItem(
+    protected override async Task<(bool, string)> VerwijderenItem(
         object? row
     )
     {

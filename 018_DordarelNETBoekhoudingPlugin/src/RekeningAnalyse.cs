@@ -6,7 +6,6 @@ using DevExpress.XtraPrinting;
 using DevExpress.XtraReports.UI;
 using Dordarel.NET.Reports;
 using DevExpress.XtraCharts;
-using Dordarel.NET.Dossier.Common;
 using Dordarel.NET.Common.Extensions;
 using Dordarel.NET.Dossier.Parameters.DataContracts;
 using DevExpress.XtraReports.Parameters;

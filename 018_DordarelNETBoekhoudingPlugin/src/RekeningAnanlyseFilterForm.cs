@@ -86,7 +86,7 @@ namespace Dordarel.NET.Boekhouding.Plugin
 
       // A role other than sales leaves both revenue bounds empty, so the range matches no
       // non-empty account number.
-      if (String.IsNullOrEmpty(DagboekRol) || DagboekRol == ((int)Dordarel.NET.Dossier.Parameters.DagboekRol.Verkoop).ToString())
+      if (String.IsNullOrEmpty(DagboekRol) || DagboekRol == ((int)Dordarel.NET.Dossier.Parameters.DagboekRollen.VerkoopDagboek).ToString())
       {
         van7 = Const7;
         tot7 = Const7;
@@ -102,7 +102,7 @@ namespace Dordarel.NET.Boekhouding.Plugin
         }
       }
 
-      if (String.IsNullOrEmpty(DagboekRol) || DagboekRol == ((int)Dordarel.NET.Dossier.Parameters.DagboekRol.Inkoop).ToString())
+      if (String.IsNullOrEmpty(DagboekRol) || DagboekRol == ((int)Dordarel.NET.Dossier.Parameters.DagboekRollen.AankoopDagboek).ToString())
       {
         van60 = Const60;
         tot60 = Const60;
@@ -171,7 +171,7 @@ namespace Dordarel.NET.Boekhouding.Plugin
 
       // Fields for groups the role excludes are cleared. SetQueryAsync does not read them for that
       // role.
-      if (DagboekRol == ((int)Dordarel.NET.Dossier.Parameters.DagboekRol.Verkoop).ToString())
+      if (DagboekRol == ((int)Dordarel.NET.Dossier.Parameters.DagboekRollen.VerkoopDagboek).ToString())
       {
         van60rekeningRxTextEdit.Text = "";
         tot60rekeningRxTextEdit.Text = "";
@@ -179,7 +179,7 @@ namespace Dordarel.NET.Boekhouding.Plugin
         tot69rekeningRxTextEdit.Text = "";
 
       }
-      else if (DagboekRol == ((int)Dordarel.NET.Dossier.Parameters.DagboekRol.Inkoop).ToString())
+      else if (DagboekRol == ((int)Dordarel.NET.Dossier.Parameters.DagboekRollen.AankoopDagboek).ToString())
       {
         van7rekeningRxTextEdit.Text = "";
         tot7rekeningRxTextEdit.Text = "";

@@ -9,9 +9,9 @@ namespace Dordarel.NET.Boekhouding.Plugin
     using DevExpress.XtraLayout;
     using DevExpress.XtraLayout.Utils;
     using DevExpress.XtraPrinting;
+    using Dordarel.NET.Dossier.ReportViewModels;
     using Dordarel.NET.BasicForms;
     using Dordarel.NET.BasicForms.Controls;
-    using Dordarel.NET.BusinessServices.Controls;
     using Dordarel.NET.Common;
     using Dordarel.NET.Dossier.Parameters;
     using Dordarel.NET.Dossier.Parameters.DataContracts;

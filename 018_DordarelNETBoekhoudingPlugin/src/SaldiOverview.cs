@@ -79,7 +79,7 @@ namespace Dordarel.NET.Boekhouding.Plugin
 			return value;
 		}
 
-		protected override async Task<(bool Success, string Message)> VerwijderenItem(object row)
+		protected override async Task<(bool, string)> VerwijderenItem(object row)
 		{
 			// A null row passes the cast and gets the failure tuple without a back-end call; a row
 			// of another type throws InvalidCastException.

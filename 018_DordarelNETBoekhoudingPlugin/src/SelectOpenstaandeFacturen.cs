@@ -188,8 +188,8 @@ namespace Dordarel.NET.Boekhouding.Plugin
 								&&
 								el.Openstaand);
 				}
-				var WR2 = repository.GetDocumentTypeIdWachtRekening(Common.DagboekRollen.VerkoopDagboek);
-				var WV2 = repository.GetDocumentTypeIdWachtRekening(Common.DagboekRollen.AankoopDagboek);
+				var WR2 = repository.GetDocumentTypeIdWachtRekening(Dordarel.NET.Dossier.Parameters.DagboekRollen.VerkoopDagboek);
+				var WV2 = repository.GetDocumentTypeIdWachtRekening(Dordarel.NET.Dossier.Parameters.DagboekRollen.AankoopDagboek);
 				foreach (var factuur in resultFacturen)
 				{
 					// SaldoEdit starts at the stored balance; the user edits this copy and only

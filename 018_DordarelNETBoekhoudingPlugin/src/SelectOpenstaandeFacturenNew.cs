@@ -9,7 +9,6 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraGrid.Views.Grid;
 using Dordarel.NET.BasicForms;
-using Dordarel.NET.BasicForms.Interfaces;
 using Dordarel.NET.BusinessServices.EditHelper.Derived;
 using Dordarel.NET.Dossier.Parameters;
 using Dordarel.NET.Dossier.Proxy.Requests;

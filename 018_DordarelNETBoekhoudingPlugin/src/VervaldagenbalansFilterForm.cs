@@ -4,7 +4,6 @@ using Dordarel.NET.Common;
 using Dordarel.NET.DataLayer.Dossier;
 using Dordarel.NET.Dossier.Parameters;
 using Dordarel.NET.Dossier.Proxy;
-using Dordarel.NET.Dossier.ReportVM;
 using Dordarel.NET.Dossier.ReportViewModels;
 using Dordarel.NET.FrontEnd.Reports;
 using Dordarel.NET.Plugin.Command;

@@ -106,12 +106,12 @@ namespace Dordarel.NET.Boekhouding.Plugin
 		}
 
 		#region ListAndDocument events
-		protected override void SetFilterFormRows(FilterForm filterForm, RowsSetEnum rowsSetEnum = RowsSetEnum.GridCurrentRow)
+		protected override void SetFilterFormRows(FilterForm filterForm, RowsSetEnum rowsSetEnum = RowsSetEnum.ParentRows)
 		{
       this.Cursor = Cursors.WaitCursor;
 			// Each selected object must be a VerkoopFactuur or the cast throws.
 			List<VerkoopFactuur> advSelect = GetPageGridControl().GetSelectedObjects().Cast<VerkoopFactuur>().ToList();
-			filterForm.SetRows(advSelect, RowsSetEnum.GridAdvancedSelectedRows);
+			filterForm.SetRows(advSelect, RowsSetEnum.ParentRows);
       this.Cursor = Cursors.Default;
 		}
 

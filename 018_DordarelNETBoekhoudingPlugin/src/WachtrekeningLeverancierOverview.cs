@@ -103,7 +103,7 @@ namespace Dordarel.NET.Boekhouding.Plugin
         /// </summary>
         /// <param name="filterForm"></param>
         /// <param name="rowsSetEnum"></param>
-        protected override void SetFilterFormRows(FilterForm filterForm, RowsSetEnum rowsSetEnum = RowsSetEnum.Filter)
+        protected override void SetFilterFormRows(FilterForm filterForm, RowsSetEnum rowsSetEnum = RowsSetEnum.ParentRows)
         {
             this.Cursor = Cursors.WaitCursor;
 

@@ -51,7 +51,7 @@ namespace Dordarel.NET.AankoopOrders.Plugin
             return helper;
         }
 
-        protected override async Task<(bool success, string message)> VerwijderenItem(object row)
+        protected override async Task<(bool, string)> VerwijderenItem(object row)
         {
             // Deletion goes by DocumentTypeOrderId only, and the success flag and message go back
             // unchanged to the base form.

@@ -3,6 +3,7 @@ namespace Dordarel.NET.AankoopOrders.Plugin
     using Dordarel.NET.AankoopOrderReports;
     using Dordarel.NET.BlobStorage;
     using Dordarel.NET.Common;
+    using Dordarel.NET.Dossier.Parameters;
     using Dordarel.NET.Reports;
     using Dordarel.NET.ReportDesigner;
     using Dordarel.NET.Dossier.Proxy;
@@ -49,7 +50,7 @@ namespace Dordarel.NET.AankoopOrders.Plugin
                 // The shared data below is kept in static fields and reloaded only when the open
                 // company file's Id differs from the one stored here.
                 ActiefDossier_Id = SettingsController.Instance.Properties.Dossier.Id;
-                briefhoofdingen = await ViewModelStore.GetBriefhoofdingen_WhereDefaultDagboek();
+                briefhoofdingen = await ViewModelStore.GetBriefhoofdingen_WhereDefaultDagboek(DagboekRollen.AankoopDagboek);
                 documentTitelOmschrijvingen = (await DocumentTitelRequests.Instance.Get(new Dossier.Parameters.BaseOverviewParameters())).Items.SelectMany<DocumentTitelOverviewVM, DocumentTitelOmschrijvingVM>(i => i.DocumentTitelOmschrijving).ToList();
                 factuurTeksten = (await FactuurTekstRequests.Instance.Get(new Dossier.Parameters.BaseOverviewParameters())).Items;
                 instelling = await ViewModelStore.GetInstellingAsync();

@@ -71,7 +71,7 @@ namespace Dordarel.NET.AankoopOrders.Plugin
                 orderTypeVM = await ViewModelStore.GetAankoopOrder4Report(vm.OrderTypeId);
             }
 
-            IBlobStorageOrders blobStorage = new BlobStorage.BlobStorage(BlobContainers.Orders, SettingsController.Instance.Properties);
+            BlobStorage.BlobStorage blobStorage = new BlobStorage.BlobStorage(BlobContainers.Orders, SettingsController.Instance.Properties);
             IErrorLogService errorLogService = new LogService();
             IReportProvider reportProvider = new ReportProvider();
 
@@ -84,7 +84,7 @@ namespace Dordarel.NET.AankoopOrders.Plugin
             {
                 ActiefDossier_Id = SettingsController.Instance.Properties.Dossier.Id;
                 // Haal zaken die nodig zijn voor het opmaken van het report van de server
-                briefhoofdingen = await ViewModelStore.GetBriefhoofdingen_WhereDefaultDagboek();
+                briefhoofdingen = await ViewModelStore.GetBriefhoofdingen_WhereDefaultDagboek(DagboekRollen.AankoopDagboek);
                 // Titles come back grouped, so their descriptions are flattened into one list.
                 documentTitelOmschrijvingen = (await DocumentTitelRequests.Instance.Get(new BaseOverviewParameters())).Items.SelectMany(i => i.DocumentTitelOmschrijving).ToList();
                 factuurTeksten = (await FactuurTekstRequests.Instance.Get(new BaseOverviewParameters())).Items;

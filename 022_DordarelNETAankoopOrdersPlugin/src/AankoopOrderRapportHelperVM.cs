@@ -21,7 +21,7 @@ namespace Dordarel.NET.AankoopOrders.Plugin
         {
             // Fetches the purchase order type before InitializeOtherData, which needs the loaded
             // type, so the two awaits must stay in this order.
-            OrderTypeVM ot = await ViewModelStore.GetAankoopOrderByOrderTypeIdGeneric(orderTypeId);
+            OrderTypeVM ot = await ViewModelStore.GetAankoopOrder4Report(orderTypeId);
             await this.InitializeOtherData(ot);
         }
 

@@ -150,7 +150,7 @@ namespace Dordarel.NET.AankoopOrders.Plugin
 
         private void bestellingBarButtonItem_ItemClick(object sender, ItemClickEventArgs e)
         {
-            new AddFormCommand(new Bestelling.AankoopOrderTypeOverview() {OrderRollen = OrderRollen.Orderbon}).Execute();
+            new AddFormCommand(new Bestelling.AankoopOrderTypeOverview() {OrderRollen = OrderRollen.Bestelling}).Execute();
         }
 
         private void documentTypeOrderBarButtonItem_ItemClick(object sender, ItemClickEventArgs e)

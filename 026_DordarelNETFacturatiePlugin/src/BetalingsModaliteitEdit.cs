@@ -61,7 +61,7 @@ namespace Dordarel.NET.Facturatie.Plugin
             await base.InitializeData(editHelper);
 
             var betalingsModaliteitEditHelper = (BetalingsModaliteitEditHelper)editHelper;
-            editObject = betalingsModaliteitEditHelper.EditObject;
+            editObject = (BetalingsModaliteitVM)betalingsModaliteitEditHelper.EditObject;
 
             // A new method has no code yet, so the caption keeps only the fixed prefix; its
             // trailing space separates it from the appended code.

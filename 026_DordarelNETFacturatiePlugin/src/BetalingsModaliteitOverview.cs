@@ -62,7 +62,7 @@ namespace Dordarel.NET.Facturatie.Plugin
             return helper;
         }
 
-        protected async override Task<(bool Success, string ErrorMessage)> VerwijderenItem(object row)
+        protected async override Task<(bool, string)> VerwijderenItem(object row)
         {
             // The cast assumes the grid holds BetalingsModaliteitOverviewVM rows; any other row
             // type throws InvalidCastException.
@@ -174,7 +174,7 @@ namespace Dordarel.NET.Facturatie.Plugin
 			colDagboek1.Width = 147;
 			(this.Appearance).Options.UseFont = true;
 			((Control)this).ClientSize = new Size(764, 593);
-			((BaseFormIconOptions)((XtraForm)this).IconOptions).Icon = (Icon)(resources.GetObject("BetalingsModaliteitOverview.IconOptions.Icon"));
+			((XtraForm)this).IconOptions.Icon = (Icon)(resources.GetObject("BetalingsModaliteitOverview.IconOptions.Icon"));
 			((Control)this).MinimumSize = new Size(636, 478);
             Name = "BetalingsModaliteitOverview";
 			((ISupportInitialize)ribbonControl).EndInit();

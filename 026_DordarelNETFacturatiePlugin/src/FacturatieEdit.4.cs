@@ -25,5 +25,20 @@ namespace Dordarel.NET.Facturatie.Plugin
 
             return this.variabelePerTaal.DocumentTypeOmschrijving;
         }
+
+        System.Guid IRootForm.Id
+        {
+            get { return new System.Guid("{6B1E6F3A-2C4D-4E8B-9A71-0F3D5C2B8E14}"); }
+        }
+
+        public System.Threading.Tasks.Task ValidateField(object sender, string bindingField, object oldEditValue)
+        {
+            return System.Threading.Tasks.Task.CompletedTask;
+        }
+
+        public System.Threading.Tasks.Task ValidateField(object sender, string bindingField, object current, object editValue, object oldEditValue)
+        {
+            return System.Threading.Tasks.Task.CompletedTask;
+        }
     }
 }

@@ -504,7 +504,7 @@ namespace Dordarel.NET.Facturatie.Plugin
             // 
             // betalingVMBindingSource
             // 
-            this.betalingVMBindingSource.DataSource = typeof(Dordarel.NET.Common.BetalingVM);
+            this.betalingVMBindingSource.DataSource = typeof(Dordarel.NET.Dossier.Parameters.DataContracts.BetalingVM);
             // 
             // rxGridViewEditNew1
             // 

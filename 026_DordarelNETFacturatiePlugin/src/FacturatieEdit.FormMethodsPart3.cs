@@ -1,4 +1,3 @@
-using Dordarel.NET.Facturatie.Plugin.Controls;
 
 namespace Dordarel.NET.Facturatie.Plugin
 {

@@ -1,8 +1,8 @@
+using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using Dordarel.NET.BusinessServices.EditHelper;
 using Dordarel.NET.BusinessServices.EditHelper.Derived;
 using Dordarel.NET.Dossier.Proxy;
-using Dordarel.NET.Dossier.WebApi.Models;
 using Dordarel.NET.Dossier.WebApi.ViewModels;
 using Dordarel.NET.Plugin.Command;
 using Dordarel.NET.ReportControllers;

@@ -4,8 +4,6 @@ using Dordarel.NET.BasicForms;
 using Dordarel.NET.Dossier.Parameters;
 using Dordarel.NET.Dossier.Proxy;
 using Dordarel.NET.Dossier.WebApi.ViewModels;
-using Dordarel.NET.Facturatie.Plugin.HTMLTemplates;
-using Dordarel.NET.Plugin.BaseMenuManagers;
 using System.Web;
 
 namespace Dordarel.NET.Facturatie.Plugin;

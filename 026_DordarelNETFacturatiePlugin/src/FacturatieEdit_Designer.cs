@@ -4,20 +4,9 @@ namespace Dordarel.NET.Facturatie.Plugin {
     using System.Drawing;
     using System.Runtime;
     using System.Windows.Forms;
-    using Dordarel.NET.Business.Artikels;
-    using Dordarel.NET.Business.Dossier;
     using Dordarel.NET.Business.Helpers;
-    using Dordarel.NET.BusinessServices.Artikels;
-    using Dordarel.NET.BusinessServices.Dossier;
     using Dordarel.NET.Common;
-    using Dordarel.NET.Common.klb;
-    using Dordarel.NET.Common.Utilities;
-    using Dordarel.NET.Dossier.UserControl.Controls.Lookup;
-    using Dordarel.NET.Dossier.UserControl.Controls.Lookup.GrootboekRekening;
-    using Dordarel.NET.Dossier.Utilities;
     using DevExpress.XtraLayout.Utils;
-    using static Dordarel.NET.Common.Repository;
-    using static Dordarel.NET.BusinessServices.Adresboek.AdresProvider;
 
     public partial class FacturatieEdit {
        
@@ -47,7 +36,7 @@ namespace Dordarel.NET.Facturatie.Plugin {
             this.rsc.SetGuid(this, new Guid("be13bbf2-005f-4d35-a161-7de06b0146b2"));
             this.IconOptions.Icon = ((Icon)(resources.GetObject("FacturatieEdit.IconOptions.Icon")));
             this.Location = new Point(0, 0);
-            this.Margin = new Padding(3, 7, 3, 7);
+            this.Margin = new System.Windows.Forms.Padding(3, 7, 3, 7);
             this.Name = "FacturatieEdit";
             this.Controls.SetChildIndex(this.ribbonControl1, 0);
             this.Controls.SetChildIndex(this.pnlDetail, 0);

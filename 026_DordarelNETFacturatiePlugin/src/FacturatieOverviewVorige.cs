@@ -9,13 +9,11 @@ using DevExpress.XtraPrinting;
 using DevExpress.XtraSplashScreen;
 using Dordarel.NET.BasicForms;
 using Dordarel.NET.BasicForms.Controls;
-using Dordarel.NET.BasicForms.Reports;
 using Dordarel.NET.Business.Edit;
 using Dordarel.NET.Common;
 using Dordarel.NET.DataLayer;
 using Dordarel.NET.BusinessServices;
 using Dordarel.NET.DataLayer.Dossier;
-using Dordarel.NET.Dossier.ReportVM;
 using Dordarel.NET.Security;
 
 namespace Dordarel.NET.Facturatie.Plugin

@@ -5,6 +5,7 @@ using System.Linq;
 using DevExpress.DataAccess.ObjectBinding;
 using Dordarel.NET.BasicForms;
 using Dordarel.NET.DataLayer.Dossier;
+using Dordarel.NET.Dossier.Parameters;
 
 namespace Dordarel.NET.Facturatie.Plugin
 {

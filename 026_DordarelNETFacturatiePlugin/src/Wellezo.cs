@@ -163,13 +163,13 @@ namespace Dordarel.NET.Facturatie.Plugin
                             }
 
                             var klant = new KlantEditHelper();
-                            await klant.InitializeEditObjectAsync();
+                            await klant.InitializeEditObjectAsync(null);
                             klant.InvoerenFirma(viesResult.name);
                             klant.InvoerenAdres(viesResult.address);
                             klant.InvoerenXml(viesResult.requestDate, viesResult.valid);
                             klant.InvoerenBTWnummer(countryCode, btw);
 
-                            nieuwFirma = await KlantRequests.Instance.Create(klant.EditObject);
+                            nieuwFirma = await KlantRequests.Instance.Create((FirmaVM)klant.EditObject);
                             if (nieuwFirma.ModelErrorInfo.Any())
                             {
                                 throw new Exception("Klant kan niet gecreëerd worden");
@@ -186,7 +186,7 @@ namespace Dordarel.NET.Facturatie.Plugin
                         }
 
                         var helper = new FactuurEditHelper(dagboek);
-                        await helper.InitializeEditObjectAsync();
+                        await helper.InitializeEditObjectAsync(null);
                         await helper.SetFirma(klantId.Value);
                         // The file's total is passed as the financial discount.
                         await helper.SetFinancieleKorting(totaal);
@@ -194,10 +194,10 @@ namespace Dordarel.NET.Facturatie.Plugin
 
                         // The invoice's own firm is used from here on, so existing and newly
                         // created customers are handled alike.
-                        nieuwFirma = helper.EditObject.Firma;
+                        nieuwFirma = ((FactuurVM)helper.EditObject).Firma;
                         var teller = 0;
 
-                        var factuur = helper.EditObject;
+                        var factuur = (FactuurVM)helper.EditObject;
                         foreach (var omschrijving in omschrijvingArtikel)
                         {
                             if (!String.IsNullOrEmpty(omschrijving))

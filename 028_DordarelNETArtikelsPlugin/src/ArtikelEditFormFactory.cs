@@ -18,10 +18,25 @@ namespace Dordarel.NET.Artikels.Plugin
             editForm = new ArtikelEdit();
         }
 
+        /// <summary>A new article for a cost centre and project; once saved it joins the given list.</summary>
+        public ArtikelEditFormFactory(int kostenplaatsId, int projectId, BindingSource artikelOverviewBindingSource) : this((ArtikelOverviewVM)null)
+        {
+            this.kostenplaatsId = kostenplaatsId;
+            this.projectId = projectId;
+            editForm.AddedSuccessfully += (sender, e) => artikelOverviewBindingSource.Add(sender);
+        }
+
+        private readonly int? kostenplaatsId, projectId;
+
         public async Task Initialize()
         {
             editHelper = new ArtikelEditHelper();
             await editHelper.InitializeEditObjectAsync(artikel);
+            if (kostenplaatsId != null && editHelper.OverviewObject is ArtikelOverviewVM nieuw)
+            {
+                nieuw.KostenplaatsId = kostenplaatsId;
+                nieuw.ProjectId = projectId;
+            }
             await editForm.InitializeData(editHelper);
         }
 

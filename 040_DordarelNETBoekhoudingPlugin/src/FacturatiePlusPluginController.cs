@@ -21,8 +21,8 @@ using Dordarel.NET.Plugin.Command;
 using DevExpress.XtraBars;
 using Dordarel.NET.Boekhouding.Plugin.BTWintralisting;
 using Dordarel.NET.Boekhouding.Plugin.BTWaangifte;
-using Dordarel.NET.Boekhouding.Plugin.Reports;
-using Dordarel.NET.Boekhouding.Plugin.Miscellaneous;
+using Dordarel.NET.FrontEnd.Reports;
+using Dordarel.NET.Dossier.Parameters;
 
 namespace Dordarel.NET.Boekhouding.Plugin
 {
@@ -60,7 +60,7 @@ namespace Dordarel.NET.Boekhouding.Plugin
         {
             InitReports();
 
-            UIhost.MergeRibbon(ribbonControl1, rsc);
+            UIhost.MergeRibbon(ribbonControl1);
             ComponentInvoker.Instance.Publish += Instance_Publish;
 
             afpuntenWachtrekeningenPopupMenu.AddMenuItem("Klanten", klantenWachtrekeningen_ItemClick);
@@ -130,31 +130,31 @@ namespace Dordarel.NET.Boekhouding.Plugin
             {
                 case "RekeningKlant":
                     RekeningenFilterForm rekeningenFilterForm = (RekeningenFilterForm)ReportsSet.GetReportInfo(typeof(Klant), "Klanten_Leveranciers_RekeningenShort").NewFilterForm();
-                    // Locked pins the filter to the published entity alone.
-                    rekeningenFilterForm.SetRows(new List<object>() { c.EntityObject }, RowsSetEnum.Locked);
+                    // The published entity is the only row the filter works from.
+                    rekeningenFilterForm.SetRows(new List<object>() { c.EntityObject }, RowsSetEnum.ParentRows);
                     rekeningenFilterForm.Dagboekrol = DagboekRollen.VerkoopDagboek;
-                    rekeningenFilterForm.typeRapport = TypeRapport.NietOpenstaande;
+                    rekeningenFilterForm.typeRapport = TypeRapport.AlleRekeningen;
                     new AddFormCommand(new RekeningKlantOverview2() { FilterForm = rekeningenFilterForm }).Execute();
                     break;
                 case "OpenstaandeRekeningKlant":
                     RekeningenFilterForm rekeningenFilterForm2 = (RekeningenFilterForm)ReportsSet.GetReportInfo(typeof(Klant), "Klanten_Leveranciers_RekeningenShort").NewFilterForm();
-                    rekeningenFilterForm2.SetRows(new List<object>() { c.EntityObject }, RowsSetEnum.Locked);
+                    rekeningenFilterForm2.SetRows(new List<object>() { c.EntityObject }, RowsSetEnum.ParentRows);
                     rekeningenFilterForm2.Dagboekrol = DagboekRollen.VerkoopDagboek;
-                    rekeningenFilterForm2.typeRapport = TypeRapport.Openstaande;
+                    rekeningenFilterForm2.typeRapport = TypeRapport.OpenstaandeRekeningen;
                     new AddFormCommand(new RekeningKlantOverview2() { FilterForm = rekeningenFilterForm2 }).Execute();
                     break;
                 case "RekeningLeverancier":
                     RekeningenFilterForm rekeningenFilterForm3 = (RekeningenFilterForm)ReportsSet.GetReportInfo(typeof(Leverancier), "Klanten_Leveranciers_RekeningenShort").NewFilterForm();
-                    rekeningenFilterForm3.SetRows(new List<object>() { c.EntityObject }, RowsSetEnum.Locked);
+                    rekeningenFilterForm3.SetRows(new List<object>() { c.EntityObject }, RowsSetEnum.ParentRows);
                     rekeningenFilterForm3.Dagboekrol = DagboekRollen.AankoopDagboek;
-                    rekeningenFilterForm3.typeRapport = TypeRapport.NietOpenstaande;
+                    rekeningenFilterForm3.typeRapport = TypeRapport.AlleRekeningen;
                     new AddFormCommand(new RekeningLeverancierOverview2() { FilterForm = rekeningenFilterForm3 }).Execute();
                     break;
                 case "OpenstaandeRekeningLeverancier":
                     RekeningenFilterForm rekeningenFilterForm4 = (RekeningenFilterForm)ReportsSet.GetReportInfo(typeof(Leverancier), "Klanten_Leveranciers_RekeningenShort").NewFilterForm();
-                    rekeningenFilterForm4.SetRows(new List<object>() { c.EntityObject }, RowsSetEnum.Locked);
+                    rekeningenFilterForm4.SetRows(new List<object>() { c.EntityObject }, RowsSetEnum.ParentRows);
                     rekeningenFilterForm4.Dagboekrol = DagboekRollen.AankoopDagboek;
-                    rekeningenFilterForm4.typeRapport = TypeRapport.Openstaande;
+                    rekeningenFilterForm4.typeRapport = TypeRapport.OpenstaandeRekeningen;
                     new AddFormCommand(new RekeningLeverancierOverview2() { FilterForm = rekeningenFilterForm4 }).Execute();
                     break;
                 default:
@@ -193,12 +193,12 @@ namespace Dordarel.NET.Boekhouding.Plugin
                 ReportsSet.Add(new ReportInfo<GrootboekRekeningAantallenFilterForm, Aantal_Gedetailleerd>(typeof(VerkoopFactuur), "Verkoopboek - Aantallen"));
                 ReportsSet.Add(new ReportInfo<InvesteringFilterForm, Investering_Afschrijving>(typeof(AankoopFactuur), "Investering - Afschrijvingen"));
 
-                ReportsSet.Add(new ReportInfo<FinancieelDagboek_GedetailleerdFilterForm, Financieeldagboek_Gedetailleerd>(typeof(FinancieleBoeking), "Financieel dagboek - gedetailleerd"));
+                ReportsSet.Add(new ReportInfo<FinancieelDagboek2_GedetailleerdFilterForm, Financieeldagboek_Gedetailleerd>(typeof(FinancieleBoeking), "Financieel dagboek - gedetailleerd"));
                 // This caption is also registered for FinancieleBoeking. The menus here list by
                 // type, so only the FinancieleBoeking entry appears in the financial journal menu.
                 ReportsSet.Add(new ReportInfo<FinancieelDagboek2_GedetailleerdFilterForm, Financieeldagboek_Gedetailleerd>(typeof(FinancieleBoekingAfschrift), "Financieel dagboek - gedetailleerd"));
                 ReportsSet.Add(new ReportInfo<DiversDagboek_GedetailleerdFilterForm, Diversdagboek_Gedetailleerd>(typeof(DiverseBoeking), "Divers dagboek - gedetailleerd"));
-                ReportsSet.Add(new ReportInfo<FinancieelDagboek_GecentraliseerdFilterForm, Dagboek_Gecentraliseerd>(typeof(FinancieleBoeking), "Financieel dagboek - gecentraliseerd"));
+                ReportsSet.Add(new ReportInfo<FinancieelDagboek2_GecentraliseerdFilterForm, Dagboek_Gecentraliseerd>(typeof(FinancieleBoeking), "Financieel dagboek - gecentraliseerd"));
                 ReportsSet.Add(new ReportInfo<FinancieelDagboek2_GecentraliseerdFilterForm, Dagboek_Gecentraliseerd>(typeof(FinancieleBoekingAfschrift), "Financieel dagboek - gecentraliseerd"));
                 ReportsSet.Add(new ReportInfo<DiversDagboek_GecentraliseerdFilterForm, Dagboek_Gecentraliseerd>(typeof(DiverseBoeking), "Divers dagboek - gecentraliseerd"));
                 ReportsSet.Add(new ReportInfo<GrootboekFilterForm, Grootboek>(typeof(Rekening), "Grootboek"));
@@ -237,7 +237,7 @@ namespace Dordarel.NET.Boekhouding.Plugin
 
         void barButtonItemAankoopFactuur_ItemClick(object sender, ItemClickEventArgs e)
         {
-            new AddFormCommand(new AankoopFactuurOverview()).Execute();
+            new AddFormCommand(new AankoopFactuurOverviewNew()).Execute();
         }
 
         void investeringBarButtonItem_ItemClick(object sender, ItemClickEventArgs e)

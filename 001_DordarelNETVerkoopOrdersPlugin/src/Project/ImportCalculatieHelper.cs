@@ -1,6 +1,7 @@
 using DocumentFormat.OpenXml.Packaging;
 using DocumentFormat.OpenXml.Spreadsheet;
 using Dordarel.NET.Dossier.Parameters.DataContracts;
+using Dordarel.NET.Dossier.ReportViewModels;
 
 namespace Dordarel.NET.VerkoopOrders.Plugin.Project
 {

@@ -176,6 +176,12 @@ namespace Dordarel.NET.Dossier.Proxy.Requests
             }
         }
 
+        public async Task<WebApi.ViewModels.LeveringVM> GetLevering(int orderTypeId)
+        {
+            using var client = DossierService.CreateHttpClient(await Systeem.Proxy.AuthenticatorService.GetTokenAsync(false));
+            return await (await client.GetAsync(DossierService.BaseUrl + Controller + "/levering/" + orderTypeId)).CastOrShowErrorAsync<WebApi.ViewModels.LeveringVM>();
+        }
+
         /// <summary>
         /// The result may be null when the server sends no list.
         /// </summary>

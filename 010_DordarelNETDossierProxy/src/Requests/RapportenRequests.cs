@@ -184,6 +184,17 @@ public class RapportenRequests
     }
 
     /// <summary>
+    /// The project range travels in the account number fields; no month range means all months.
+    /// </summary>
+    public static async Task<List<Dordarel.NET.Dossier.Parameters.DataContracts.ProjectDetailsViewModel>> GetProject(GrootboekReportParameters parameters)
+    {
+        var token = await AuthenticatorService.GetTokenAsync();
+        using var client = DossierService.CreateHttpClient(token);
+        var response = await client.PostAsJsonAsync($"{DossierService.BaseUrl}{controller}/project", parameters);
+        return await response.CastOrShowErrorAsync<List<Dordarel.NET.Dossier.Parameters.DataContracts.ProjectDetailsViewModel>>();
+    }
+
+    /// <summary>
     /// This route returns the "1" variant of the view type. The open-items call further down
     /// returns that same type.
     /// </summary>

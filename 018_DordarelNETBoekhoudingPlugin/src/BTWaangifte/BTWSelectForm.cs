@@ -2,7 +2,6 @@ using DevExpress.XtraBars;
 using Dordarel.NET.Dossier.Proxy.Requests;
 using Dordarel.NET.BasicForms;
 using System.Collections.Generic;
-using Dordarel.NET.Intervat.XML;
 using Dordarel.NET.Settings;
 using System.Threading.Tasks;
 using Dordarel.NET.Plugin.Command;

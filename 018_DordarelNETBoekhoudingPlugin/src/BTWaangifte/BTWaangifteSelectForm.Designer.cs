@@ -2,7 +2,6 @@ using DevExpress.Utils;
 using DevExpress.XtraBars.Ribbon;
 using Dordarel.NET.ApplicationConfiguration;
 using Dordarel.NET.BasicForms;
-using Dordarel.NET.BasicForms.Grids;
 
 namespace Dordarel.NET.Boekhouding.Plugin.BTWaangifte
 {

@@ -1,7 +1,5 @@
-using Dordarel.NET.Dossier.ViewModels;
 using Dordarel.NET.Logging;
 using Dordarel.NET.Plugin.Command;
-using Dordarel.NET.Boekhouding.Plugin.TaxAndRegulations.BTW.BTWArtikels;
 using DevExpress.XtraEditors;
 using Dordarel.NET.BasicForms.Controls;
 using Dordarel.NET.BasicForms;
@@ -12,7 +10,6 @@ using System.Globalization;
 using Dordarel.NET.Dossier.Parameters;
 using DevExpress.XtraBars.Alerter;
 using Dordarel.NET.Common;
-using Dordarel.NET.BasicForms.Commands;
 using Dordarel.NET.Dossier.Proxy;
 using System.Windows.Forms;
 

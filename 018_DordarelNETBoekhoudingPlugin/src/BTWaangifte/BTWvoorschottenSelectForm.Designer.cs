@@ -1,3 +1,4 @@
+using System.Windows.Forms;
 namespace Dordarel.NET.Boekhouding.Plugin.BTWaangifte
 {
     partial class BTWvoorschottenSelectForm

@@ -1,16 +1,13 @@
 using DevExpress.XtraBars;
 using DevExpress.XtraLayout.Utils;
 using Dordarel.NET.AankoopOrderReports;
-using Dordarel.NET.AankoopOrders.Plugin.Common;
 using Dordarel.NET.BaseOrderReporting;
 using Dordarel.NET.BaseOrders;
-using Dordarel.NET.BasicForms.Common.Extensions;
-using Dordarel.NET.BasicForms.Common.ShowReport;
 using Dordarel.NET.BusinessServices.EditHelper;
 using Dordarel.NET.Common;
+using Dordarel.NET.Dossier.Parameters;
 using Dordarel.NET.Dossier.Proxy;
 using Dordarel.NET.Dossier.Proxy.Requests;
-using Dordarel.NET.Dossier.Proxy.Requests.Inf;
 using Dordarel.NET.Dossier.WebApi.ViewModels;
 using System.ComponentModel;
 

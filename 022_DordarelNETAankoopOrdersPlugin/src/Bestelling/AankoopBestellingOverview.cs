@@ -105,7 +105,7 @@ namespace Dordarel.NET.AankoopOrders.Plugin.Bestelling
 
         private void SetBlobBarButtonItems()
         {
-            if (!IsInitializing)
+            if (!isInitializing)
             {
 				OrderTypeOverviewVM orderType = (OrderTypeOverviewVM)GetRow();
 
@@ -144,12 +144,12 @@ namespace Dordarel.NET.AankoopOrders.Plugin.Bestelling
             }
         }
 
-        protected override async Task InitializeData()
+        protected override async Task InitializeDataCore()
         {
             if (!isInitializing)
             {
                 this.Text = "Aankoop" + OrderEditHelper.GetFormText(OrderRollen);
-                bindingSource0.DataSource = await ViewModelStore.GetAankoopOrders(IsAfgesloten); ;
+                bindingSource0.DataSource = await ViewModelStore.GetAankoopOrders(OrderRollen, IsAfgesloten); ;
             }
         }
 
@@ -165,7 +165,7 @@ namespace Dordarel.NET.AankoopOrders.Plugin.Bestelling
             return helper;
         }
 
-        protected override async Task<(bool CanDelete, string Message)> VerwijderenItem(object row)
+        protected override async Task<(bool, string)> VerwijderenItem(object row)
         {
             var orderType = (OrderTypeOverviewVM)row;
             return await AankoopOrderRequests.Instance.Delete(orderType.OrderTypeId);
@@ -183,8 +183,8 @@ namespace Dordarel.NET.AankoopOrders.Plugin.Bestelling
                 // The PDF is regenerated and downloaded only when it is missing or outdated.
                 // Otherwise the status message is used as it is.
                 var status = OrderReportController.IsFileAvailableAndUpToDate(orderTypeObject, isSales);
-                var updateFile = status.UpdateStatus;
-                var message = status.Message;
+                var updateFile = status.fileNeedsToBeLoaded;
+                var message = status.pathAndFilename;
                 if (updateFile)
                 {
                     message = await OrderReportController.DownloadBlob(orderTypeObject, isSales);
@@ -328,7 +328,7 @@ namespace Dordarel.NET.AankoopOrders.Plugin.Bestelling
                 {
                     bindingSource0.Add(sender);
                 }
-                Detail_AddedSuccessfully();
+                Detail_AddedSuccessfully(sender);
             }
         }
 

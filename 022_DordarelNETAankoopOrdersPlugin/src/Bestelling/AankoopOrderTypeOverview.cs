@@ -53,8 +53,8 @@ namespace Dordarel.NET.AankoopOrders.Plugin.Bestelling
 
         private async void OrderTypeOverviewNew_Load(object sender, EventArgs e)
         {
-            // The deliveries button stays visible only for OrderRollen.InOrders.
-            if (this.OrderRollen != OrderRollen.InOrders)
+            // The deliveries button stays visible only for OrderRollen.Bestelling.
+            if (this.OrderRollen != OrderRollen.Bestelling)
             {
                 this.leveringenBarButtonItem.Visibility = BarItemVisibility.Never;
             }
@@ -113,7 +113,7 @@ namespace Dordarel.NET.AankoopOrders.Plugin.Bestelling
 
         private void SetBlobBarButtonItems()
         {
-            if (this.IsInitializing == false)
+            if (this.isInitializing == false)
             {
                 var row = this.GetRow() as OrderTypeOverviewVM;
 
@@ -160,7 +160,7 @@ namespace Dordarel.NET.AankoopOrders.Plugin.Bestelling
             return helper;
         }
 
-        protected async override Task<(bool Succes, string Message)> VerwijderenItem(object row)
+        protected async override Task<(bool, string)> VerwijderenItem(object row)
         {
             return await AankoopOrderRequests.Instance.Delete(((OrderTypeOverviewVM)row).OrderTypeId);
         }

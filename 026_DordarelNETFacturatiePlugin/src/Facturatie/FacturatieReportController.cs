@@ -3,6 +3,8 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraPdfViewer;
 using Dordarel.NET.BlobStorage;
 using Dordarel.NET.Common;
+using Dordarel.NET.Dossier.Parameters;
+using Dordarel.NET.Dossier.Parameters.DataContracts;
 using Dordarel.NET.Dossier.Proxy;
 using Dordarel.NET.Dossier.Proxy.Requests;
 using Dordarel.NET.Dossier.WebApi.ViewModels;
@@ -148,7 +150,7 @@ namespace Dordarel.NET.Facturatie.Plugin.Facturatie
         /// </summary>
         public static async Task Print(string pathAndFileName, FactuurVM factuur)
         {
-            RxPrintInfo rxPrintInfo = await ViewModelStore.GetPrinters(typeof(Dordarel.NET.Invoice.Reports.FactuurRapport).Name);
+            RxPrintInfo rxPrintInfo = await ViewModelStore.GetPrinters(typeof(Dordarel.NET.Dossier.Reports.Design.FactuurRapport).Name);
 
 
             short copies = rxPrintInfo.Copies;

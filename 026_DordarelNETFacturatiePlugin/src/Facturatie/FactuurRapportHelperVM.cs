@@ -5,7 +5,6 @@ using Dordarel.NET.Common;
 using Dordarel.NET.DataLayer.Dossier;
 using Dordarel.NET.Dossier.Proxy.Requests;
 using Dordarel.NET.Dossier.Proxy;
-using Dordarel.NET.Dossier.WebApi.OverviewParameters;
 using Dordarel.NET.Invoice.Reports;
 using Dordarel.NET.Invoice.Reports.ReportData;
 using Dordarel.NET.Logging;

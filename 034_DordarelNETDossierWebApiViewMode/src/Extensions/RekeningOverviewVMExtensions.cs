@@ -19,7 +19,7 @@ namespace Dordarel.NET.Dossier.WebApi.ViewModels.Extensions
         /// input with zeros, e.g. "4" becomes "400000" and "4000123" becomes "400012". Null input
         /// throws.
         /// </summary>
-        public static string PadRight0(string rekeningNummer)
+        public static string PadRight0(this string rekeningNummer)
         {
             int g = 6;
             if (rekeningNummer.Length > g)
@@ -34,7 +34,7 @@ namespace Dordarel.NET.Dossier.WebApi.ViewModels.Extensions
         /// Same six-character rule padded with nines, e.g. "4" becomes "499999"; paired with
         /// PadRight0 it yields the low and high ends of a prefix range.
         /// </summary>
-        public static string PadRight9(string rekeningNummer)
+        public static string PadRight9(this string rekeningNummer)
         {
             int g = 6;
             if (rekeningNummer.Length > g)
