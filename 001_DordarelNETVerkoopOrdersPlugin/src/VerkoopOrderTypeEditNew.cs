@@ -119,7 +119,7 @@ namespace Dordarel.NET.VerkoopOrders.Plugin
 
         protected async Task CreateReport(OrderTypeVM orderType)
         {
-            Base64ReportInfo fileInfo = await RapportRequests.CreateOrderRapport(orderType.OrderTypeId);
+            var fileInfo = await RapportRequests.CreateOrderRapport(orderType.OrderTypeId);
 
             // HasBlob is set only on the returned order object and only when the generated report
             // content is non-empty; it is never reset to false here.

@@ -75,9 +75,9 @@ namespace Dordarel.NET.VerkoopOrders.Plugin
         {
             // The deliveries button stays visible only for the Aankoop role. Even then it also
             // needs a CostCenter or Projectmanagement licence.
-            if(OrderRollen != OrderRollen.Aankoop)
+            if(OrderRollen != OrderRollen.Bestelling)
                 leveringenBarButtonItem.Visibility = BarItemVisibility.Never;
-            else if(!SettingsController.Instance.Properties.IsModuleLicensed(DordarelModule.CostCenter) && !SettingsController.Instance.Properties.IsModuleLicensed(DordarelModule.Projectmanagement))
+            else if(!SettingsController.Instance.Properties.IsModuleLicensed(DordarelModule.CostCenter) && !SettingsController.Instance.Properties.IsModuleLicensed(DordarelModule.Project))
                 leveringenBarButtonItem.Visibility = BarItemVisibility.Never;
 
 
@@ -115,7 +115,7 @@ namespace Dordarel.NET.VerkoopOrders.Plugin
 
         private void SetBlobBarButtonItems()
         {
-            if (!IsInitializing)
+            if (!isInitializing)
             {
                 var order = (OrderTypeOverviewVM)GetRow();
                 if (order != null)
@@ -138,7 +138,7 @@ namespace Dordarel.NET.VerkoopOrders.Plugin
         {
             // Only the sales role keeps the drop-down with the "same number" option. Other roles
             // get a plain New button.
-            if (OrderRollen != OrderRollen.Verkoop)
+            if (OrderRollen != OrderRollen.Bestelling)
             {
                 this.barButtonItemNieuw.ButtonStyle = BarButtonStyle.Default;
                 this.barButtonItemNieuw.DropDownControl = null;

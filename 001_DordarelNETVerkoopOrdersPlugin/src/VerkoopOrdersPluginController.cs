@@ -123,7 +123,7 @@ namespace Dordarel.NET.VerkoopOrders.Plugin
         {
             var addFormCommand = new AddFormCommand(new VerkoopOrderTypeOverview
             {
-                OrderRollen = OrderRollen.Offertes,
+                OrderRollen = OrderRollen.Offerte,
             });
             addFormCommand.Execute();
         }
@@ -132,7 +132,7 @@ namespace Dordarel.NET.VerkoopOrders.Plugin
         {
             var addFormCommand = new AddFormCommand(new VerkoopOrderTypeOverview
             {
-                OrderRollen = OrderRollen.Bestellingen,
+                OrderRollen = OrderRollen.Bestelling,
             });
             addFormCommand.Execute();
         }
@@ -141,7 +141,7 @@ namespace Dordarel.NET.VerkoopOrders.Plugin
         {
             var addFormCommand = new AddFormCommand(new VerkoopOrderTypeOverview
             {
-                OrderRollen = OrderRollen.Leveringen,
+                OrderRollen = OrderRollen.Levering,
             });
             addFormCommand.Execute();
         }
@@ -150,7 +150,7 @@ namespace Dordarel.NET.VerkoopOrders.Plugin
         {
             var addFormCommand = new AddFormCommand(new VerkoopOrderTypeOverview
             {
-                OrderRollen = OrderRollen.Diverse_orders
+                OrderRollen = OrderRollen.Divers_order
             });
             addFormCommand.Execute();
         }

@@ -55,6 +55,15 @@ public partial class BaseEditFormNew0 : RootForm, IEditFormValidation
 
     public event EventHandler AddedSuccessfully;
     public event EventHandler UpdatedSuccessfully;
+
+    protected void InvokeAdded_UpdatedEvents(bool isNew)
+    {
+        if (isNew)
+            AddedSuccessfully?.Invoke(EditHelper.OverviewObject, EventArgs.Empty);
+        else
+            UpdatedSuccessfully?.Invoke(EditHelper.OverviewObject, EventArgs.Empty);
+    }
+
     public Control PopupMenuActivator { get; protected set; }
     protected IEditHelper EditHelper { get; set; }
     protected bool IsInitializingData { get; set; }

@@ -73,6 +73,11 @@ namespace Dordarel.NET.BasicForms
             return reports.Where(r => r.DataType == dataType).ToList();
         }
 
+        public static IReportInfo<FilterForm, XtraReport> GetReportInfo(Type dataType, string reportName)
+        {
+            return reports.FirstOrDefault(r => r.DataType == dataType && r.ReportName == reportName);
+        }
+
         public static object[] GetReportNames()
         {
             return reports.Select(r => r.ReportName).Distinct().Cast<object>().ToArray();
@@ -86,6 +91,13 @@ namespace Dordarel.NET.BasicForms
             if (!reportInfo.IsFormVisible)
                 return;
             var item = new BarButtonItem { Caption = reportInfo.RapportTitel, Tag = reportInfo };
+            item.ItemClick += itemClick;
+            popupMenu.AddItem(item);
+        }
+
+        public static void AddMenuItem(this PopupMenu popupMenu, string caption, ItemClickEventHandler itemClick)
+        {
+            var item = new BarButtonItem { Caption = caption };
             item.ItemClick += itemClick;
             popupMenu.AddItem(item);
         }

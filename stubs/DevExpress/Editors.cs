@@ -504,6 +504,7 @@ namespace DevExpress.XtraEditors
         protected override RepositoryItem CreateRepositoryItem() => new RepositoryItemSpinEdit();
         public new RepositoryItemSpinEdit Properties => (RepositoryItemSpinEdit)base.Properties;
         public SpinEdit() { EditValue = 0m; }
+        public override object EditValue { get => base.EditValue; set => base.EditValue = value is IConvertible && !(value is string) && !(value is decimal) && !(value is DateTime) && !(value is bool) ? Convert.ToDecimal(value) : value; }
         protected override object ParseText(string text)
         {
             if (string.IsNullOrWhiteSpace(text)) return Properties.AllowNullInput == DefaultBoolean.True ? null : (object)0m;

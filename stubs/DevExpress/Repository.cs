@@ -173,6 +173,7 @@ namespace DevExpress.XtraEditors.Repository
         private int maxLength;
         public override string EditorTypeName => "TextEdit";
         public MaskProperties Mask { get; private set; }
+        public string EditMask { get => Mask.EditMask; set => Mask.EditMask = value; }
         public MaskSettings MaskSettings { get; } = new MaskSettings();
         public ImageOptions ContextImageOptions { get; } = new ImageOptions();
         public RepositoryItemTextEdit() { Mask = CreateMaskProperties(); }
