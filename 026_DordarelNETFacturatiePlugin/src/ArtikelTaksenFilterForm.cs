@@ -28,7 +28,7 @@ public partial class ArtikelTaksenFilterForm : FilterFormNew
     {
         var parameters = new FactuurReportParameters();
 
-        if (RowsSet == RowsSetEnum.Selected)
+        if (RowsSet == RowsSetEnum.ParentRows)
         {
             // Selected rows filter on their ledger account ids only; the range fields are ignored
             // and SubTitle is not set here.

@@ -29,7 +29,7 @@ namespace Dordarel.NET.Facturatie.Plugin
             var nonLocalizedName = factuur.BlobName;
             if (string.IsNullOrEmpty(nonLocalizedName))
             {
-                nonLocalizedName = GetBlobName(factuur, exportAsPdf);
+                nonLocalizedName = Dordarel.NET.UBL.Out.InvoiceBuilder.GetBlobName(factuur, exportAsPdf);
             }
             else if (!exportAsPdf)
             {

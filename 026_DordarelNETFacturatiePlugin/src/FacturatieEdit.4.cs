@@ -20,10 +20,10 @@ namespace Dordarel.NET.Facturatie.Plugin
             // No description in this language, so the default document type's text is used.
             if (this.variabelePerTaal == null)
             {
-                return this.DefaultDocumentType.DocumentTypeOmschrijving;
+                return this.DefaultDocumentType.Omschrijving;
             }
 
-            return this.variabelePerTaal.DocumentTypeOmschrijving;
+            return this.variabelePerTaal.Omschrijving;
         }
 
         System.Guid IRootForm.Id

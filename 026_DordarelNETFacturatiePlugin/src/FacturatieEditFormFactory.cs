@@ -1,3 +1,4 @@
+using Dordarel.NET.Dossier.Parameters;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using Dordarel.NET.BusinessServices.EditHelper;
@@ -62,9 +63,9 @@ public class FacturatieEditFormFactory
     {
         var instelling = await ViewModelStore.GetInstellingAsync();
         var useMail = instelling.UseMailServer;
-        // The second argument is true only for journals whose role is Factuurboek, marking the
-        // document as a sales invoice.
-        var controller = new FacturatieReportControllerNew(Factuur, Dagboek.DagboekRol == FactuurRolEnum.Factuurboek);
+        // The second argument is true only for sales journals, marking the document as a sales
+        // invoice.
+        var controller = new FacturatieReportControllerNew(Factuur, Dagboek.DagboekRol == (byte)DagboekRollen.VerkoopDagboek);
         await controller.SendReport(useMail);
     }
 }

@@ -41,7 +41,7 @@ public partial class FacturatieEditNew
         editObject = (FactuurVM)editHelper.EditObject;
         // The journal role decides between the sales and the purchase lists for parties, VAT codes
         // and VAT rates.
-        IsSales = facturatieEditHelper.Dagboek.DagboekRol == BoekingssoortRol.Verkoop;
+        IsSales = facturatieEditHelper.Dagboek.DagboekRol == (byte)DagboekRollen.VerkoopDagboek;
         firma = IsSales ? "Klant" : "Leverancier";
 
         layoutControlItem1.Text = $"{firma}:";

@@ -22,6 +22,10 @@ namespace Dordarel.NET.Facturatie.Plugin
 {
     public partial class FacturatieFilterForm : FilterForm2
     {
+        private DevExpress.XtraBars.BarSubItem bsiOther = new DevExpress.XtraBars.BarSubItem();
+        private DevExpress.XtraEditors.DXErrorProvider.DXErrorProvider errorProvider1 = new DevExpress.XtraEditors.DXErrorProvider.DXErrorProvider();
+        private DevExpress.XtraEditors.DXErrorProvider.DXValidationProvider dxValidationProvider1 = new DevExpress.XtraEditors.DXErrorProvider.DXValidationProvider();
+
         public FacturatieFilterForm()
         {
             InitializeComponent();
@@ -31,7 +35,7 @@ namespace Dordarel.NET.Facturatie.Plugin
         /// Builds the range filter from the journal, year and number fields, then fetches the
         /// matching invoices.
         /// </summary>
-        async Task<List<FactuurOverviewVM>> GetFacturen()
+        protected virtual async Task<List<FactuurOverviewVM>> GetFacturen()
         {
             string dagboek = (string)dagboekRxGridLookUpEdit.EditValue;
             // The year lookup has no ValueMember, so EditValue is the whole row object, while the

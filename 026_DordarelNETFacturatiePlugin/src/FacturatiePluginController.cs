@@ -16,6 +16,7 @@ using Dordarel.NET.Common;
 using Dordarel.NET.Dossier.Parameters;
 using Dordarel.NET.Dossier.Reports.Design;
 using Dordarel.NET.Dossier.WebApi.ViewModels;
+using Dordarel.NET.Facturatie.Plugin.Reports;
 using Dordarel.NET.Logging;
 using Dordarel.NET.Plugin;
 using Dordarel.NET.Plugin.Command;

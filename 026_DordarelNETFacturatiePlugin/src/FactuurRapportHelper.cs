@@ -134,9 +134,9 @@ namespace Dordarel.NET.Facturatie.Plugin
         public static async Task<(bool,bool)> GetProperties(FactuurVM factuur)
         {
             bool printInQueue =  true;
-            // A firm that delivers by Print or Post is not queued for printing. Any other delivery
+            // A firm that delivers by Afdrukken or Mail is not queued for printing. Any other delivery
             // method leaves printInQueue true.
-            if((factuur.Firma.DocumentDeliveryMethod == ((int)DeliveryMethods.Print))  || (factuur.Firma.DocumentDeliveryMethod == ((int)DeliveryMethods.Post)))
+            if((factuur.Firma.DocumentDeliveryMethod == ((int)DocumentDeliveryMethodEnum.Afdrukken))  || (factuur.Firma.DocumentDeliveryMethod == ((int)DocumentDeliveryMethodEnum.Mail)))
             {
                 printInQueue = false;
             }

@@ -85,7 +85,7 @@ namespace Dordarel.NET.Facturatie.Plugin
             // For a Belgian address the country is left blank; otherwise it is the country
             // description, and null when there is no address or no country code.
             Land = factuur.Firma.Adres?.LandIsoCode2 == "BE" ? "" : factuur.Firma.Adres?.LandIsoCode?.Omschrijving;
-            Woonplaats = factuur.Firma.Adres?.Woonplaats;
+            Woonplaats = factuur.Firma.Adres?.Gemeente;
             // Contact may be null; all contact fields then stay null instead of throwing.
             Contact_Naam = contact?.Naam;
             Telefoon = contact?.Telefoon;

@@ -85,7 +85,7 @@ namespace Dordarel.NET.Facturatie.Plugin
             // In this mode the journal, range and subtitle are skipped and only the ledger account
             // ids of the rows already loaded are sent; the item code and customer group filters
             // below still apply.
-            if (this.RowsSet == RowsSetEnum.GeenSelectie)
+            if (this.RowsSet == RowsSetEnum.ParentRows)
             {
                 facturatieReportsParameters.GrootboekRekeningIds = this.Rows.Cast<FactuurOverviewVM>().Select(i => i.GrootboekRekeningId).ToList();
             }

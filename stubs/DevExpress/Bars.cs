@@ -263,6 +263,7 @@ namespace DevExpress.XtraBars
 
     public class BarToggleSwitchItem : BarCheckItem { }
 
+    public class BarSubItem : BarItem { }
     public class BarStaticItem : BarItem
     {
         public BarStaticItemSize AutoSize { get; set; }

@@ -73,7 +73,13 @@ namespace DevExpress.Data.Details { internal static class NamespaceMarker { } }
 namespace DevExpress.Data.ExpressionEditor { internal static class NamespaceMarker { } }
 namespace DevExpress.Data.Internal { internal static class NamespaceMarker { } }
 namespace DevExpress.Xpo { internal static class NamespaceMarker { } }
-namespace DevExpress.Mvvm.Native { internal static class NamespaceMarker { } }
+namespace DevExpress.Mvvm.Native
+{
+    public static class EnumerableExtensions
+    {
+        public static void ForEach<T>(this IEnumerable<T> source, Action<T> action) { foreach (var item in source) action(item); }
+    }
+}
 namespace DevExpress.UserSkins
 {
     public static class BonusSkins { public static void Register() { } }

@@ -18,6 +18,17 @@ namespace DevExpress.XtraEditors.DXErrorProvider
         void GetError(ErrorInfo info);
     }
 
+    public class ErrorBehavior { public DevExpress.Utils.AppearanceObject Appearance { get; } = new DevExpress.Utils.AppearanceObject(); }
+
+    public class DXValidationProvider : Component, ISupportInitialize
+    {
+        public DXValidationProvider() { }
+        public DXValidationProvider(IContainer container) { container?.Add(this); }
+        public ValidationMode ValidationMode { get; set; }
+        public void BeginInit() { }
+        public void EndInit() { }
+    }
+
     public class DXErrorProvider : Component, ISupportInitialize
     {
         private readonly ErrorProvider provider = new ErrorProvider { BlinkStyle = ErrorBlinkStyle.NeverBlink };
@@ -25,6 +36,8 @@ namespace DevExpress.XtraEditors.DXErrorProvider
         private object dataSource;
 
         public DXErrorProvider() { }
+        public ErrorBehavior DefaultBehavior { get; } = new ErrorBehavior();
+        public Icon Icon { get => provider.Icon; set => provider.Icon = value; }
         public DXErrorProvider(IContainer container) { container?.Add(this); }
         public DXErrorProvider(ContainerControl parentControl) { ContainerControl = parentControl; }
 

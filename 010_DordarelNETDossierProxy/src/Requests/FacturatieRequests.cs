@@ -223,5 +223,15 @@ public class FacturatieRequests  : OverviewModelRequest<FactuurOverviewVM, Factu
         }
     }
 
+    public async Task<bool> UploadBlobFromDiskFile(int grootboekrekeningId, string pathAndFileName, bool exportAsPdf)
+    {
+        var base64String = Convert.ToBase64String(System.IO.File.ReadAllBytes(pathAndFileName));
+        using (var client = DossierService.CreateHttpClient(await AuthenticatorService.GetTokenAsync()))
+        {
+            var response = await client.PostAsJsonAsync(DossierService.BaseUrl + Instance.Controller + $"/uploadblobfrombase64string/{grootboekrekeningId}/{(exportAsPdf ? ".pdf" : ".xml")}", base64String);
+            return await response.CastOrShowErrorAsync<bool>();
+        }
+    }
+
   public static FacturatieRequests Instance { get; } = new FacturatieRequests();
 }

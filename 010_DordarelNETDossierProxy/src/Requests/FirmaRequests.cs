@@ -1,8 +1,10 @@
 using Dordarel.NET.Common;
+using Dordarel.NET.Dossier.Parameters.DataContracts;
 using Dordarel.NET.Dossier.WebApi.ViewModels;
 using Dordarel.NET.Systeem.Proxy;
 using System.Net.Http;
 using System.Net.Http.Headers;
+using System.Net.Http.Json;
 using System.Threading.Tasks;
 
 namespace Dordarel.NET.Dossier.Proxy.Requests
@@ -81,6 +83,32 @@ namespace Dordarel.NET.Dossier.Proxy.Requests
                 /// Get Content from response
                 return await response.Content.ReadAsAsync<ItemsWrapper<FactuurVM>>();
             }
+        }
+        internal static async Task<List<WachtrekeningReportVM>> GetWachtrekeningen(string controller)
+        {
+            using HttpClient client = DossierService.CreateHttpClient(await AuthenticatorService.GetTokenAsync(false));
+            var response = await client.GetAsync(DossierService.BaseUrl + controller + "/wachtrekeningen");
+            return await response.CastOrShowErrorAsync<List<WachtrekeningReportVM>>();
+        }
+
+        internal static async Task<List<OpenstaandeFactuurOverviewVM>> GetOpenstaandeRekeningen(string controller)
+        {
+            using HttpClient client = DossierService.CreateHttpClient(await AuthenticatorService.GetTokenAsync(false));
+            var response = await client.GetAsync(DossierService.BaseUrl + controller + "/openstaanderekeningen");
+            return await response.CastOrShowErrorAsync<List<OpenstaandeFactuurOverviewVM>>();
+        }
+
+        internal static async Task<bool> AfpuntenWachtrekeningen(string controller, List<int> grootboekRekeningIds)
+        {
+            using HttpClient client = DossierService.CreateHttpClient(await AuthenticatorService.GetTokenAsync(false));
+            var response = await client.PostAsJsonAsync(DossierService.BaseUrl + controller + "/afpuntenwachtrekeningen", grootboekRekeningIds);
+            return await response.CastOrShowErrorAsync<bool>();
+        }
+        internal static async Task<int> RekeningenSamenvoegen(string controller, int fromFirmaId, int toFirmaId)
+        {
+            using HttpClient client = DossierService.CreateHttpClient(await AuthenticatorService.GetTokenAsync(false));
+            var response = await client.GetAsync(DossierService.BaseUrl + controller + "/rekeningensamenvoegen/" + fromFirmaId + "/" + toFirmaId);
+            return await response.CastOrShowErrorAsync<int>();
         }
         #endregion
     }

@@ -12,6 +12,14 @@ namespace Dordarel.NET.Dossier.Proxy.Requests
 
         public Task<ItemsWrapper<FactuurVM>> GetFactuurDetails(int firmaId, int take) => FirmaRequests.GetFactuurDetails(Controller, firmaId, take);
 
+        public Task<List<Parameters.DataContracts.WachtrekeningReportVM>> GetWachtrekeningen() => FirmaRequests.GetWachtrekeningen(Controller);
+
+        public Task<List<OpenstaandeFactuurOverviewVM>> GetOpenstaandeRekeningen() => FirmaRequests.GetOpenstaandeRekeningen(Controller);
+
+        public Task<bool> AfpuntenWachtrekeningen(List<int> grootboekRekeningIds) => FirmaRequests.AfpuntenWachtrekeningen(Controller, grootboekRekeningIds);
+
+        public Task<int> RekeningenSamenvoegen(int fromFirmaId, int toFirmaId) => FirmaRequests.RekeningenSamenvoegen(Controller, fromFirmaId, toFirmaId);
+
         protected override string Controller => "leverancier";
     }
 }

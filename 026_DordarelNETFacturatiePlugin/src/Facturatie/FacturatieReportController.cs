@@ -40,10 +40,10 @@ namespace Dordarel.NET.Facturatie.Plugin.Facturatie
             try
             {
                 DocumentDeliveryMethodEnum documentDeliveryMethod = (DocumentDeliveryMethodEnum)Factuur.Firma.DocumentDeliveryMethod;
-                // The server handles every method except None, and Email when the caller asked not
+                // The server handles every method except Afdrukken, and Mail when the caller asked not
                 // to use the mail server; those fall through to local printing or the desktop mail
                 // client.
-                if (documentDeliveryMethod != DocumentDeliveryMethodEnum.None && !(documentDeliveryMethod == DocumentDeliveryMethodEnum.Email && useMailServer == false))
+                if (documentDeliveryMethod != DocumentDeliveryMethodEnum.Afdrukken && !(documentDeliveryMethod == DocumentDeliveryMethodEnum.Mail && useMailServer == false))
                 {
                     var document = await FacturatieRequests.Instance.SendReport(Factuur.GrootboekRekeningId);
                     Factuur.WebApiResponse = document;
@@ -59,21 +59,21 @@ namespace Dordarel.NET.Facturatie.Plugin.Facturatie
 
                 // A non-XML blob cannot go out by EDI or mail here, so the file is copied and
                 // printed instead.
-                if (!isFacturaFile && (documentDeliveryMethod == DocumentDeliveryMethodEnum.ElectronicDataInterchange ||
-                    documentDeliveryMethod == DocumentDeliveryMethodEnum.Email))
+                if (!isFacturaFile && (documentDeliveryMethod == DocumentDeliveryMethodEnum.Peppol ||
+                    documentDeliveryMethod == DocumentDeliveryMethodEnum.Mail))
                 {
                     // Replace only changes the name when the path holds ".xml"; otherwise source
                     // and target are the same file.
                     string facturaPath = pathAndFileName.Replace(".xml", ".pdf");
                     File.Copy(pathAndFileName, facturaPath, true);
-                    documentDeliveryMethod = DocumentDeliveryMethodEnum.Print ;
+                    documentDeliveryMethod = DocumentDeliveryMethodEnum.Afdrukken;
                     pathAndFileName = facturaPath;
                 }
 
                 // XML invoices sent by EDI or mail stay XML; any other method needs the embedded
                 // PDF to print.
-                if (isFacturaFile && documentDeliveryMethod != DocumentDeliveryMethodEnum.ElectronicDataInterchange &&
-                    documentDeliveryMethod != DocumentDeliveryMethodEnum.Email)
+                if (isFacturaFile && documentDeliveryMethod != DocumentDeliveryMethodEnum.Peppol &&
+                    documentDeliveryMethod != DocumentDeliveryMethodEnum.Mail)
                 {
                     pathAndFileName = ExtractPdfFromXml(pathAndFileName);
                 }
@@ -81,17 +81,13 @@ namespace Dordarel.NET.Facturatie.Plugin.Facturatie
 
                 switch (documentDeliveryMethod)
                 {
-                    case DocumentDeliveryMethodEnum.None:
-                        return;
-
-                    case DocumentDeliveryMethodEnum.Print:
-                    case DocumentDeliveryMethodEnum.PrintElectronicDataInterchange:
+                    case DocumentDeliveryMethodEnum.Afdrukken:
                         await Print(pathAndFileName, Factuur);
                         break;
-                    // Nothing is sent locally for EDI.
-                    case DocumentDeliveryMethodEnum.ElectronicDataInterchange:
+                    // Nothing is sent locally for Peppol.
+                    case DocumentDeliveryMethodEnum.Peppol:
                         break;
-                    case DocumentDeliveryMethodEnum.Email:
+                    case DocumentDeliveryMethodEnum.Mail:
                         await MailUsingOutlookClient(pathAndFileName);
                         break;
                     default:
