@@ -125,6 +125,9 @@ namespace Dordarel.NET.DataLayer.Dossier
         }
 
         [NotMapped]
+        public string BTWnummerMask => BTWisoCode1 == "BE" ? "0000000000" : null;
+
+        [NotMapped]
         public string Type
         {
             // "K" for Klant and its subclasses. Every other Firma, including a plain Firma, gives

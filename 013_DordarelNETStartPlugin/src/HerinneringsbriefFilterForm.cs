@@ -1,12 +1,7 @@
 using DevExpress.XtraBars.Ribbon;
 using Dordarel.NET.BasicForms;
 using Dordarel.NET.BasicForms.Controls;
-using Dordarel.NET.BusinessServices.Helpers;
 using Dordarel.NET.Common;
-using Dordarel.NET.Common.Interfaces;
-using Dordarel.NET.Common.Localization;
-using Dordarel.NET.Common.ValueConversion;
-using Dordarel.NET.Dossier.Enumerations;
 using Dordarel.NET.Dossier.Parameters;
 using Dordarel.NET.Dossier.Proxy.Requests;
 using Dordarel.NET.Dossier.WebApi.ViewModels;
@@ -148,21 +143,19 @@ namespace Dordarel.NET.Start.Plugin
         protected override async void OnLoadForm()
         {
             base.OnLoadForm();
-            InstellingOverviewVM instellingOverviewVM = await KlantRequests.Instance.SelectBedrijfsinformatie();
-            BindingSource dossierBankRekeningBindingSource = new BindingSource();
+            InstellingOverviewVM instellingOverviewVM = await Dordarel.NET.Dossier.Proxy.ViewModelStore.GetInstellingAsync();
             if (instellingOverviewVM != null)
             {
-                if (instellingOverviewVM.Bedrag1 != null)
+                if (instellingOverviewVM.Administratiekosten != null)
                 {
                     // The fee from the company settings replaces the designer default of 0 only
                     // when it is set.
-                    administratiekostenRxSpinEdit.Value = instellingOverviewVM.Bedrag1.Value;
+                    administratiekostenRxSpinEdit.Value = instellingOverviewVM.Administratiekosten.Value;
                 }
-                dossierBankRekeningBindingSource.DataSource = instellingOverviewVM.BankRekeningVMList;
             }
 
-            dagboekBindingSource.DataSource = await DagboekRequests.Instance.SetListDagboekOverview();
-            firmaBindingSource.DataSource = await KlantRequests.Instance.SelectBindingListKlantOverview();
+            dagboekBindingSource.DataSource = await Dordarel.NET.Dossier.Proxy.ViewModelStore.GetDagboeken();
+            firmaBindingSource.DataSource = await Dordarel.NET.Dossier.Proxy.ViewModelStore.GetKlanten();
         }
 
         private void VerschillendeCheckEdit_CheckedChanged(object sender, EventArgs e)

@@ -64,7 +64,7 @@ public class HerinneringsbriefOverview : BaseOverviewFormNew0
         return helper;
     }
 
-    protected override async Task<(bool succes, string message)> VerwijderenItem(object row)
+    protected override async Task<(bool, string)> VerwijderenItem(object row)
     {
         var herinneringsbrief = (HerinneringsbriefOverviewVM)row;
         // A letter is identified by its Teller together with its TaalId. The service's success

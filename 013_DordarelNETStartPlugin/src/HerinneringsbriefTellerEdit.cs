@@ -34,15 +34,15 @@ namespace Dordarel.NET.Start.Plugin
         public override async Task InitializeData(IEditHelper editHelper)
         {
             EditHelper = new ArtikelEenheidEditHelper();
-            await ((ArtikelEenheidEditHelper)EditHelper!).InitializeEditObjectAsync();
+            await ((ArtikelEenheidEditHelper)EditHelper!).InitializeEditObjectAsync(null!);
             editObject = (ArtikelEenheidVM)EditHelper!.EditObject!;
 
             ((ArtikelEenheidOverviewVM)editObject).Eenheid = "zyx";
 
             // The list is fetched twice so the grid edits one set of objects while this one keeps
             // the loaded counts for comparison on save.
-            openstaandeFacturenCopy = await KlantRequests.Instance.GetOpenstaandeFacturen();
-            openstaandeFacturen = await KlantRequests.Instance.GetOpenstaandeFacturen();
+            openstaandeFacturenCopy = await KlantRequests.Instance.GetOpenstaandeRekeningen();
+            openstaandeFacturen = await KlantRequests.Instance.GetOpenstaandeRekeningen();
 
             // Bind the second list, not the copy; binding the copy would make every edit invisible
             // to the comparison.

@@ -10,6 +10,7 @@ using Dordarel.NET.Common;
 using Dordarel.NET.Dossier.Parameters;
 using Dordarel.NET.Dossier.Parameters.DataContracts;
 using Dordarel.NET.Dossier.Proxy.Requests;
+using Dordarel.NET.Dossier.ReportViewModels;
 using Dordarel.NET.Dossier.WebApi.ViewModels;
 
 namespace Dordarel.NET.Start.Plugin

@@ -62,7 +62,7 @@ namespace Dordarel.NET.Start.Plugin
 
             // The hidden panel's fields keep the defaults set above and are still sent by
             // GetDataAsync.
-            if (this.RowsSet == RowsSetEnum.Top10)
+            if (this.RowsSet == RowsSetEnum.ParentRows)
             {
                 this.pnlDetail2.Visible = false;
             }

@@ -67,45 +67,45 @@ namespace Dordarel.NET.Start.Plugin
         public void InitReports()
         {
             ReportsSet.Add(new ReportInfo<LijstFilterForm, Adres_TelefoonLijst>
-                        (typeof(KlantVM), rapport: "Adres- en telefoonlijst",
-                        accsSecurityCategory: Common.SecurityCategory.Reports));
+                        (typeof(KlantVM), "Adres- en telefoonlijst",
+                        Common.SecurityCategory.Reports));
 
             ReportsSet.Add(new ReportInfo<LijstFilterForm, VolledigeLijst>
-                     (typeof(KlantVM), rapport: "Volledige lijst",
-                     accsSecurityCategory: Common.SecurityCategory.Reports));
+                     (typeof(KlantVM), "Volledige lijst",
+                     Common.SecurityCategory.Reports));
 
             // The customer turnover list is guarded by a different security category than the
             // supplier one.
             ReportsSet.Add(new ReportInfo<OmzetFilterForm, Omzetlijst<KlantVM>>
-                    (typeof(KlantVM), rapport: "Omzetlijst",
-                    accsSecurityCategory: Common.SecurityCategory.AangekochteArtikelsOmzetReports));
+                    (typeof(KlantVM), "Omzetlijst",
+                    Common.SecurityCategory.AangekochteArtikelsOmzetReports));
 
             ReportsSet.Add(new ReportInfo<FrontEnd.Reports.VervaldagenbalansFilterForm,
                                                 FrontEnd.Reports.Vervaldagenbalans>(
-                     typeof(KlantVM), rapport: "Vervaldagenbalans",
+                     typeof(KlantVM), "Vervaldagenbalans",
                      Common.SecurityCategory.FactuurReports));
 
             ReportsSet.Add(new ReportInfo<FrontEnd.Reports.OpenstaandeFacturenFilterForm,
                                                 FrontEnd.Reports.FacturenBetalingenRapport>(
-                     typeof(KlantVM), rapport: "Openstaande facturen",
+                     typeof(KlantVM), "Openstaande facturen",
                      Common.SecurityCategory.FactuurReports));
 
             ReportsSet.Add(new ReportInfo<HerinneringsbriefFilterForm,
                                                 Dordarel.NET.Dossier.Reports.Design.HerinneringRapport>(
-                     typeof(KlantVM), rapport: "Herinneringsbrieven",
+                     typeof(KlantVM), "Herinneringsbrieven",
                      Common.SecurityCategory.FactuurReports));
 
             ReportsSet.Add(new ReportInfo<LijstFilterForm, Adres_TelefoonLijst>
-                       (typeof(LeverancierVM), rapport: "Adres- en telefoonlijst",
-                       accsSecurityCategory: Common.SecurityCategory.Reports));
+                       (typeof(LeverancierVM), "Adres- en telefoonlijst",
+                       Common.SecurityCategory.Reports));
 
             ReportsSet.Add(new ReportInfo<LijstFilterForm, VolledigeLijst>
-                     (typeof(LeverancierVM), rapport: "Volledige lijst",
-                     accsSecurityCategory: Common.SecurityCategory.Reports));
+                     (typeof(LeverancierVM), "Volledige lijst",
+                     Common.SecurityCategory.Reports));
 
             ReportsSet.Add(new ReportInfo<OmzetFilterForm, Omzetlijst<LeverancierVM>>
-                    (typeof(LeverancierVM), rapport: "Omzetlijst",
-                    accsSecurityCategory: Common.SecurityCategory.AankoopartikelsOmzetReports));
+                    (typeof(LeverancierVM), "Omzetlijst",
+                    Common.SecurityCategory.AankoopartikelsOmzetReports));
         }
 
         /// <summary>

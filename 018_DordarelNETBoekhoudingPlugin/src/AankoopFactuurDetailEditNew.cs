@@ -8,6 +8,7 @@ using Dordarel.NET.Dossier.Proxy;
 using Dordarel.NET.Dossier.Proxy.Requests;
 using Dordarel.NET.Dossier.WebApi.ViewModels;
 using DevExpress.XtraEditors.Repository;
+using System.Windows.Forms;
 
 namespace Dordarel.NET.Boekhouding.Plugin;
 public partial class AankoopFactuurDetailEditNew : BaseEditFormNew0
@@ -33,7 +34,7 @@ public partial class AankoopFactuurDetailEditNew : BaseEditFormNew0
         var docTypeParameters = new Dossier.Parameters.DocumentTypeOverviewParameters();
         docTypeParameters.DagboekRol = editObject.Dagboek.DagboekRol;
         docTypeParameters.NotDocumentRol = true;
-        docTypeParameters.DocumentRol = (byte)BusinessServices.EnumTypes.DocumentRollen.Factuur;
+        docTypeParameters.DocumentRol = (byte)Dossier.Parameters.DocumentRollen_Factuur.Factuur;
 
         if (editObject.Firma is not null)
         {
@@ -281,7 +282,7 @@ public partial class AankoopFactuurDetailEditNew : BaseEditFormNew0
         var detailOverviewVM = await ViewModelStore.GetArtikelOverviewItem((int)artikelId);
         if (detailOverviewVM is not null)
         {
-            var factory = new ArtikelEditFormFactory(detailOverviewVM);
+            var factory = new Artikels.Plugin.ArtikelEditFormFactory(detailOverviewVM);
             await factory.Initialize();
             factory.Show();
         }

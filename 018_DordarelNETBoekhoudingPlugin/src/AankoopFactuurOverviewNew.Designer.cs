@@ -213,7 +213,6 @@ namespace Dordarel.NET.Boekhouding.Plugin
             this.rxGridControl0.Margin = new System.Windows.Forms.Padding(3);
             this.rxGridControl0.Size = new System.Drawing.Size(2037, 688);
             this.rxGridControl0.StorageId = new System.Guid("2bb00090-6d46-11d3-b58d-00c04f79bdc7");
-            this.rxGridControl0.XmlTranslator = resources;
             // 
             // rxGridView0
             // 
@@ -621,20 +620,16 @@ namespace Dordarel.NET.Boekhouding.Plugin
             // AankoopFactuurOverviewNew
             // 
             this.Appearance.Options.UseFont = true;
-            this.AppearanceAsString = "Microsoft Sans Serif, 8.25pt";
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.ClientSize = new System.Drawing.Size(2037, 827);
             this.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.Icon = ((System.Drawing.Icon)(resources.GetObject("$this.Icon")));
-            this.IconName = "TypeAankoopGegevens.bmp";
             this.LookAndFeel.LookAndFeel.SkinName = "Liquid Sky";
             this.LookAndFeel.LookAndFeel.UseDefaultLookAndFeel = false;
             this.Margin = new System.Windows.Forms.Padding(3);
             this.MinimumSize = new System.Drawing.Size(636, 480);
             this.Name = "AankoopFactuurOverviewNew";
             this.Text = "Aankoopdagboek";
-            this.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Near;
-            this.TextOptions.VAlignment = DevExpress.Utils.VertAlignment.Center;
             ((System.ComponentModel.ISupportInitialize)(this.ribbonControl)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.popupMenuPrint)).EndInit();
             this.xtraScrollableControl1.ResumeLayout(false);

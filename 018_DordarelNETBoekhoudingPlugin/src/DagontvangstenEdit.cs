@@ -53,7 +53,7 @@ namespace Dordarel.NET.Boekhouding.Plugin
         {
             await base.InitializeData(editHelper);
             dagontvangstenEditHelper = (DagontvangstenEditHelper)editHelper;
-            editObject = dagontvangstenEditHelper.EditObject;
+            editObject = (FactuurVM)dagontvangstenEditHelper.EditObject;
             Text = "Dagontvangsten (" + editObject.Dagboek1.Trim() + ")";
             if (!editObject.IsNew)
             {
@@ -73,7 +73,7 @@ namespace Dordarel.NET.Boekhouding.Plugin
             // while initializing, so loading the existing rows does not raise validation.
             detailRxGridViewEditNew.RowCountChanged += async (sender, e) =>
             {
-                if (!IsInitializing)
+                if (!IsInitializingData)
                 {
                     await base.ValidateField(sender, "Verschil", editObject.Verschil);
                 }

@@ -40,7 +40,7 @@ namespace Dordarel.NET.Boekhouding.Plugin
               
             // Selected rows take the place of the month range, so the subtitle then shows only the
             // journal.
-            if (RowsSet == RowsSetEnum.Selected)
+            if (RowsSet == RowsSetEnum.ReportRows)
             {
                 parameters.Ids = Rows.Cast<DiverseBoekingVM>().Select(i => ((GrootboekRekeningOverviewVM)i).GrootboekRekeningId).ToList();               
             }

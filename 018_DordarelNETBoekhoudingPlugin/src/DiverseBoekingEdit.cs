@@ -88,7 +88,7 @@ namespace Dordarel.NET.Boekhouding.Plugin
             // form is still initializing.
             this.detailRxGridViewEdit.RowCountChanged += new System.EventHandler(async (sender, e) =>
             {
-                if (!this.IsInitializing)
+                if (!this.IsInitializingData)
                 {
                     await this.ValidateField(sender, "Verschil", this.editObject.Verschil);
                 }

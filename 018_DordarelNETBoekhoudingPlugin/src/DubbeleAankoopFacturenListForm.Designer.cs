@@ -174,7 +174,7 @@ namespace Dordarel.NET.Boekhouding.Plugin
             // 
             // dubbeleFacturenVMBindingSource
             // 
-            this.dubbeleFacturenVMBindingSource.DataSource = typeof(Dordarel.NET.Dossier.Parameters.DataContracts.DubbeleFacturenVM);
+            this.dubbeleFacturenVMBindingSource.DataSource = typeof(Dordarel.NET.Dossier.ReportViewModels.DubbeleFacturenVM);
             // 
             // colGrootboekRekeningId
             // 

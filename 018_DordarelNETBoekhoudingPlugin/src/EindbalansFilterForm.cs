@@ -1,3 +1,4 @@
+using pc_Proef_en_SaldiBalans_Result = Dordarel.NET.Dossier.Parameters.DataContracts.pc_Proef_en_SaldiBalans_Result;
 using System;
 using System.Collections;
 using System.Collections.Generic;

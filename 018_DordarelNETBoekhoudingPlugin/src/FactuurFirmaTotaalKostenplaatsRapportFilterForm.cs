@@ -8,6 +8,7 @@ using Dordarel.NET.Dossier.WebApi.ViewModels;
 using Dordarel.NET.Dossier.Parameters;
 using Dordarel.NET.Dossier.Parameters.DataContracts;
 using System.Collections.Generic;
+using Dordarel.NET.Dossier.ReportViewModels;
 
 namespace Dordarel.NET.Boekhouding.Plugin
 {

@@ -54,7 +54,7 @@ namespace Dordarel.NET.Boekhouding.Plugin
             parameters.Dagboek1 = dagboek_.Dagboek1;
             string subtitle = dagboek_.Dagboek1.Trim() + " (" + dagboek_.Omschrijving.Trim() + ")  ";
 
-            if (RowsSet == RowsSetEnum.SelectedRows)
+            if (RowsSet == RowsSetEnum.ReportRows)
             {
                 // In selected-rows mode only the ids are passed; the month range is left unset and
                 // the subtitle holds just the journal. Every row must be a

@@ -444,21 +444,21 @@ namespace Dordarel.NET.Boekhouding.Plugin
             if (detailCtrl.BindingSource.Count > 0)
             {
                 FinancieleBoekingDetail fbd = detailCtrl.CurrentObjectCasted;
-                BlobStatus blobStatus = BlobStatus.NoName;
+                BlobStatus blobStatus = BlobStatus.Null;
                 var permissions = editCtrl.GetBlobPermissions(fbd, out blobStatus);
-                if (blobStatus == BlobStatus.NonExisting)
+                if (blobStatus == BlobStatus.Null)
                 {
                     // The glyph is switched to "new" only for a missing attachment and is not
                     // switched back here.
                     this.uploadBlobBarButtonItem.Glyph = Properties.Resources.New_16x16;
                 }
 
-                // Upload is enabled only when the permissions are exactly Create; any extra flag
+                // Upload is enabled only when the permissions are exactly Upload; any extra flag
                 // disables it.
-                this.uploadBlobBarButtonItem.Enabled = permissions == BlobPermissions.Create;
-                this.downloadBlobBarButtonItem.Enabled = (permissions & BlobPermissions.Read) == BlobPermissions.Read;
-                // Delete needs both Write and Read.
-                this.deleteBlobBarButtonItem.Enabled = (permissions & (BlobPermissions.Write | BlobPermissions.Read)) == (BlobPermissions.Write | BlobPermissions.Read);
+                this.uploadBlobBarButtonItem.Enabled = permissions == BlobPermissions.Upload;
+                this.downloadBlobBarButtonItem.Enabled = (permissions & BlobPermissions.Download) == BlobPermissions.Download;
+                // Delete needs both Delete and Download.
+                this.deleteBlobBarButtonItem.Enabled = (permissions & (BlobPermissions.Delete | BlobPermissions.Download)) == (BlobPermissions.Delete | BlobPermissions.Download);
             }
         }
 
@@ -506,7 +506,7 @@ namespace Dordarel.NET.Boekhouding.Plugin
 
         public async Task ValidateField(object sender, string bindingField, object current, object editValue, object oldEditValue)
         {
-            string rekeningIdPropName = nameof(GrootboekRekeningDetailBase.RekeningId);
+            string rekeningIdPropName = nameof(GrootboekRekeningDetail.RekeningId);
 
             if (current != null)
             {

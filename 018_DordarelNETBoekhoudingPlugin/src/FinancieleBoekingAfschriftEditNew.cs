@@ -174,7 +174,7 @@ public partial class FinancieleBoekingAfschriftEditNew : BaseEditFormNew0
 
         // Initialize the variable objects
         financieleBoekingAfschriftEditHelper = (FinancieleBoekingAfschriftEditHelper)editHelper;
-        editObject = financieleBoekingAfschriftEditHelper.EditObject;
+        editObject = (FinancieleBoekingAfschriftVM)financieleBoekingAfschriftEditHelper.EditObject;
 
 
         // The title is only set for a statement that already exists. A new one keeps the form's
@@ -354,7 +354,7 @@ public partial class FinancieleBoekingAfschriftEditNew : BaseEditFormNew0
         }
 
         financieleBoekingEditHelper = new FinancieleBoekingEditHelper(financieleBoekingVM);
-        financieleBoeking = financieleBoekingEditHelper.EditObject;
+        financieleBoeking = (FinancieleBoekingVM)financieleBoekingEditHelper.EditObject;
 
 
         // Databindings details

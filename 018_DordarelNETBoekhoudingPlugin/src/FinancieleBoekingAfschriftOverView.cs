@@ -133,14 +133,14 @@ namespace Dordarel.NET.Boekhouding.Plugin
         {
             // Overwritten by the out parameter below. The value only satisfies definite
             // assignment.
-            BlobStatus blobStatus = BlobStatus.VolledigOpgemaakt;
+            BlobStatus blobStatus = BlobStatus.Saved;
 
 
             var blobPermissions = this.ctrl.GetBlobPermissionsAfschrift(out blobStatus);
-            // Upload needs permissions exactly equal to Write. Download and delete only test for
+            // Upload needs permissions exactly equal to Upload. Download and delete only test for
             // their own flag.
-            this.uploadBlobBarButtonItem.Enabled = blobPermissions == BlobPermissions.Write;
-            this.downloadBlobBarButtonItem.Enabled = (blobPermissions & BlobPermissions.Read) == BlobPermissions.Read;
+            this.uploadBlobBarButtonItem.Enabled = blobPermissions == BlobPermissions.Upload;
+            this.downloadBlobBarButtonItem.Enabled = (blobPermissions & BlobPermissions.Download) == BlobPermissions.Download;
             this.deleteBlobBarButtonItem.Enabled = (blobPermissions & BlobPermissions.Delete) == BlobPermissions.Delete;
         }
 
@@ -195,7 +195,7 @@ namespace Dordarel.NET.Boekhouding.Plugin
                 {
                     // Preselects the year containing the settings' booking date, but only when at
                     // least one year exists.
-                    this.boekjaarBarEditItem.EditValue = dc.GetBoekjaar_WhereDatum(Settings.SettingsController.BoekDatum);
+                    this.boekjaarBarEditItem.EditValue = dc.GetBoekjaar_WhereDatum(Settings.SettingsController.BoekDatum, false);
                 }
             }
         }
@@ -204,7 +204,7 @@ namespace Dordarel.NET.Boekhouding.Plugin
         {
             using (BaseRepository dc = new DataLayer.Dossier.BaseRepository())
             {
-                this.dagboeken = dc.GetDagboek_WhereDagboekRol(DagboekRollen.FinancieelDagboek).ToList();
+                this.dagboeken = dc.GetDagboek_WhereDagboekRol((byte)Dossier.Parameters.DagboekRollen.FinancieelDagboek).ToList();
 
                 // Removing from the end keeps the remaining indices valid while the collection
                 // shrinks.
@@ -264,7 +264,7 @@ namespace Dordarel.NET.Boekhouding.Plugin
                 {
                     // Null when no year contains the booking date. The list is then unfiltered
                     // across all years.
-                    Boekjaar = ctrl.GetDynamic((dc) => dc.GetBoekjaar_WhereDatum(SettingsController.BoekDatum));
+                    Boekjaar = ctrl.GetDynamic((dc) => dc.GetBoekjaar_WhereDatum(SettingsController.BoekDatum, true));
                 }
 
                 if (Boekjaar != null)

@@ -21,6 +21,7 @@ using Dordarel.NET.Reports;
 using Dordarel.NET.Settings;
 using System.ComponentModel;
 using System.Diagnostics;
+using System.Windows.Forms;
 
 namespace Dordarel.NET.Boekhouding.Plugin
 {

@@ -61,7 +61,7 @@ namespace Dordarel.NET.Boekhouding.Plugin
 
         private async Task InitializeDagboeken()
         {
-            int dagboekrol = (int)DagboekRol.Boekhouding;
+            int dagboekrol = (int)DagboekRollen.FinancieelDagboek;
             var data = await ViewModelStore.GetDagboeken();
             dagboeken = data.Where(el => el.DagboekRol == dagboekrol).ToList();
             // Only the journal marked IsDefault is preselected; if none is, Dagboek stays null and

@@ -74,7 +74,7 @@ namespace Dordarel.NET.Boekhouding.Plugin
                     }
                     // Bank journal rows also look up a linked statement by ledger account id, so
                     // enabling the button costs one request per focus change.
-                    if (row.DagboekRol==(int)DagboekRol.Bank)
+                    if (row.DagboekRol==(int)Dossier.Parameters.DagboekRollen.FinancieelDagboek)
                     {
                       var afschrift  = await FinancieleBoekingAfschriftRequests.Instance.Get_WhereGrootboekRekeningId(row.GrootboekRekeningId);
 

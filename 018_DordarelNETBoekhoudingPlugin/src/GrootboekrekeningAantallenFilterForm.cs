@@ -39,7 +39,7 @@ namespace Dordarel.NET.Boekhouding.Plugin
             var dagboek = $"{dagboekovm.Dagboek1.Trim()} ({dagboekovm.Omschrijving.Trim()})";
             // In single-row mode only the selected ledger account ids are sent; the month range
             // and SubTitle stay unset.
-            if (RowsSet == RowsSetEnum.SingleRow)
+            if (RowsSet == RowsSetEnum.ReportRows)
             {
                 // De huidige geselecteerde rekening
                 factuurReportParameters.GrootboekRekeningIds = Rows.Cast<FactuurVM>().Select(i => ((GrootboekRekeningOverviewVM)i).GrootboekRekeningId).ToList();
@@ -93,7 +93,7 @@ namespace Dordarel.NET.Boekhouding.Plugin
             aantalBindingSource.DataSource = await ViewModelStore.GetAantal();
             SetListButtonDisabled();
             // The period panel is only shown in list mode.
-            if (RowsSet != RowsSetEnum.Lijst)
+            if (RowsSet != RowsSetEnum.NoRows)
             {
                 pnlDetail.Visible = false;
             }

@@ -32,7 +32,7 @@ namespace Dordarel.NET.Boekhouding.Plugin
 
             // Totals only hides the detail band, so the report shows just the summary rows.
             if (this.getotaliseerdCheckEdit.Checked)
-                ((Reports.RxReport<Nacalculatie>)rxReport).Detail.Visible = false;
+                ((Nacalculatie)rxReport).Detail.Visible = false;
         }
 
         #region SetQueryResult

@@ -53,7 +53,7 @@ namespace Dordarel.NET.Boekhouding.Plugin
             // Throws InvalidCastException if a helper of another type is passed.
             var typedHelper = (ProjectEditHelper)editHelper;
 
-            editObject = typedHelper.EditObject;
+            editObject = (ProjectVM)typedHelper.EditObject;
 
             if (editObject.IsNew == false)
             {

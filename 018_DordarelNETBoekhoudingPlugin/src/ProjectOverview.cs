@@ -49,8 +49,7 @@ public partial class ProjectOverview : BaseOverviewFormNew0
     protected override async Task<IEditHelper?> GetEditHelper(IOverviewVM row)
     {
         ProjectEditHelper helper = new();
-        // The result is discarded, so the helper is returned whatever it reports.
-        _ = await helper.InitializeEditObjectAsync((ProjectOverviewVM)row);
+        await helper.InitializeEditObjectAsync((ProjectOverviewVM)row);
         return helper;
     }
 

@@ -228,10 +228,10 @@ namespace Dordarel.NET.Boekhouding.Plugin
 
                         switch (TypeRapport)
                         {
-                            //Controleren of in het geval van TypeRapport.Betaald de rekeningen
+                            //Controleren of in het geval van TypeRapport.OpenstaandeRekeningen de rekeningen
                             // wel volledig betaald zijn. Zo ja, wordt de rekening niet toegevoegd aan de lijst.
-                            case TypeRapport.Betaald:
-                                // The Betaald report leaves out invoices whose saldo works out to
+                            case TypeRapport.OpenstaandeRekeningen:
+                                // The open-invoices report leaves out invoices whose saldo works out to
                                 // exactly zero.
                                 if (j.VolledigBetaald)
                                 {

@@ -132,20 +132,6 @@ namespace Dordarel.NET.Boekhouding.Plugin
 			this.rxTabControl.SelectedTabPage=this.rxTabPage0;
 			this.rxTabControl.Size=new System.Drawing.Size(1618, 596);
 			// 
-			// rxDataNavigator0
-			// 
-			this.rxDataNavigator0.Buttons.Append.Hint="Nieuw";
-			this.rxDataNavigator0.Buttons.CancelEdit.Enabled=true;
-			this.rxDataNavigator0.Buttons.CancelEdit.Visible=true;
-			this.rxDataNavigator0.Buttons.ConfirmEdit.Hint="Opslaan";
-			this.rxDataNavigator0.Buttons.Edit.Hint="Bewerken";
-			this.rxDataNavigator0.Buttons.First.Hint="Eerste";
-			this.rxDataNavigator0.Buttons.Last.Hint="Laatste";
-			this.rxDataNavigator0.Buttons.Next.Hint="Volgende";
-			this.rxDataNavigator0.Buttons.NextPage.Hint="Volgende pg";
-			this.rxDataNavigator0.Buttons.PrevPage.Hint="Vorige pg";
-			this.rxDataNavigator0.Buttons.Remove.Hint="Wissen";			
-			// 
 			// barButtonItemHelp
 			// 
 			this.barButtonItemHelp.ImageOptions.Image=((System.Drawing.Image)(resources.GetObject("barButtonItemHelp.ImageOptions.Image")));

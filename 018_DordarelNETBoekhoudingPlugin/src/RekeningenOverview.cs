@@ -85,7 +85,7 @@ namespace Dordarel.NET.Boekhouding.Plugin
 			// Report rows are selected anew through the filter form; the grid list is not reused.
 			var lijst = (await FilterForm.SelectDataAsync())
 											.Cast<vw_GrootboekRekening_Klanten_Leveranciers1>();
-			FilterForm.SetRows(lijst, RowsSetEnum.AddSelected);
+			FilterForm.SetRows(lijst, RowsSetEnum.ReportRows);
 
 			await FilterForm.PreviewReport();
 		}
@@ -93,7 +93,7 @@ namespace Dordarel.NET.Boekhouding.Plugin
 		{
 			var lijst = (await FilterForm.SelectDataAsync())
 											.Cast<vw_GrootboekRekening_Klanten_Leveranciers1>();
-			FilterForm.SetRows(lijst, RowsSetEnum.AddSelected);
+			FilterForm.SetRows(lijst, RowsSetEnum.ReportRows);
 
 			await FilterForm.PrintReport();
 		}

@@ -16,9 +16,7 @@ namespace Dordarel.NET.Boekhouding.Plugin
             InitializeComponent();
 
             ctrl = new SaldiKlantenEditController();
-            // The controller's data is supplied by a delegate that casts the context to
-            // CommonRepository, so it must be a CommonRepository or the cast throws.
-            ctrl.FillDynamic(dc => ((CommonRepository)dc).GetSaldiFirma<VerkoopFactuur>());
+            ctrl.FillDynamic(dc => dc.GetSaldiFirma<VerkoopFactuur>());
             InitializeData(ctrl);
 
             Text = "Saldi klanten";

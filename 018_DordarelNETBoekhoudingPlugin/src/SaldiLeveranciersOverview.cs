@@ -40,7 +40,7 @@ namespace Dordarel.NET.Boekhouding.Plugin
             // The fill runs against the repository with AankoopFactuur as type argument, so only
             // purchase invoices appear; the binding source is typed to the same class for the
             // column field names.
-            ctrl.FillDynamic(dc => ((CommonRepository)dc).GetSaldiFirma<AankoopFactuur>());
+            ctrl.FillDynamic(dc => dc.GetSaldiFirma<AankoopFactuur>());
             // Must follow controller creation and fill setup, since the base form binds to
             // whatever the controller holds at this point.
             InitializeData(ctrl);

@@ -119,7 +119,7 @@ namespace Dordarel.NET.Boekhouding.Plugin
 				UIhost.Cursor = Cursors.WaitCursor;
 				selectedCount = 0;
 
-				if (selectBoekingBy == SelectBoekingBy.FirmaId)
+				if (selectBoekingBy == SelectBoekingBy.Firma)
 				{
 					if (firma == null)
 					{
@@ -155,7 +155,7 @@ namespace Dordarel.NET.Boekhouding.Plugin
 
 				facturen2 = new List<Factuur>();
 
-				if (selectBoekingBy == SelectBoekingBy.FirmaId)
+				if (selectBoekingBy == SelectBoekingBy.Firma)
 				{
 					bestaandeFacturen = repository.GetOpenstaandeFacturen_WhereFirma(firma);
 				}
@@ -170,7 +170,7 @@ namespace Dordarel.NET.Boekhouding.Plugin
 				// dropped by equality.
 				IEnumerable<Factuur> resultFacturen = bestaandeFacturen.Union(localFacturen);
 
-				if (selectBoekingBy == SelectBoekingBy.FirmaId)
+				if (selectBoekingBy == SelectBoekingBy.Firma)
 				{
 					resultFacturen =
 					resultFacturen.Where(el => el.Firma.FirmaId == firma.FirmaId && el.Openstaand);

@@ -50,7 +50,7 @@ namespace Dordarel.NET.Boekhouding.Plugin
 
             // With all rows selected, the query is driven by the ledger ids of the current rows,
             // and the month and number filters are ignored.
-            if (this.RowsSet == RowsSetEnum.All)
+            if (this.RowsSet == RowsSetEnum.ParentRows)
             {
                 parameters.GrootboekRekeningIds =
                      this.Rows.Cast<FactuurVM>().Select(i => i.GrootboekRekeningId).ToList();

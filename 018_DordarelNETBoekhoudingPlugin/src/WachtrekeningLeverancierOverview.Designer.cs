@@ -66,7 +66,7 @@ namespace Dordarel.NET.Boekhouding.Plugin
             // 
             // 
             this.ribbonControl.ExpandCollapseItem.Id = 0;
-            this.rsc.SetGuid(this.ribbonControl, "61e75fb6-e1cc-40bd-b794-b939b05d171d");
+            this.rsc.SetGuid(this.ribbonControl, new System.Guid("61e75fb6-e1cc-40bd-b794-b939b05d171d"));
             this.ribbonControl.Margin = new System.Windows.Forms.Padding(2, 5, 2, 5);
             // 
             // 
@@ -77,9 +77,9 @@ namespace Dordarel.NET.Boekhouding.Plugin
             this.ribbonControl.SearchEditItem.ImageOptions.AllowGlyphSkinning = DevExpress.Utils.DefaultBoolean.False;
             this.ribbonControl.Size = new System.Drawing.Size(1010, 141);
             this.ribbonControl.Toolbar.ShowCustomizeItem = false;
-            this.rsc.SetGuid(this.ribbonPageGroupPrint, "21581d24-37e4-4e2b-abb3-c25ab0f8992a");
-            this.rsc.SetGuid(this.ribbonPageGroupHelp, "a234a238-4c8f-42dc-bb26-3aa0334ffc03");
-            this.rsc.SetGuid(this.ribbonPageGroupCRUD, "affc57b0-38df-49b5-9491-28e7244092aa");
+            this.rsc.SetGuid(this.ribbonPageGroupPrint, new System.Guid("21581d24-37e4-4e2b-abb3-c25ab0f8992a"));
+            this.rsc.SetGuid(this.ribbonPageGroupHelp, new System.Guid("a234a238-4c8f-42dc-bb26-3aa0334ffc03"));
+            this.rsc.SetGuid(this.ribbonPageGroupCRUD, new System.Guid("affc57b0-38df-49b5-9491-28e7244092aa"));
             // 
             // rxGridControl0
             // 
@@ -108,7 +108,7 @@ namespace Dordarel.NET.Boekhouding.Plugin
             this.rxGridControl0.EmbeddedNavigator.Buttons.Remove.Visible = false;
             this.rxGridControl0.EmbeddedNavigator.Margin = new System.Windows.Forms.Padding(2, 4, 2, 4);
             this.rxGridControl0.EmbeddedNavigator.TextStringFormat = "Item {0} van {1}";
-            this.rsc.SetGuid(this.rxGridControl0, "0f1d3696-ccea-494a-9ebd-a7385938ec78");
+            this.rsc.SetGuid(this.rxGridControl0, new System.Guid("0f1d3696-ccea-494a-9ebd-a7385938ec78"));
             gridLevelNode1.LevelTemplate = this.rxGridView1;
             gridLevelNode1.RelationName = "TegenboekingGrootboekRekeningDetail";
             this.rxGridControl0.LevelTree.Nodes.AddRange(new DevExpress.XtraGrid.GridLevelNode[] {
@@ -127,7 +127,7 @@ namespace Dordarel.NET.Boekhouding.Plugin
             this.colFirma,
             this.colDatum,
             this.colSaldo});
-            this.rsc.SetGuid(this.rxGridView0, "54bfa59a-cf91-4e96-a62a-96d514fe0432");
+            this.rsc.SetGuid(this.rxGridView0, new System.Guid("54bfa59a-cf91-4e96-a62a-96d514fe0432"));
             this.rxGridView0.OptionsBehavior.Editable = false;
             this.rxGridView0.OptionsCustomization.AllowColumnMoving = true;
             this.rxGridView0.OptionsDetail.EnableMasterViewMode = false;
@@ -150,13 +150,13 @@ namespace Dordarel.NET.Boekhouding.Plugin
             // 
             // rxTabPage0
             // 
-            this.rsc.SetGuid(this.rxTabPage0, "4604c1ee-1eb2-4731-a0c5-4cab024078ff");
+            this.rsc.SetGuid(this.rxTabPage0, new System.Guid("4604c1ee-1eb2-4731-a0c5-4cab024078ff"));
             this.rxTabPage0.Margin = new System.Windows.Forms.Padding(2, 5, 2, 5);
             this.rxTabPage0.Size = new System.Drawing.Size(1004, 602);
             // 
             // rxTabControl
             // 
-            this.rsc.SetGuid(this.rxTabControl, "ff6fac4a-2eb8-4de8-b74b-47b3dbb2b236");
+            this.rsc.SetGuid(this.rxTabControl, new System.Guid("ff6fac4a-2eb8-4de8-b74b-47b3dbb2b236"));
             this.rxTabControl.Margin = new System.Windows.Forms.Padding(2, 5, 2, 5);
             this.rxTabControl.SelectedTabPage = this.rxTabPage0;
             this.rxTabControl.Size = new System.Drawing.Size(1006, 623);
@@ -233,7 +233,7 @@ namespace Dordarel.NET.Boekhouding.Plugin
             this.rxGridView1.DetailViewPadding = 0;
             this.rxGridView1.DetailViewPaddingColumns = 0;
             this.rxGridView1.GridControl = this.rxGridControl0;
-            this.rsc.SetGuid(this.rxGridView1, "2255a274-ab7b-47c8-a4d2-8e022d98f5d4");
+            this.rsc.SetGuid(this.rxGridView1, new System.Guid("2255a274-ab7b-47c8-a4d2-8e022d98f5d4"));
             this.rxGridView1.IndicatorWidth = 18;
             this.rxGridView1.Name = "rxGridView1";
             this.rxGridView1.OptionsCustomization.AllowColumnMoving = true;
@@ -242,7 +242,7 @@ namespace Dordarel.NET.Boekhouding.Plugin
             // 
             this.datumGridColumn.Caption = "Datum";
             this.datumGridColumn.FieldName = "GrootboekRekeningDatum";
-            this.rsc.SetGuid(this.datumGridColumn, "793b4b84-c67e-4591-97c2-7eecc089abf9");
+            this.rsc.SetGuid(this.datumGridColumn, new System.Guid("793b4b84-c67e-4591-97c2-7eecc089abf9"));
             this.datumGridColumn.Name = "datumGridColumn";
             this.datumGridColumn.Visible = true;
             this.datumGridColumn.VisibleIndex = 0;
@@ -252,7 +252,7 @@ namespace Dordarel.NET.Boekhouding.Plugin
             // 
             this.dagboekGridColumn.Caption = "Dagboek";
             this.dagboekGridColumn.FieldName = "GrootboekRekeningDagboek";
-            this.rsc.SetGuid(this.dagboekGridColumn, "43c8cd49-dbf9-4e03-a6a8-3caf7f0f66bb");
+            this.rsc.SetGuid(this.dagboekGridColumn, new System.Guid("43c8cd49-dbf9-4e03-a6a8-3caf7f0f66bb"));
             this.dagboekGridColumn.Name = "dagboekGridColumn";
             this.dagboekGridColumn.Visible = true;
             this.dagboekGridColumn.VisibleIndex = 1;
@@ -264,7 +264,7 @@ namespace Dordarel.NET.Boekhouding.Plugin
             this.bedragSignedGridColumn.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Far;
             this.bedragSignedGridColumn.Caption = "Bedrag";
             this.bedragSignedGridColumn.FieldName = "BedragSigned";
-            this.rsc.SetGuid(this.bedragSignedGridColumn, "9e4140c0-fbed-4328-9693-4b578723ea47");
+            this.rsc.SetGuid(this.bedragSignedGridColumn, new System.Guid("9e4140c0-fbed-4328-9693-4b578723ea47"));
             this.bedragSignedGridColumn.Name = "bedragSignedGridColumn";
             this.bedragSignedGridColumn.Visible = true;
             this.bedragSignedGridColumn.VisibleIndex = 2;
@@ -274,7 +274,7 @@ namespace Dordarel.NET.Boekhouding.Plugin
             // 
             this.infoGridColumn.Caption = "Info";
             this.infoGridColumn.FieldName = "Info";
-            this.rsc.SetGuid(this.infoGridColumn, "a9600758-abae-4a61-b2b5-82c0bf63313e");
+            this.rsc.SetGuid(this.infoGridColumn, new System.Guid("a9600758-abae-4a61-b2b5-82c0bf63313e"));
             this.infoGridColumn.Name = "infoGridColumn";
             this.infoGridColumn.Visible = true;
             this.infoGridColumn.VisibleIndex = 3;
@@ -289,7 +289,7 @@ namespace Dordarel.NET.Boekhouding.Plugin
             this.colNummer.AppearanceHeader.Options.UseTextOptions = true;
             this.colNummer.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Far;
             this.colNummer.FieldName = "Nummer";
-            this.rsc.SetGuid(this.colNummer, "7de0be3a-ec0c-47e4-aa07-1da2127a5199");
+            this.rsc.SetGuid(this.colNummer, new System.Guid("7de0be3a-ec0c-47e4-aa07-1da2127a5199"));
             this.colNummer.Name = "colNummer";
             this.colNummer.Visible = true;
             this.colNummer.VisibleIndex = 2;
@@ -299,7 +299,7 @@ namespace Dordarel.NET.Boekhouding.Plugin
             // 
             this.colFirma.Caption = "Leverancier";
             this.colFirma.FieldName = "Firma.NaamNummer";
-            this.rsc.SetGuid(this.colFirma, "2b0b3938-cf9f-4fa6-be1c-ce1004a9489a");
+            this.rsc.SetGuid(this.colFirma, new System.Guid("2b0b3938-cf9f-4fa6-be1c-ce1004a9489a"));
             this.colFirma.Name = "colFirma";
             this.colFirma.Visible = true;
             this.colFirma.VisibleIndex = 3;
@@ -311,7 +311,7 @@ namespace Dordarel.NET.Boekhouding.Plugin
             this.colSaldo.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Far;
             this.colSaldo.Caption = "Saldo";
             this.colSaldo.FieldName = "Saldo";
-            this.rsc.SetGuid(this.colSaldo, "e39a0aa1-6127-48c4-a845-afc7bb2efbd3");
+            this.rsc.SetGuid(this.colSaldo, new System.Guid("e39a0aa1-6127-48c4-a845-afc7bb2efbd3"));
             this.colSaldo.Name = "colSaldo";
             this.colSaldo.Visible = true;
             this.colSaldo.VisibleIndex = 5;
@@ -320,7 +320,7 @@ namespace Dordarel.NET.Boekhouding.Plugin
             // colDatum
             // 
             this.colDatum.FieldName = "Datum";
-            this.rsc.SetGuid(this.colDatum, "72cde398-217d-456a-9574-92a293b4257d");
+            this.rsc.SetGuid(this.colDatum, new System.Guid("72cde398-217d-456a-9574-92a293b4257d"));
             this.colDatum.Name = "colDatum";
             this.colDatum.Visible = true;
             this.colDatum.VisibleIndex = 4;
@@ -329,7 +329,7 @@ namespace Dordarel.NET.Boekhouding.Plugin
             // colDocumentType
             // 
             this.colDocumentType.FieldName = "DocumentType.Code";
-            this.rsc.SetGuid(this.colDocumentType, "cb4218b7-ecf5-4bdc-8004-90f46b1314f5");
+            this.rsc.SetGuid(this.colDocumentType, new System.Guid("cb4218b7-ecf5-4bdc-8004-90f46b1314f5"));
             this.colDocumentType.Name = "colDocumentType";
             this.colDocumentType.Visible = true;
             this.colDocumentType.VisibleIndex = 1;
@@ -339,7 +339,7 @@ namespace Dordarel.NET.Boekhouding.Plugin
             // 
             this.colGrootboekRekeningId.Caption = "ID";
             this.colGrootboekRekeningId.FieldName = "GrootboekRekeningId";
-            this.rsc.SetGuid(this.colGrootboekRekeningId, "7db9b82f-3d9e-43d2-a93a-be3dbb468d9c");
+            this.rsc.SetGuid(this.colGrootboekRekeningId, new System.Guid("7db9b82f-3d9e-43d2-a93a-be3dbb468d9c"));
             this.colGrootboekRekeningId.Name = "colGrootboekRekeningId";
             this.colGrootboekRekeningId.Visible = true;
             this.colGrootboekRekeningId.VisibleIndex = 0;
@@ -349,7 +349,7 @@ namespace Dordarel.NET.Boekhouding.Plugin
             // 
             this.Appearance.Options.UseFont = true;
             this.ClientSize = new System.Drawing.Size(1010, 768);
-            this.rsc.SetGuid(this, "1c5a52f8-a2c2-4944-83c9-3ff0ada62e12");
+            this.rsc.SetGuid(this, new System.Guid("1c5a52f8-a2c2-4944-83c9-3ff0ada62e12"));
             this.IconOptions.Icon = ((System.Drawing.Icon)(resources.GetObject("WachtrekeningLeverancierOverview.IconOptions.Icon")));
             this.Margin = new System.Windows.Forms.Padding(2, 5, 2, 5);
             this.MinimumSize = new System.Drawing.Size(632, 478);

@@ -109,9 +109,9 @@ namespace Dordarel.NET.Boekhouding.Plugin
 
             //Only the selection is used here
             var rows = this.GetPageGridControl().GetSelectedObjects().Cast<AankoopFactuur>().ToList();
-            // Passed as Selection whatever rowsSetEnum the caller asked for, so the report only
+            // Passed as ReportRows whatever rowsSetEnum the caller asked for, so the report only
             // covers the rows selected in the grid.
-            filterForm.SetRows(rows, RowsSetEnum.Selection);
+            filterForm.SetRows(rows, RowsSetEnum.ReportRows);
 
             this.Cursor = Cursors.Default;
         }

@@ -18,6 +18,11 @@ namespace Dordarel.NET.Boekhouding.Plugin
 			InitializeComponent();
 		}
 
+		public Func<DataLayer.Dossier.BaseRepository, IQueryable<T>> GetFunc<T>() where T : DataLayer.Dossier.Factuur
+		{
+			return dc => dc.GetWachtrekeningen<T>();
+		}
+
 		protected override async void OnLoadForm()
 		{
 			base.OnLoadForm();

@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using DevExpress.XtraBars.Ribbon;
 using System.Linq;
 
 using System.Windows.Forms;
@@ -391,7 +392,7 @@ namespace Dordarel.NET.Boekhouding.Plugin
                 // new buttons must also be added to the host ribbon directly.
                 toAdd = true;
             }
-            var list = repo.GetDagboek_WhereDagboekRolAndGenummerd(DagboekRollen.VerkoopDagboek);
+            var list = repo.GetDagboek_WhereDagboekRolAndGenummerd(DagboekRollen.VerkoopDagboek).ToList();
             firstId = 1000;
             foreach (var item in list)
             {
@@ -577,27 +578,26 @@ namespace Dordarel.NET.Boekhouding.Plugin
 
         /// <summary>
         /// Both BTWaangifte and BTWintralisting are imported and define forms with these names, so
-        /// the namespace prefix picks the right one. "Manueel" sets Alle, while "Automatisch"
-        /// clears it on a different form.
+        /// the namespace prefix picks the right one.
         /// </summary>
         void selectAlleBarButtonItem_ItemClick(object sender, ItemClickEventArgs e)
         {
-            new AddFormCommand(new BTWaangifte.BTWDossierSelectForm() { Alle = true }).Execute();
+            new AddFormCommand(new BTWaangifte.BTWDossierSelectForm()).Execute();
         }
 
         void selectGebruikerBarButtonItem_ItemClick(object sender, ItemClickEventArgs e)
         {
-            new AddFormCommand(new BTWaangifte.BTWSelectForm() { Alle = false }).Execute();
+            new AddFormCommand(new BTWaangifte.BTWSelectForm()).Execute();
         }
 
         void selectAlleBarButtonItem2_ItemClick(object sender, ItemClickEventArgs e)
         {
-            new AddFormCommand(new BTWintralisting.BTWDossierSelectForm() { Alle = true }).Execute();
+            new AddFormCommand(new BTWintralisting.BTWDossierSelectForm()).Execute();
         }
 
         void selectGebruikerBarButtonItem2_ItemClick(object sender, ItemClickEventArgs e)
         {
-            new AddFormCommand(new BTWintralisting.BTWSelectForm() { Alle = false }).Execute();
+            new AddFormCommand(new BTWintralisting.BTWSelectForm()).Execute();
         }
 
         void exportJaarrekeningBarButtonItem_ItemClick(object sender, ItemClickEventArgs e)

@@ -6,6 +6,7 @@ namespace Dordarel.NET.DataLayer.Dossier
 	public enum SelectBoekingBy
 	{
 		Firma,		// = 0
-		Bedrag		// = 1
+		Bedrag,		// = 1
+		FirmaAndBedragVerschil	// = 2
 	}
 }

@@ -62,6 +62,17 @@ namespace Dordarel.NET.DataLayer.Dossier
         }
 
         #endregion
+        #region FirmaGroep
+        public IQueryable<T> GetFirmaGroep1_All<T>() where T : FirmaGroep1
+        {
+            return DossierContext.FirmaGroep1.OfType<T>().OrderBy(el => el.Code);
+        }
+
+        public IQueryable<T> GetFirmaGroep2_All<T>() where T : FirmaGroep2
+        {
+            return DossierContext.FirmaGroep2.OfType<T>().OrderBy(el => el.Code);
+        }
+        #endregion
         #region Gemeente
         public IQueryable<Gemeente> GetGemeente_All()
         {

@@ -75,7 +75,7 @@ namespace DevExpress.XtraGrid.Views.Grid
         public new GridViewAppearances Appearance { get; } = new GridViewAppearances();
         public GridGroupSummaryItemCollection GroupSummary { get; } = new GridGroupSummaryItemCollection();
         public string GroupFormat { get; set; } = "{0}: [#image]{1} {2}";
-        public int GroupCount => Columns.Count(c => c.GroupIndex >= 0);
+        public int GroupCount { get => Columns.Count(c => c.GroupIndex >= 0); set { } }
         public DrawFocusRectStyle FocusRectStyle { get; set; }
         public int RowHeight { get; set; } = -1;
         public int FooterPanelHeight { get; set; } = -1;

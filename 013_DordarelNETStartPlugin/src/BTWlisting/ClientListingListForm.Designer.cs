@@ -220,7 +220,7 @@ namespace Dordarel.NET.Start.Plugin.BTWlisting
             // 
             // clientListingDetailBindingSource
             // 
-            this.clientListingDetailBindingSource.DataSource = typeof(Dordarel.NET.Dossier.Parameters.DataContracts.ClientListingDetail);
+            this.clientListingDetailBindingSource.DataSource = typeof(Dordarel.NET.Common.ClientListingDetail);
             // 
             // colNaam1
             // 

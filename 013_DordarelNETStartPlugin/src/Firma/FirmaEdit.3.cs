@@ -22,14 +22,8 @@ namespace Dordarel.NET.Start.Plugin.Firma
 	using DevExpress.XtraReports.UI;
 	using DevExpress.XtraTab;
 	using Dordarel.NET.BasicForms;
-	using Dordarel.NET.BusinessServices.Firma;
 	using Dordarel.NET.Common;
-	using Dordarel.NET.Dossier.Proxy.Firma;
-	using Dordarel.NET.Dossier.WebApi.VM.Factuur;
-	using Dordarel.NET.Dossier.WebApi.VM.Firma;
 	using Dordarel.NET.Reports;
-	using Dordarel.NET.System.DataContracts.Firma;
-	using Dordarel.NET.ThirdPartyServices;
 
 	#pragma warning restore S1104, S3433
 

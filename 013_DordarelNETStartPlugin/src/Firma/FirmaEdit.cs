@@ -13,7 +13,6 @@ using DevExpress.XtraBars;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using DevExpress.XtraLayout;
 using System.Threading.Tasks;
-using Dordarel.NET.Common.Logging;
 using System;
 using System.Windows.Forms;
 

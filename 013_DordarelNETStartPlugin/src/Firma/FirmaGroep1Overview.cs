@@ -12,10 +12,7 @@ using System.Threading.Tasks;
 using DevExpress.Data;
 using DevExpress.XtraBars.Ribbon;
 using Dordarel.NET.BusinessServices;
-using Dordarel.NET.BusinessServices.EditHelper.Rapport;
 using Dordarel.NET.Common;
-using Dordarel.NET.Start.Plugin.Rapport;
-using Constants = Dordarel.NET.Dossier.WebApi.ViewModels.Constants;
 
 namespace Dordarel.NET.Start.Plugin.Firma
 {

@@ -60,7 +60,7 @@ public partial class FirmaGroep2Overview : BaseOverviewFormNew0
         return helper;
     }
 
-    protected override async Task<(bool result, string message)> VerwijderenItem(object row)
+    protected override async Task<(bool, string)> VerwijderenItem(object row)
     {
         var o = (FirmaGroep2OverviewVM)row;
 

@@ -122,7 +122,7 @@ public class FirmaOverview : BaseOverviewFormNew0
 		return helper;
 	}
 
-	protected override async Task<(bool Success, string Message)> VerwijderenItem(object row)
+	protected override async Task<(bool, string)> VerwijderenItem(object row)
 	{
 		// The row must be a FirmaOverviewVM; any other type makes the cast throw.
 		FirmaOverviewVM firma = (FirmaOverviewVM)row;

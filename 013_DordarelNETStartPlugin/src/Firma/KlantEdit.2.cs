@@ -1,12 +1,12 @@
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraLayout.Utils;
-using Resources;
 using Dordarel.NET.BasicForms;
 using Dordarel.NET.BasicForms.Controllers;
 using Dordarel.NET.BasicForms.Controls;
 using Dordarel.NET.Business.Edit;
 using Dordarel.NET.Common;
 using Dordarel.NET.DataLayer.Dossier;
+using Dordarel.NET.Dossier.Parameters;
 using Dordarel.NET.Dossier.Proxy;
 using Dordarel.NET.Dossier.WebApi.ViewModels;
 using Dordarel.NET.License;
@@ -106,13 +106,13 @@ namespace Dordarel.NET.Start.Plugin.Firma {
 
 			this.kostenplaatsBindingSource.DataSource = Task.Run(() => ViewModelStore.GetKostenplaatsen()).Result;
 
-			firmaRekeningenCtrl = new EditController<FirmaRekeningen>(EditController, null, firmaRekeningenEntityController_BuiltEditController);
+			firmaRekeningenCtrl = new EditController<FirmaRekeningen>((IRepositoryEditController)EditController, null, firmaRekeningenEntityController_BuiltEditController);
 			firmaRekeningenCtrl.FillStatic(firma.FirmaRekeningen);
 			this.firmaRekeningenRxGridControlEdit.InitializeData(firmaRekeningenCtrl, rsc);
 			this.rekeningBindingSource.DataSource = Task.Run(() => ViewModelStore.GetRekeningen()).Result;
 
 			ActualiseerTaal();
-			contactCtrl = new EditController<Contact>(EditController, null, contactEntityController_BuiltEditController);
+			contactCtrl = new EditController<Contact>((IRepositoryEditController)EditController, null, contactEntityController_BuiltEditController);
 			contactCtrl.FillStatic(firma.Contact);
 			this.contactRxGridControlEdit.InitializeData(contactCtrl, rsc);
 
@@ -135,7 +135,7 @@ namespace Dordarel.NET.Start.Plugin.Firma {
 
 			// This must run before the binding source is filled, so that unlicensed delivery
 			// methods never become selectable.
-			bool modFinParm = SettingsController.Instance.Properties.IsModuleLicensed(DordarelModule.FinancieelWeb);
+			bool modFinParm = SettingsController.Instance.Properties.IsModuleLicensed(Dordarel.NET.SystemDataContracts.DordarelModule.FinancieelWeb);
 			var list = EnumExtensions.GetDescriptions<DocumentDeliveryMethodEnum>();
 			if (!modFinParm) {
 				// Without the FinancieelWeb licence, the entries at positions 2 and 3 of the
@@ -184,7 +184,7 @@ namespace Dordarel.NET.Start.Plugin.Firma {
 		}
 
 		private void ActualiseerBTWcode(bool refresh = false) {
-			this.bTWcodeBindingSource.DataSource = ec.GetDynamic(dc => dc.GetBTWcode_WhereDagboekRol(DagboekRollen.VerkoopDagboek), refresh);
+			this.bTWcodeBindingSource.DataSource = ec.GetDynamic(dc => dc.GetBTWcode_WhereDagboekRol(Dordarel.NET.Dossier.Parameters.DagboekRollen.VerkoopDagboek), refresh);
 		}
 
 		private void ActualiseerTaal(bool refresh = false) {
@@ -284,13 +284,13 @@ namespace Dordarel.NET.Start.Plugin.Firma {
 		/// </summary>
 		private bool EditFirmaGroep1(bool addNew) {
 			new EditFormController<KlantGroep1Edit, FirmaGroep1EditController<KlantGroep1>>(
-				   (addNew ? (EntityBase)null : firma.FirmaGroep1)).ShowDialog();
+				   (addNew ? (object)null : firma.FirmaGroep1)).ShowDialog();
 			return true;
 		}
 
 		private bool EditFirmaGroep2(bool addNew) {
 			new EditFormController<KlantGroep2Edit, FirmaGroep2EditController<KlantGroep2>>(
-				   (addNew ? (EntityBase)null : firma.FirmaGroep2)).ShowDialog();
+				   (addNew ? (object)null : firma.FirmaGroep2)).ShowDialog();
 			return true;
 		}
 
@@ -298,7 +298,7 @@ namespace Dordarel.NET.Start.Plugin.Firma {
 			ComponentContract contract = new ComponentContract() {
 				PluginName = "Dordarel.NET.Utility.Plugin",
 				ComponentName = "LandIsoCodeEditFormController",
-				EntityObject = addnew ? (EntityBase)null : firma.Adres.LandIsoCode,
+				EntityObject = addnew ? (object)null : firma.Adres.LandIsoCode,
 				EntitySet = "LandIsoCode"
 			};
 			ComponentInvoker.Instance.AskForPlubication(contract);
@@ -327,7 +327,7 @@ namespace Dordarel.NET.Start.Plugin.Firma {
 
 		private bool EditFirmaStatus(bool addnew) {
 			new EditFormController<FirmaStatusEdit, FirmaStatusEditController>(
-					(addnew ? (EntityBase)null : firma.FirmaStatus)).ShowDialog();
+					(addnew ? (object)null : firma.FirmaStatus)).ShowDialog();
 			return true;
 		}
 

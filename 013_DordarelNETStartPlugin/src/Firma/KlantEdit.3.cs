@@ -14,7 +14,6 @@ using Dordarel.NET.BasicForms;
 using Dordarel.NET.BasicForms.Controls;
 using Dordarel.NET.Common;
 using Dordarel.NET.DataLayer.Dossier;
-using Dordarel.NET.Dossier.WebApi.VM;
 using Dordarel.NET.Plugin;
 using Dordarel.NET.Settings;
 
@@ -113,7 +112,7 @@ namespace Dordarel.NET.Start.Plugin.Firma
         /// Form-level field validation. Only DocumentDeliveryMethod does anything: it re-raises
         /// property change on the edit controller. Every other field passes through untouched.
         /// </summary>
-        public async Task ValidateField(object sender, string bindingField)
+        public async Task ValidateField(object sender, string bindingField, object oldEditValue)
         {
             var currentObject = ec.CurrentObjectCasted;
             switch (bindingField)
@@ -129,7 +128,7 @@ namespace Dordarel.NET.Start.Plugin.Firma
         /// Row-level validation for the bank-account grid. The row being edited becomes the
         /// controller's current object first, so the lookups below act on the edited row.
         /// </summary>
-        public async Task ValidateField(object sender, string bindingField, object current, object editValue)
+        public async Task ValidateField(object sender, string bindingField, object current, object editValue, object oldEditValue)
         {
             // This is read before SetCurrentObject, so it refers to the row that was current
             // before the switch.

@@ -521,8 +521,8 @@ namespace Dordarel.NET.Start.Plugin.Firma
             this.landIsoCodeRxGridLookUpEdit1View.Columns.AddRange(new DevExpress.XtraGrid.Columns.GridColumn[] {
             this.colLandIsoCode22,
             this.colOmschrijving10});
-            this.landIsoCodeRxGridLookUpEdit1View.DetailViewPadding = ((uint)(0u));
-            this.landIsoCodeRxGridLookUpEdit1View.DetailViewPaddingColumns = ((uint)(0u));
+            this.landIsoCodeRxGridLookUpEdit1View.DetailViewPadding = 0;
+            this.landIsoCodeRxGridLookUpEdit1View.DetailViewPaddingColumns = 0;
             this.landIsoCodeRxGridLookUpEdit1View.FocusRectStyle = DevExpress.XtraGrid.Views.Grid.DrawFocusRectStyle.CellFocus;
             this.rsc.SetGuid(this.landIsoCodeRxGridLookUpEdit1View, new System.Guid("6cb7a096-fd49-41c8-8ada-fd24e570bf20"));
             this.landIsoCodeRxGridLookUpEdit1View.IndicatorWidth = 18;

@@ -6,7 +6,6 @@ using Dordarel.NET.Business.Edit;
 using Dordarel.NET.Common;
 using Dordarel.NET.DataLayer;
 using Dordarel.NET.DataLayer.Dossier;
-using Dordarel.NET.FrontEndDataLayer;
 using Dordarel.NET.Plugin;
 using Dordarel.NET.Security;
 

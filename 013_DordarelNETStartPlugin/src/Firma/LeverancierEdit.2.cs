@@ -33,7 +33,7 @@ namespace Dordarel.NET.Start.Plugin.Firma
         {
             // Only VAT codes for the purchase-invoice journal role are offered, since a supplier's
             // default VAT code is used on purchases.
-            bTWcodeBindingSource.DataSource = ec.GetDynamic<BTWcode>((dc) => dc.GetBTWcode_WhereDagboekRol(Common.DagboekRollen.AankoopDagboek), refresh);
+            bTWcodeBindingSource.DataSource = ec.GetDynamic<BTWcode>((dc) => dc.GetBTWcode_WhereDagboekRol(Dordarel.NET.Dossier.Parameters.DagboekRollen.AankoopDagboek), refresh);
         }
 
         private void ActualiseerTaal(bool refresh = false)
@@ -381,7 +381,7 @@ namespace Dordarel.NET.Start.Plugin.Firma
 
         # region VALIDATION STUFF FOR EDIT FORM
 
-        public async Task ValidateField(object sender, string bindingField)
+        public async Task ValidateField(object sender, string bindingField, object oldEditValue)
         {
             var firma = ec.CurrentObjectCasted;
             switch (bindingField)
@@ -398,7 +398,7 @@ namespace Dordarel.NET.Start.Plugin.Firma
             await Task.CompletedTask;
         }
 
-        public async Task ValidateField(object sender, string bindingField, object current, object editValue)
+        public async Task ValidateField(object sender, string bindingField, object current, object editValue, object oldEditValue)
         {
             var firmaRek = firmaRekeningenCtrl.CurrentObjectCasted;
             if (current != null)

@@ -15,9 +15,8 @@ using DevExpress.XtraLayout.Utils;
 using DevExpress.XtraDataLayout;
 using DevExpress.XtraGrid.Columns;
 using Dordarel.NET.DataLayer.Dossier;
-using Dordarel.NET.Security.BusinessRuling;
+using Dordarel.NET.Dossier.Parameters;
 using DevExpress.XtraEditors;
-using Dordarel.NET.Business.Dossier.Firma;
 using Dordarel.ThirdPartyServices.VatService;
 using Dordarel.NET.Settings;
 namespace Dordarel.NET.Start.Plugin.Firma
@@ -29,7 +28,6 @@ namespace Dordarel.NET.Start.Plugin.Firma
         private EditController<Dordarel.NET.DataLayer.Dossier.FirmaRekeningen> firmaRekeningenCtrl;
         private EditController<Dordarel.NET.DataLayer.Dossier.Contact> contactCtrl;
 
-        private System.ComponentModel.IContainer components;
         private DataLayoutControl dataLayoutControl1;
         private BindingSource firmaBindingSource;
         private RxTextEdit NaamTextEdit;
@@ -397,7 +395,7 @@ namespace Dordarel.NET.Start.Plugin.Firma
 
             // The child controllers take the form's EditController as parent, so account rows and
             // contacts are edited within the supplier's edit session.
-            firmaRekeningenCtrl = new EditController<Dordarel.NET.DataLayer.Dossier.FirmaRekeningen>(EditController, null, new EditControllerDelegate(firmaRekeningenEntityController_BuiltEditController));
+            firmaRekeningenCtrl = new EditController<Dordarel.NET.DataLayer.Dossier.FirmaRekeningen>((IRepositoryEditController)EditController, null, new EditControllerDelegate(firmaRekeningenEntityController_BuiltEditController));
             // Both child grids work directly on the supplier's own FirmaRekeningen and Contact
             // collections.
             firmaRekeningenCtrl.FillStatic(firma.FirmaRekeningen, true);
@@ -410,7 +408,7 @@ namespace Dordarel.NET.Start.Plugin.Firma
 
             ActualiseerTaal();
 
-            contactCtrl = new EditController<Dordarel.NET.DataLayer.Dossier.Contact>(EditController, null, new EditControllerDelegate(contactEntityController_BuiltEditController));
+            contactCtrl = new EditController<Dordarel.NET.DataLayer.Dossier.Contact>((IRepositoryEditController)EditController, null, new EditControllerDelegate(contactEntityController_BuiltEditController));
 
             contactCtrl.FillStatic(firma.Contact, true);
 

@@ -122,7 +122,7 @@ namespace Dordarel.NET.Boekhouding.Plugin.BTWaangifte
             Report.DossierNaam.Text = SettingsController.Instance.Properties.Dossier.Naam;
             Report.Datum.Text = DateTime.Now.ToString();
 
-            IReportProvider reportHelper = new ReportProvider(Report);
+            ReportProvider reportHelper = new ReportProvider(Report);
             Report.SetReportData(new List<BTWaangifteVM>() { bTWaangifte });
 
             Report.LogboekMinAndMaxNummers = GetLogboekMinAndMaxNummers();

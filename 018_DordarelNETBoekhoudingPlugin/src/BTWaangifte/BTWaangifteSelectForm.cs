@@ -32,10 +32,10 @@ namespace Dordarel.NET.Boekhouding.Plugin.BTWaangifte
            var boekmaand = await Dordarel.NET.Dossier.Proxy.ViewModelStore.GetBoekmaand(SettingsController.BoekDatum);
             // With no booking month found, both month fields stay empty and must be filled before
             // OK.
-            if (boekmaand?.Boekmaand1.HasValue == true)
+            if (boekmaand != null)
             {
-                vanBoekmaandRxMonthEdit.Text = boekmaand.Boekmaand1.Value.ToString(DateTimeExtensions.MaandMask);
-                totBoekmaandRxMonthEdit.Text = boekmaand.Boekmaand1.Value.ToString(DateTimeExtensions.MaandMask);
+                vanBoekmaandRxMonthEdit.Text = boekmaand.Boekmaand1.ToString(DateTimeExtensions.MaandMask);
+                totBoekmaandRxMonthEdit.Text = boekmaand.Boekmaand1.ToString(DateTimeExtensions.MaandMask);
             }
         }
 

@@ -1,4 +1,5 @@
 using System.Windows.Forms;
+using System.Drawing;
 namespace Dordarel.NET.Boekhouding.Plugin.BTWaangifte
 {
     partial class BTWvoorschottenSelectForm

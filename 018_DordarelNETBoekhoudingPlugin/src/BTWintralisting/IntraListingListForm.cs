@@ -76,8 +76,8 @@ namespace Dordarel.NET.Boekhouding.Plugin.BTWintralisting
         {
             BTWintralistingParameters = new BTWintralistingParameters()
             {
-                VanBoekmaand = (int)BTWintralisting.VanBoekmaand,
-                TotBoekmaand = (int)BTWintralisting.TotBoekmaand
+                VanBoekmaand = (DateTime)BTWintralisting.VanBoekmaand,
+                TotBoekmaand = (DateTime)BTWintralisting.TotBoekmaand
             };
 
             var btwIntralistingDetails = await BTWintralistingRequests.GetBTWintralistingDetails(BTWintralisting.BTWintralistingID);

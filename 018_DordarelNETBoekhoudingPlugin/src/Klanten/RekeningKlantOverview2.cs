@@ -1,3 +1,4 @@
+using vw_Rekening_Klanten_Leveranciers = Dordarel.NET.Dossier.Parameters.DataContracts.vw_Rekening_Klanten_Leveranciers;
 using System;
 using System.Windows.Forms;
 using System.Collections.Generic;
@@ -110,12 +111,12 @@ namespace Dordarel.NET.Boekhouding.Plugin.Klanten
             rxGridView0.CustomDrawCell += rxGridView0_CustomDrawCell;
         }
 
-        protected override void EditFormClosed()
+        protected override async void EditFormClosed()
         {
             // The list is reloaded and both totals recomputed after an edit closes, so the footer
             // matches the changed data; this keeps the same order as InitializeData, totals first,
             // then binding.
-            lijst = FilterForm.RefreshData().Cast<vw_Rekening_Klanten_Leveranciers>();
+            lijst = await FilterForm.SelectData4Screen();
             // Only rows with index 0 are summed, so an invoice that has several payment lines
             // counts once; a plain column sum would add its amount once per line.
             SumBedragSigned1 = lijst.Where(el => el.index == 0).Select(el => el.BedragSigned1).Sum();
@@ -148,12 +149,12 @@ namespace Dordarel.NET.Boekhouding.Plugin.Klanten
         /// <summary>
         /// FilterForm must be set before Load; errors are logged instead of closing the screen.
         /// </summary>
-        protected override void InitializeData()
+        protected override async void InitializeData()
         {
             try
             {
                 this.Text = FilterForm.ReportInfo.RapportTitel;
-                lijst = FilterForm.SelectData4Screen();
+                lijst = await FilterForm.SelectData4Screen();
                 SumBedragSigned1 = lijst.Where(el => el.index == 0).Select(el => el.BedragSigned1).Sum();
                 SumSaldo = lijst.Where(el => el.index == 0).Select(el => el.Saldo).Sum();
                 vw_Rekening_Klanten_LeveranciersBindingSource.DataSource = lijst;

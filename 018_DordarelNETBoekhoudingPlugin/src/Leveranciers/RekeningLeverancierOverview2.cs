@@ -1,3 +1,4 @@
+using vw_Rekening_Klanten_Leveranciers = Dordarel.NET.Dossier.Parameters.DataContracts.vw_Rekening_Klanten_Leveranciers;
 using DevExpress.Data;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Views.Base;
@@ -124,14 +125,14 @@ namespace Dordarel.NET.Boekhouding.Plugin.Leveranciers
         {
             return new AankoopFactuurEdit();
         }
-        protected override void EditFormClosed()
+        protected override async void EditFormClosed()
         {
 
             // After the purchase invoice is closed the list is fetched again through the filter
             // form, so FilterForm must not be null here. The sums are recomputed before the
             // binding source is reassigned, because rebinding makes the grid recalculate its
             // footer from these fields.
-            lijst = this.FilterForm.RefreshData().Cast<vw_Rekening_Klanten_Leveranciers>();
+            lijst = await this.FilterForm.SelectData4Screen();
 
             // Same totals as in InitializeData: only rows with index 0 are summed. For two rows of
             // one invoice (index 0 and 1), each with BedragSigned1 100, the total is 100, not 200.
@@ -162,7 +163,7 @@ namespace Dordarel.NET.Boekhouding.Plugin.Leveranciers
             return c;
         }
 
-        protected override void InitializeData()
+        protected override async void InitializeData()
         {
             try
             {
@@ -172,7 +173,7 @@ namespace Dordarel.NET.Boekhouding.Plugin.Leveranciers
 
                 // The sums use the same list that is bound, so footer and rows come from one
                 // fetch.
-                lijst = FilterForm.SelectData4Screen();
+                lijst = await FilterForm.SelectData4Screen();
                 SumBedragSigned1 = lijst.Where(el => (el.index == 0)).Select(el => el.BedragSigned1).Sum();
                 SumSaldo = lijst.Where(el => (el.index == 0)).Select(el => el.Saldo).Sum();
                 vw_Rekening_Klanten_LeveranciersBindingSource.DataSource = lijst;
@@ -197,7 +198,7 @@ namespace Dordarel.NET.Boekhouding.Plugin.Leveranciers
             // Negative handles are group rows, which have no data row to inspect.
             if (handle >= 0)
             {
-                vw_Rekening_Klanten_Leveranciers currentRow = (Dordarel.NET.DataLayer.Dossier.vw_Rekening_Klanten_Leveranciers)view.GetRow(handle);
+                vw_Rekening_Klanten_Leveranciers currentRow = (vw_Rekening_Klanten_Leveranciers)view.GetRow(handle);
 
                 if ((currentRow.GrootboekRekeningDetailId != 0) && (currentRow.index > 0))
                 {

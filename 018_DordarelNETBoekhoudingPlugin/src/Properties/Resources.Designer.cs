@@ -1296,5 +1296,40 @@ namespace Dordarel.NET.Boekhouding.Plugin.Properties {
                 return ((System.Drawing.Bitmap)(obj));
             }
         }
+        
+        internal static System.Drawing.Bitmap addnew32x32_A {
+            get {
+                object obj = ResourceManager.GetObject("addnew32x32_A", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        internal static System.Drawing.Bitmap remove_24 {
+            get {
+                object obj = ResourceManager.GetObject("remove_24", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        internal static System.Drawing.Bitmap ExportToXLS_16x16 {
+            get {
+                object obj = ResourceManager.GetObject("ExportToXLS_16x16", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        internal static System.Drawing.Bitmap ExportToPDF_16x16 {
+            get {
+                object obj = ResourceManager.GetObject("ExportToPDF_16x16", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        internal static System.Drawing.Bitmap print_24_2 {
+            get {
+                object obj = ResourceManager.GetObject("print_24_2", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
     }
 }

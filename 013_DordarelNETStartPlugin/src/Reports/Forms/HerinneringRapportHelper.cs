@@ -33,7 +33,7 @@ namespace Dordarel.NET.Start.Plugin.Reports.Forms
         }
         public async Task InitializeCommonData()
         {
-            Briefhoofdingen = await ViewModelStore.GetBriefhoofdingen_WhereDefaultDagboek();
+            Briefhoofdingen = await ViewModelStore.GetBriefhoofdingen_WhereDefaultDagboek(DagboekRollen.VerkoopDagboek);
             var docTitelOms = await DocumentTitelRequests.Instance.Get(new Dossier.Parameters.BaseOverviewParameters());
             // Flattens the descriptions of every title into one list, keeping all languages so
             // each entry can pick its own.

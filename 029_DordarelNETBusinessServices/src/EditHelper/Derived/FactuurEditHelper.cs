@@ -456,6 +456,24 @@ namespace Dordarel.NET.BusinessServices.EditHelper.Derived
         }
 
 
+        /// <summary>
+        /// (true, path) when the stored document is a pdf; (false, path) for an e-invoice without
+        /// pdf; (false, message) on any exception.
+        /// </summary>
+        public static async Task<(bool, string)> DownloadBlobWithoutOpening(FactuurOverviewVM factuur)
+        {
+            try
+            {
+                var blobStorage = new BlobStorage.BlobStorage(BlobContainers.Facturen, SettingsController.Instance.Properties);
+                string localPath = await blobStorage.DownloadBlob(factuur.BlobName);
+                return (string.Equals(Path.GetExtension(localPath), ".pdf", StringComparison.OrdinalIgnoreCase), localPath);
+            }
+            catch (Exception exc)
+            {
+                return (false, exc.Message);
+            }
+        }
+
         public static async Task<bool> UblImport(bool isSales)
         {
             (var countSuccess, var rejectedInvoices) = await ReadInvoices();

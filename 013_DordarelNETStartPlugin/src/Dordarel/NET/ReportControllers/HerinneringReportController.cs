@@ -17,16 +17,12 @@ using Dordarel.NET.Common;
 using Dordarel.NET.Dossier.Parameters;
 using Dordarel.NET.Dossier.Parameters.DataContracts;
 using Dordarel.NET.Dossier.Proxy;
-using Dordarel.NET.Dossier.Proxy.ProxyTools;
 using Dordarel.NET.Dossier.Proxy.Requests;
 using Dordarel.NET.Logging;
 using Dordarel.NET.Reports;
 using Dordarel.NET.ReportServer.Proxy;
 using Dordarel.NET.Settings;
-using Dordarel.NET.ThirdPartyServices;
-using Dordarel.NET.ThirdPartyServices.PrintServices;
 using DevExpress.Pdf;
-using Dordarel.NET.Dossier.Proxy.ReportURLs;
 
 namespace Dordarel.NET.ReportControllers
 {
@@ -74,7 +70,7 @@ namespace Dordarel.NET.ReportControllers
             }
             else
             {
-                var blobStorage = new BlobStorage(BlobContainers.klantdocumenten, SettingsController.Instance.Properties);
+                var blobStorage = new Dordarel.NET.BlobStorage.BlobStorage(BlobContainers.klantdocumenten, SettingsController.Instance.Properties);
                 return await blobStorage.DownloadBlob(blobName, null);
             }
         }
@@ -86,7 +82,7 @@ namespace Dordarel.NET.ReportControllers
         public bool UseWebApi2SendReport(bool useMailServer, DocumentDeliveryMethodEnum documentDeliveryMethod)
         {
             var webApi = true;
-            if (documentDeliveryMethod == DocumentDeliveryMethodEnum.Printen)
+            if (documentDeliveryMethod == DocumentDeliveryMethodEnum.Afdrukken)
             {
                 webApi = false;
             }
@@ -123,7 +119,7 @@ namespace Dordarel.NET.ReportControllers
                 // Each letter is routed by its own customer's delivery method, not by one choice
                 // for the whole batch.
                 var klant = await GetKlant(fileName.Value);
-                if (klant.DocumentDeliveryMethod == DocumentDeliveryMethodEnum.Printen)
+                if ((DocumentDeliveryMethodEnum)klant.DocumentDeliveryMethod == DocumentDeliveryMethodEnum.Afdrukken)
                 {
                     await Print(fileName.Value);
                 }
