@@ -1,5 +1,5 @@
 # Stand-in for the Dossier Web API: each controller's records per dossier (DossierToken header), kept on disk, served by the generic overview routes.
-import base64, datetime, json, os, re, sys
+import base64, datetime, json, os, re, sys, urllib.error, urllib.request
 from urllib.parse import unquote_plus
 sys.path.insert(0, os.path.dirname(os.path.abspath(__file__)))
 from common import arguments, error, field, get, serve, Reply, Store
@@ -202,7 +202,7 @@ class Dossiers:
         if not isinstance(req.body, str):
             raise error(400, "Geen bestand")
         store = self.store(req)
-        container = "bankstatements" if ctrl == "diverseboeking" else "orders"
+        container = {"diverseboeking": "bankstatements", "facturatie": "facturen"}.get(ctrl, "orders")
         blob = f"master/{id}{ext}"
         key = self.key(ctrl, store.load(ctrl, []))
         with store.lock:
@@ -444,6 +444,334 @@ class Dossiers:
             store.save("btwlisting", listings)
         return True
 
+    # ---- orders, deliveries, stock and projects computed from the stored records
+    def next_id(self, records, name):
+        return max((get(r, name) or 0 for r in records), default=0) + 1
+
+    def order_lines(self, records, ot):
+        """The order lines of an order type: its own, else the fullest of its order's other documents."""
+        if get(ot, "OrderDetail"):
+            return get(ot, "OrderDetail")
+        siblings = [r for r in records if get(ot, "OrderId") and get(r, "OrderId") == get(ot, "OrderId")]
+        return max((get(r, "OrderDetail") or [] for r in siblings), key=len, default=[])
+
+    def line_key(self, d):
+        return get(d, "OrderDetailId") or ("v", get(d, "Volgorde"))
+
+    def levering(self, req, ctrl, id):
+        """The delivery with one line per delivered (else per ordered) order line, quantities and amounts run up over the earlier deliveries."""
+        store = self.store(req)
+        records = store.load(ctrl, [])
+        ot = self.find(records, "OrderTypeId", id)
+        if ot is None:
+            raise error(404, f"Levering {id} niet gevonden")
+        lines = sorted(self.order_lines(records, ot), key=lambda d: get(d, "Volgorde") or 0)
+        when = lambda r: (str(get(r, "Datum") or ""), get(r, "OrderTypeId") or 0)
+        earlier = [r for r in records if get(ot, "OrderId") and get(r, "OrderId") == get(ot, "OrderId") and when(r) < when(ot)]
+        own = {self.line_key(l): num(get(l, "AantalGeleverd")) for l in get(ot, "LeveringDetail") or []}
+        details = []
+        for d in lines:
+            k = self.line_key(d)
+            if own and k not in own or not own and not get(d, "IsOrdered"):
+                continue
+            aantal, geleverd = num(get(d, "Aantal")), own.get(k, 0.0)
+            reeds = sum(num(get(l, "AantalGeleverd")) for r in earlier for l in get(r, "LeveringDetail") or [] if self.line_key(l) == k)
+            prijs = num(get(d, "Totaal")) / aantal if aantal else num(get(d, "Eenheidsprijs")) * (1 - num(get(d, "Korting")))
+            details.append({"OrderDetailId": get(d, "OrderDetailId") or 0, "OrderTypeId": get(ot, "OrderTypeId"), "AantalGeleverd": geleverd,
+                            "Datum": get(ot, "Datum"), "ArtikelId": get(d, "ArtikelId"), "Artikelcode": get(d, "Artikelcode"),
+                            "Omschrijving": get(d, "Omschrijving"), "Aantal": get(d, "Aantal"), "Eenheidsprijs": get(d, "Eenheidsprijs"),
+                            "Korting": get(d, "Korting"), "Totaal": get(d, "Totaal"), "AantalReedsGeleverd": reeds,
+                            "PercentGeleverd": round((reeds + geleverd) * 100 / aantal, 2) if aantal else None,
+                            "AantalNogTeLeveren": aantal - reeds - geleverd, "RunningTotalAantal": reeds + geleverd,
+                            "TotaalReedsGeleverd": round(prijs * reeds, 2), "TotaalGeleverd": round(prijs * geleverd, 2),
+                            "RunningTotalTotaal": round(prijs * (reeds + geleverd), 2), "Volgorde": get(d, "Volgorde") or 0,
+                            "Eenheid": get(d, "Eenheid"), "Aard": get(d, "Aard"), "IsNew": False, "IsDirty": False, "ModelErrorInfo": {},
+                            "BTWcodeVoetenId": get(d, "BTWcodeVoetenId"), "BTWcode1": get(d, "BTWcode1")})
+        from reportserver import Reports  # imported here: the report server imports this module
+        groups, _ = Reports(self.data(), self).vat(store, [dict(l, Totaal=l["TotaalGeleverd"]) for l in details], 0)
+        herziening = num(get(ot, "Herziening"))
+        for g in groups:
+            if herziening:
+                g.update(Herziening=herziening, BedragHerziening=round(g["MaatstafVanHeffing"] * herziening, 2))
+                g["MaatstafVanHeffing"] = round(g["MaatstafVanHeffing"] + g["BedragHerziening"], 2)
+                g["BedragBTW"] = round(g["MaatstafVanHeffing"] * g["BTWvoet1"] / 100, 2)
+        for l in details:
+            del l["BTWcodeVoetenId"], l["BTWcode1"]
+        firma = get(ot, "Firma") or self.one(store, "klant" if ctrl.startswith("verkoop") else "leverancier", "FirmaId", get(ot, "FirmaId"))
+        return dict(ot, OrderDetail=lines, LeveringDetail=details, Firma=firma, BTWgroups=groups, OrderRol=get(ot, "OrderRol") or 3,
+                    Totaal=round(sum(l["TotaalGeleverd"] for l in details), 2),
+                    Munt=get(ot, "Munt") or self.one(store, "munt", "MuntId", get(ot, "MuntId")))
+
+    def vorderingsstaat(self, req):
+        """A new delivery of the order at the given date and revision, one line per ordered line; answers its OrderTypeId (0: no order)."""
+        p, store = req.body or {}, self.store(req)
+        with store.lock:
+            records = store.load("verkoopordertype", [])
+            docs = [r for r in records if get(r, "OrderId") == get(p, "OrderId")] or [r for r in records if same(get(r, "OrderTypeId"), str(get(p, "OrderId")))]
+            if not docs:
+                return 0
+            order = max(docs, key=lambda r: len(get(r, "OrderDetail") or []))
+            soort = next((t for t in store.load("verkoopdocumenttypeorder", []) if get(t, "OrderRol") == 3), {})
+            vm = {k: v for k, v in order.items() if k.lower() not in ("leveringdetail", "blobname", "hasblob", "verzenddatum", "webapiresponse", "btwgroups")}
+            vm.update(OrderTypeId=self.next_id(records, "OrderTypeId"), OrderRol=3, Datum=get(p, "Datum") or datetime.datetime.now().isoformat(timespec="seconds"),
+                      Herziening=get(p, "Herziening"), IsAfgesloten=False, HasBlob=False,
+                      Nummer=max((get(r, "Nummer") or 0 for r in records if get(r, "OrderRol") == 3), default=0) + 1,
+                      DocumentTypeOrderId=get(soort, "DocumentTypeOrderId") or get(order, "DocumentTypeOrderId"),
+                      LeveringDetail=[{"OrderDetailId": get(d, "OrderDetailId") or 0, "Volgorde": get(d, "Volgorde"), "AantalGeleverd": 0.0}
+                                      for d in get(order, "OrderDetail") or [] if get(d, "IsOrdered")])
+            vm["LeveringDetail"] = [dict(l, OrderTypeId=vm["OrderTypeId"], Datum=vm["Datum"]) for l in vm["LeveringDetail"]]
+            records.append(vm)
+            store.save("verkoopordertype", records)
+        return vm["OrderTypeId"]
+
+    def artikel_import(self, req):
+        """Creates or updates each imported article (by code) for the cost centre and project; the rows are kept for the order import."""
+        rows, store, q = req.body or [], self.store(req), req.query
+        kp, pr = int(q.get("kostenplaatsid") or 0) or None, int(q.get("projectid") or 0) or None
+        with store.lock:
+            artikels, groepen, eenheden = store.load("artikel", []), store.load("artikelgroep", []), store.load("artikeleenheid", [])
+            for row in rows:
+                code = get(row, "Artikelcode")
+                a = next((x for x in artikels if (get(x, "Artikelcode") or "").lower() == (code or "").lower()), None)
+                if a is None:
+                    a = dict(self.seed.get("defaults", {}).get("artikel", {}), ArtikelId=self.next_id(artikels, "ArtikelId"), Artikelcode=code, HasVoorraad=False,
+                             IsInvoiceable=True, ArtikelOmschrijving=[], ArtikelTaksen=[], ArtikelVoorraad=[], ArtikelFirmas=[])
+                    artikels.append(a)
+                g = get(row, "ArtikelGroepImport")
+                if g and get(g, "Groep"):
+                    groep = next((x for x in groepen if (get(x, "Groep") or "").lower() == get(g, "Groep").lower()), None)
+                    if groep is None:
+                        groep = {"ArtikelGroepId": self.next_id(groepen, "ArtikelGroepId"), "Groep": get(g, "Groep"), "DefaultOmschrijving": get(g, "Omschrijving")}
+                        groepen.append(groep)
+                    a.update(ArtikelGroepId=groep["ArtikelGroepId"], ArtikelGroep_Groep=groep["Groep"])
+                eenheid = next((x for x in eenheden if (get(x, "Eenheid") or "").lower() == (get(row, "Eenheid") or "").lower()), None)
+                a.update(DefaultOmschrijving=get(row, "Omschrijving"), Aard=get(row, "Aard"), KostenplaatsId=kp, ProjectId=pr,
+                         ArtikelOmschrijving=[{"ArtikelId": a["ArtikelId"], "TaalId": 1, "Omschrijving": get(row, "Omschrijving")}],
+                         ArtikelEenheidId=get(eenheid or {}, "ArtikelEenheidId"), IsNew=False, IsDirty=False, ModelErrorInfo={})
+                for name in ("Verkoopprijs", "Aankoopprijs"):
+                    if get(row, name) is not None:
+                        a[name] = get(row, name)
+                row["ArtikelId"] = a["ArtikelId"]
+            kept = [r for r in store.load("artikel/import", []) if get(r, "ProjectId") != pr]
+            store.save("artikel", artikels)
+            store.save("artikelgroep", groepen)
+            store.save("artikel/import", kept + [dict(r, KostenplaatsId=kp, ProjectId=pr) for r in rows])
+        return True
+
+    def order_import(self, req):
+        """A sales order for the customer from the project's imported article rows."""
+        store, q = self.store(req), req.query
+        kp, pr = int(q.get("kostenplaatsid") or 0) or None, int(q.get("projectid") or 0) or None
+        rows = sorted((r for r in store.load("artikel/import", []) if get(r, "ProjectId") == pr), key=lambda r: get(r, "Sequence") or 0)
+        if not rows:
+            raise error(400, "Geen geïmporteerde artikels voor dit project")
+        klant = self.one(store, "klant", "FirmaId", q.get("firmaid"))
+        if klant is None:
+            raise error(404, "Klant niet gevonden")
+        instelling = (store.load("instelling", []) or [{}])[0]
+        voet = next((v for v in store.load("btwcodevoeten", []) if get(v, "BTWcodeId") == get(instelling, "BTWcodeIdVerkoop")), {})
+        munt = next((m for m in store.load("munt", []) if get(m, "IsDefault")), {})
+        soort = next((t for t in store.load("verkoopdocumenttypeorder", []) if get(t, "OrderRol") == 2), {})
+        with store.lock:
+            records = store.load("verkoopordertype", [])
+            first = max((get(d, "OrderDetailId") or 0 for r in records for d in get(r, "OrderDetail") or []), default=0) + 1
+            order_id = self.next_id(records, "OrderId")
+            lines = [{"OrderDetailId": first + n, "OrderId": order_id, "IsOffered": True, "IsOrdered": True, "ArtikelId": get(r, "ArtikelId"),
+                      "Artikelcode": get(r, "Artikelcode"), "Omschrijving": get(r, "Omschrijving"), "Aard": get(r, "Aard"), "Eenheid": get(r, "Eenheid"),
+                      "Aantal": get(r, "Aantal"), "Eenheidsprijs": get(r, "Verkoopprijs"), "Totaal": get(r, "Totaal"), "KostenplaatsId": kp,
+                      "BTWcodeVoetenId": get(voet, "BTWcodeVoetenId"), "BTWcode1": get(voet, "BTWcode1"), "Volgorde": n + 1,
+                      "LeveringDetail": [], "OrderDetailTaksen": []} for n, r in enumerate(rows)]
+            records.append({"OrderTypeId": self.next_id(records, "OrderTypeId"), "OrderId": order_id, "OrderRol": 2, "FirmaId": get(klant, "FirmaId"),
+                            "Firma_Naam": get(klant, "Naam"), "Firma_Nummer": get(klant, "Nummer") or 0, "Firma_TaalId": get(klant, "TaalId") or 1,
+                            "Datum": datetime.datetime.now().replace(microsecond=0).isoformat(), "DocumentTypeOrderId": get(soort, "DocumentTypeOrderId") or 0,
+                            "DocumentType_Code": get(soort, "Code"), "MuntId": get(munt, "MuntId") or 0, "Koers": get(munt, "Koers") or 1.0,
+                            "Nummer": max((get(r, "Nummer") or 0 for r in records if get(r, "OrderRol") == 2), default=0) + 1,
+                            "KostenplaatsId": kp, "ProjectId": pr, "Totaal": round(sum(num(l["Totaal"]) for l in lines), 2),
+                            "IsAfgesloten": False, "HasBlob": False, "OrderDetail": lines, "IsNew": False, "IsDirty": False, "ModelErrorInfo": {}})
+            store.save("verkoopordertype", records)
+        return True
+
+    def artikel_view(self, store, a):
+        groep = self.one(store, "artikelgroep", "ArtikelGroepId", get(a, "ArtikelGroepId")) or get(a, "ArtikelGroep") or {}
+        plaats = next(iter(get(a, "ArtikelVoorraad") or []), {})
+        locatie = get(plaats, "VoorraadLocatie") or self.one(store, "voorraadlocatie", "VoorraadLocatieId", get(plaats, "VoorraadLocatieId")) or {}
+        return {"Artikelcode": get(a, "Artikelcode"), "Omschrijving": get(a, "DefaultOmschrijving"), "ArtikelGroep_Groep": get(groep, "Groep") or get(a, "ArtikelGroep_Groep"),
+                "ArtikelGroep_Omschrijving": get(groep, "DefaultOmschrijving"), "VoorraadLocatie_Code": get(locatie, "Code"),
+                "VoorraadLocatie_Omschrijving": get(locatie, "Omschrijving")}
+
+    def inventaris_rows(self, store, boekjaar_id=None, jaar=None):
+        out = []
+        for i in store.load("inventaris", []):
+            bj = get(self.one(store, "boekjaar", "BoekjaarId", get(i, "BoekjaarId")) or {}, "Boekjaar1")
+            if (boekjaar_id is not None and get(i, "BoekjaarId") != boekjaar_id) or (jaar is not None and bj != jaar):
+                continue
+            a = self.one(store, "artikel", "ArtikelId", get(i, "ArtikelId")) or {}
+            prijs = get(i, "Aankoopprijs") if get(i, "Aankoopprijs") is not None else get(a, "Aankoopprijs")
+            out.append(dict(i, **self.artikel_view(store, a), Boekjaar1=bj, OriginalAantal=num(get(i, "Aantal")), Aankoopprijs=prijs,
+                            Totaal=round(num(get(i, "Aantal")) * num(prijs), 2) if prijs is not None else None, ArtikelGroep=get(a, "ArtikelGroep_Groep"),
+                            IsNew=False, IsDirty=False, ModelErrorInfo={}))
+        return sorted(out, key=lambda r: r["Artikelcode"] or "")
+
+    def inventaris_year(self, req, id):
+        rows = self.inventaris_rows(self.store(req), boekjaar_id=int(id))
+        return {"Items": rows, "ItemCount": len(rows)}
+
+    def inventaris_range(self, req, update, creating):
+        """Adds or updates the count lines; with updateVoorraad the article's first stock row moves by the change in the count."""
+        store = self.store(req)
+        with store.lock:
+            records, artikels = store.load("inventaris", []), store.load("artikel", [])
+            voorraad = store.load("artikelvoorraad", [])
+            for vm in req.body or []:
+                if update.lower() == "true" and num(get(vm, "Aantal")) != num(get(vm, "OriginalAantal")):
+                    a = self.find(artikels, "ArtikelId", str(get(vm, "ArtikelId")))
+                    if a is not None:
+                        k = field(a, "ArtikelVoorraad") or "ArtikelVoorraad"
+                        rijen = a[k] = a.get(k) or []
+                        if not rijen:
+                            a["HasVoorraad"] = True
+                            rijen.append({"ArtikelVoorraadId": self.next_id(voorraad + [v for x in artikels for v in get(x, "ArtikelVoorraad") or []], "ArtikelVoorraadId"), "ArtikelId": get(a, "ArtikelId"), "Voorraad": 0.0})
+                            voorraad.append(rijen[0])
+                        verschil = num(get(vm, "Aantal")) - num(get(vm, "OriginalAantal"))
+                        rijen[0]["Voorraad"] = num(get(rijen[0], "Voorraad")) + verschil
+                        a["Voorraad"] = num(get(a, "Voorraad")) + verschil
+                        for v in voorraad:
+                            if get(v, "ArtikelVoorraadId") == get(rijen[0], "ArtikelVoorraadId"):
+                                v["Voorraad"] = rijen[0]["Voorraad"]
+                keep = {k: get(vm, k) for k in ("InventarisId", "BoekjaarId", "ArtikelId", "Aantal", "Aankoopprijs")}
+                old = self.find(records, "InventarisId", str(keep["InventarisId"])) if keep["InventarisId"] else None
+                if creating or old is None:
+                    keep["InventarisId"] = self.next_id(records, "InventarisId")
+                    records.append(keep)
+                else:
+                    records[records.index(old)] = keep
+            store.save("artikel", artikels)
+            if voorraad:
+                store.save("artikelvoorraad", voorraad)
+            store.save("inventaris", records)
+        return True
+
+    def inventaris_delete_year(self, req, id):
+        store = self.store(req)
+        with store.lock:
+            store.save("inventaris", [r for r in store.load("inventaris", []) if get(r, "BoekjaarId") != int(id)])
+        return True
+
+    def in_range(self, value, van, tot):
+        value = value or ""
+        return (not van or value >= van) and (not tot or value <= tot + "Z" * 20)
+
+    def inventaris_report(self, req):
+        p, store = req.body or {}, self.store(req)
+        if get(p, "Boekjaar1") is None and get(p, "BoekjaarId") is None:
+            raise error(400, "Geen boekjaar")
+        rows = self.inventaris_rows(store, get(p, "BoekjaarId") if get(p, "Boekjaar1") is None else None, get(p, "Boekjaar1"))
+        if get(p, "NonZeroStock"):
+            rows = [r for r in rows if num(get(r, "Aantal")) != 0]
+        if get(p, "ArtikelIds") is not None:
+            return [r for r in rows if get(r, "ArtikelId") in get(p, "ArtikelIds")]
+        rows = [r for r in rows if self.in_range(r["Artikelcode"], get(p, "VanArtikelcode"), get(p, "TotArtikelcode"))]
+        if get(p, "VanGroep") or get(p, "TotGroep"):
+            rows = [r for r in rows if r["ArtikelGroep_Groep"] and self.in_range(r["ArtikelGroep_Groep"], get(p, "VanGroep"), get(p, "TotGroep"))]
+        if get(p, "VanVoorraadLocatie") or get(p, "TotVoorraadLocatie"):
+            codes = {get(l, "VoorraadLocatieId") for l in store.load("voorraadlocatie", [])
+                     if self.in_range(get(l, "Code"), get(p, "VanVoorraadLocatie"), get(p, "TotVoorraadLocatie"))}
+            rows = [r for r in rows if any(get(v, "VoorraadLocatieId") in codes for v in
+                                           get(self.one(store, "artikel", "ArtikelId", r["ArtikelId"]) or {}, "ArtikelVoorraad") or [])]
+        return rows
+
+    def chronolist(self, req):
+        """Per article: the opening stock (count of the year before), then each invoice line in date order with the running stock."""
+        p, store = req.body or {}, self.store(req)
+        jaar = get(self.one(store, "boekjaar", "BoekjaarId", get(p, "BoekjaarId")) or {}, "Boekjaar1") or get(p, "Boekjaar1")
+        ids = get(p, "ArtikelIds")
+        artikels = [a for a in store.load("artikel", []) if (get(a, "ArtikelId") in ids if ids is not None
+                                                             else self.in_range(get(a, "Artikelcode"), get(p, "VanArtikelcode"), get(p, "TotArtikelcode")))]
+        begin = {get(i, "ArtikelId"): num(get(i, "Aantal")) for i in self.inventaris_rows(store, jaar=jaar - 1)} if jaar else {}
+        moves = {}
+        for gid, (table, f) in self.invoices(store).items():
+            d = day(get(f, "Datum"))
+            if jaar and (d is None or d.year != jaar):
+                continue
+            rol = self.rol(store, table, f)
+            bedrag = num(get(f, "BedragSigned"))
+            teken = (-1 if bedrag > 0 else 1) if bedrag else (-1 if rol == 1 else 1)
+            for l in get(f, "FactuurArtikels") or []:
+                if get(l, "ArtikelId") is not None and get(l, "Aantal") is not None:
+                    moves.setdefault(get(l, "ArtikelId"), []).append((d, get(f, "DocumentType_Code") or get(f, "Dagboek1"), get(f, "Nummer"), teken * num(get(l, "Aantal"))))
+        out = []
+        for a in sorted(artikels, key=lambda a: get(a, "Artikelcode") or ""):
+            aid = get(a, "ArtikelId")
+            stand = num(get(a, "Voorraad")) if get(a, "Voorraad") is not None else sum(num(get(v, "Voorraad")) for v in get(a, "ArtikelVoorraad") or [])
+            row = {"ArtikelId": aid, "Artikelcode": get(a, "Artikelcode"), "Omschrijving": get(a, "DefaultOmschrijving"), "Voorraad": stand}
+            running = begin.get(aid, 0.0)
+            out.append(dict(row, IsBeginVoorraad=1, Datum=f"{jaar}-01-01T00:00:00" if jaar else None, Soort="Beginvoorraad", Nummer=None,
+                            Aantal=running, RunningVoorraad=running))
+            for d, soort, nummer, aantal in sorted(moves.get(aid, []), key=lambda m: (m[0] or datetime.datetime.min, m[2] or 0)):
+                running += aantal
+                out.append(dict(row, IsBeginVoorraad=0, Datum=d.isoformat() if d else None, Soort=soort, Nummer=nummer, Aantal=aantal, RunningVoorraad=running))
+        return out
+
+    def bookings(self, store):
+        """Each stored booking with lines (the fullest copy of each GrootboekRekeningId)."""
+        found = {}
+        for name in sorted(os.listdir(store.folder)):
+            records = store.load(name[:-5], []) if name.endswith(".json") and "_" not in name else []
+            for r in records if isinstance(records, list) else []:
+                if isinstance(r, dict) and get(r, "GrootboekRekeningId") and get(r, "GrootboekRekeningDetail"):
+                    old = found.get(get(r, "GrootboekRekeningId"))
+                    if old is None or len(r) > len(old):
+                        found[get(r, "GrootboekRekeningId")] = r
+        return found.values()
+
+    def project_report(self, req):
+        """The booking lines with a project code in the range, in the booking month range (none: all); invoice lines first, with their firm."""
+        p, store = req.body or {}, self.store(req)
+        van, tot = (get(p, "VanBoekmaand") or "")[:10], (get(p, "TotBoekmaand") or "")[:10]
+        facturen, boekingen = [], []
+        for f in self.bookings(store):
+            maand = (self.boekmaand(f) or "")[:10]
+            if van and not (van <= maand <= tot):
+                continue
+            soort = get(f, "DocumentType") or self.one(store, "documenttype", "DocumentTypeId", get(f, "DocumentTypeId")) or {}
+            firma = self.firma(store, f, self.rol(store, "", f)) if get(f, "FirmaId") else None
+            for d in get(f, "GrootboekRekeningDetail") or []:
+                project = get(d, "Project") or self.one(store, "project", "ProjectId", get(d, "ProjectId"))
+                if not project or (get(project, "Code") or "") < (get(p, "VanRekeningNummer") or "") or (get(project, "Code") or "") > (get(p, "TotRekeningNummer") or "\uffff"):
+                    continue
+                rekening = get(d, "Rekening") or self.one(store, "rekening", "RekeningId", get(d, "RekeningId")) or {}
+                kostenplaats = get(d, "Kostenplaats") or self.one(store, "kostenplaats", "KostenplaatsId", get(d, "KostenplaatsId")) or {}
+                row = {"GrootboekRekeningId": get(f, "GrootboekRekeningId"), "Dagboek": get(f, "Dagboek1"), "Boekmaand": self.boekmaand(f),
+                       "DocumentType": get(soort, "Code") or get(f, "DocumentType_Code"), "Nummer": get(f, "Nummer"), "Datum": get(f, "Datum"),
+                       "Firma_Nummer": get(firma or {}, "Nummer") or 0, "Firma_Naam": get(firma or {}, "Naam"), "BedragSigned": num(get(d, "BedragSigned")),
+                       "Info": get(d, "Info"), "Rekening_Nummer": get(rekening, "Nummer"), "Rekening_Omschrijving": get(rekening, "Omschrijving"),
+                       "Kostenplaats_Code": get(kostenplaats, "Code"), "Project_Code": get(project, "Code"), "Project_Omschrijving": get(project, "Omschrijving")}
+                (facturen if firma is not None else boekingen).append(row)
+        return facturen + boekingen
+
+    def delete_blob(self, req, ctrl, id):
+        """Removes the record's stored document and clears its blob name."""
+        store = self.store(req)
+        container = "bankstatements"
+        with store.lock:
+            tables = {name: store.load(name, []) for name in {c for c, k in self.seed["keys"].items() if k == "GrootboekRekeningId"} | {ctrl}}
+            found = [r for records in tables.values() for r in records if same(get(r, "GrootboekRekeningId"), id)]
+            if not found:
+                raise error(404, f"{ctrl} {id} niet gevonden")
+            blob = next((get(r, "BlobName") for r in found if get(r, "BlobName")), None)
+            if blob:
+                try:
+                    urllib.request.urlopen(urllib.request.Request(blobsas.sas_url(self.data(), container + self.dossier(store)["DossierNummer"][:8], blob), method="DELETE"), timeout=30).close()
+                except urllib.error.HTTPError as ex:
+                    if ex.code != 404:
+                        raise
+            for r in found:
+                r.update(BlobName=None, HasBlob=False)
+            for name, records in tables.items():
+                if any(r in found for r in records):
+                    store.save(name, records)
+        return True
+
     # ---- services the program asks the Dossier API for
     def data(self):
         return os.path.dirname(self.folder)
@@ -469,7 +797,7 @@ class Dossiers:
             ("GET", r"/api/billit/webapiurl", self.billit_url),
             ("GET", r"/api/billit/apikey", lambda req: self.beheerder(req, "BillitApiKey")),
             ("GET", r"/api/billit/accountantpartyid", lambda req: self.beheerder(req, "BillitAccountantPartyID")),
-            ("POST", r"/api/(ordertype|verkoopordertype|aankoopordertype|diverseboeking)/uploadblobfrombase64string/(\d+)/(\.?[A-Za-z0-9]*)",
+            ("POST", r"/api/(ordertype|verkoopordertype|aankoopordertype|diverseboeking|facturatie)/uploadblobfrombase64string/(\d+)/(\.?[A-Za-z0-9]*)",
              low(self.upload_blob)),
             ("GET", r"/api/(facturatie)/4reportbis/(\d+)", self.invoice_4report),
             ("GET", r"/api/openstaandefacturen/4report/(\d+)", self.open_report),
@@ -480,6 +808,18 @@ class Dossiers:
             ("GET", r"/api/btwlisting/ontbrekendebtwnummers/(\d+)", self.btw_missing),
             ("GET", r"/api/btwlisting/details/(\d+)", self.btw_listing_details),
             ("POST", r"/api/btwlisting/savexmlgeneratedbtwlistings", self.btw_listing_generated),
+            ("GET", r"/api/(verkoopordertype|aankoopordertype)/levering/(\d+)", low(self.levering)),
+            ("POST", r"/api/verkoopordertype/createvorderingsstaat", self.vorderingsstaat),
+            ("POST", r"/api/verkoopordertype/import", self.order_import),
+            ("POST", r"/api/artikel/import", self.artikel_import),
+            ("POST", r"/api/artikel/chronolist", self.chronolist),
+            ("GET", r"/api/inventaris/boekjaar/(\d+)", self.inventaris_year),
+            ("DELETE", r"/api/inventaris/boekjaar/(\d+)", self.inventaris_delete_year),
+            ("POST", r"/api/inventaris/range/(true|false)", lambda req, u: self.inventaris_range(req, u, True)),
+            ("PUT", r"/api/inventaris/range/(true|false)", lambda req, u: self.inventaris_range(req, u, False)),
+            ("POST", r"/api/inventaris/report", self.inventaris_report),
+            ("POST", r"/api/rapporten/project", self.project_report),
+            ("GET", r"/api/(diverseboeking)/deleteblob/(\d+)", self.delete_blob),
             ("GET", C, low(self.listing)),
             ("GET", C + r"/(.+)", low(self.special_get)),
             ("POST", C, low(lambda req, ctrl: self.save(req, ctrl, True))),
