@@ -24,6 +24,20 @@ public class BTWlistingRequests
 		return await response.CastOrShowErrorAsync<List<ClientListingDetail>>();
 	}
 
+	public static async Task<List<BTWlistingVM>> GetBTWlistings_All()
+	{
+		using var client = DossierService.CreateHttpClient(await AuthenticatorService.GetTokenAsync());
+		var response = await client.GetAsync(DossierService.BaseUrl + controller);
+		return await response.CastOrShowErrorAsync<List<BTWlistingVM>>();
+	}
+
+	public static async Task<List<BTWlistingVM>> GetBTWlistingsForDossiers(List<Guid> dossierIds)
+	{
+		using var client = DossierService.CreateHttpClient(await AuthenticatorService.GetTokenAsync());
+		var response = await client.PostAsJsonAsync(DossierService.BaseUrl + controller + "BTWlistingsfordossiers", new GuidWrapper { Items = dossierIds });
+		return await response.CastOrShowErrorAsync<List<BTWlistingVM>>();
+	}
+
 	public static async Task<List<BTWlistingDetailVM>> GetBTWlistingDetails(int BTWlistingId)
 	{
 		using var client = DossierService.CreateHttpClient(await AuthenticatorService.GetTokenAsync());

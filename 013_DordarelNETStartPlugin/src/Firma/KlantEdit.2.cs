@@ -326,7 +326,7 @@ namespace Dordarel.NET.Start.Plugin.Firma {
 		}
 
 		private bool EditFirmaStatus(bool addnew) {
-			new EditFormController<FirmaStatusEdit, FirmaStatusEditController>(
+			new EditFormController<FirmaStatusEditOld, FirmaStatusEditController>(
 					(addnew ? (object)null : firma.FirmaStatus)).ShowDialog();
 			return true;
 		}

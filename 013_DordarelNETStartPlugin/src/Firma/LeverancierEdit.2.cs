@@ -212,7 +212,7 @@ namespace Dordarel.NET.Start.Plugin.Firma
 
         private bool EditFirmaStatus(bool addnew)
         {
-            var editForm = new EditFormController<FirmaStatusEdit, FirmaStatusEditController>(addnew ? null : firma.FirmaStatus);
+            var editForm = new EditFormController<FirmaStatusEditOld, FirmaStatusEditController>(addnew ? null : firma.FirmaStatus);
             editForm.ShowDialog();
             return true;
         }
