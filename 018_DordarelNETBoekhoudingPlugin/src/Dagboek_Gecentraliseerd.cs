@@ -157,7 +157,7 @@ namespace Dordarel.NET.Boekhouding.Plugin
             // 
             // ObjectDataSource
             // 
-            ObjectDataSource.DataSource = typeof(Centralisatie);
+            ObjectDataSource.DataSource = typeof(Dossier.ReportViewModels.Centralisatie);
             // 
             // topMarginBand1
             // 

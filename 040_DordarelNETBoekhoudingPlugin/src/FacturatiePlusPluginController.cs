@@ -24,6 +24,7 @@ using Dordarel.NET.Boekhouding.Plugin.BTWintralisting;
 using Dordarel.NET.Boekhouding.Plugin.BTWaangifte;
 using Dordarel.NET.FrontEnd.Reports;
 using Dordarel.NET.Dossier.Parameters;
+using Dordarel.NET.BusinessServices.EditHelper.Derived;
 
 namespace Dordarel.NET.Boekhouding.Plugin
 {
@@ -535,36 +536,48 @@ namespace Dordarel.NET.Boekhouding.Plugin
         /// The index comes from the Id assigned in ShowVerkoopDagboeken. For example, Id 1002 gives
         /// 1002 - 1000 = 2.
         /// </summary>
-        void verkoopDagboekBarbutton_ItemClick(object sender, ItemClickEventArgs e)
+        async void verkoopDagboekBarbutton_ItemClick(object sender, ItemClickEventArgs e)
         {
             var index = e.Item.Id - 1000;
-            VerkoopFactuurEditFormHelper.Execute(verkoopDagboeken[index]);
+            await new VerkoopFactuurEditFormFactory(await DagboekVM(verkoopDagboeken[index]), null).Show();
         }
 
         /// <summary>
         /// There is only one daily-receipts journal, so the button's Id is not needed.
         /// </summary>
-        void dagboekDagontvangstenBarbutton_ItemClick(object sender, ItemClickEventArgs e)
+        async void dagboekDagontvangstenBarbutton_ItemClick(object sender, ItemClickEventArgs e)
         {
-            DagontvangstEditFormHelper.Execute();
+            var helper = new DagontvangstenEditHelper(await DagboekVM(dagontvangstenDagboeken[0]));
+            await helper.InitializeEditObjectAsync(null);
+            var editForm = new DagontvangstenEdit();
+            await editForm.InitializeData(helper);
+            new AddFormCommand(editForm).Execute();
         }
 
-        void aankoopDagboekBarbutton_ItemClick(object sender, ItemClickEventArgs e)
+        async void aankoopDagboekBarbutton_ItemClick(object sender, ItemClickEventArgs e)
         {
             var index = e.Item.Id - 2000;
-            AankoopFactuurEditFormHelper.Execute(aankoopDagboeken[index]);
+            await new AankoopFactuurEditFormFactory(await DagboekVM(aankoopDagboeken[index]), null).Show();
         }
-        void diversDagboekBarbutton_ItemClick(object sender, ItemClickEventArgs e)
+        async void diversDagboekBarbutton_ItemClick(object sender, ItemClickEventArgs e)
         {
             var index = e.Item.Id - 4000;
-            DiverseBoekingEditFormHelper.Execute(diverseDagboeken[index]);
+            await new DiverseBoekingEditFormFactory(await DagboekVM(diverseDagboeken[index]), null).Show();
         }
 
-        void financieelDagboekBarbutton_ItemClick(object sender, ItemClickEventArgs e)
+        async void financieelDagboekBarbutton_ItemClick(object sender, ItemClickEventArgs e)
         {
             var index = e.Item.Id - 3000;
-            FinancieleBoekingHelper.Execute(financieleDagboeken[index]);
+            var boekjaar = await Dossier.Proxy.Requests.BoekjaarRequests.Instance.GetWhereDatum(SettingsController.BoekDatum, false);
+            var helper = new FinancieleBoekingAfschriftEditHelper(await DagboekVM(financieleDagboeken[index]), boekjaar);
+            await helper.InitializeEditObjectAsync(null);
+            var editForm = new FinancieleBoekingAfschriftEditNew();
+            await editForm.InitializeData(helper);
+            new AddFormCommand(editForm).Execute();
         }
+
+        static async System.Threading.Tasks.Task<Dossier.WebApi.ViewModels.DagboekOverviewVM> DagboekVM(Dagboek dagboek) =>
+            (await Dossier.Proxy.ViewModelStore.GetDagboeken()).First(i => i.Dagboek1 == dagboek.Dagboek1);
 
         void intraListingBarButtonItem_ItemClick(object sender, ItemClickEventArgs e)
         {

@@ -1,3 +1,4 @@
+using Dordarel.NET.Intervat.XML;
 using DevExpress.XtraBars;
 using Dordarel.NET.Dossier.Proxy.Requests;
 using Dordarel.NET.BasicForms;

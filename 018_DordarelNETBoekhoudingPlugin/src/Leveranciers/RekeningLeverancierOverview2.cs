@@ -118,13 +118,6 @@ namespace Dordarel.NET.Boekhouding.Plugin.Leveranciers
 
         #region protected methods
 
-        /// <summary>
-        /// diep bewerken van record en opvragen van zijn childdata
-        /// </summary>
-        protected override BaseEditForm NewEditForm()
-        {
-            return new AankoopFactuurEdit();
-        }
         protected override async void EditFormClosed()
         {
 
