@@ -40,6 +40,8 @@ namespace DevExpress.XtraEditors
         {
             SetStyle(ControlStyles.Selectable, true);
             Size = new Size(100, 20);
+            // An empty editor writes null back to its record, not DBNull (which a string property can't take).
+            DataBindings.CollectionChanged += (s, e) => { if (e.Element is Binding b && b.DataSourceNullValue == DBNull.Value) b.DataSourceNullValue = null; };
             inner = CreateInnerControl();
             if (inner != null)
             {

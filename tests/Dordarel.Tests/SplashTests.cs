@@ -69,30 +69,15 @@ namespace Dordarel.Tests
         });
 
         [Fact]
-        public Task BehindTheLicenceCheckTheMainWindowOpensWithItsRibbon() => WithSystemData(data => { }, async () =>
+        public async Task BehindTheLicenceCheckTheMainWindowOpensWithItsRibbon()
         {
-            await SettingsController.GetBeheerderGebruikerDossiers();
-            var dossier = SettingsController.GebruikerDossiers.Single(d => d.Naam == "Voorbeeld BV");
-            Assert.True(await SettingsController.GetSettingsByDossierId(dossier.Id, SettingsController.ApplicationVersion));
-            // The test's own call: the beheerder gets a licence in memory, as nothing shipped can give it.
-            SettingsController.Instance.Properties.Beheerder.DordarelLicense = new DordarelLicense
-            {
-                Vervaldag = DateTime.Today.AddYears(1),
-                Modules = Enum.GetValues(typeof(Dordarel.NET.License.DordarelModule)).Cast<Dordarel.NET.License.DordarelModule>().Select(m => Dordarel.NET.License.Module.GetIdByEnum(m)).ToList()
-            };
-
-            // The plugin loader searches the current folder, as the program's start command runs it from bin/.
-            Environment.CurrentDirectory = Path.GetDirectoryName(typeof(MainForm).Assembly.Location);
-            var pages = await Ui.OnUiThread(() =>
-            {
-                using var mainForm = new MainForm();
-                return Ui.Field<DevExpress.XtraBars.Ribbon.RibbonControl>(mainForm, "mainRibbonControl").Pages.Cast<DevExpress.XtraBars.Ribbon.RibbonPage>()
-                    .ToDictionary(p => p.Name, p => p.Groups.Cast<DevExpress.XtraBars.Ribbon.RibbonPageGroup>().Select(g => g.Text).ToList());
-            });
+            var mainForm = await standIns.MainWindow();
+            var pages = await Ui.OnUiThread(() => Ui.Field<DevExpress.XtraBars.Ribbon.RibbonControl>(mainForm, "mainRibbonControl").Pages.Cast<DevExpress.XtraBars.Ribbon.RibbonPage>()
+                .ToDictionary(p => p.Name, p => p.Groups.Cast<DevExpress.XtraBars.Ribbon.RibbonPageGroup>().Select(g => g.Text).ToList()));
 
             Assert.Contains("startRibbonPage", pages.Keys);
             // The Utility plugin, whose modules the licence holds, merged its ribbon into the main one.
             Assert.Contains(pages.Values, groups => groups.Contains("Basisgegevens"));
-        });
+        }
     }
 }

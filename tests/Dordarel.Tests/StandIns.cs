@@ -1,4 +1,7 @@
 using System.Diagnostics;
+using Dordarel.NET.GUI;
+using Dordarel.NET.Settings;
+using Dordarel.NET.SystemDataContracts;
 using Newtonsoft.Json.Linq;
 using Xunit;
 
@@ -22,6 +25,33 @@ namespace Dordarel.Tests
         }
 
         public void Dispose() => Script("stop", DataDir);
+
+        private Task<MainForm> mainWindow;
+
+        /// <summary>
+        /// Opens the dossier Voorbeeld BV as a program of the dossier's own version, behind the licence check: the test's
+        /// own call gives the beheerder a licence in memory, as nothing shipped can. The main window is made once, as the
+        /// plugins keep the first one as their host, and shown, as the program shows it; it loads them from the current folder, as the start command runs the
+        /// program from bin/.
+        /// </summary>
+        public async Task<MainForm> MainWindow()
+        {
+            await SettingsController.GetBeheerderGebruikerDossiers();
+            var dossier = SettingsController.GebruikerDossiers.Single(d => d.Naam == "Voorbeeld BV");
+            if (!await SettingsController.GetSettingsByDossierId(dossier.Id, dossier.DatabaseVersion)) throw new InvalidOperationException("Voorbeeld BV did not open");
+            SettingsController.Instance.Properties.Beheerder.DordarelLicense = new DordarelLicense
+            {
+                Vervaldag = DateTime.Today.AddYears(1),
+                Modules = Enum.GetValues(typeof(Dordarel.NET.License.DordarelModule)).Cast<Dordarel.NET.License.DordarelModule>().Select(m => Dordarel.NET.License.Module.GetIdByEnum(m)).ToList()
+            };
+            Environment.CurrentDirectory = Path.GetDirectoryName(typeof(MainForm).Assembly.Location);
+            return await (mainWindow ??= Ui.OnUiThread(() =>
+            {
+                var mainForm = new MainForm();
+                mainForm.Show();
+                return mainForm;
+            }));
+        }
 
         private static void Script(params string[] args)
         {

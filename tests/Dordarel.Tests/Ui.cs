@@ -53,6 +53,23 @@ namespace Dordarel.Tests
 
         public static void Do(Control control, Action action) => control.Invoke(action);
 
+        /// <summary>
+        /// Types into an editor and leaves it, as moving the focus on does: the text box inside it validates (its binding
+        /// writes the value), then the editor (the form validates the field). On the UI thread.
+        /// </summary>
+        public static void Type(Control editor, string text)
+        {
+            editor.Text = text;
+            foreach (var control in editor.Controls.OfType<TextBox>().Append(editor))
+            {
+                Call(control, "OnValidating", new System.ComponentModel.CancelEventArgs());
+                Call(control, "OnValidated", EventArgs.Empty);
+            }
+        }
+
+        private static void Call(Control control, string method, EventArgs e) =>
+            typeof(Control).GetMethod(method, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(control, new object[] { e });
+
         public static T Field<T>(object owner, string name)
         {
             for (var type = owner.GetType(); type != null; type = type.BaseType)
