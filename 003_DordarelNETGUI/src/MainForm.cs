@@ -565,7 +565,7 @@ namespace Dordarel.NET.GUI
                 var xmlbase64Collection = await AankoopFactuurRequests.Instance.GetInvoices();
                 foreach (ComaxInvoice raw in xmlbase64Collection)
                 {
-                    string xmlbase64 = await FacturatieRequests.Instance.GetInvoiceByInvoiceId(raw.Id);
+                    string xmlbase64 = await AankoopFactuurRequests.Instance.GetInvoiceByInvoiceId(raw.Id);
                     SaveReport2Disk(raw.SbdIdentifier, raw.Id, xmlbase64, isSales: false, isFailed: false);
                 }
             }

@@ -25,7 +25,10 @@ namespace Dordarel.NET.Dossier.Proxy
             // empty result rather than an exception.
             try
             {
-                return await response.EnsureSuccessStatusCode().Content.ReadAsAsync<T>();
+                // .NET Framework's EnsureSuccessStatusCode disposes the content the catch reads.
+                if (!response.IsSuccessStatusCode)
+                    throw new HttpRequestException($"Response status code does not indicate success: {(int)response.StatusCode} ({response.ReasonPhrase}).");
+                return await response.Content.ReadAsAsync<T>();
             }
             catch (Exception ex)
             {

@@ -179,9 +179,9 @@ namespace Dordarel.NET.Start.Plugin
             }
 
             var result = (await RapportenRequests.GetOmzet(p));
-            // Only for LeverancierOverviewVM is BedragSigned negated; every row of the result is
-            // changed in place before it is returned.
-            if (ReportInfo.DataType == typeof(LeverancierOverviewVM))
+            // Only for suppliers is BedragSigned negated; every row of the result is changed in
+            // place before it is returned.
+            if (ReportInfo.DataType == typeof(LeverancierVM))
             {
                 foreach (var el in result)
                 {

@@ -128,6 +128,9 @@ public partial class AankoopFactuurEdit : BaseEditFormNew0
         referentieRxTextEdit.Properties.Mask.EditMask = mask;
     }
 
+    protected override async Task<IModelErrorInfo> Opslaan() =>
+        editObject.IsNew ? await AankoopFactuurRequests.Instance.Create(editObject) : await AankoopFactuurRequests.Instance.Update(editObject);
+
     /// <summary>
     /// Runs the base field validation first, then checks that the document type agrees with the
     /// sign of the signed amount and offers to switch it.

@@ -11,7 +11,7 @@ namespace Dordarel.NET.Boekhouding.Plugin
 	{
 		public void InitPlugin()
 		{
-			FacturatiePlusPluginController.Instance.InitPlugin();
+			BoekhoudingPluginController.Instance.InitPlugin();
 		}
 
 		public IList<Guid> ModuleId
@@ -34,12 +34,12 @@ namespace Dordarel.NET.Boekhouding.Plugin
 
 		public void InitReports()
 		{
-			FacturatiePlusPluginController.Instance.InitReports();
+			BoekhoudingPluginController.Instance.InitReports();
 		}
 
 		public void InitMenus()
 		{
-			FacturatiePlusPluginController.Instance.InitMenus();
+			BoekhoudingPluginController.Instance.InitMenus();
 		}
 	}
 }

@@ -128,6 +128,9 @@ namespace Dordarel.NET.Boekhouding.Plugin
             referentieRxTextEdit.Properties.Mask.EditMask = mask;
         }
 
+        protected override async Task<IModelErrorInfo> Opslaan() =>
+            editObject.IsNew ? await VerkoopFactuurRequests.Instance.Create(editObject) : await VerkoopFactuurRequests.Instance.Update(editObject);
+
         /// <summary>
         /// Runs when the invoice is checked, and only touches the document type once the user
         /// agrees, so declining keeps the mismatch.

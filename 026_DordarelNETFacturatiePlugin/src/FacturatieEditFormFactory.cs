@@ -65,7 +65,7 @@ public class FacturatieEditFormFactory
         var useMail = instelling.UseMailServer;
         // The second argument is true only for sales journals, marking the document as a sales
         // invoice.
-        var controller = new FacturatieReportControllerNew(Factuur, Dagboek.DagboekRol == (byte)DagboekRollen.VerkoopDagboek);
+        var controller = new FacturatieReportControllerNew((FactuurOverviewVM)EditHelper.OverviewObject, Dagboek.DagboekRol == (byte)DagboekRollen.VerkoopDagboek);
         await controller.SendReport(useMail);
     }
 }

@@ -79,6 +79,8 @@ public partial class DocumentTypeOverview : BaseOverviewFormNew0
     {
         var helper = new DocumentTypeEditHelper();
         await helper.InitializeEditObjectAsync((DocumentTypeVM)row);
+        if (row == null)
+            ((DocumentTypeVM)helper.EditObject).DagboekRol = (byte)Dagboekrol;
 
         return helper;
     }

@@ -41,7 +41,7 @@ namespace Dordarel.NET.Utility.Plugin
 
             // Both VAT code lists feed one lookup; the lookup matches BTWcodeId, so an id shared
             // by a purchase and a sales code makes the selection ambiguous.
-            this.bTWCodeBindingSource.DataSource = aankoop.Concat(verkoop);
+            this.bTWCodeBindingSource.DataSource = aankoop.Concat(verkoop).ToList();
             this.priveRekeningBindingSource.DataSource = await ViewModelStore.GetRekeningen();
         }
 

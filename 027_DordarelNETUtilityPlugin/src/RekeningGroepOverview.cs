@@ -31,6 +31,18 @@ namespace Dordarel.NET.Utility.Plugin
             bindingSource0.DataSource = await ViewModelStore.GetRekeningGroepen();
         }
 
+        protected override BaseEditFormNew0 NewEditForm()
+        {
+            return new RekeningGroepEdit();
+        }
+
+        protected override async Task<IEditHelper> GetEditHelper(IOverviewVM row)
+        {
+            var helper = new RekeningGroepEditHelper();
+            await helper.InitializeEditObjectAsync((RekeningGroepOverviewVM)row);
+            return helper;
+        }
+
         protected override async Task<(bool, string)> VerwijderenItem(object row)
         {
             return await RekeningGroepRequests.Instance.Delete(((RekeningGroepOverviewVM)row).RekeningGroep1);

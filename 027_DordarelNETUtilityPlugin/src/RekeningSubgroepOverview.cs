@@ -31,6 +31,18 @@ namespace Dordarel.NET.Utility.Plugin
             bindingSource0.DataSource = await ViewModelStore.GetRekeningSubgroepen();
         }
 
+        protected override BaseEditFormNew0 NewEditForm()
+        {
+            return new RekeningSubgroepEdit();
+        }
+
+        protected override async Task<IEditHelper> GetEditHelper(IOverviewVM row)
+        {
+            var helper = new RekeningSubgroepEditHelper();
+            await helper.InitializeEditObjectAsync((RekeningSubgroepOverviewVM)row);
+            return helper;
+        }
+
         protected override async Task<(bool, string)> VerwijderenItem(object row)
         {
             return await RekeningSubgroepRequests.Instance.Delete(((RekeningSubgroepOverviewVM)row).RekeningSubgroep1);

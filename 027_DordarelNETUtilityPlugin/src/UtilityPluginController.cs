@@ -3,6 +3,7 @@ using DevExpress.XtraEditors;
 using Dordarel.NET.BasicForms;
 using Dordarel.NET.BusinessServices.EditHelper;
 using Dordarel.NET.BusinessServices.EditHelper.Derived;
+using Dordarel.NET.Dossier.Parameters;
 using Dordarel.NET.Dossier.Proxy;
 using Dordarel.NET.Dossier.WebApi.ViewModels;
 using Dordarel.NET.Plugin;
@@ -118,7 +119,7 @@ namespace Dordarel.NET.Utility.Plugin
 
         private void documentTitelBarButtonItem_ItemClick(object sender, ItemClickEventArgs e) => ShowForm(new DocumentTitelOverview());
 
-        private void documentTypeBarButtonItem_ItemClick(object sender, ItemClickEventArgs e) => ShowForm(new DocumentTypeOverview());
+        private void documentTypeBarButtonItem_ItemClick(object sender, ItemClickEventArgs e) => ShowForm(new DocumentTypeOverview { Dagboekrol = DagboekRollen.VerkoopDagboek });
 
         private void taalBarButtonItem_ItemClick(object sender, ItemClickEventArgs e) => ShowForm(new TaalOverview());
 

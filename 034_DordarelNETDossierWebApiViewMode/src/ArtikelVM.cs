@@ -21,8 +21,12 @@ namespace Dordarel.NET.Dossier.WebApi.ViewModels
         public BTWberekeningRol BTWberekening1 { get => (BTWberekeningRol?)BTWberekening ?? default; set => BTWberekening = (byte?)value; }
         public int? RekeningId { get; set; }
         public decimal? Winst { get; set; }
-        public decimal? VerkoopprijsExclusief { get; set; }
+        public decimal? VerkoopprijsExclusief { get => Verkoopprijs; set => Verkoopprijs = value; }
+        public decimal? VerkoopprijsInclusief { get => Verkoopprijs * (1 + (BTWvoet1 ?? 0)); set => Verkoopprijs = value.HasValue ? decimal.Round(value.Value / (1 + (BTWvoet1 ?? 0)), 4) : null; }
         public decimal? Gewicht { get; set; }
+        public short Status { get; set; }
+        public short? Verpakkingsaantal { get; set; }
+        public decimal VoorraadWaarde => Aankoopprijs == null ? 0 : decimal.Round((ArtikelVoorraad.FirstOrDefault()?.Voorraad ?? 0) * Aankoopprijs.Value, 2);
         public bool HasVoorraad { get; set; }
         public bool IsInvoiceable { get; set; }
         public BindingList<ArtikelOmschrijvingVM> ArtikelOmschrijving { get; set; } = new BindingList<ArtikelOmschrijvingVM>();

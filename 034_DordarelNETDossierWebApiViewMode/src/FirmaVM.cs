@@ -14,6 +14,8 @@ namespace Dordarel.NET.Dossier.WebApi.ViewModels
         public BTWcodeOverviewVM? BTWcode { get; set; }
         public BTWisoCodeOverviewVM? BTWisoCode { get; set; }
         public bool IsBTWplichtig { get; set; }
+        [System.Text.Json.Serialization.JsonIgnore]
+        public string BTWisoCodeNummer => IsBTWplichtig ? BTWisoCode1 + BTWnummer : "";
         public string? CheckVatResponse { get; set; }
         public string? EasCode1 { get; set; }
         public byte? FinancieleKortingType { get; set; }
@@ -28,7 +30,42 @@ namespace Dordarel.NET.Dossier.WebApi.ViewModels
         public BindingList<ContactVM> Contact { get; set; } = new BindingList<ContactVM>();
         public BindingList<FirmaLeveringsAdresVM> FirmaLeveringsAdres { get; set; } = new BindingList<FirmaLeveringsAdresVM>();
         public BindingList<FirmaRekeningenVM> FirmaRekeningen { get; set; } = new BindingList<FirmaRekeningenVM>();
+        public int? FirmaStatusId { get; set; }
+        public int? FirmaGroep1Id { get; set; }
+        public int? FirmaGroep2Id { get; set; }
+        public string? IBAN { get; set; }
+        public string? BIC { get; set; }
+        public string? URL { get; set; }
+        public string? Memo { get; set; }
+        public string? CompanyNumber { get; set; }
+        public string? PayeeId { get; set; }
+        public string? PayeeName { get; set; }
+        public string? PayeeIBAN { get; set; }
 
-        public static DomainValidatorBase<FirmaVM> Validator { get; } = new DomainValidatorBase<FirmaVM>();
+        public static FirmaValidator Validator { get; } = new FirmaValidator();
+        public class FirmaValidator : DomainValidatorBase<FirmaVM>
+        {
+            public override RxErrorInfo ValidateProperty(FirmaVM instance, string propertyName)
+            {
+                switch (propertyName)
+                {
+                    case nameof(Naam):
+                        if (string.IsNullOrEmpty(instance.Naam))
+                            return "Naam invullen".ToInformationError();
+                        break;
+                    case nameof(BTWnummer):
+                        // Only VAT numbers of the national VAT country are checked.
+                        if (!string.IsNullOrWhiteSpace(instance.BTWnummer) && instance.BTWisoCode?.IsNational == true
+                            && !Dordarel.NET.Dossier.Parameters.VATnumber.Validate(instance.BTWnummer))
+                            return "Foutief BTW-nummer".ToCritialError();
+                        break;
+                    case nameof(IBAN):
+                        if (!string.IsNullOrWhiteSpace(instance.IBAN) && !ISO.ValidateISO11649(instance.IBAN))
+                            return "Foutieve IBAN".ToInformationError();
+                        break;
+                }
+                return base.ValidateProperty(instance, propertyName);
+            }
+        }
     }
 }

@@ -12,6 +12,7 @@ namespace Dordarel.NET.Dossier.WebApi.ViewModels
         public bool IsNew { get; set; }
         public bool IsDirty { get; set; }
         public Dictionary<string, RxErrorInfo> ModelErrorInfo { get; set; } = new Dictionary<string, RxErrorInfo>();
+        public List<RekeningOverviewVM>? Rekening { get; set; }
         public RekeningKlasseVM()
         {
         }

@@ -23,18 +23,12 @@ public partial class BaseEditFormNew0 : RootForm, IEditFormValidation
 {
     private IContainer components;
     protected DevExpress.XtraBars.Ribbon.RibbonControl ribbonControl1;
-    protected SplitContainerControl splitContainerControl1;
     protected SplitGroupPanel pnlDetail;
     protected SplitGroupPanel pnlButtons;
     protected DevExpress.XtraLayout.LayoutControl layoutControl1;
     protected DevExpress.XtraLayout.LayoutControlGroup layoutControlGroup1;
-    protected DevExpress.XtraLayout.LayoutControl layoutControl0;
     protected SimpleButton cancelButton;
     protected SimpleButton acceptButton;
-    protected DevExpress.XtraLayout.LayoutControlGroup layoutControlGroup0;
-    protected DevExpress.XtraLayout.LayoutControlItem layoutControlItemOpslaan;
-    protected DevExpress.XtraLayout.LayoutControlItem layoutControlItemAnnuleren;
-    protected DevExpress.XtraLayout.EmptySpaceItem emptySpaceItem0;
     protected DevExpress.XtraBars.BarManager barManager;
     protected DevExpress.XtraBars.BarDockControl barDockControlTop;
     protected DevExpress.XtraBars.BarDockControl barDockControlBottom;
@@ -46,11 +40,6 @@ public partial class BaseEditFormNew0 : RootForm, IEditFormValidation
     protected DevExpress.XtraBars.PopupMenu popupMenuNieuwBewerken2;
     protected DevExpress.XtraBars.PopupMenu popupMenuView;
     protected DevExpress.XtraDataLayout.DataLayoutControl dataLayoutControl1;
-    protected DevExpress.XtraLayout.LayoutControlGroup layoutControlGroupRoot;
-    protected DevExpress.XtraLayout.LayoutControlItem layoutControlItemRoot;
-    protected DevExpress.XtraLayout.LayoutControlItem layoutControlItem0;
-    protected DevExpress.XtraLayout.LayoutControl layoutControl2;
-    protected DevExpress.XtraLayout.LayoutControlGroup layoutControlGroup2;
 
 
     public event EventHandler AddedSuccessfully;
@@ -132,7 +121,13 @@ public partial class BaseEditFormNew0 : RootForm, IEditFormValidation
     /// </summary>
     protected virtual void ShowErrorIconsOnControls()
     {
-        new EditFormNewSetErrorInfoNew(dataLayoutControl1, EditHelper.EditObject.ModelErrorInfo).Execute();
+        new EditFormNewSetErrorInfoNew(FindDataLayout(pnlDetail) ?? dataLayoutControl1, EditHelper.EditObject.ModelErrorInfo).Execute();
+    }
+
+    private static DevExpress.XtraDataLayout.DataLayoutControl FindDataLayout(Control parent)
+    {
+        return parent.Controls.OfType<DevExpress.XtraDataLayout.DataLayoutControl>().FirstOrDefault()
+            ?? parent.Controls.Cast<Control>().Select(FindDataLayout).FirstOrDefault(d => d != null);
     }
 
     private async void acceptButton_Click(object sender, EventArgs e)
@@ -199,29 +194,22 @@ public partial class BaseEditFormNew0 : RootForm, IEditFormValidation
         base.Dispose(disposing);
     }
 
+    /// <summary>
+    /// The derived designers place their layout in pnlDetail and their own controls beside the
+    /// buttons in pnlButtons; both panels sit on the form itself, under the ribbon.
+    /// </summary>
     private void InitializeComponent()
     {
         components = new Container();
         System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(BaseEditFormNew0));
         ribbonControl1 = new DevExpress.XtraBars.Ribbon.RibbonControl();
         dataLayoutControl1 = new DevExpress.XtraDataLayout.DataLayoutControl();
-        layoutControl0 = new DevExpress.XtraLayout.LayoutControl();
         cancelButton = new DevExpress.XtraEditors.SimpleButton();
         acceptButton = new DevExpress.XtraEditors.SimpleButton();
-        layoutControlGroup0 = new DevExpress.XtraLayout.LayoutControlGroup();
-        layoutControlItemOpslaan = new DevExpress.XtraLayout.LayoutControlItem();
-        layoutControlItemAnnuleren = new DevExpress.XtraLayout.LayoutControlItem();
-        emptySpaceItem0 = new DevExpress.XtraLayout.EmptySpaceItem();
-        splitContainerControl1 = new DevExpress.XtraEditors.SplitContainerControl();
-        pnlDetail = splitContainerControl1.Panel1;
-        pnlButtons = splitContainerControl1.Panel2;
+        pnlDetail = new SplitGroupPanel();
+        pnlButtons = new SplitGroupPanel();
         layoutControl1 = new DevExpress.XtraLayout.LayoutControl();
         layoutControlGroup1 = new DevExpress.XtraLayout.LayoutControlGroup();
-        layoutControl2 = new DevExpress.XtraLayout.LayoutControl();
-        layoutControlGroup2 = new DevExpress.XtraLayout.LayoutControlGroup();
-        layoutControlGroupRoot = new DevExpress.XtraLayout.LayoutControlGroup();
-        layoutControlItemRoot = new DevExpress.XtraLayout.LayoutControlItem();
-        layoutControlItem0 = new DevExpress.XtraLayout.LayoutControlItem();
         barManager = new DevExpress.XtraBars.BarManager();
         barDockControlTop = new DevExpress.XtraBars.BarDockControl();
         barDockControlBottom = new DevExpress.XtraBars.BarDockControl();
@@ -233,23 +221,12 @@ public partial class BaseEditFormNew0 : RootForm, IEditFormValidation
         popupMenuNieuwBewerken2 = new DevExpress.XtraBars.PopupMenu { Ribbon = ribbonControl1 };
         popupMenuView = new DevExpress.XtraBars.PopupMenu { Ribbon = ribbonControl1 };
         ((ISupportInitialize)(ribbonControl1)).BeginInit();
-        ((ISupportInitialize)(dataLayoutControl1)).BeginInit();
-        dataLayoutControl1.SuspendLayout();
-        ((ISupportInitialize)(layoutControl0)).BeginInit();
-        layoutControl0.SuspendLayout();
-        ((ISupportInitialize)(layoutControlGroup0)).BeginInit();
-        ((ISupportInitialize)(layoutControlItemOpslaan)).BeginInit();
-        ((ISupportInitialize)(layoutControlItemAnnuleren)).BeginInit();
-        ((ISupportInitialize)(emptySpaceItem0)).BeginInit();
-        ((ISupportInitialize)(splitContainerControl1)).BeginInit();
-        splitContainerControl1.SuspendLayout();
+        ((ISupportInitialize)(pnlDetail)).BeginInit();
+        pnlDetail.SuspendLayout();
+        ((ISupportInitialize)(pnlButtons)).BeginInit();
+        pnlButtons.SuspendLayout();
         ((ISupportInitialize)(layoutControl1)).BeginInit();
         ((ISupportInitialize)(layoutControlGroup1)).BeginInit();
-        ((ISupportInitialize)(layoutControl2)).BeginInit();
-        ((ISupportInitialize)(layoutControlGroup2)).BeginInit();
-        ((ISupportInitialize)(layoutControlGroupRoot)).BeginInit();
-        ((ISupportInitialize)(layoutControlItemRoot)).BeginInit();
-        ((ISupportInitialize)(layoutControlItem0)).BeginInit();
         ((ISupportInitialize)(barManager)).BeginInit();
         ((ISupportInitialize)(popupMenuNieuwBewerken)).BeginInit();
         SuspendLayout();
@@ -289,38 +266,36 @@ public partial class BaseEditFormNew0 : RootForm, IEditFormValidation
         // 
         // dataLayoutControl1
         // 
-        dataLayoutControl1.Controls.Add(layoutControl0);
-        dataLayoutControl1.Controls.Add(splitContainerControl1);
-        dataLayoutControl1.Dock = System.Windows.Forms.DockStyle.Fill;
-        dataLayoutControl1.Location = new System.Drawing.Point(0, 47);
-        dataLayoutControl1.Margin = new System.Windows.Forms.Padding(0);
         dataLayoutControl1.Name = "dataLayoutControl1";
-        dataLayoutControl1.Root = layoutControlGroupRoot;
-        dataLayoutControl1.Size = new System.Drawing.Size(895, 559);
-        dataLayoutControl1.TabIndex = 2;
         dataLayoutControl1.Text = "dataLayoutControl1";
         // 
-        // layoutControl0
+        // pnlDetail
         // 
-        layoutControl0.Controls.Add(cancelButton);
-        layoutControl0.Controls.Add(acceptButton);
-        layoutControl0.Location = new System.Drawing.Point(5, 520);
-        layoutControl0.Margin = new System.Windows.Forms.Padding(0);
-        layoutControl0.Name = "layoutControl0";
-        layoutControl0.Root = layoutControlGroup0;
-        layoutControl0.Size = new System.Drawing.Size(885, 34);
-        layoutControl0.TabIndex = 0;
-        layoutControl0.Text = "layoutControl0";
+        pnlDetail.Controls.Add(layoutControl1);
+        pnlDetail.Dock = System.Windows.Forms.DockStyle.Fill;
+        pnlDetail.Location = new System.Drawing.Point(0, 47);
+        pnlDetail.Name = "pnlDetail";
+        pnlDetail.Size = new System.Drawing.Size(895, 515);
+        pnlDetail.TabIndex = 0;
+        // 
+        // pnlButtons
+        // 
+        pnlButtons.Controls.Add(acceptButton);
+        pnlButtons.Controls.Add(cancelButton);
+        pnlButtons.Dock = System.Windows.Forms.DockStyle.Bottom;
+        pnlButtons.Location = new System.Drawing.Point(0, 562);
+        pnlButtons.Name = "pnlButtons";
+        pnlButtons.Size = new System.Drawing.Size(895, 44);
+        pnlButtons.TabIndex = 1;
         // 
         // cancelButton
         // 
         cancelButton.DialogResult = System.Windows.Forms.DialogResult.Cancel;
         cancelButton.ImageOptions.Image = rp.reload_24;
-        cancelButton.Location = new System.Drawing.Point(143, 2);
+        cancelButton.Location = new System.Drawing.Point(151, 7);
         cancelButton.Margin = new System.Windows.Forms.Padding(3, 4, 3, 4);
         cancelButton.Name = "cancelButton";
         cancelButton.Size = new System.Drawing.Size(143, 30);
-        cancelButton.StyleController = layoutControl0;
         cancelButton.TabIndex = 5;
         cancelButton.Text = "&Annuleren";
         cancelButton.Click += cancelButton_Click;
@@ -328,71 +303,13 @@ public partial class BaseEditFormNew0 : RootForm, IEditFormValidation
         // acceptButton
         // 
         acceptButton.ImageOptions.Image = rp.diskette_24;
-        acceptButton.Location = new System.Drawing.Point(2, 2);
+        acceptButton.Location = new System.Drawing.Point(8, 7);
         acceptButton.Margin = new System.Windows.Forms.Padding(3, 4, 3, 4);
         acceptButton.Name = "acceptButton";
         acceptButton.Size = new System.Drawing.Size(137, 30);
-        acceptButton.StyleController = layoutControl0;
         acceptButton.TabIndex = 4;
         acceptButton.Text = "O&pslaan";
         acceptButton.Click += acceptButton_Click;
-        // 
-        // layoutControlGroup0
-        // 
-        layoutControlGroup0.EnableIndentsWithoutBorders = DevExpress.Utils.DefaultBoolean.True;
-        layoutControlGroup0.GroupBordersVisible = false;
-        layoutControlGroup0.Items.AddRange(new DevExpress.XtraLayout.BaseLayoutItem[] { layoutControlItemOpslaan, layoutControlItemAnnuleren, emptySpaceItem0 });
-        layoutControlGroup0.Name = "layoutControlGroup0";
-        layoutControlGroup0.Padding = new DevExpress.XtraLayout.Utils.Padding(0, 0, 0, 0);
-        layoutControlGroup0.Size = new System.Drawing.Size(885, 34);
-        layoutControlGroup0.TextVisible = false;
-        // 
-        // layoutControlItemOpslaan
-        // 
-        layoutControlItemOpslaan.Control = acceptButton;
-        layoutControlItemOpslaan.Location = new System.Drawing.Point(0, 0);
-        layoutControlItemOpslaan.Name = "layoutControlItem1";
-        layoutControlItemOpslaan.Size = new System.Drawing.Size(141, 34);
-        layoutControlItemOpslaan.TextSize = new System.Drawing.Size(0, 0);
-        layoutControlItemOpslaan.TextVisible = false;
-        // 
-        // layoutControlItemAnnuleren
-        // 
-        layoutControlItemAnnuleren.Control = cancelButton;
-        layoutControlItemAnnuleren.Location = new System.Drawing.Point(141, 0);
-        layoutControlItemAnnuleren.Name = "layoutControlItem2";
-        layoutControlItemAnnuleren.Size = new System.Drawing.Size(147, 34);
-        layoutControlItemAnnuleren.TextSize = new System.Drawing.Size(0, 0);
-        layoutControlItemAnnuleren.TextVisible = false;
-        // 
-        // emptySpaceItem0
-        // 
-        emptySpaceItem0.AllowHotTrack = false;
-        emptySpaceItem0.Location = new System.Drawing.Point(288, 0);
-        emptySpaceItem0.Name = "emptySpaceItem0";
-        emptySpaceItem0.Size = new System.Drawing.Size(597, 34);
-        emptySpaceItem0.TextSize = new System.Drawing.Size(0, 0);
-        // 
-        // splitContainerControl1
-        // 
-        splitContainerControl1.Horizontal = false;
-        splitContainerControl1.Location = new System.Drawing.Point(5, 5);
-        splitContainerControl1.Margin = new System.Windows.Forms.Padding(0);
-        splitContainerControl1.Name = "splitContainerControl1";
-        // 
-        // splitContainerControl1.Panel1
-        // 
-        splitContainerControl1.Panel1.Controls.Add(layoutControl1);
-        splitContainerControl1.Panel1.Text = "pnlDetail";
-        // 
-        // splitContainerControl1.Panel2
-        // 
-        splitContainerControl1.Panel2.Controls.Add(layoutControl2);
-        splitContainerControl1.Panel2.Text = "pnlButtons";
-        splitContainerControl1.Size = new System.Drawing.Size(885, 511);
-        splitContainerControl1.SplitterPosition = 193;
-        splitContainerControl1.TabIndex = 4;
-        splitContainerControl1.Text = "splitContainerControl1";
         // 
         // layoutControl1
         // 
@@ -401,7 +318,7 @@ public partial class BaseEditFormNew0 : RootForm, IEditFormValidation
         layoutControl1.Margin = new System.Windows.Forms.Padding(0);
         layoutControl1.Name = "layoutControl1";
         layoutControl1.Root = layoutControlGroup1;
-        layoutControl1.Size = new System.Drawing.Size(885, 193);
+        layoutControl1.Size = new System.Drawing.Size(895, 515);
         layoutControl1.TabIndex = 0;
         layoutControl1.Text = "layoutControl1";
         // 
@@ -411,56 +328,8 @@ public partial class BaseEditFormNew0 : RootForm, IEditFormValidation
         layoutControlGroup1.GroupBordersVisible = false;
         layoutControlGroup1.Name = "layoutControlGroup1";
         layoutControlGroup1.Padding = new DevExpress.XtraLayout.Utils.Padding(0, 0, 0, 0);
-        layoutControlGroup1.Size = new System.Drawing.Size(885, 193);
+        layoutControlGroup1.Size = new System.Drawing.Size(895, 515);
         layoutControlGroup1.TextVisible = false;
-        // 
-        // layoutControl2
-        // 
-        layoutControl2.Dock = System.Windows.Forms.DockStyle.Fill;
-        layoutControl2.Location = new System.Drawing.Point(0, 0);
-        layoutControl2.Margin = new System.Windows.Forms.Padding(0);
-        layoutControl2.Name = "layoutControl2";
-        layoutControl2.Root = layoutControlGroup2;
-        layoutControl2.Size = new System.Drawing.Size(885, 313);
-        layoutControl2.TabIndex = 0;
-        layoutControl2.Text = "layoutControl2";
-        // 
-        // layoutControlGroup2
-        // 
-        layoutControlGroup2.EnableIndentsWithoutBorders = DevExpress.Utils.DefaultBoolean.True;
-        layoutControlGroup2.GroupBordersVisible = false;
-        layoutControlGroup2.Name = "layoutControlGroup2";
-        layoutControlGroup2.Padding = new DevExpress.XtraLayout.Utils.Padding(0, 0, 0, 0);
-        layoutControlGroup2.Size = new System.Drawing.Size(885, 313);
-        layoutControlGroup2.TextVisible = false;
-        // 
-        // layoutControlGroupRoot
-        // 
-        layoutControlGroupRoot.EnableIndentsWithoutBorders = DevExpress.Utils.DefaultBoolean.True;
-        layoutControlGroupRoot.GroupBordersVisible = false;
-        layoutControlGroupRoot.Items.AddRange(new DevExpress.XtraLayout.BaseLayoutItem[] { layoutControlItemRoot, layoutControlItem0 });
-        layoutControlGroupRoot.Name = "layoutControlGroupRoot";
-        layoutControlGroupRoot.Padding = new DevExpress.XtraLayout.Utils.Padding(3, 3, 3, 3);
-        layoutControlGroupRoot.Size = new System.Drawing.Size(895, 559);
-        layoutControlGroupRoot.TextVisible = false;
-        // 
-        // layoutControlItemRoot
-        // 
-        layoutControlItemRoot.Control = splitContainerControl1;
-        layoutControlItemRoot.Location = new System.Drawing.Point(0, 0);
-        layoutControlItemRoot.Name = "layoutControlItemRoot";
-        layoutControlItemRoot.Size = new System.Drawing.Size(889, 515);
-        layoutControlItemRoot.TextSize = new System.Drawing.Size(0, 0);
-        layoutControlItemRoot.TextVisible = false;
-        // 
-        // layoutControlItem0
-        // 
-        layoutControlItem0.Control = layoutControl0;
-        layoutControlItem0.Location = new System.Drawing.Point(0, 515);
-        layoutControlItem0.Name = "layoutControlItem0";
-        layoutControlItem0.Size = new System.Drawing.Size(889, 38);
-        layoutControlItem0.TextSize = new System.Drawing.Size(0, 0);
-        layoutControlItem0.TextVisible = false;
         // 
         // barManager
         // 
@@ -515,7 +384,8 @@ public partial class BaseEditFormNew0 : RootForm, IEditFormValidation
         AutoScaleMode = System.Windows.Forms.AutoScaleMode.Inherit;
         CancelButton = cancelButton;
         ClientSize = new System.Drawing.Size(895, 606);
-        Controls.Add(dataLayoutControl1);
+        Controls.Add(pnlDetail);
+        Controls.Add(pnlButtons);
         Controls.Add(ribbonControl1);
         Controls.Add(barDockControlLeft);
         Controls.Add(barDockControlRight);
@@ -526,23 +396,12 @@ public partial class BaseEditFormNew0 : RootForm, IEditFormValidation
         StartPosition = System.Windows.Forms.FormStartPosition.Manual;
         this.Text = "BaseEditFormNew0";
         ((ISupportInitialize)(ribbonControl1)).EndInit();
-        ((ISupportInitialize)(dataLayoutControl1)).EndInit();
-        dataLayoutControl1.ResumeLayout(false);
-        ((ISupportInitialize)(layoutControl0)).EndInit();
-        layoutControl0.ResumeLayout(false);
-        ((ISupportInitialize)(layoutControlGroup0)).EndInit();
-        ((ISupportInitialize)(layoutControlItemOpslaan)).EndInit();
-        ((ISupportInitialize)(layoutControlItemAnnuleren)).EndInit();
-        ((ISupportInitialize)(emptySpaceItem0)).EndInit();
-        ((ISupportInitialize)(splitContainerControl1)).EndInit();
-        splitContainerControl1.ResumeLayout(false);
+        ((ISupportInitialize)(pnlDetail)).EndInit();
+        pnlDetail.ResumeLayout(false);
+        ((ISupportInitialize)(pnlButtons)).EndInit();
+        pnlButtons.ResumeLayout(false);
         ((ISupportInitialize)(layoutControl1)).EndInit();
         ((ISupportInitialize)(layoutControlGroup1)).EndInit();
-        ((ISupportInitialize)(layoutControl2)).EndInit();
-        ((ISupportInitialize)(layoutControlGroup2)).EndInit();
-        ((ISupportInitialize)(layoutControlGroupRoot)).EndInit();
-        ((ISupportInitialize)(layoutControlItemRoot)).EndInit();
-        ((ISupportInitialize)(layoutControlItem0)).EndInit();
         ((ISupportInitialize)(barManager)).EndInit();
         ((ISupportInitialize)(popupMenuNieuwBewerken)).EndInit();
         ResumeLayout(false);

@@ -106,7 +106,7 @@ namespace DevExpress.XtraEditors
     public class SplitGroupPanel : PanelControl
     {
         public bool ShowCaption { get; set; }
-        public override string Text { get; set; }
+        public override string Text { get; set; } = "";
     }
 
     public class SplitContainerControl : ContainerControl, ISupportInitialize

@@ -54,7 +54,7 @@ namespace DevExpress.XtraBars.Docking2010
 
     public class BaseViewCollection : List<BaseView>
     {
-        public void AddRange(BaseView[] views) => base.AddRange(views);
+        public void AddRange(BaseView[] views) => base.AddRange(views.Where(v => !Contains(v)));
     }
 }
 

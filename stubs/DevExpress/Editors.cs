@@ -41,7 +41,18 @@ namespace DevExpress.XtraEditors
             SetStyle(ControlStyles.Selectable, true);
             Size = new Size(100, 20);
             // An empty editor writes null back to its record, not DBNull (which a string property can't take).
-            DataBindings.CollectionChanged += (s, e) => { if (e.Element is Binding b && b.DataSourceNullValue == DBNull.Value) b.DataSourceNullValue = null; };
+            DataBindings.CollectionChanged += (s, e) =>
+            {
+                if (e.Element is not Binding b || e.Action != System.ComponentModel.CollectionChangeAction.Add) return;
+                if (b.DataSourceNullValue == DBNull.Value) b.DataSourceNullValue = null;
+                b.Parse += (s2, e2) =>
+                {
+                    if (e2.Value is DBNull) e2.Value = null;
+                    // A spin editor's decimal written to an int?/byte? property: converted as .NET's binding does.
+                    else if (e2.Value is decimal or double && Nullable.GetUnderlyingType(e2.DesiredType ?? typeof(object)) is Type t && (t.IsPrimitive || t == typeof(decimal)))
+                        e2.Value = Convert.ChangeType(e2.Value, t);
+                };
+            };
             inner = CreateInnerControl();
             if (inner != null)
             {
@@ -54,7 +65,8 @@ namespace DevExpress.XtraEditors
                 inner.DoubleClick += (s, e) => OnDoubleClick(e);
                 inner.MouseDown += (s, e) => OnMouseDown(e);
                 inner.MouseUp += (s, e) => OnMouseUp(e);
-                inner.Validated += (s, e) => { foreach (Binding b in DataBindings) if (b.DataSourceUpdateMode == DataSourceUpdateMode.OnValidation) b.WriteValue(); };
+                inner.Validated += (s, e) => { foreach (Binding b in DataBindings) if (b.DataSourceUpdateMode == DataSourceUpdateMode.OnValidation && b.BindingManagerBase?.Position >= 0
+                    && System.ComponentModel.TypeDescriptor.GetProperties(b.BindingManagerBase.Current).Find(b.BindingMemberInfo.BindingField, true) != null) b.WriteValue(); };
             }
         }
 
@@ -506,7 +518,7 @@ namespace DevExpress.XtraEditors
         protected override RepositoryItem CreateRepositoryItem() => new RepositoryItemSpinEdit();
         public new RepositoryItemSpinEdit Properties => (RepositoryItemSpinEdit)base.Properties;
         public SpinEdit() { EditValue = 0m; }
-        public override object EditValue { get => base.EditValue; set => base.EditValue = value is IConvertible && !(value is string) && !(value is decimal) && !(value is DateTime) && !(value is bool) ? Convert.ToDecimal(value) : value; }
+        public override object EditValue { get => base.EditValue; set => base.EditValue = value is IConvertible && !(value is DBNull) && !(value is string) && !(value is decimal) && !(value is DateTime) && !(value is bool) ? Convert.ToDecimal(value) : value; }
         protected override object ParseText(string text)
         {
             if (string.IsNullOrWhiteSpace(text)) return Properties.AllowNullInput == DefaultBoolean.True ? null : (object)0m;

@@ -164,7 +164,7 @@ namespace DevExpress.XtraGrid.Views.Base
         internal event EventHandler DataSourceChangedInternal;
         private void OnListChanged(object sender, ListChangedEventArgs e)
         {
-            if (refreshing) return;
+            if (refreshing || GridControl?.IsDisposed == true) return;
             if (e.ListChangedType == ListChangedType.ItemChanged) { GridControl?.Grid.Invalidate(); CalcSummaries(); return; }
             RefreshData();
         }

@@ -88,7 +88,8 @@ class Dossiers:
                 sample = get(records[0], short)
                 if isinstance(sample, str):
                     records = [r for r in records if text.lower() in (get(r, short) or "").lower()]
-                elif isinstance(sample, (bool, int, float)) and re.fullmatch(r"-?[0-9.,]+|true|false", text, re.I):
+                elif isinstance(sample, (bool, int, float)) and re.fullmatch(r"-?[0-9.,]+|true|false", text, re.I) \
+                        and (isinstance(sample, bool) or text != "0"):
                     records = [r for r in records if same(get(r, short), text)]
         column = q.get("sortinfo.sortcolumn")
         if column:
@@ -103,6 +104,9 @@ class Dossiers:
             page = int(q.get("pageinfo.currentpage") or 1)
             records = records[(page - 1) * size: page * size]
         return {"Items": records, "ItemCount": count}
+
+    def marked_default(self, req, ctrl):
+        return next((r for r in self.store(req).load(ctrl, []) if get(r, "IsDefault")), None)
 
     def special_get(self, req, ctrl, rest):
         store = self.store(req)
@@ -173,7 +177,7 @@ class Dossiers:
         fields = self.seed["unique"].get(ctrl, [key] if not key.lower().endswith("id") else ["Code"])
         own = get(vm, key)
         for r in records:
-            if get(r, key) == own and own not in (None, 0, ""):
+            if get(r, key) == own and own not in (None, 0, "") and not get(vm, "IsNew"):
                 continue
             if any(get(vm, f) not in (None, "") and str(get(vm, f)).lower() == str(get(r, f)).lower() for f in fields):
                 return True
@@ -434,7 +438,7 @@ class Dossiers:
         return get(listing, "BTWlistingDetail") or []
 
     def btw_listing_generated(self, req):
-        store = self.store(req)
+        store = self.store_of(get(req.body, "dossierId")) if get(req.body or {}, "dossierId") else self.store(req)
         with store.lock:
             listings = store.load("btwlisting", [])
             listing = next((l for l in listings if same(get(l, "BTWlistingID"), str(get(req.body or {}, "BTWlistingId")))), None)
@@ -443,6 +447,226 @@ class Dossiers:
             listing["IsXMLgenerated"] = True
             store.save("btwlisting", listings)
         return True
+
+    # ---- customers and suppliers: reminders, mails, merged accounts, listings of several dossiers
+    def store_of(self, dossier_id):
+        system = Store(os.path.join(self.data(), "system")).load("system") or {}
+        found = next((d for d in system.get("Dossiers", []) if same(d.get("Id"), str(dossier_id))), None)
+        if found is None:
+            raise error(404, f"Dossier {dossier_id} niet gevonden")
+        store = Store(os.path.join(self.folder, re.sub(r"[^A-Za-z0-9_-]", "_", found["Token"])))
+        with store.lock:
+            if store.load("_seeded") is None:
+                self.plant(store)
+        return store
+
+    def open_rows(self, req, ctrl):
+        """The open invoices of the role with their reminder counter."""
+        invoices = self.invoices(self.store(req))
+        rows = [dict(r, Teller=get(invoices[r["GrootboekRekeningId"]][1], "Teller") or 0)
+                for r in self.open_overview(req) if r["DagboekRol"] == (1 if ctrl == "klant" else 2)]
+        return sorted(rows, key=lambda r: ((r["Firma_Naam"] or "").lower(), r["Nummer"] or 0))
+
+    def reminder_items(self, store, p):
+        """The open sales invoices a reminder with these parameters lists: of the chosen customers, overdue by the given days."""
+        limit = datetime.datetime.now().replace(hour=0, minute=0, second=0, microsecond=0) - datetime.timedelta(days=int(get(p, "AantalDagenVervallen") or 0))
+        ids = get(p, "FirmaIds") or []
+        for i in self.open_items(store, 1):
+            f, k, nr, naam = i["f"], i["firma"], i["nummer"] or 0, i["naam"] or ""
+            verval = day(get(f, "Vervaldag") or get(f, "Datum"))
+            if not i["open"] or verval is None or verval > limit or (ids and get(f, "FirmaId") not in ids) \
+                    or (get(p, "Dagboek1") and get(f, "Dagboek1") != get(p, "Dagboek1")) \
+                    or (get(p, "VanNummer") and nr < get(p, "VanNummer")) or (get(p, "TotNummer") and nr > get(p, "TotNummer")) \
+                    or (get(p, "VanNaam") and naam.lower() < get(p, "VanNaam").lower()) or (get(p, "TotNaam") and naam.lower() > get(p, "TotNaam").lower()) \
+                    or any(get(p, g) and get(p, g) != get(k, g) for g in ("FirmaGroep1_Code", "FirmaGroep2_Code")):
+                continue
+            yield i
+
+    def set_teller(self, store, gids, teller):
+        """Sets (teller: a number) or raises by one (teller: None) the reminder counter of the invoices, in every table that holds them."""
+        with store.lock:
+            for name in sorted(os.listdir(store.folder)):
+                table = name[:-5]
+                if not name.endswith(".json") or "_" in table or not any(t in table for t in INVOICE_TABLES):
+                    continue
+                records = store.load(table, [])
+                hit = [r for r in records if isinstance(r, dict) and get(r, "GrootboekRekeningId") in gids]
+                for r in hit:
+                    r["Teller"] = teller if teller is not None else (get(r, "Teller") or 0) + 1
+                if hit:
+                    store.save(table, records)
+        return True
+
+    def teller_factuur(self, req, gid, teller):
+        return self.set_teller(self.store(req), {int(gid)}, int(teller))
+
+    def teller_facturen(self, req):
+        store = self.store(req)
+        return self.set_teller(store, {get(i["f"], "GrootboekRekeningId") for i in self.reminder_items(store, req.body or {})}, None)
+
+    def send_report(self, req, ctrl):
+        """Mails the stored report to the firm's default contact (kept in the outbox); the firm id stands between the first two underscores of the blob name."""
+        blob, store = req.body if isinstance(req.body, str) else "", self.store(req)
+        m = re.search(r"_(\d+)_", blob)
+        firma = self.one(store, ctrl, "FirmaId", m.group(1)) if m else None
+        if firma is None:
+            raise error(404, f"Geen {ctrl} voor {blob}")
+        email = next((get(c, "Email") for c in get(firma, "Contact") or [] if get(c, "IsDefault") and get(c, "Email")), None)
+        if not email:
+            raise error(400, f"E-mail ontbreekt voor {get(firma, 'Naam')}")
+        with store.lock:
+            store.save("_outbox", (store.load("_outbox") or []) + [{"To": email, "BlobName": blob, "FirmaId": get(firma, "FirmaId")}])
+        return f"Verzonden naar {email}"
+
+    def merge_accounts(self, req, ctrl, van, naar):
+        """Moves the invoices and orders of one firm to another firm of the same role; answers how many moved."""
+        store, rol = self.store(req), 1 if ctrl == "klant" else 2
+        naar_firma = self.one(store, ctrl, "FirmaId", naar)
+        if self.one(store, ctrl, "FirmaId", van) is None or naar_firma is None:
+            raise error(404, f"{ctrl} niet gevonden")
+        moved = set()
+        with store.lock:
+            for name in sorted(os.listdir(store.folder)):
+                table = name[:-5]
+                if not name.endswith(".json") or "_" in table or "documenttype" in table or not (any(t in table for t in INVOICE_TABLES) or "order" in table):
+                    continue
+                records = store.load(table, [])
+                hit = [r for r in records if isinstance(r, dict) and same(get(r, "FirmaId"), van)
+                       and (self.rol(store, table, r) if "order" not in table else (2 if table.startswith("aankoop") else 1)) == rol]
+                for r in hit:
+                    r.update(FirmaId=int(naar), Firma_Naam=get(naar_firma, "Naam"), Firma_Nummer=get(naar_firma, "Nummer") or 0)
+                    r.pop(field(r, "Firma") or "Firma", None)
+                    moved.add((get(r, "GrootboekRekeningId"), get(r, "OrderTypeId")))
+                if hit:
+                    store.save(table, records)
+        return len(moved)
+
+    def btw_listings(self, req):
+        return [dict(l, DossierId=self.dossier(self.store(req))["Id"]) for l in self.store(req).load("btwlisting", [])]
+
+    def btw_listings_for_dossiers(self, req):
+        """The listings not yet sent of each dossier, with the dossier's own VAT number and address as declarant."""
+        out = []
+        for id in get(req.body or {}, "Items") or []:
+            store = self.store_of(id)
+            inst = (store.load("instelling", []) or [{}])[0]
+            for l in store.load("btwlisting", []):
+                if not get(l, "IsXMLgenerated"):
+                    out.append(dict(l, DossierId=id, VATNumber=(get(inst, "BTWisoCode1") or "") + (get(inst, "BTWnummer") or ""), Name=get(inst, "Naam"),
+                                    Street=get(inst, "Adres"), PostCode=get(inst, "PostCode"), City=get(inst, "Gemeente"), CountryCode=get(inst, "LandIsoCode2"),
+                                    EmailAddress=get(inst, "Email"), Phone=get(inst, "Telefoon")))
+        return out
+
+    def herinneringsbrief(self, req, teller, taal, delete=False):
+        store = self.store(req)
+        with store.lock:
+            records = store.load("herinneringsbrief", [])
+            found = next((r for r in records if same(get(r, "Teller"), teller) and same(get(r, "TaalId"), taal)), None)
+            if found is None:
+                raise error(404, f"Herinneringsbrief {teller}/{taal} niet gevonden")
+            if delete:
+                records.remove(found)
+                store.save("herinneringsbrief", records)
+                return None
+        return found
+
+    def save_herinneringsbrief(self, req, creating):
+        vm, store = req.body or {}, self.store(req)
+        with store.lock:
+            records = store.load("herinneringsbrief", [])
+            old = next((r for r in records if get(r, "Teller") == get(vm, "Teller") and get(r, "TaalId") == get(vm, "TaalId")), None)
+            if creating and old is not None:
+                raise error(403, f"Herinneringsbrief {get(vm, 'Teller')} bestaat al voor deze taal")
+            if not creating and old is None:
+                raise error(404, "Herinneringsbrief niet gevonden")
+            vm.update(IsNew=False, IsDirty=False, ModelErrorInfo={})
+            records = [r for r in records if r is not old] + [vm]
+            store.save("herinneringsbrief", records)
+        return vm
+
+    def firma_rows(self, req, ctrl, soort):
+        """The firms of the role that pass the report filters, each with its default contact (full: with groups, status, terms and every contact)."""
+        p, store = req.body or {}, self.store(req)
+        van, tot = (get(p, "VanNaam") or "").upper(), (get(p, "TotNaam") or "").upper()
+        vanw, totw = (get(p, "VanWoonplaats") or "").upper(), (get(p, "TotWoonplaats") or "").upper()
+        rows = []
+        for f in store.load(ctrl, []):
+            adres, nr, naam = get(f, "Adres") or {}, get(f, "Nummer") or 0, (get(f, "Naam") or "").upper()
+            woonplaats = get(adres, "Woonplaats") or " ".join(x for x in (get(adres, "PostCode"), get(adres, "Gemeente")) if x)
+            groep1 = self.one(store, ctrl + "groep1", "FirmaGroep1Id", get(f, "FirmaGroep1Id")) or get(f, "FirmaGroep1") or {}
+            groep2 = self.one(store, ctrl + "groep2", "FirmaGroep2Id", get(f, "FirmaGroep2Id")) or get(f, "FirmaGroep2") or {}
+            status = self.one(store, "firmastatus", "FirmaStatusId", get(f, "FirmaStatusId")) or {}
+            if (get(p, "FirmaIds") and get(f, "FirmaId") not in get(p, "FirmaIds")) or (van and naam < van) or (tot and naam > tot) \
+                    or (get(p, "VanNummer") and nr < get(p, "VanNummer")) or (get(p, "TotNummer") and nr > get(p, "TotNummer")) \
+                    or (vanw and woonplaats.upper() < vanw) or (totw and woonplaats.upper() > totw) \
+                    or (get(p, "FirmaGroep1_Code") and get(groep1, "Code") != get(p, "FirmaGroep1_Code")) \
+                    or (get(p, "FirmaGroep2_Code") and get(groep2, "Code") != get(p, "FirmaGroep2_Code")) \
+                    or (get(p, "Info") and get(p, "Info").lower() not in (get(f, "Info") or "").lower()) \
+                    or (get(p, "FirmaStatus") is not None and get(status, "Status") != get(p, "FirmaStatus")) \
+                    or (get(p, "Betalingstermijn") is not None and get(f, "Betalingstermijn") != get(p, "Betalingstermijn")):
+                continue
+            contacts = get(f, "Contact") or []
+            c = next((c for c in contacts if get(c, "IsDefault")), contacts[0] if contacts else {})
+            land = self.one(store, "landisocode", "LandIsoCode2", get(adres, "LandIsoCode2")) or {}
+            row = {"FirmaId": get(f, "FirmaId"), "Nummer": nr, "Naam": get(f, "Naam"), "SortNaam": get(f, "SortNaam"), "Aanhef": get(f, "Aanhef"),
+                   "Adres": get(adres, "Adres1"), "Adres2": get(adres, "Adres2"), "LandIsoCode2": get(adres, "LandIsoCode2"), "Land": get(adres, "Land") or get(land, "Omschrijving"),
+                   "Woonplaats": woonplaats, "ContactId": get(c, "ContactId"), "Contact_Naam": get(c, "Naam"), "Telefoon": get(c, "Telefoon"), "Fax": get(c, "Fax"),
+                   "GSM": get(c, "GSM"), "Email": get(c, "Email"), "Status": get(status, "Status"), "TaalId": get(f, "TaalId"),
+                   "IsBTWplichtig": bool(get(f, "IsBTWplichtig")), "BTWnummer": get(f, "BTWnummer"), "DocumentDeliveryMethod": get(f, "DocumentDeliveryMethod") or 0}
+            if soort == "full":
+                kp = self.one(store, "kostenplaats", "KostenplaatsId", get(f, "KostenplaatsId")) or {}
+                row.update(FirmaStatus_Omschrijving=get(status, "Omschrijving"), BTWisoCode=get(f, "BTWisoCode1"), FirmaGroep1_Code=get(groep1, "Code"),
+                           FirmaGroep1_Omschrijving=get(groep1, "Omschrijving"), FirmaGroep2_Code=get(groep2, "Code"), FirmaGroep2_Omschrijving=get(groep2, "Omschrijving"),
+                           Info=get(f, "Info"), Memo=get(f, "Memo"), IBAN=get(f, "IBAN"), BIC=get(f, "BIC"), BTWcode=get(get(f, "BTWcode") or {}, "BTWcode1"),
+                           Betalingstermijn=get(f, "Betalingstermijn"), BetalingsVoorwaarde=get(f, "BetalingsVoorwaarde1"),
+                           Taal=get(self.one(store, "taal", "TaalId", get(f, "TaalId")) or {}, "Omschrijving"), Kostenplaats_Code=get(kp, "Code"),
+                           Kostenplaats_Omschrijving=get(kp, "Omschrijving"), FinancieleKortingPercent=get(f, "FinancieleKortingPercent"), KortingPercent=get(f, "KortingPercent"),
+                           Contacts=[{k: get(x, k) for k in ("Naam", "Telefoon", "Fax", "GSM", "Email", "Actief", "IsDefault")} for x in contacts])
+            rows.append(row)
+        return rows
+
+    def omzet(self, req):
+        """Per firm of the journal role: the turnover excluding VAT of its invoices in the booking month range (booking lines: only those on the
+        account ranges), within the name/number/place, turnover, country and group filters."""
+        p, store = req.body or {}, self.store(req)
+        rol, ctrl = get(p, "DagboekRol") or 1, "klant" if (get(p, "DagboekRol") or 1) == 1 else "leverancier"
+        van, tot = (get(p, "VanBoekmaand") or "")[:10], (get(p, "TotBoekmaand") or "")[:10]
+        ranges = [(get(p, a), get(p, b)) for a, b in (("VanRekeningNummer", "TotRekeningNummer"), ("VanRekeningNummer2", "TotRekeningNummer2")) if get(p, a) or get(p, b)]
+        totals = {}
+        for i in self.open_items(store, rol):
+            f = i["f"]
+            maand = (self.boekmaand(f) or get(f, "Datum") or "")[:10]
+            if (van and maand < van) or (tot and maand > tot):
+                continue
+            if get(f, "FactuurArtikels") or not ranges:
+                bedrag = self.amounts(store, f)[0] if rol == 1 or get(f, "FactuurArtikels") else 0.0
+            else:
+                bedrag = sum(num(get(d, "BedragSigned")) for d in get(f, "GrootboekRekeningDetail") or []
+                             if any(self.in_range(str(get(get(d, "Rekening") or self.one(store, "rekening", "RekeningId", get(d, "RekeningId")) or {}, "Nummer") or ""), a, b) for a, b in ranges))
+            totals[get(f, "FirmaId")] = totals.get(get(f, "FirmaId"), 0.0) + bedrag
+        rows = []
+        for row in self.firma_rows(req, ctrl, "naw-telefoon"):
+            firma = self.one(store, ctrl, "FirmaId", row["FirmaId"]) or {}
+            groep1 = self.one(store, ctrl + "groep1", "FirmaGroep1Id", get(firma, "FirmaGroep1Id")) or get(firma, "FirmaGroep1") or {}
+            groep2 = self.one(store, ctrl + "groep2", "FirmaGroep2Id", get(firma, "FirmaGroep2Id")) or get(firma, "FirmaGroep2") or {}
+            bedrag = round(totals.get(row["FirmaId"], 0.0), 2)
+            sleutel = {0: row["Naam"] or "", 1: str(row["Nummer"]), 2: row["Woonplaats"] or ""}.get(get(p, "SortMode") or 0, "")
+            if row["FirmaId"] not in totals or (get(p, "Van") and sleutel.lower() < get(p, "Van").lower()) or (get(p, "Tot") and sleutel.lower() > get(p, "Tot").lower() + "\uffff") \
+                    or (get(p, "VanOmzet") is not None and abs(bedrag) < get(p, "VanOmzet")) or (get(p, "TotOmzet") is not None and abs(bedrag) > get(p, "TotOmzet")) \
+                    or (bedrag < 0 if rol == 1 else bedrag > 0) and not get(p, "IncludeNegatives") \
+                    or (get(p, "LandIsoCode2") and row["LandIsoCode2"] != get(p, "LandIsoCode2")) \
+                    or any(get(p, k) and not re.fullmatch(get(p, k).replace("%", ".*"), get(g, "Code") or "", re.I) for k, g in (("FirmaGroep1_Code", groep1), ("FirmaGroep2_Code", groep2))):
+                continue
+            rows.append({"FirmaId": row["FirmaId"], "Naam": row["Naam"], "SortNaam": row["SortNaam"], "Nummer": row["Nummer"], "BTWisoCode": get(firma, "BTWisoCode1"),
+                         "BTWnummer": row["BTWnummer"], "LandIsoCode2": row["LandIsoCode2"], "Woonplaats": row["Woonplaats"], "DagboekRol": rol,
+                         "FirmaGroep1_Code": get(groep1, "Code"), "FirmaGroep2_Code": get(groep2, "Code"), "BedragSigned": bedrag})
+        return rows
+
+    def contacts(self, req):
+        """Every contact of the customers and suppliers, with its firm's name and role."""
+        store = self.store(req)
+        return [dict(c, FirmaId=get(f, "FirmaId"), Firma_Naam=get(f, "Naam"), Firma_Type=rol)
+                for ctrl, rol in (("klant", "Klant"), ("leverancier", "Leverancier")) for f in store.load(ctrl, []) for c in get(f, "Contact") or []]
 
     # ---- orders, deliveries, stock and projects computed from the stored records
     def next_id(self, records, name):
@@ -590,6 +814,478 @@ class Dossiers:
                             "IsAfgesloten": False, "HasBlob": False, "OrderDetail": lines, "IsNew": False, "IsDirty": False, "ModelErrorInfo": {}})
             store.save("verkoopordertype", records)
         return True
+
+    # ---- articles: overview fields, stock rows and the report lists computed from the stored articles
+    def artikel_new(self, req, ctrl):
+        """A new article or group with one empty description per language."""
+        naam = "ArtikelOmschrijving" if ctrl.lower() == "artikel" else "ArtikelGroepOmschrijving"
+        vm = {naam: [{"TaalId": get(t, "TaalId"), "Taal_Omschrijving": get(t, "Omschrijving"), "Omschrijving": None, "IsNew": True}
+                     for t in self.store(req).load("taal", [])], "IsNew": True, "ModelErrorInfo": {}}
+        if naam == "ArtikelOmschrijving":
+            vm["IsInvoiceable"] = True
+        return vm
+
+    def artikel_fill(self, store, a, artikels, creating=False):
+        """Points the article's rows at it, numbers its new stock rows (all of a new article's) and sets its overview fields."""
+        aid = get(a, "ArtikelId")
+        for naam in ("ArtikelOmschrijving", "ArtikelVoorraad", "ArtikelTaksen", "ArtikelFirmas"):
+            for r in get(a, naam) or []:
+                r.update(ArtikelId=aid, IsNew=False, IsDirty=False)
+        alle = store.load("artikelvoorraad", []) + [v for x in artikels for v in get(x, "ArtikelVoorraad") or []]
+        for v in get(a, "ArtikelVoorraad") or []:
+            if creating or not get(v, "ArtikelVoorraadId"):
+                v["ArtikelVoorraadId"] = self.next_id(alle, "ArtikelVoorraadId")
+        taal1 = next((o for o in get(a, "ArtikelOmschrijving") or [] if get(o, "TaalId") == 1), None)
+        groep = self.one(store, "artikelgroep", "ArtikelGroepId", get(a, "ArtikelGroepId")) or {}
+        rekening = self.one(store, "rekening", "RekeningId", get(a, "RekeningId")) or {}
+        a.update(DefaultOmschrijving=get(taal1 or {}, "Omschrijving") if taal1 else get(a, "DefaultOmschrijving"), ArtikelGroep_Groep=get(groep, "Groep"),
+                 Rekening_Nummer=get(rekening, "Nummer"), Voorraad=sum(num(get(v, "Voorraad")) for v in get(a, "ArtikelVoorraad") or []))
+
+    def artikel_save(self, req, creating):
+        self.save(req, "artikel", creating)
+        store = self.store(req)
+        with store.lock:
+            artikels = store.load("artikel", [])
+            a = self.find(artikels, "ArtikelId", str(get(req.body, "ArtikelId")))
+            self.artikel_fill(store, a, artikels, creating)
+            store.save("artikel", artikels)
+        return a
+
+    def artikel_count(self, req):
+        return len(self.listing(req, "artikel")["Items"])
+
+    def artikel_overview(self, req, id):
+        a = self.one(self.store(req), "artikel", "ArtikelId", id)
+        if a is None:
+            raise error(404, f"Artikel {id} niet gevonden")
+        return {k: get(a, k) for k in ("ArtikelId", "Artikelcode", "DefaultOmschrijving", "ArtikelGroep_Groep", "Aankoopprijs", "Verkoopprijs", "Info",
+                                       "Rekening_Nummer", "KostenplaatsId", "ProjectId", "Voorraad", "Project_Code")}
+
+    def voorraad_row(self, store, a):
+        v = next(iter(get(a, "ArtikelVoorraad") or []), None)
+        if v is None:
+            return None
+        return dict(v, VoorraadLocatie=get(v, "VoorraadLocatie") or self.one(store, "voorraadlocatie", "VoorraadLocatieId", get(v, "VoorraadLocatieId")))
+
+    def artikel_with_voorraad(self, req):
+        """The stock-keeping articles (as the overview filters them) with their first stock row."""
+        store = self.store(req)
+        rows = [dict(a, ArtikelVoorraad=self.voorraad_row(store, a)) for a in self.listing(req, "artikel")["Items"]
+                if get(a, "HasVoorraad") and get(a, "ArtikelVoorraad")]
+        return {"Items": rows, "ItemCount": len(rows)}
+
+    def artikelvoorraad_update(self, req):
+        """Updates the stock row inside its article (and in the stock table, where the inventory keeps it)."""
+        vm, store = req.body or {}, self.store(req)
+        with store.lock:
+            artikels, tabel = store.load("artikel", []), store.load("artikelvoorraad", [])
+            a = self.find(artikels, "ArtikelId", str(get(vm, "ArtikelId")))
+            rijen = get(a or {}, "ArtikelVoorraad") or []
+            v = next((r for r in rijen if get(r, "ArtikelVoorraadId") == get(vm, "ArtikelVoorraadId")), None)
+            if v is None:
+                raise error(404, f"Voorraad {get(vm, 'ArtikelVoorraadId')} niet gevonden")
+            v.update({k: vm[k] for k in vm if k not in ("VoorraadLocatie", "ModelErrorInfo")}, IsNew=False, IsDirty=False)
+            a["Voorraad"] = sum(num(get(r, "Voorraad")) for r in rijen)
+            for t in tabel:
+                if get(t, "ArtikelVoorraadId") == get(v, "ArtikelVoorraadId"):
+                    t["Voorraad"] = get(v, "Voorraad")
+            store.save("artikel", artikels)
+            store.save("artikelvoorraad", tabel)
+        return dict(v, ModelErrorInfo={})
+
+    def artikel_rows(self, store, p):
+        """The articles the report parameters select (by ids, else by code, group or location range), in the report's order, with their fields."""
+        out = []
+        for a in store.load("artikel", []):
+            view, v = self.artikel_view(store, a), self.voorraad_row(store, a) or {}
+            oms = next((o for o in get(a, "ArtikelOmschrijving") or [] if get(o, "TaalId") == get(p, "TaalId")), None)
+            view.update(ArtikelId=get(a, "ArtikelId"), Voorraad=get(v, "Voorraad"), Minimumvoorraad=get(v, "Minimumvoorraad"), artikel=a,
+                        Omschrijving=get(oms, "Omschrijving") if oms else view["Omschrijving"])
+            if get(p, "ArtikelIds") is not None:
+                if get(a, "ArtikelId") not in get(p, "ArtikelIds"):
+                    continue
+            elif not (self.in_range(view["Artikelcode"], get(p, "VanArtikelcode"), get(p, "TotArtikelcode"))
+                      and (not (get(p, "VanGroep") or get(p, "TotGroep")) or view["ArtikelGroep_Groep"] and self.in_range(view["ArtikelGroep_Groep"], get(p, "VanGroep"), get(p, "TotGroep")))
+                      and (not (get(p, "VanVoorraadLocatie") or get(p, "TotVoorraadLocatie")) or view["VoorraadLocatie_Code"] and self.in_range(view["VoorraadLocatie_Code"], get(p, "VanVoorraadLocatie"), get(p, "TotVoorraadLocatie")))):
+                continue
+            if (get(p, "HasStock") and not get(a, "HasVoorraad")) or (get(p, "NonZeroStock") and not num(view["Voorraad"])) \
+                    or (get(p, "FirmaId") and not any(get(f, "FirmaId") == get(p, "FirmaId") for f in get(a, "ArtikelFirmas") or [])):
+                continue
+            out.append(view)
+        sort = ("Artikelcode", "ArtikelGroep_Groep", "VoorraadLocatie_Code")[get(p, "SortMode") or 0]
+        return sorted(out, key=lambda r: (r[sort] or "", r["Artikelcode"] or ""))
+
+    def artikel_pricelist(self, req):
+        store = self.store(req)
+        rows = []
+        for r in self.artikel_rows(store, req.body or {}):
+            a = r.pop("artikel")
+            code = self.one(store, "btwcode", "BTWcodeId", get(a, "BTWcodeId")) or {}
+            rows.append(dict({k: r[k] for k in r if k != "Minimumvoorraad"}, Aankoopprijs=get(a, "Aankoopprijs"), Verkoopprijs=get(a, "Verkoopprijs"),
+                             Info=get(a, "Info"), Rekening_Nummer=get(a, "Rekening_Nummer"), BTWcode1=get(code, "BTWcode1")))
+        return rows
+
+    def artikel_completelist(self, req):
+        store, rows = self.store(req), []
+        talen = {get(t, "TaalId"): get(t, "Omschrijving") for t in store.load("taal", [])}
+        for r in self.artikel_rows(store, req.body or {}):
+            a = r.pop("artikel")
+            firma = next(iter(get(a, "ArtikelFirmas") or []), {})
+            lev = self.one(store, "leverancier", "FirmaId", get(firma, "FirmaId")) or {}
+            rows.append({k: get(a, k) for k in ("ArtikelId", "Artikelcode", "Aankoopprijs", "Winst", "Verkoopprijs", "Info", "Rekening_Nummer", "DefaultOmschrijving",
+                                                "Barcode", "Verpakkingsaantal", "HasVoorraad", "IsUur", "IsInvoiceable", "Gewicht")} | dict(
+                Status=get(a, "Status") or 0, ArtikelGroep_Groep=r["ArtikelGroep_Groep"], VoorraadLocatie_Code=r["VoorraadLocatie_Code"],
+                Voorraad=r["Voorraad"], Minimumvoorraad=r["Minimumvoorraad"],
+                BTWcode=get(self.one(store, "btwcode", "BTWcodeId", get(a, "BTWcodeId")) or {}, "BTWcode1"),
+                ArtikelEenheid_Eenheid=get(self.one(store, "artikeleenheid", "ArtikelEenheidId", get(a, "ArtikelEenheidId")) or {}, "Eenheid"),
+                ArtikelOmschrijving=[{"TaalId": get(o, "TaalId"), "Taal_Omschrijving": talen.get(get(o, "TaalId")), "Omschrijving": get(o, "Omschrijving")}
+                                     for o in get(a, "ArtikelOmschrijving") or []],
+                Leverancier_NaamNummer=f"{get(lev, 'Naam')} ({get(lev, 'Nummer')})" if lev else None,
+                BestelcodeLeverancier=get(firma, "ArtikelcodeLeverancier"), Bestelhoeveelheid=get(firma, "Bestelhoeveelheid"),
+                ArtikelTaksen=[{"TaksRolId": get(t, "TaksRolId"), "Taks": num(get(t, "Taks")),
+                                "TaksRol_Code": get(self.one(store, "taksrol", "TaksRolId", get(t, "TaksRolId")) or {}, "Code")} for t in get(a, "ArtikelTaksen") or []]))
+        return rows
+
+    def ordered(self, store, ctrl, aid):
+        """Quantity ordered and delivered of the article on the open orders of the controller."""
+        besteld = geleverd = 0.0
+        for r in store.load(ctrl, []):
+            if get(r, "IsAfgesloten"):
+                continue
+            for d in get(r, "OrderDetail") or []:
+                if get(d, "ArtikelId") == aid and get(d, "IsOrdered"):
+                    besteld += num(get(d, "Aantal"))
+            for l in get(r, "LeveringDetail") or []:
+                if get(l, "ArtikelId") == aid:
+                    geleverd += num(get(l, "AantalGeleverd"))
+        return besteld, geleverd
+
+    def artikel_minimumstocklist(self, req):
+        """Stock articles whose stock (with the open orders, if asked) lies under their minimum, with the quantity to order."""
+        p, store, rows = req.body or {}, self.store(req), []
+        for r in self.artikel_rows(store, dict(p, HasStock=True)):
+            a = r.pop("artikel")
+            klant, klant_geleverd = self.ordered(store, "verkoopordertype", r["ArtikelId"]) if get(p, "TakeOrdersInAccount") else (0.0, 0.0)
+            lev, lev_geleverd = self.ordered(store, "aankoopordertype", r["ArtikelId"]) if get(p, "TakeOrdersInAccount") else (0.0, 0.0)
+            stand = num(r["Voorraad"]) - (klant - klant_geleverd) + (lev - lev_geleverd)
+            if stand >= num(r["Minimumvoorraad"]):
+                continue
+            firma = next(iter(get(a, "ArtikelFirmas") or []), {})
+            rows.append(dict(r, Aankoopprijs=get(a, "Aankoopprijs"), Info=get(a, "Info"), Bestelhoeveelheid=get(firma, "Bestelhoeveelheid"),
+                             Verpakkingsaantal=get(a, "Verpakkingsaantal"), OrderedCustomer=klant, DeliveredCustomer=klant_geleverd,
+                             OrderedSupplier=lev, DeliveredSupplier=lev_geleverd, ToOrder=num(r["Minimumvoorraad"]) - stand))
+        return rows
+
+    def artikel_exportlist(self, req):
+        store, rows = self.store(req), []
+        for r in self.artikel_rows(store, req.body or {}):
+            a = r.pop("artikel")
+            groep = self.one(store, "artikelgroep", "ArtikelGroepId", get(a, "ArtikelGroepId")) or {}
+            rows.append({"Artikelcode": r["Artikelcode"], "Omschrijving": r["Omschrijving"], "Aankoopprijs": get(a, "Aankoopprijs"), "Winst": get(a, "Winst"),
+                         "Verkoopprijs": get(a, "Verkoopprijs"), "Info": get(a, "Info"), "ArtikelGroep": get(groep, "Groep"),
+                         "ArtikelGroepOmschrijving": get(groep, "DefaultOmschrijving"),
+                         "ArtikelEenheid": get(self.one(store, "artikeleenheid", "ArtikelEenheidId", get(a, "ArtikelEenheidId")) or {}, "Eenheid")})
+        return rows
+
+    def artikel_insert_or_update(self, req):
+        """Adds or updates each exported article by its code; groups and units are found (groups made) by name."""
+        store = self.store(req)
+        with store.lock:
+            artikels, groepen, eenheden = store.load("artikel", []), store.load("artikelgroep", []), store.load("artikeleenheid", [])
+            for row in req.body or []:
+                code = get(row, "Artikelcode")
+                a = next((x for x in artikels if (get(x, "Artikelcode") or "").lower() == (code or "").lower()), None)
+                if a is None:
+                    a = {"ArtikelId": self.next_id(artikels, "ArtikelId"), "Artikelcode": code, "HasVoorraad": False, "IsInvoiceable": True,
+                         "ArtikelOmschrijving": [], "ArtikelTaksen": [], "ArtikelVoorraad": [], "ArtikelFirmas": []}
+                    artikels.append(a)
+                groep = None
+                if get(row, "ArtikelGroep"):
+                    groep = next((x for x in groepen if (get(x, "Groep") or "").lower() == get(row, "ArtikelGroep").lower()), None)
+                    if groep is None:
+                        groep = {"ArtikelGroepId": self.next_id(groepen, "ArtikelGroepId"), "Groep": get(row, "ArtikelGroep"),
+                                 "DefaultOmschrijving": get(row, "ArtikelGroepOmschrijving"),
+                                 "ArtikelGroepOmschrijving": [{"TaalId": 1, "Omschrijving": get(row, "ArtikelGroepOmschrijving")}]}
+                        groepen.append(groep)
+                eenheid = next((x for x in eenheden if (get(x, "Eenheid") or "").lower() == (get(row, "ArtikelEenheid") or "").lower()), None)
+                a.update({k: get(row, k) for k in ("Aankoopprijs", "Winst", "Verkoopprijs", "Info")}, ArtikelGroepId=get(groep or {}, "ArtikelGroepId"),
+                         ArtikelEenheidId=get(eenheid or {}, "ArtikelEenheidId"),
+                         ArtikelOmschrijving=[o for o in get(a, "ArtikelOmschrijving") or [] if get(o, "TaalId") != 1] + [{"TaalId": 1, "Omschrijving": get(row, "Omschrijving")}])
+                self.artikel_fill(store, a, artikels)
+            store.save("artikelgroep", groepen)
+            store.save("artikel", artikels)
+        return True
+
+    def order_firma(self, store, ctrl, r):
+        return self.one(store, "leverancier" if ctrl.startswith("aankoop") else "klant", "FirmaId", get(r, "FirmaId")) or get(r, "Firma") or {}
+
+    def order_view(self, store, ctrl, r):
+        """The overview row of an order document: its firm, contact, document type, cost centre and project."""
+        firma = self.order_firma(store, ctrl, r)
+        soort = self.one(store, ctrl.replace("ordertype", "documenttypeorder"), "DocumentTypeOrderId", get(r, "DocumentTypeOrderId")) or {}
+        keys = ("OrderTypeId", "Datum", "Totaal", "OrderId", "Nummer", "IsAfgesloten", "FirmaId", "Info", "Referentie", "BlobName", "OrderRol",
+                "HasBlob", "Verzenddatum", "WebApiResponse", "ContactId")
+        return dict({k: get(r, k) for k in keys}, DocumentType_Code=get(soort, "Code"), DocumentType_Omschrijving=get(soort, "DefaultOmschrijving"),
+                    Firma_Naam=get(firma, "Naam"), Firma_Nummer=get(firma, "Nummer") or 0, Firma_TaalId=get(firma, "TaalId") or 1,
+                    DocumentDeliveryMethod=get(firma, "DocumentDeliveryMethod"),
+                    Contact=next((c for c in get(firma, "Contact") or [] if get(c, "ContactId") == get(r, "ContactId")), None),
+                    KostenplaatsCode=get(self.one(store, "kostenplaats", "KostenplaatsId", get(r, "KostenplaatsId")) or {}, "Code"),
+                    ProjectCode=get(self.one(store, "project", "ProjectId", get(r, "ProjectId")) or {}, "Code"))
+
+    def orders(self, req):
+        """The sales (else purchase) order documents of a role, open or closed."""
+        q, store = {k.rsplit(".", 1)[-1]: v for k, v in req.query.items()}, self.store(req)
+        ctrl = "aankoopordertype" if q.get("groupedbyaankoop", "").lower() == "true" else "verkoopordertype"
+        rows = [self.order_view(store, ctrl, r) for r in store.load(ctrl, [])
+                if same(get(r, "OrderRol"), q.get("rol", "0")) and (q.get("isafgesloten", "") == "" or same(bool(get(r, "IsAfgesloten")), q["isafgesloten"]))]
+        rows.sort(key=lambda r: (str(r["Datum"] or ""), r["Nummer"] or 0), reverse=True)
+        return {"Items": rows, "ItemCount": len(rows)}
+
+    def order_save(self, req, ctrl, creating, sub=False):
+        """Saves an order document: a new order gets its order id and the next number of its role (a sub-document keeps both),
+        the lines their ids and the document its total excluding VAT."""
+        vm, store = req.body or {}, self.store(req)
+        with store.lock:
+            records = store.load(ctrl, [])
+            if creating and not sub:
+                vm["OrderId"] = self.next_id(records, "OrderId")
+                if not get(vm, "Nummer"):
+                    vm["Nummer"] = max((get(r, "Nummer") or 0 for r in records if get(r, "OrderRol") == get(vm, "OrderRol")), default=0) + 1
+            first = max((get(d, "OrderDetailId") or 0 for r in records for d in get(r, "OrderDetail") or []), default=0)
+            for d in get(vm, "OrderDetail") or []:
+                if not get(d, "OrderDetailId"):
+                    first += 1
+                    d["OrderDetailId"] = first
+                d.update(OrderId=vm["OrderId"], IsNew=False, IsDirty=False)
+            vm["Totaal"] = round(sum(num(get(d, "Totaal")) for d in get(vm, "OrderDetail") or []), 2)
+        return self.save(req, ctrl, creating)
+
+    def order_inclusive(self, req, ctrl):
+        from reportserver import Reports  # imported here: the report server imports this module
+        return Reports(self.data(), self).vat(self.store(req), get(req.body or {}, "OrderDetail") or [], 0)[1]
+
+    def order_close(self, req, ctrl, key, id, afsluiten):
+        """Closes (or reopens) one document, or every document of the order."""
+        store = self.store(req)
+        with store.lock:
+            records = store.load(ctrl, [])
+            found = [r for r in records if same(get(r, key), id)]
+            if not found:
+                raise error(404, f"Order {id} niet gevonden")
+            for r in found:
+                r["IsAfgesloten"] = afsluiten.lower() == "true"
+            store.save(ctrl, records)
+        return True
+
+    def order_payments(self, req, ctrl, id):
+        """The financial booking lines that settle the order document."""
+        return [b for table, f in self.invoices(self.store(req)).values() for b in get(f, "GrootboekRekeningDetail") or [] if same(get(b, "OrderTypeId"), id)]
+
+    def count_sub(self, req, ctrl, id):
+        return sum(1 for r in self.store(req).load(ctrl, []) if same(get(r, "OrderId"), id))
+
+    def order_of(self, req, ctrl):
+        docs = [r for r in self.store(req).load(ctrl, []) if same(get(r, "OrderId"), req.query.get("orderid", ""))]
+        if not docs:
+            raise error(404, "Order niet gevonden")
+        return max(docs, key=lambda r: len(get(r, "OrderDetail") or []))
+
+    def leveringen(self, req, ctrl, id):
+        """The order with its deliveries, each as the levering route gives it."""
+        records = self.store(req).load(ctrl, [])
+        docs = [r for r in records if same(get(r, "OrderId"), id)]
+        if not docs:
+            raise error(404, f"Order {id} niet gevonden")
+        order = max(docs, key=lambda r: len(get(r, "OrderDetail") or []))
+        return {"Firma": self.order_firma(self.store(req), ctrl, order), "Nummer": get(order, "Nummer") or 0, "KostenplaatsId": get(order, "KostenplaatsId"),
+                "ProjectId": get(order, "ProjectId"), "OrderDetail": self.order_lines(records, order), "IsNew": False, "IsDirty": False, "ModelErrorInfo": {},
+                "Leveringen": [self.levering(req, ctrl, str(get(r, "OrderTypeId"))) for r in docs if get(r, "OrderRol") == 3]}
+
+    def levering_save(self, req, ctrl, creating):
+        """A delivery keeps its delivered quantities per order line; a new one is a document of role 3 of the order."""
+        vm, store = req.body or {}, self.store(req)
+        with store.lock:
+            records = store.load(ctrl, [])
+            keep = {k: v for k, v in vm.items() if k.lower() not in ("orderdetail", "btwgroups", "firma", "munt")}
+            keep["LeveringDetail"] = [{"OrderDetailId": get(l, "OrderDetailId"), "Volgorde": get(l, "Volgorde"), "AantalGeleverd": num(get(l, "AantalGeleverd")),
+                                       "Datum": get(vm, "Datum")} for l in get(vm, "LeveringDetail") or []]
+            if creating:
+                order = max((r for r in records if get(r, "OrderId") == get(vm, "OrderId")), key=lambda r: len(get(r, "OrderDetail") or []), default=None)
+                if order is None:
+                    raise error(404, "Order niet gevonden")
+                for k in ("FirmaId", "ContactId", "MuntId", "Koers", "KostenplaatsId", "AdresId"):
+                    keep[k] = get(keep, k) or get(order, k)
+                keep.update(OrderTypeId=self.next_id(records, "OrderTypeId"), OrderRol=3, IsAfgesloten=False,
+                            Nummer=get(vm, "Nummer") or max((get(r, "Nummer") or 0 for r in records if get(r, "OrderRol") == 3), default=0) + 1)
+                records.append(keep)
+            else:
+                old = self.find(records, "OrderTypeId", str(get(vm, "OrderTypeId")))
+                if old is None:
+                    raise error(404, "Levering niet gevonden")
+                records[records.index(old)] = dict(old, **keep)
+            for l in keep["LeveringDetail"]:
+                l["OrderTypeId"] = keep["OrderTypeId"]
+            store.save(ctrl, records)
+        return self.levering(req, ctrl, str(keep["OrderTypeId"]))
+
+    def order_rows(self, store, ctrl, p):
+        """Each order line of the documents that the report parameters select, with its document and firm."""
+        rol, ids = get(p, "OrderRol"), get(p, "OrderTypeIds")
+        for r in store.load(ctrl, []):
+            view = self.order_view(store, ctrl, r)
+            naam, nummer = view["Firma_Naam"] or "", get(r, "Nummer") or 0
+            if (rol and get(r, "OrderRol") != rol) or (ids and get(r, "OrderTypeId") not in ids) \
+                    or (get(p, "FirmaId") and get(r, "FirmaId") != get(p, "FirmaId")) \
+                    or (get(p, "IsAfgesloten") is not None and bool(get(r, "IsAfgesloten")) != get(p, "IsAfgesloten")) \
+                    or (get(p, "DocumentTypeOrderId") and get(r, "DocumentTypeOrderId") != get(p, "DocumentTypeOrderId")) \
+                    or (get(p, "VanOrderNummer") and nummer < get(p, "VanOrderNummer")) or (get(p, "TotOrderNummer") and nummer > get(p, "TotOrderNummer")) \
+                    or not self.in_range(naam, get(p, "VanFirmaNaam"), get(p, "TotFirmaNaam")):
+                continue
+            for d in get(r, "OrderDetail") or []:
+                if self.in_range(get(d, "Artikelcode"), get(p, "VanArtikelcode"), get(p, "TotArtikelcode")) and \
+                        (not get(p, "IsOmschrijvingFilter") or (get(p, "Omschrijving") or "").lower() in (get(d, "Omschrijving") or "").lower()):
+                    yield r, view, d
+
+    def order_details(self, req, ctrl):
+        """Each selected order document with its selected lines."""
+        rows = {}
+        for r, view, d in self.order_rows(self.store(req), ctrl, req.body or {}):
+            row = rows.setdefault(get(r, "OrderTypeId"), dict(view, OrderDetail=[]))
+            row["OrderDetail"].append(dict(d, Datum=get(r, "Datum"), Nummer=get(r, "Nummer"), OrderId=get(r, "OrderId")))
+        items = sorted(rows.values(), key=lambda r: r["Nummer"] or 0)
+        return {"Items": items, "ItemCount": len(items)}
+
+    def order_totals(self, req, ctrl):
+        """Per article: the quantity and amount over the selected order lines."""
+        totals = {}
+        for r, view, d in self.order_rows(self.store(req), ctrl, req.body or {}):
+            t = totals.setdefault(get(d, "Artikelcode") or get(d, "Omschrijving"), {"ArtikelId": get(d, "ArtikelId"), "Artikelcode": get(d, "Artikelcode"),
+                                                                                   "Omschrijving": get(d, "Omschrijving"), "Aantal": 0.0, "Totaal": 0.0})
+            t["Aantal"], t["Totaal"] = t["Aantal"] + num(get(d, "Aantal")), round(t["Totaal"] + num(get(d, "Totaal")), 2)
+        return sorted(totals.values(), key=lambda t: t["Artikelcode"] or "")
+
+    def backorders(self, req, ctrl):
+        """The ordered lines not yet fully delivered, with what is left to deliver."""
+        store, out = self.store(req), []
+        records = store.load(ctrl, [])
+        for r, view, d in self.order_rows(store, ctrl, dict(req.body or {}, OrderRol=2)):
+            geleverd = sum(num(get(l, "AantalGeleverd")) for x in records if get(x, "OrderId") == get(r, "OrderId") for l in get(x, "LeveringDetail") or []
+                           if self.line_key(l) == self.line_key(d))
+            if get(d, "IsOrdered") is not False and num(get(d, "Aantal")) - geleverd > 0:
+                out.append(dict(view, **{k: get(d, k) for k in ("OrderDetailId", "ArtikelId", "Artikelcode", "Omschrijving", "Eenheid", "Aantal")},
+                                AantalGeleverd=geleverd, AantalNogTeLeveren=num(get(d, "Aantal")) - geleverd))
+        return out
+
+    def auto_order(self, req, ctrl):
+        """For the sales orders in the number range, one purchase order per chosen supplier with the ordered lines of the articles it supplies."""
+        p, store = req.body or {}, self.store(req)
+        soort = next((t for t in store.load("aankoopdocumenttypeorder", []) if get(t, "OrderRol") == 2 and get(t, "IsDefault")), {})
+        artikels = {get(a, "ArtikelId"): a for a in store.load("artikel", [])}
+        per = {}
+        for r in store.load("verkoopordertype", []):
+            nummer = get(r, "Nummer") or 0
+            if get(r, "OrderRol") != 2 or nummer < (get(p, "VanOrderNummer") or 0) or nummer > (get(p, "TotOrderNummer") or nummer):
+                continue
+            for d in get(r, "OrderDetail") or []:
+                for af in get(artikels.get(get(d, "ArtikelId")) or {}, "ArtikelFirmas") or []:
+                    if get(af, "FirmaId") in (get(p, "FirmaIds") or []):
+                        per.setdefault(get(af, "FirmaId"), []).append((d, af, artikels[get(d, "ArtikelId")]))
+        if not per:
+            raise error(400, "Geen bestellingen voor deze leveranciers")
+        with store.lock:
+            records = store.load(ctrl, [])
+            first = max((get(d, "OrderDetailId") or 0 for r in records for d in get(r, "OrderDetail") or []), default=0)
+            for firma, items in per.items():
+                order_id = self.next_id(records, "OrderId")
+                lines = []
+                for n, (d, af, a) in enumerate(items):
+                    first += 1
+                    prijs = num(get(af, "Aankoopprijs") or get(a, "Aankoopprijs"))
+                    lines.append({"OrderDetailId": first, "OrderId": order_id, "IsOffered": True, "IsOrdered": True, "ArtikelId": get(d, "ArtikelId"),
+                                  "Artikelcode": get(af, "Artikelcode") or get(d, "Artikelcode"), "Omschrijving": get(d, "Omschrijving"), "Aantal": get(d, "Aantal"),
+                                  "Aard": get(d, "Aard") or "", "Eenheid": get(d, "Eenheid"), "Eenheidsprijs": prijs, "Totaal": round(num(get(d, "Aantal")) * prijs, 2),
+                                  "Volgorde": n + 1, "LeveringDetail": [], "OrderDetailTaksen": []})
+                records.append({"OrderTypeId": self.next_id(records, "OrderTypeId"), "OrderId": order_id, "OrderRol": 2, "FirmaId": firma,
+                                "Datum": datetime.datetime.now().replace(microsecond=0).isoformat(),
+                                "Nummer": max((get(r, "Nummer") or 0 for r in records if get(r, "OrderRol") == 2), default=0) + 1,
+                                "DocumentTypeOrderId": get(soort, "DocumentTypeOrderId") or 0, "MuntId": 1, "Koers": 1.0, "Totaal": round(sum(l["Totaal"] for l in lines), 2),
+                                "IsAfgesloten": False, "HasBlob": False, "OrderDetail": lines, "IsNew": False, "IsDirty": False, "ModelErrorInfo": {}})
+            store.save(ctrl, records)
+        return True
+
+    def gegroepeerde_facturatie(self, req):
+        """One invoice per customer in the journal for its deliveries not yet invoiced (of the orders in the number range), when it reaches the minimum; answers the invoice ids."""
+        p, store = req.body or {}, self.store(req)
+        records, ids = store.load("verkoopordertype", []), []
+        per = {}
+        for r in records:
+            order = next((o for o in records if get(o, "OrderId") == get(r, "OrderId") and get(o, "OrderRol") == 2), r)
+            nummer = get(order, "Nummer") or 0
+            if get(r, "OrderRol") != 3 or get(r, "IsInvoiced") or (get(p, "FirmaId") and get(r, "FirmaId") != get(p, "FirmaId")) \
+                    or nummer < (get(p, "VanOrderNummer") or 0) or nummer > (get(p, "TotOrderNummer") or nummer):
+                continue
+            lines = {self.line_key(d): d for d in self.order_lines(records, r)}
+            per.setdefault(get(r, "FirmaId"), []).extend(
+                (r, dict(lines.get(self.line_key(l), {}), Aantal=l["AantalGeleverd"], Totaal=l["TotaalGeleverd"]))
+                for l in self.levering(req, "verkoopordertype", str(get(r, "OrderTypeId")))["LeveringDetail"] if l["AantalGeleverd"])
+        for firma, items in per.items():
+            if sum(num(get(d, "Totaal")) for _, d in items) < num(get(p, "MinimumFacturatieBedrag")):
+                continue
+            vm = {"GrootboekRekeningId": 0, "Dagboek1": get(p, "Dagboek1"), "DagboekRol": 1, "FirmaId": firma, "Datum": get(p, "Factuurdatum"),
+                  "Vervaldag": get(p, "Factuurdatum"), "MuntId": 1, "Koers": 1.0, "Info": "Gegroepeerde facturatie",
+                  "FactuurArtikels": [{"ArtikelId": get(d, "ArtikelId"), "Artikelcode": get(d, "Artikelcode"), "Omschrijving": get(d, "Omschrijving"),
+                                       "Aantal": get(d, "Aantal"), "Eenheidsprijs": get(d, "Eenheidsprijs"), "Korting": get(d, "Korting"), "Totaal": get(d, "Totaal"),
+                                       "BTWcodeVoetenId": get(d, "BTWcodeVoetenId"), "BTWcode1": get(d, "BTWcode1"), "OrderTypeId": get(r, "OrderTypeId"),
+                                       "Volgorde": n + 1} for n, (r, d) in enumerate(items)]}
+            ids.append(get(self.save_invoice(type("Req", (), {"body": vm, "headers": req.headers, "query": {}})(), "facturatie", True), "GrootboekRekeningId"))
+            with store.lock:
+                records = store.load("verkoopordertype", [])
+                for r in records:
+                    if any(get(r, "OrderTypeId") == get(x, "OrderTypeId") for x, _ in items):
+                        r["IsInvoiced"] = True
+                store.save("verkoopordertype", records)
+        return ids
+
+    def order_response(self, req, ctrl, id, response):
+        """Keeps the answer of the last sending of the order document on it, with the date, and returns it."""
+        store = self.store(req)
+        with store.lock:
+            records = store.load(ctrl, [])
+            r = self.find(records, "OrderTypeId", id)
+            if r is None:
+                raise error(404, f"Order {id} niet gevonden")
+            r.update(WebApiResponse=unquote_plus(response), Verzenddatum=datetime.datetime.now().replace(microsecond=0).isoformat())
+            store.save(ctrl, records)
+        return r["WebApiResponse"]
+
+    def send_order(self, req, ctrl, id):
+        """Mails the order document to its contact (else the firm's default contact)."""
+        store = self.store(req)
+        r = self.find(store.load(ctrl, []), "OrderTypeId", id)
+        if r is None:
+            raise error(404, f"Order {id} niet gevonden")
+        contacten = get(self.order_firma(store, ctrl, r), "Contact") or []
+        contact = next((c for c in contacten if get(c, "ContactId") == get(r, "ContactId")), None) or next((c for c in contacten if get(c, "IsDefault")), None) or {}
+        return self.order_response(req, ctrl, id, get(contact, "Email") or "Geen e-mailadres")
+
+    def firm_orders(self, req, ctrl, id, take, afgesloten):
+        """The firm's latest order documents with their lines: open (0), closed (1) or all."""
+        table = "aankoopordertype" if ctrl == "leverancier" else "verkoopordertype"
+        rows = [r for r in self.store(req).load(table, []) if same(get(r, "FirmaId"), id)
+                and (afgesloten not in ("0", "1") or bool(get(r, "IsAfgesloten")) == (afgesloten == "1"))]
+        rows = sorted(rows, key=lambda r: (str(get(r, "Datum") or ""), get(r, "OrderTypeId") or 0), reverse=True)[:int(take)]
+        return {"Items": rows, "ItemCount": len(rows)}
+
+    def documenttype_default(self, req, ctrl, rol=None):
+        """The default document type of the role (else its first); without a role the delivery type named for back orders."""
+        types = self.store(req).load(ctrl, [])
+        if rol is None:
+            found = next((t for t in types if get(t, "OrderRol") == 3 and "back" in (get(t, "ReportName") or get(t, "Code") or "").lower()), None)
+        else:
+            found = next((t for t in types if same(get(t, "OrderRol"), rol) and get(t, "IsDefault")), None) or next((t for t in types if same(get(t, "OrderRol"), rol)), None)
+        if found is None:
+            raise error(404, "Geen documenttype")
+        return found
 
     def artikel_view(self, store, a):
         groep = self.one(store, "artikelgroep", "ArtikelGroepId", get(a, "ArtikelGroepId")) or get(a, "ArtikelGroep") or {}
@@ -772,6 +1468,221 @@ class Dossiers:
                     store.save(name, records)
         return True
 
+    # ---- facturatie
+    def boekjaar_where(self, req, datum, afgesloten):
+        """The financial year that holds the date (a closed one only when asked)."""
+        d = datum[:10]
+        return next((j for j in self.store(req).load("boekjaar", []) if (get(j, "StartDatum") or "")[:10] <= d <= (get(j, "EindDatum") or "")[:10]
+                     and (afgesloten.lower() == "true" or not get(j, "Afgesloten"))), None)
+
+    # ---- financial years and their months
+    def boekjaar_new(self, req):
+        """The year after the last one, with its twelve months and a start number 1 for each journal."""
+        store = self.store(req)
+        jaar = max((get(j, "Boekjaar1") or 0 for j in store.load("boekjaar", [])), default=datetime.date.today().year - 1) + 1
+        return {"BoekjaarId": 0, "Boekjaar1": jaar, "Afgesloten": False, "StartDatum": f"{jaar}-01-01T00:00:00", "EindDatum": f"{jaar}-12-31T00:00:00",
+                "StartBoekmaand": f"{jaar}-01-01T00:00:00", "AantalMaand": 12, "IsNew": True, "ModelErrorInfo": {},
+                "Boekmaand": [{"Boekmaand1": f"{jaar}-{m:02d}-01T00:00:00", "Boekjaar1": jaar, "Afgesloten": False} for m in range(1, 13)],
+                "DagboekStartNummer": [{"Dagboek1": get(d, "Dagboek1"), "StartNummer": 1} for d in store.load("dagboek", [])]}
+
+    def new_with_omschrijving(self, req, ctrl):
+        """A new payment term or document type, with an empty description for each language of the dossier."""
+        name = {"betalingsvoorwaarde": "BetalingsVoorwaardeOmschrijving", "documenttype": "DocumentTypeOmschrijving", "documenttitel": "DocumentTitelOmschrijving"}[ctrl]
+        return dict(self.seed.get("defaults", {}).get(ctrl, {}), IsNew=True, ModelErrorInfo={},
+                    **{name: [{"TaalId": get(t, "TaalId"), "Taal_Omschrijving": get(t, "Omschrijving"), "Omschrijving": "", "IsNew": True}
+                              for t in self.store(req).load("taal", [])]})
+
+    def save_with_omschrijving(self, req, ctrl, key, creating):
+        """A payment term, document type or title: its descriptions carry its key, its default description is the one of language 1."""
+        vm = req.body or {}
+        lines = get(vm, {"betalingsvoorwaarde": "BetalingsVoorwaardeOmschrijving", "documenttype": "DocumentTypeOmschrijving",
+                         "documenttitel": "DocumentTitelOmschrijving"}[ctrl]) or []
+        for line in lines:
+            line.update({key: get(vm, key), "IsNew": False})
+        vm["DefaultOmschrijving"] = next((get(o, "Omschrijving") for o in lines if get(o, "TaalId") == 1), get(vm, "DefaultOmschrijving"))
+        return self.save(req, ctrl, creating)
+
+    def btwcodevoeten_save(self, req, creating):
+        """A VAT code rate takes its code and journal role from its VAT code."""
+        vm = req.body or {}
+        code = self.find(self.store(req).load("btwcode", []), "BTWcodeId", str(get(vm, "BTWcodeId"))) or {}
+        vm.update(BTWcode1=get(code, "BTWcode1"), DagboekRol=get(code, "DagboekRol") or 0)
+        return self.save(req, "btwcodevoeten", creating)
+
+    def briefhoofding_rows(self, store):
+        """The letterheads with their journal's and language's fields."""
+        dagboeken, talen = store.load("dagboek", []), store.load("taal", [])
+        rows = []
+        for b in store.load("briefhoofding", []):
+            d = self.find(dagboeken, "Dagboek1", get(b, "Dagboek1")) or {}
+            t = self.find(talen, "TaalId", str(get(b, "TaalId"))) or {}
+            rows.append(dict(b, DagBoekRol=get(d, "DagboekRol") or 0, Dagboek_Omschrijving=get(d, "Omschrijving"),
+                             IsDefaultDagboek=bool(get(d, "IsDefault")), Taal_Omschrijving=get(t, "Omschrijving")))
+        return sorted(rows, key=lambda r: (get(r, "TaalId") or 0, get(r, "Dagboek1") or ""))
+
+    def briefhoofding(self, req, dagboek, taal):
+        row = next((r for r in self.briefhoofding_rows(self.store(req)) if same(get(r, "Dagboek1"), dagboek) and get(r, "TaalId") == int(taal)), None)
+        if row is None:
+            raise error(404, f"Briefhoofding {dagboek} {taal} niet gevonden")
+        return row
+
+    def briefhoofding_save(self, req, creating):
+        """Letterheads are keyed by journal and language together."""
+        vm, store = req.body or {}, self.store(req)
+        with store.lock:
+            records = store.load("briefhoofding", [])
+            existing = next((r for r in records if same(get(r, "Dagboek1"), str(get(vm, "Dagboek1"))) and get(r, "TaalId") == get(vm, "TaalId")), None)
+            if creating and existing is not None:
+                raise error(403, f"Briefhoofding {get(vm, 'Dagboek1')} bestaat al")
+            if not creating and existing is None:
+                raise error(404, f"Briefhoofding {get(vm, 'Dagboek1')} niet gevonden")
+            vm.update(IsNew=False, IsDirty=False, ModelErrorInfo={})
+            if existing is None:
+                records.append(vm)
+            else:
+                records[records.index(existing)] = vm
+            store.save("briefhoofding", records)
+        return vm
+
+    def boekjaar_create(self, req):
+        """A new year is stored with its months, which join the month list."""
+        store = self.store(req)
+        with store.lock:
+            jaren, maanden = store.load("boekjaar", []), store.load("boekmaand", [])
+            vm = req.body or {}
+            if any(get(j, "Boekjaar1") == get(vm, "Boekjaar1") for j in jaren):
+                raise error(403, f"Boekjaar {get(vm, 'Boekjaar1')} bestaat al")
+            vm["BoekjaarId"] = self.next_id(jaren, "BoekjaarId")
+            for m in get(vm, "Boekmaand") or []:
+                m.update(BoekmaandId=self.next_id(maanden, "BoekmaandId"), BoekjaarId=vm["BoekjaarId"], Boekjaar1=get(vm, "Boekjaar1"),
+                         Afgesloten=False, Boekjaar_Afgesloten=False)
+                maanden.append(m)
+            for d in get(vm, "DagboekStartNummer") or []:
+                d["BoekjaarId"] = vm["BoekjaarId"]
+            vm.update(IsNew=False, IsDirty=False, ModelErrorInfo={})
+            jaren.append(vm)
+            store.save("boekjaar", jaren)
+            store.save("boekmaand", maanden)
+        return vm
+
+    def boekjaar_afsluiten(self, req, id):
+        """Closes the year with its months."""
+        store = self.store(req)
+        with store.lock:
+            jaren = store.load("boekjaar", [])
+            jaar = self.find(jaren, "BoekjaarId", id)
+            if jaar is None:
+                raise error(404, f"Boekjaar {id} niet gevonden")
+            gesloten = {get(jaar, "BoekjaarId")}
+            maanden = store.load("boekmaand", [])
+            for m in maanden + [m for j in jaren for m in get(j, "Boekmaand") or []]:
+                if get(m, "BoekjaarId") in gesloten:
+                    m.update(Afgesloten=True, Boekjaar_Afgesloten=True)
+            for j in jaren:
+                if get(j, "BoekjaarId") in gesloten:
+                    j["Afgesloten"] = True
+            store.save("boekjaar", jaren)
+            store.save("boekmaand", maanden)
+        return True
+
+    def boekmaand_blokkeren(self, req, tot):
+        """Blocks every month before the given date."""
+        store = self.store(req)
+        with store.lock:
+            maanden, jaren = store.load("boekmaand", []), store.load("boekjaar", [])
+            for m in maanden + [m for j in jaren for m in get(j, "Boekmaand") or []]:
+                if (get(m, "Boekmaand1") or "")[:10] < tot:
+                    m["Afgesloten"] = True
+            store.save("boekmaand", maanden)
+            store.save("boekjaar", jaren)
+        return True
+
+    # ---- report layouts (keyed by name) and the Peppol access point's e-invoices (store "peppol")
+    def report(self, req, naam):
+        """A report without a stored layout reads as none, so the program keeps its default layout."""
+        if naam.lower() in ("full", "new"):
+            return self.special_get(req, "report", naam)
+        return self.find(self.store(req).load("report", []), "Naam", naam)
+
+    def report_create_or_update(self, req):
+        vm = req.body if isinstance(req.body, dict) else {}
+        if not get(vm, "Naam"):
+            raise error(403, "De naam is verplicht")
+        store = self.store(req)
+        with store.lock:
+            records = [r for r in store.load("report", []) if not same(get(r, "Naam"), get(vm, "Naam"))]
+            vm.update(IsNew=False, IsDirty=False, ModelErrorInfo={})
+            store.save("report", records + [vm])
+        return vm
+
+    def peppol_register(self, req):
+        store = self.store(req)
+        participant = "9925:BE" + (self.dossier(store).get("VATnumber") or "")
+        store.save("peppol_registration", participant)
+        return participant
+
+    def peppol_invoices(self, req, statuses):
+        return [{k: v for k, v in i.items() if k != "xml"} for i in self.store(req).load("peppol", []) if get(i, "status") in statuses]
+
+    def peppol_invoice(self, req, ctrl, id):
+        statuses = (5,) if ctrl.lower() == "aankoopfactuur" else (0, 1, 2, 3, 4, 6, 7)
+        found = next((i for i in self.peppol_invoices(req, statuses) if same(get(i, "id"), id)), None)
+        if found is None:
+            raise error(404, f"E-factuur {id} niet gevonden")
+        xml = next(i["xml"] for i in self.store(req).load("peppol", []) if same(get(i, "id"), id))
+        return base64.b64encode(xml.encode("utf-8")).decode("ascii")
+
+    def betalingsmodaliteit_new(self, req):
+        """A new payment method with an empty description per language of the dossier."""
+        return {"BetalingsModaliteitId": 0, "IsNew": True, "ModelErrorInfo": {},
+                "BetalingsModaliteitOmschrijving": [{"BetalingsModaliteitId": 0, "TaalId": get(t, "TaalId"), "Omschrijving": None, "Taal_Omschrijving": get(t, "Omschrijving"),
+                                                     "IsNew": True, "ModelErrorInfo": {}} for t in self.store(req).load("taal", [])]}
+
+    def total_inclusive(self, req, ctrl=None):
+        """The invoice's total including VAT, from its lines (VAT per rate after the discount)."""
+        return self.btw_groups(self.store(req), req.body or {})[1]
+
+    def save_invoice(self, req, ctrl, creating):
+        """Saves the invoice with its signed total from its lines and, when new, the next number of its journal."""
+        vm = req.body or {}
+        if get(vm, "FactuurArtikels"):
+            vm["BedragSigned"] = self.btw_groups(self.store(req), vm)[1] * (-1 if ctrl == "selfbilling" else 1)
+        firma = self.firma(self.store(req), vm, 2 if ctrl in ("selfbilling", "aankoopfactuur") else 1)
+        contact = next((c for c in get(firma, "Contact") or [] if get(c, "IsDefault")), None) or {}
+        vm.update(DocumentDeliveryMethod=get(firma, "DocumentDeliveryMethod"), Email=get(contact, "Email"), Firma_Naam=get(firma, "Naam"),
+                  Firma_Nummer=get(firma, "Nummer"), Firma_TaalId=get(firma, "TaalId") or 1)
+        if creating:
+            vm["Nummer"] = max((get(f, "Nummer") or 0 for _, f in self.invoices(self.store(req)).values() if get(f, "Dagboek1") == get(vm, "Dagboek1")), default=0) + 1
+        return self.save(req, ctrl, creating)
+
+    def invoice_response(self, req, ctrl, id, response):
+        """Keeps the answer of the last sending of the invoice on it and returns it."""
+        store = self.store(req)
+        with store.lock:
+            records = store.load(ctrl, [])
+            f = self.find(records, "GrootboekRekeningId", id)
+            if f is None:
+                raise error(404, f"Factuur {id} niet gevonden")
+            f["WebApiResponse"] = response
+            store.save(ctrl, records)
+        return response
+
+    def send_invoice(self, req, ctrl, id):
+        """Sends the invoice the way its firm wants it: by mail to the default contact or by Peppol to the firm's VAT number."""
+        store = self.store(req)
+        table, f = self.invoices(store).get(int(id)) or (None, None)
+        if f is None:
+            raise error(404, f"Factuur {id} niet gevonden")
+        firma = self.firma(store, f, self.rol(store, table, f))
+        contact = next((c for c in get(firma, "Contact") or [] if get(c, "IsDefault")), None) or {}
+        if get(firma, "DocumentDeliveryMethod") == 3:
+            if not get(firma, "BTWnummer"):
+                return self.invoice_response(req, ctrl, id, "Peppol: geen BTW-nummer")
+            return self.invoice_response(req, ctrl, id, f"Peppol {get(firma, 'BTWisoCode1') or ''}{get(firma, 'BTWnummer')}")
+        if not get(contact, "Email"):
+            return self.invoice_response(req, ctrl, id, "Geen e-mailadres")
+        return self.invoice_response(req, ctrl, id, get(contact, "Email"))
+
     # ---- services the program asks the Dossier API for
     def data(self):
         return os.path.dirname(self.folder)
@@ -820,6 +1731,89 @@ class Dossiers:
             ("POST", r"/api/inventaris/report", self.inventaris_report),
             ("POST", r"/api/rapporten/project", self.project_report),
             ("GET", r"/api/(diverseboeking)/deleteblob/(\d+)", self.delete_blob),
+            ("GET", r"/api/(artikel|artikelgroep)/new", self.artikel_new),
+            ("POST", r"/api/artikel", lambda req: self.artikel_save(req, True)),
+            ("PUT", r"/api/artikel", lambda req: self.artikel_save(req, False)),
+            ("GET", r"/api/artikel/count", self.artikel_count),
+            ("GET", r"/api/artikel/overview/(\d+)", self.artikel_overview),
+            ("POST", r"/api/artikel/pricelist", self.artikel_pricelist),
+            ("POST", r"/api/artikel/completelist", self.artikel_completelist),
+            ("POST", r"/api/artikel/minimumstocklist", self.artikel_minimumstocklist),
+            ("POST", r"/api/artikel/exportlist", self.artikel_exportlist),
+            ("POST", r"/api/artikel/insertorupdate", self.artikel_insert_or_update),
+            ("GET", r"/api/artikelvoorraad/artikelwithvoorraad", self.artikel_with_voorraad),
+            ("PUT", r"/api/artikelvoorraad", self.artikelvoorraad_update),
+            ("GET", r"/api/boekjaar/wheredatum/([0-9-]+)/(true|false)", self.boekjaar_where),
+            ("GET", r"/api/report/([^/]+)", self.report),
+            ("POST", r"/api/report/createorupdate", self.report_create_or_update),
+            ("GET", r"/api/facturatie/register", self.peppol_register),
+            ("GET", r"/api/facturatie/invoices", lambda req: self.peppol_invoices(req, (0, 1, 2, 3, 6))),
+            ("GET", r"/api/facturatie/failedinvoices", lambda req: self.peppol_invoices(req, (4, 7))),
+            ("GET", r"/api/aankoopfactuur/invoices", lambda req: self.peppol_invoices(req, (5,))),
+            ("GET", r"/api/(facturatie|aankoopfactuur)/invoicebyinvoiceid/(\d+)", self.peppol_invoice),
+            ("GET", r"/api/(munt)/default", self.marked_default),
+            ("GET", r"/api/(verkoopfactuur|aankoopfactuur)/(\d+)", self.invoice_4report),
+            ("POST", r"/api/facturatie/gegroepeerdefacturatie/?", self.gegroepeerde_facturatie),
+            ("GET", r"/api/(verkoopordertype|aankoopordertype)/sendreport/(\d+)", low(self.send_order)),
+            ("GET", r"/api/(verkoopordertype|aankoopordertype)/saveresponse/(\d+)/(.+)", low(self.order_response)),
+            ("GET", r"/api/(klant|leverancier)/ordertypedetails/(\d+)/(\d+)/(\d+)", low(self.firm_orders)),
+            ("GET", r"/api/orders/?", self.orders),
+            ("POST", r"/api/(verkoopordertype|aankoopordertype)/?", low(lambda req, ctrl: self.order_save(req, ctrl, True))),
+            ("PUT", r"/api/(verkoopordertype|aankoopordertype)/?", low(lambda req, ctrl: self.order_save(req, ctrl, False))),
+            ("POST", r"/api/(verkoopordertype|aankoopordertype)/sub", low(lambda req, ctrl: self.order_save(req, ctrl, True, True))),
+            ("POST", r"/api/(verkoopordertype|aankoopordertype)/calculatetotalamountinclusive", low(self.order_inclusive)),
+            ("POST", r"/api/(verkoopordertype|aankoopordertype)/orderafsluiten/(\d+)/(true|false)", low(lambda req, ctrl, id, a: self.order_close(req, ctrl, "OrderId", id, a))),
+            ("POST", r"/api/(verkoopordertype|aankoopordertype)/ordertypeafsluiten/(\d+)/(true|false)", low(lambda req, ctrl, id, a: self.order_close(req, ctrl, "OrderTypeId", id, a))),
+            ("GET", r"/api/(verkoopordertype|aankoopordertype)/betalingen/(\d+)", low(self.order_payments)),
+            ("GET", r"/api/(verkoopordertype|aankoopordertype)/countsub/(\d+)", low(self.count_sub)),
+            ("GET", r"/api/(verkoopordertype|aankoopordertype)/order", low(self.order_of)),
+            ("GET", r"/api/(verkoopordertype|aankoopordertype)/leveringen/(\d+)", low(self.leveringen)),
+            ("POST", r"/api/(verkoopordertype|aankoopordertype)/levering/?", low(lambda req, ctrl: self.levering_save(req, ctrl, True))),
+            ("PUT", r"/api/(verkoopordertype|aankoopordertype)/levering/?", low(lambda req, ctrl: self.levering_save(req, ctrl, False))),
+            ("POST", r"/api/(verkoopordertype|aankoopordertype)/details", low(self.order_details)),
+            ("POST", r"/api/(verkoopordertype|aankoopordertype)/totals", low(self.order_totals)),
+            ("POST", r"/api/(verkoopordertype|aankoopordertype)/backorderlist", low(self.backorders)),
+            ("POST", r"/api/(aankoopordertype)/autocreateorder/?", low(self.auto_order)),
+            ("GET", r"/api/(verkoopdocumenttypeorder|aankoopdocumenttypeorder)/default/(\d+)", low(self.documenttype_default)),
+            ("GET", r"/api/(verkoopdocumenttypeorder|aankoopdocumenttypeorder)/backorder", low(self.documenttype_default)),
+            ("GET", r"/api/(klant|leverancier)/openstaanderekeningen", low(self.open_rows)),
+            ("GET", r"/api/klant/incrementtellerfactuur/(\d+)/(\d+)", self.teller_factuur),
+            ("POST", r"/api/klant/incrementtellerfacturen", self.teller_facturen),
+            ("POST", r"/api/(klant|leverancier)/sendreport", low(self.send_report)),
+            ("GET", r"/api/(klant|leverancier)/rekeningensamenvoegen/(\d+)/(\d+)", low(self.merge_accounts)),
+            ("GET", r"/api/btwlisting/?", self.btw_listings),
+            ("POST", r"/api/btwlisting/btwlistingsfordossiers", self.btw_listings_for_dossiers),
+            ("GET", r"/api/herinneringsbrief/(\d+)/(\d+)", self.herinneringsbrief),
+            ("DELETE", r"/api/herinneringsbrief/(\d+)/(\d+)", lambda req, t, l: self.herinneringsbrief(req, t, l, True)),
+            ("POST", r"/api/herinneringsbrief", lambda req: self.save_herinneringsbrief(req, True)),
+            ("PUT", r"/api/herinneringsbrief", lambda req: self.save_herinneringsbrief(req, False)),
+            ("POST", r"/api/rapporten/(klant|leverancier)/(naw-telefoon|full)", lambda req, c, soort: self.firma_rows(req, c.lower(), soort.lower())),
+            ("GET", r"/api/rapporten/contacts", self.contacts),
+            ("POST", r"/api/rapporten/omzet", self.omzet),
+            ("POST", r"/api/(facturatie|selfbilling)/calculatetotalamountinclusive", self.total_inclusive),
+            ("POST", r"/api/(facturatie|selfbilling|verkoopfactuur|aankoopfactuur)/?", lambda req, c: self.save_invoice(req, c.lower(), True)),
+            ("PUT", r"/api/(facturatie|selfbilling|verkoopfactuur|aankoopfactuur)/?", lambda req, c: self.save_invoice(req, c.lower(), False)),
+            ("GET", r"/api/(facturatie|selfbilling)/sendreport/(\d+)", low(self.send_invoice)),
+            ("GET", r"/api/(facturatie|selfbilling)/saveresponse/(\d+)/(.+)", low(self.invoice_response)),
+            ("GET", r"/api/(facturatie|selfbilling)/sendcopyofinvoice2account/(\d+)", lambda req, c, id: True),
+            ("GET", r"/api/boekjaar/new", self.boekjaar_new),
+            ("GET", r"/api/(betalingsvoorwaarde|documenttype|documenttitel)/new", low(self.new_with_omschrijving)),
+            ("POST", r"/api/betalingsvoorwaarde/?", lambda req: self.save_with_omschrijving(req, "betalingsvoorwaarde", "BetalingsVoorwaarde1", True)),
+            ("PUT", r"/api/betalingsvoorwaarde/?", lambda req: self.save_with_omschrijving(req, "betalingsvoorwaarde", "BetalingsVoorwaarde1", False)),
+            ("POST", r"/api/documenttype/?", lambda req: self.save_with_omschrijving(req, "documenttype", "DocumentTypeId", True)),
+            ("PUT", r"/api/documenttype/?", lambda req: self.save_with_omschrijving(req, "documenttype", "DocumentTypeId", False)),
+            ("POST", r"/api/documenttitel/?", lambda req: self.save_with_omschrijving(req, "documenttitel", "DocumentTitel1", True)),
+            ("PUT", r"/api/documenttitel/?", lambda req: self.save_with_omschrijving(req, "documenttitel", "DocumentTitel1", False)),
+            ("POST", r"/api/btwcodevoeten/?", lambda req: self.btwcodevoeten_save(req, True)),
+            ("PUT", r"/api/btwcodevoeten/?", lambda req: self.btwcodevoeten_save(req, False)),
+            ("GET", r"/api/briefhoofding/?", lambda req: {"Items": self.briefhoofding_rows(self.store(req)), "ItemCount": len(self.store(req).load("briefhoofding", []))}),
+            ("GET", r"/api/briefhoofding/([^/]+)/(\d+)", self.briefhoofding),
+            ("POST", r"/api/briefhoofding/?", lambda req: self.briefhoofding_save(req, True)),
+            ("PUT", r"/api/briefhoofding/?", lambda req: self.briefhoofding_save(req, False)),
+            ("POST", r"/api/boekjaar", self.boekjaar_create),
+            ("PUT", r"/api/boekjaar/afsluiten/(\d+)", self.boekjaar_afsluiten),
+            ("PUT", r"/api/boekmaand/blokkeren/([0-9-]+)", self.boekmaand_blokkeren),
+            ("GET", r"/api/betalingsmodaliteit/new", self.betalingsmodaliteit_new),
             ("GET", C, low(self.listing)),
             ("GET", C + r"/(.+)", low(self.special_get)),
             ("POST", C, low(lambda req, ctrl: self.save(req, ctrl, True))),

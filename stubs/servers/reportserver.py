@@ -180,7 +180,7 @@ class Reports:
         table, o = self.find(store, "OrderTypeId", id, lambda n: "order" in n or "levering" in n)
         rol = LEVERANCIER if table.startswith("aankoop") else KLANT
         dc = self.common(store, o, rol, None)
-        soort = get(o, "DocumentTypeOrder") or self.one(store, "documenttypeorder", "DocumentTypeOrderId", get(o, "DocumentTypeOrderId")) or {}
+        soort = get(o, "DocumentTypeOrder") or self.one(store, table.replace("ordertype", "documenttypeorder"), "DocumentTypeOrderId", get(o, "DocumentTypeOrderId")) or {}
         rows = list(get(o, "OrderDetail") or [])
         if back and get(o, "LeveringDetail"):
             by_id = {get(r, "OrderDetailId"): r for r in rows}
@@ -264,50 +264,36 @@ class Reports:
         return self.keep(store, table, "OrderTypeId", dc, "orders", f"master/{dc['OrderTypeId']}.pdf", self.text(dc))
 
     def herinneringen(self, req):
+        """One letter per customer with the open sales invoices the parameters select; each invoice carries its reminder counter, which picks the letter text."""
         p = req.body or {}
         store = self.dossiers.store(req)
         today = datetime.datetime.now().replace(hour=0, minute=0, second=0, microsecond=0)
-        limit = today - datetime.timedelta(days=int(get(p, "AantalDagenVervallen") or 0))
-        ids = get(p, "FirmaIds") or []
+        per_firma = {}
+        for i in self.dossiers.reminder_items(store, p):
+            per_firma.setdefault(get(i["f"], "FirmaId"), (i["firma"], []))[1].append(i)
         created = []
-        for k in sorted(store.load("klant", []), key=lambda k: get(k, "Nummer") or 0):
-            nr, naam = get(k, "Nummer") or 0, get(k, "Naam") or ""
-            if (ids and get(k, "FirmaId") not in ids) or (get(p, "VanNummer") and nr < get(p, "VanNummer")) \
-                    or (get(p, "TotNummer") and nr > get(p, "TotNummer")) or (get(p, "VanNaam") and naam.lower() < get(p, "VanNaam").lower()) \
-                    or (get(p, "TotNaam") and naam.lower() > get(p, "TotNaam").lower()) \
-                    or any(get(p, g) and get(p, g) != get(k, g) for g in ("FirmaGroep1_Code", "FirmaGroep2_Code")):
-                continue
-            seen, details = set(), []
-            for name, records in self.tables(store):
-                if "factu" not in name or name.startswith("aankoop"):
-                    continue
-                for f in records:
-                    gid = get(f, "GrootboekRekeningId")
-                    if gid in seen or not same(get(f, "FirmaId"), str(get(k, "FirmaId"))) or (get(p, "Dagboek1") and get(f, "Dagboek1") != get(p, "Dagboek1")):
-                        continue
-                    verval = day(get(f, "Vervaldag") or get(f, "Datum"))
-                    if verval is None or verval > limit:
-                        continue
-                    seen.add(gid)
-                    _, _, dc = self.factuur(req, gid, False)
-                    betaald = round(sum(abs(num(get(b, "BedragSigned"))) for b in dc["Betalingen"]), 2)
-                    if dc["Totaal"] - betaald > 0.005:
-                        details.append({"GrootboekRekeningId": gid, "DocumentType_Code": dc["DocumentTypeCode"], "Nummer": dc["Nummer"], "Bedrag": dc["Totaal"],
-                                        "Datum": dc["Datum"], "Vervaldag": dc["Vervaldag"], "Betaald": betaald, "Saldo": round(dc["Totaal"] - betaald, 2),
-                                        "Teller": 1, "Info": dc["Info"], "Referentie": dc["Referentie"]})
-            if not details:
-                continue
-            dc = self.common(store, {"FirmaId": get(k, "FirmaId")}, KLANT, get(p, "Dagboek1"))
+        for firma_id, (k, items) in sorted(per_firma.items(), key=lambda x: get(x[1][0], "Nummer") or 0):
+            naam = get(k, "Naam") or ""
+            details = []
+            for i in items:
+                f = i["f"]
+                bedrag = abs(num(get(f, "BedragSigned")))
+                details.append({"GrootboekRekeningId": get(f, "GrootboekRekeningId"), "DocumentType_Code": i["code"], "Nummer": get(f, "Nummer"), "Bedrag": bedrag,
+                                "Datum": get(f, "Datum"), "Vervaldag": get(f, "Vervaldag") or get(f, "Datum"), "Betaald": round(bedrag - abs(i["saldo"]), 2),
+                                "Saldo": abs(i["saldo"]), "Teller": get(f, "Teller") or 0, "Info": get(f, "Info"), "Referentie": get(f, "Referentie")})
+            dc = self.common(store, {"FirmaId": firma_id}, KLANT, get(p, "Dagboek1"))
             kosten = get(p, "Administratiekosten")
             totaal = round(sum(d["Saldo"] for d in details) + num(kosten), 2)
-            lines = self.head(dc) + [f"Herinnering {today:%d/%m/%Y}", ""] + [
+            teller = max(d["Teller"] for d in details)
+            tekst = [get(b, "Tekst") for b in store.load("herinneringsbrief", []) if get(b, "Teller") == teller and same(get(b, "TaalId"), str(dc["TaalId"])) and get(b, "Tekst")]
+            lines = self.head(dc) + [f"Herinnering {teller} {today:%d/%m/%Y}", ""] + tekst[:1] + [
                 f"{d['DocumentType_Code'] or ''} {d['Nummer']} van {(d['Datum'] or '')[:10]}, vervallen {(d['Vervaldag'] or '')[:10]}: "
                 f"bedrag {money(d['Bedrag'])}, betaald {money(d['Betaald'])}, saldo {money(d['Saldo'])}" for d in details]
             if kosten:
                 lines.append(f"Administratiekosten: {money(kosten)}")
             lines.append(f"Totaal te betalen: {money(totaal)}")
-            blob = f"herinneringen/document{today:%Y%m%d}_{get(k, 'FirmaId')}_{naam}.pdf"
-            created.append(self.keep(store, None, "FirmaId", {"FirmaId": get(k, "FirmaId")}, "klantdocumenten", blob, lines))
+            blob = f"herinneringen/document{today:%Y%m%d}_{firma_id}_{naam}.pdf"
+            created.append(self.keep(store, None, "FirmaId", {"FirmaId": firma_id}, "klantdocumenten", blob, lines))
         return created
 
     def routes(self):

@@ -172,7 +172,8 @@ class System:
         with self.store.lock:
             data = self.data()
             b = data["Beheerder"]
-            if (get(req.body or {}, "Id") or "").lower() != b["Id"].lower():
+            # The representative screen sends no Id: the signed-in user's own beheerder is meant.
+            if (get(req.body or {}, "Id") or "").lower() not in (b["Id"].lower(), "", "00000000-0000-0000-0000-000000000000"):
                 raise error(404, "Beheerder niet gevonden")
             for k in IDENTIFICATION[1:]:
                 b[k] = get(req.body, k)

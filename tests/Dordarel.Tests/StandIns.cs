@@ -32,10 +32,15 @@ namespace Dordarel.Tests
         /// Opens the dossier Voorbeeld BV as a program of the dossier's own version, behind the licence check: the test's
         /// own call gives the beheerder a licence in memory, as nothing shipped can. The main window is made once, as the
         /// plugins keep the first one as their host, and shown, as the program shows it; it loads them from the current folder, as the start command runs the
-        /// program from bin/.
+        /// program from bin/. Each test starts with no other window open: what an earlier test left is disposed.
         /// </summary>
         public async Task<MainForm> MainWindow()
         {
+            await Ui.OnUiThread(() =>
+            {
+                foreach (var form in System.Windows.Forms.Application.OpenForms.Cast<System.Windows.Forms.Form>().Where(f => !(f is MainForm) && !f.GetType().Name.Contains("MessageBox")).ToList()) form.Dispose();
+                return 0;
+            });
             await SettingsController.GetBeheerderGebruikerDossiers();
             var dossier = SettingsController.GebruikerDossiers.Single(d => d.Naam == "Voorbeeld BV");
             if (!await SettingsController.GetSettingsByDossierId(dossier.Id, dossier.DatabaseVersion)) throw new InvalidOperationException("Voorbeeld BV did not open");

@@ -1,3 +1,6 @@
+using Dordarel.NET.Common;
+using Dordarel.NET.Dossier.Proxy;
+
 namespace Dordarel.NET.Start.Plugin.Firma
 {
     partial class FirmaEdit
@@ -17,6 +20,35 @@ namespace Dordarel.NET.Start.Plugin.Firma
             firmaEditHelper = (Dordarel.NET.BusinessServices.EditHelper.Derived.FirmaEditHelper)editHelper;
             editObject = (Dordarel.NET.Dossier.WebApi.ViewModels.FirmaVM)editHelper.EditObject;
             firmaBindingSource.DataSource = editObject;
+            await SetDataSources();
+        }
+
+        /// <summary>
+        /// Fills the lookup lists and the detail grids; codes, groups and accounts follow the
+        /// role (sales for customers, purchases for suppliers).
+        /// </summary>
+        public override async Task SetDataSources()
+        {
+            bool klant = firmaEditHelper.FirmaRollen == Dordarel.NET.Dossier.Parameters.FirmaRollen.Klant;
+            adresBindingSource.DataSource = editObject.Adres;
+            contactBindingSource.DataSource = editObject.Contact;
+            firmaLeveringsAdresBindingSource.DataSource = editObject.FirmaLeveringsAdres;
+            firmaRekeningenBindingSource.DataSource = editObject.FirmaRekeningen;
+            taalBindingSource.DataSource = await ViewModelStore.GetTalen();
+            bTWisoCodeBindingSource.DataSource = await ViewModelStore.GetBTWisoCode();
+            landIsoCodeBindingSource.DataSource = await ViewModelStore.GetLandIsoCodes();
+            gemeenteBindingSource.DataSource = await ViewModelStore.GetGemeentes();
+            bTWcodeBindingSource.DataSource = klant ? await ViewModelStore.GetBTWCodesVerkoop() : await ViewModelStore.GetBTWCodesAankoop();
+            kostenplaatsBindingSource.DataSource = await ViewModelStore.GetKostenplaatsen();
+            betalingsVoorwaardeBindingSource.DataSource = await ViewModelStore.GetBetalingsVoorwaarden();
+            firmaStatusBindingSource.DataSource = await ViewModelStore.GetFirmaStatus();
+            firmaGroep1BindingSource.DataSource = klant ? await ViewModelStore.GetKlantGroep1() : await ViewModelStore.GetLeverancierGroep1();
+            firmaGroep2BindingSource.DataSource = klant ? await ViewModelStore.GetKlantGroep2() : await ViewModelStore.GetLeverancierGroep2();
+            rekeningBindingSource.DataSource = await ViewModelStore.GetRekeningen();
+            kortingsGroepBindingSource.DataSource = await ViewModelStore.GetKortingsGroepen();
+            easCodeOverviewVMBindingSource.DataSource = await ViewModelStore.GetEasCodes();
+            financieleKortingTypeEnumBindingSource.DataSource = EnumExtensions.GetDescriptions<Dordarel.NET.Dossier.Parameters.FinancieleKortingTypes>();
+            documentDeliveryMethodEnumBindingSource.DataSource = EnumExtensions.GetDescriptions<Dordarel.NET.Dossier.Parameters.DocumentDeliveryMethodEnum>();
         }
         private DevExpress.XtraDataLayout.DataLayoutControl dataLayoutControl1;
         private Dordarel.NET.BasicForms.Controls.RxTextEdit payeeIBANRxTextEdit;

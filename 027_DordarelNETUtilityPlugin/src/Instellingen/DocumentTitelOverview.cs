@@ -54,7 +54,7 @@ public class DocumentTitelOverview : BaseOverviewFormNew0
 
     protected override async Task<(bool, string)> VerwijderenItem(object row)
     {
-        var document = (DocumentTitelVM) row;
+        var document = (DocumentTitelOverviewVM) row;
         // The title is deleted by its DocumentTitel1 value, the same field the grid shows as
         // "Code"; the service's success flag and message are returned unchanged.
         return await DocumentTitelRequests.Instance.Delete(document.DocumentTitel1);

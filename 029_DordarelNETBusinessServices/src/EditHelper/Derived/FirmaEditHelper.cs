@@ -1,3 +1,4 @@
+using Dordarel.NET.Common;
 using Dordarel.NET.BusinessServices.Common;
 using Dordarel.NET.Dossier.Parameters;
 using Dordarel.NET.Dossier.Proxy;
@@ -70,6 +71,22 @@ public abstract class FirmaEditHelper : BaseEditHelper<FirmaVM, FirmaOverviewVM>
 
         // The base defaults run last, so they can override the values set above.
         await base.SetDefaultsForNew();
+    }
+
+    /// <summary>
+    /// The BIC is checked against the IBAN only when the IBAN's first two characters are a national
+    /// country code.
+    /// </summary>
+    public override async Task<RxErrorInfo> ValidateField(string propertyName, object oldEditValue)
+    {
+        FirmaVM editObject = (FirmaVM)this.EditObject;
+        if (propertyName == nameof(FirmaVM.BIC) && editObject.IBAN?.Length >= 2
+            && ViewModelStore.IsLandIsoCodeNational(editObject.IBAN.Substring(0, 2))
+            && !Bic.ValidateBIC(editObject.BIC, editObject.IBAN, true))
+        {
+            return new RxErrorInfo("Foutieve BIC", RxErrorType.Information, 0);
+        }
+        return await base.ValidateField(propertyName, oldEditValue);
     }
 
     /// <summary>

@@ -25,19 +25,21 @@ using Dordarel.NET.Boekhouding.Plugin.BTWaangifte;
 using Dordarel.NET.FrontEnd.Reports;
 using Dordarel.NET.Dossier.Parameters;
 using Dordarel.NET.BusinessServices.EditHelper.Derived;
+using Dordarel.NET.Dossier.Proxy;
+using Dordarel.NET.Dossier.WebApi.ViewModels;
 
 namespace Dordarel.NET.Boekhouding.Plugin
 {
-    public partial class FacturatiePlusPluginController : DevExpress.XtraEditors.XtraUserControl
+    public partial class BoekhoudingPluginController : DevExpress.XtraEditors.XtraUserControl
     {
         /// <summary>
         /// Created lazily on first access. The constructor is private, so every caller shares this
         /// single controller and its ribbon.
         /// </summary>
-        private static FacturatiePlusPluginController instance = null;
-        internal static FacturatiePlusPluginController Instance { get { if (instance == null) instance = new FacturatiePlusPluginController(); return instance; } }
+        private static BoekhoudingPluginController instance = null;
+        internal static BoekhoudingPluginController Instance { get { if (instance == null) instance = new BoekhoudingPluginController(); return instance; } }
 
-        private FacturatiePlusPluginController()
+        private BoekhoudingPluginController()
         {
             InitializeComponent();
         }
@@ -48,11 +50,11 @@ namespace Dordarel.NET.Boekhouding.Plugin
         /// financial, 4000 for miscellaneous and 5000 for daily receipts. The designer's item Ids
         /// stay below 66, so they never reach these ranges.
         /// </summary>
-        List<Dagboek> verkoopDagboeken { get; set; } = new List<Dagboek>();
-        List<Dagboek> dagontvangstenDagboeken { get; set; } = new List<Dagboek>();
-        List<Dagboek> aankoopDagboeken { get; set; } = new List<Dagboek>();
-        List<Dagboek> financieleDagboeken { get; set; } = new List<Dagboek>();
-        List<Dagboek> diverseDagboeken { get; set; } = new List<Dagboek>();
+        List<DagboekOverviewVM> verkoopDagboeken { get; set; } = new List<DagboekOverviewVM>();
+        List<DagboekOverviewVM> dagontvangstenDagboeken { get; set; } = new List<DagboekOverviewVM>();
+        List<DagboekOverviewVM> aankoopDagboeken { get; set; } = new List<DagboekOverviewVM>();
+        List<DagboekOverviewVM> financieleDagboeken { get; set; } = new List<DagboekOverviewVM>();
+        List<DagboekOverviewVM> diverseDagboeken { get; set; } = new List<DagboekOverviewVM>();
 
         /// <summary>
         /// Registers reports and builds the journal buttons before the ribbon is merged, so the
@@ -108,7 +110,7 @@ namespace Dordarel.NET.Boekhouding.Plugin
             WachtrekeningLeverancierOverview overZicht = new WachtrekeningLeverancierOverview();
             // The type and name must match a registration in InitReports. The cast holds because
             // that entry was registered with WachtrekeningenFilterForm as its filter form.
-            FilterForm filterForm = ReportsSet.GetReportInfo(typeof(Leverancier), "Wachtrekeningen").NewFilterForm();
+            FilterForm filterForm = ReportsSet.GetReportInfo(typeof(LeverancierVM), "Wachtrekeningen").NewFilterForm();
             overZicht.FilterForm = (WachtrekeningenFilterForm)filterForm;
             new AddFormCommand(overZicht).Execute();
         }
@@ -116,7 +118,7 @@ namespace Dordarel.NET.Boekhouding.Plugin
         void klantenWachtrekeningen_ItemClick(object sender, ItemClickEventArgs e)
         {
             WachtrekeningKlantOverview overZicht = new WachtrekeningKlantOverview();
-            FilterForm filterForm = ReportsSet.GetReportInfo(typeof(Klant), "Wachtrekeningen").NewFilterForm();
+            FilterForm filterForm = ReportsSet.GetReportInfo(typeof(KlantVM), "Wachtrekeningen").NewFilterForm();
             overZicht.FilterForm = (WachtrekeningenFilterForm)filterForm;
             new AddFormCommand(overZicht).Execute();
         }
@@ -131,7 +133,7 @@ namespace Dordarel.NET.Boekhouding.Plugin
             switch (c.ComponentName)
             {
                 case "RekeningKlant":
-                    RekeningenFilterForm rekeningenFilterForm = (RekeningenFilterForm)ReportsSet.GetReportInfo(typeof(Klant), "Klanten_Leveranciers_RekeningenShort").NewFilterForm();
+                    RekeningenFilterForm rekeningenFilterForm = (RekeningenFilterForm)ReportsSet.GetReportInfo(typeof(KlantVM), "Klanten_Leveranciers_RekeningenShort").NewFilterForm();
                     // The published entity is the only row the filter works from.
                     rekeningenFilterForm.SetRows(new List<object>() { c.EntityObject }, RowsSetEnum.ParentRows);
                     rekeningenFilterForm.Dagboekrol = DagboekRollen.VerkoopDagboek;
@@ -139,21 +141,21 @@ namespace Dordarel.NET.Boekhouding.Plugin
                     new AddFormCommand(new RekeningKlantOverview2() { FilterForm = rekeningenFilterForm }).Execute();
                     break;
                 case "OpenstaandeRekeningKlant":
-                    RekeningenFilterForm rekeningenFilterForm2 = (RekeningenFilterForm)ReportsSet.GetReportInfo(typeof(Klant), "Klanten_Leveranciers_RekeningenShort").NewFilterForm();
+                    RekeningenFilterForm rekeningenFilterForm2 = (RekeningenFilterForm)ReportsSet.GetReportInfo(typeof(KlantVM), "Klanten_Leveranciers_RekeningenShort").NewFilterForm();
                     rekeningenFilterForm2.SetRows(new List<object>() { c.EntityObject }, RowsSetEnum.ParentRows);
                     rekeningenFilterForm2.Dagboekrol = DagboekRollen.VerkoopDagboek;
                     rekeningenFilterForm2.typeRapport = TypeRapport.OpenstaandeRekeningen;
                     new AddFormCommand(new RekeningKlantOverview2() { FilterForm = rekeningenFilterForm2 }).Execute();
                     break;
                 case "RekeningLeverancier":
-                    RekeningenFilterForm rekeningenFilterForm3 = (RekeningenFilterForm)ReportsSet.GetReportInfo(typeof(Leverancier), "Klanten_Leveranciers_RekeningenShort").NewFilterForm();
+                    RekeningenFilterForm rekeningenFilterForm3 = (RekeningenFilterForm)ReportsSet.GetReportInfo(typeof(LeverancierVM), "Klanten_Leveranciers_RekeningenShort").NewFilterForm();
                     rekeningenFilterForm3.SetRows(new List<object>() { c.EntityObject }, RowsSetEnum.ParentRows);
                     rekeningenFilterForm3.Dagboekrol = DagboekRollen.AankoopDagboek;
                     rekeningenFilterForm3.typeRapport = TypeRapport.AlleRekeningen;
                     new AddFormCommand(new RekeningLeverancierOverview2() { FilterForm = rekeningenFilterForm3 }).Execute();
                     break;
                 case "OpenstaandeRekeningLeverancier":
-                    RekeningenFilterForm rekeningenFilterForm4 = (RekeningenFilterForm)ReportsSet.GetReportInfo(typeof(Leverancier), "Klanten_Leveranciers_RekeningenShort").NewFilterForm();
+                    RekeningenFilterForm rekeningenFilterForm4 = (RekeningenFilterForm)ReportsSet.GetReportInfo(typeof(LeverancierVM), "Klanten_Leveranciers_RekeningenShort").NewFilterForm();
                     rekeningenFilterForm4.SetRows(new List<object>() { c.EntityObject }, RowsSetEnum.ParentRows);
                     rekeningenFilterForm4.Dagboekrol = DagboekRollen.AankoopDagboek;
                     rekeningenFilterForm4.typeRapport = TypeRapport.OpenstaandeRekeningen;
@@ -173,48 +175,48 @@ namespace Dordarel.NET.Boekhouding.Plugin
         {
             if (SettingsController.Instance.Properties.HasUserSecurityRights(SecurityCategory.Boekhouding, SecurityLevel.Rapport))
             {
-                ReportsSet.Add(new ReportInfo<WachtrekeningenFilterForm, Wachtrekeningen>(typeof(Klant), "Wachtrekeningen"));
-                ReportsSet.Add(new ReportInfo<WachtrekeningenFilterForm, Wachtrekeningen>(typeof(Leverancier), "Wachtrekeningen"));
-                ReportsSet.Add(new ReportInfo<VervaldagenbalansFilterForm, Vervaldagenbalans>(typeof(Klant), "Vervaldagenbalans"));
-                ReportsSet.Add(new ReportInfo<VervaldagenbalansFilterForm, Vervaldagenbalans>(typeof(Leverancier), "Vervaldagenbalans"));
-                ReportsSet.Add(new ReportInfo<OpenstaandeFacturenFilterForm, FacturenBetalingenRapport>(typeof(Klant), "Openstaande facturen"));
-                ReportsSet.Add(new ReportInfo<OpenstaandeFacturenFilterForm, FacturenBetalingenRapport>(typeof(Leverancier), "Openstaande facturen"));
-                ReportsSet.Add(new ReportInfo<RekeningenFilterForm, Klantenrekeningen>(typeof(Klant), "Rekeningen"));
-                ReportsSet.Add(new ReportInfo<RekeningenFilterForm, Leveranciersrekeningen>(typeof(Leverancier), "Rekeningen"));
-                ReportsSet.Add(new ReportInfo<CreditTransferFilterForm, SEPA_overschrijvingen>(typeof(CTGroupHeader), "SEPA-overschrijvingen"));
+                ReportsSet.Add(new ReportInfo<WachtrekeningenFilterForm, Wachtrekeningen>(typeof(KlantVM), "Wachtrekeningen"));
+                ReportsSet.Add(new ReportInfo<WachtrekeningenFilterForm, Wachtrekeningen>(typeof(LeverancierVM), "Wachtrekeningen"));
+                ReportsSet.Add(new ReportInfo<VervaldagenbalansFilterForm, Vervaldagenbalans>(typeof(KlantVM), "Vervaldagenbalans"));
+                ReportsSet.Add(new ReportInfo<VervaldagenbalansFilterForm, Vervaldagenbalans>(typeof(LeverancierVM), "Vervaldagenbalans"));
+                ReportsSet.Add(new ReportInfo<OpenstaandeFacturenFilterForm, FacturenBetalingenRapport>(typeof(KlantVM), "Openstaande facturen"));
+                ReportsSet.Add(new ReportInfo<OpenstaandeFacturenFilterForm, FacturenBetalingenRapport>(typeof(LeverancierVM), "Openstaande facturen"));
+                ReportsSet.Add(new ReportInfo<RekeningenFilterForm, Klantenrekeningen>(typeof(KlantVM), "Rekeningen"));
+                ReportsSet.Add(new ReportInfo<RekeningenFilterForm, Leveranciersrekeningen>(typeof(LeverancierVM), "Rekeningen"));
+                ReportsSet.Add(new ReportInfo<CreditTransferFilterForm, SEPA_overschrijvingen>(typeof(CTGroupHeaderVM), "SEPA-overschrijvingen"));
 
-                ReportsSet.Add(new ReportInfo<Ver_Aankoopboek_GedetailleerdFilterForm, Ver_Aankoopboek_Gedetailleerd>(typeof(VerkoopFactuur), "Verkoopboek - gedetailleerd"));
-                ReportsSet.Add(new ReportInfo<Ver_Aankoopboek_GedetailleerdFilterForm, Ver_Aankoopboek_Gedetailleerd>(typeof(AankoopFactuur), "Aankoopboek - gedetailleerd"));
-                ReportsSet.Add(new ReportInfo<Ver_Aankoopboek_GecentraliseerdFilterForm, Dagboek_Gecentraliseerd>(typeof(VerkoopFactuur), "Verkoopboek - gecentraliseerd"));
-                ReportsSet.Add(new ReportInfo<Ver_Aankoopboek_GecentraliseerdFilterForm, Dagboek_Gecentraliseerd>(typeof(AankoopFactuur), "Aankoopboek - gecentraliseerd"));
-                ReportsSet.Add(new ReportInfo<Ver_Aankoopboek_BtwCentralisatieFilterForm, Dagboek_BtwCentralisatie>(typeof(VerkoopFactuur), "Verkoopboek - BTW-centralisatie"));
-                ReportsSet.Add(new ReportInfo<Ver_Aankoopboek_BtwCentralisatieFilterForm, Dagboek_BtwCentralisatie>(typeof(AankoopFactuur), "Aankoopboek - BTW-centralisatie"));
-                ReportsSet.Add(new ReportInfo<Facturen_BetalingenFilterForm, FacturenBetalingenRapport>(typeof(VerkoopFactuur), "Verkoopboek - betalingen"));
-                ReportsSet.Add(new ReportInfo<Facturen_BetalingenFilterForm, FacturenBetalingenRapport>(typeof(AankoopFactuur), "Aankoopboek - betalingen"));
-                ReportsSet.Add(new ReportInfo<GrootboekRekeningAantallenFilterForm, Aantal_Gedetailleerd>(typeof(AankoopFactuur), "Aankoopboek - Aantallen"));
-                ReportsSet.Add(new ReportInfo<GrootboekRekeningAantallenFilterForm, Aantal_Gedetailleerd>(typeof(VerkoopFactuur), "Verkoopboek - Aantallen"));
-                ReportsSet.Add(new ReportInfo<InvesteringFilterForm, Investering_Afschrijving>(typeof(AankoopFactuur), "Investering - Afschrijvingen"));
+                ReportsSet.Add(new ReportInfo<Ver_Aankoopboek_GedetailleerdFilterForm, Ver_Aankoopboek_Gedetailleerd>(typeof(VerkoopFactuurVM), "Verkoopboek - gedetailleerd"));
+                ReportsSet.Add(new ReportInfo<Ver_Aankoopboek_GedetailleerdFilterForm, Ver_Aankoopboek_Gedetailleerd>(typeof(FactuurOverviewVM), "Aankoopboek - gedetailleerd"));
+                ReportsSet.Add(new ReportInfo<Ver_Aankoopboek_GecentraliseerdFilterForm, Dagboek_Gecentraliseerd>(typeof(VerkoopFactuurVM), "Verkoopboek - gecentraliseerd"));
+                ReportsSet.Add(new ReportInfo<Ver_Aankoopboek_GecentraliseerdFilterForm, Dagboek_Gecentraliseerd>(typeof(FactuurOverviewVM), "Aankoopboek - gecentraliseerd"));
+                ReportsSet.Add(new ReportInfo<Ver_Aankoopboek_BtwCentralisatieFilterForm, Dagboek_BtwCentralisatie>(typeof(VerkoopFactuurVM), "Verkoopboek - BTW-centralisatie"));
+                ReportsSet.Add(new ReportInfo<Ver_Aankoopboek_BtwCentralisatieFilterForm, Dagboek_BtwCentralisatie>(typeof(FactuurOverviewVM), "Aankoopboek - BTW-centralisatie"));
+                ReportsSet.Add(new ReportInfo<Facturen_BetalingenFilterForm, FacturenBetalingenRapport>(typeof(VerkoopFactuurVM), "Verkoopboek - betalingen"));
+                ReportsSet.Add(new ReportInfo<Facturen_BetalingenFilterForm, FacturenBetalingenRapport>(typeof(FactuurOverviewVM), "Aankoopboek - betalingen"));
+                ReportsSet.Add(new ReportInfo<GrootboekRekeningAantallenFilterForm, Aantal_Gedetailleerd>(typeof(FactuurOverviewVM), "Aankoopboek - Aantallen"));
+                ReportsSet.Add(new ReportInfo<GrootboekRekeningAantallenFilterForm, Aantal_Gedetailleerd>(typeof(VerkoopFactuurVM), "Verkoopboek - Aantallen"));
+                ReportsSet.Add(new ReportInfo<InvesteringFilterForm, Investering_Afschrijving>(typeof(FactuurOverviewVM), "Investering - Afschrijvingen"));
 
                 ReportsSet.Add(new ReportInfo<FinancieelDagboek2_GedetailleerdFilterForm, Financieeldagboek_Gedetailleerd>(typeof(FinancieleBoeking), "Financieel dagboek - gedetailleerd"));
                 // This caption is also registered for FinancieleBoeking. The menus here list by
                 // type, so only the FinancieleBoeking entry appears in the financial journal menu.
-                ReportsSet.Add(new ReportInfo<FinancieelDagboek2_GedetailleerdFilterForm, Financieeldagboek_Gedetailleerd>(typeof(FinancieleBoekingAfschrift), "Financieel dagboek - gedetailleerd"));
-                ReportsSet.Add(new ReportInfo<DiversDagboek_GedetailleerdFilterForm, Diversdagboek_Gedetailleerd>(typeof(DiverseBoeking), "Divers dagboek - gedetailleerd"));
+                ReportsSet.Add(new ReportInfo<FinancieelDagboek2_GedetailleerdFilterForm, Financieeldagboek_Gedetailleerd>(typeof(FinancieleBoekingAfschriftVM), "Financieel dagboek - gedetailleerd"));
+                ReportsSet.Add(new ReportInfo<DiversDagboek_GedetailleerdFilterForm, Diversdagboek_Gedetailleerd>(typeof(DiverseBoekingVM), "Divers dagboek - gedetailleerd"));
                 ReportsSet.Add(new ReportInfo<FinancieelDagboek2_GecentraliseerdFilterForm, Dagboek_Gecentraliseerd>(typeof(FinancieleBoeking), "Financieel dagboek - gecentraliseerd"));
-                ReportsSet.Add(new ReportInfo<FinancieelDagboek2_GecentraliseerdFilterForm, Dagboek_Gecentraliseerd>(typeof(FinancieleBoekingAfschrift), "Financieel dagboek - gecentraliseerd"));
-                ReportsSet.Add(new ReportInfo<DiversDagboek_GecentraliseerdFilterForm, Dagboek_Gecentraliseerd>(typeof(DiverseBoeking), "Divers dagboek - gecentraliseerd"));
-                ReportsSet.Add(new ReportInfo<GrootboekFilterForm, Grootboek>(typeof(Rekening), "Grootboek"));
-                ReportsSet.Add(new ReportInfo<Proef_en_SaldiBalansFilterForm1, SaldiBalans>(typeof(Rekening), "Saldibalans"));
-                ReportsSet.Add(new ReportInfo<Proef_en_SaldiBalansFilterForm2, SaldiBalans2>(typeof(Rekening), "Saldibalans over 2 boekjaren"));
-                ReportsSet.Add(new ReportInfo<Proef_en_SaldiBalansFilterForm, ProefEnSaldiBalans>(typeof(Rekening), "Proef- en saldibalans"));
-                ReportsSet.Add(new ReportInfo<ResultatenrekeningFilterForm, Resultatenrekening>(typeof(Rekening), "Resultatenrekening"));
-                ReportsSet.Add(new ReportInfo<NacalculatieFilterForm, Nacalculatie>(typeof(Rekening), "Nacalculatie per kostenplaats"));
-                ReportsSet.Add(new ReportInfo<VerkoopsAnalyseFilterForm, RekeningAnalyse>(typeof(Rekening), "Verkoopsanalyse"));
-                ReportsSet.Add(new ReportInfo<KostenAnalyseFilterForm, RekeningAnalyse>(typeof(Rekening), "Aankoop- en kostenanalyse"));
-                ReportsSet.Add(new ReportInfo<MaandomzettenFilterForm, MaandomzettenCompared>(typeof(Rekening), "Maandomzetten"));
-                ReportsSet.Add(new ReportInfo<FinancieleBarometerFilterForm, FinancieleBarometer>(typeof(Rekening), "Financiële barometer"));
-                ReportsSet.Add(new ReportInfo<EindbalansFilterForm, Eindbalans>(typeof(Rekening), "Eindbalans"));
-                ReportsSet.Add(new ReportInfo<ProjectFilterForm, ProjectGedetailleerd>(typeof(Rekening), "Nacalculatie per project"));
+                ReportsSet.Add(new ReportInfo<FinancieelDagboek2_GecentraliseerdFilterForm, Dagboek_Gecentraliseerd>(typeof(FinancieleBoekingAfschriftVM), "Financieel dagboek - gecentraliseerd"));
+                ReportsSet.Add(new ReportInfo<DiversDagboek_GecentraliseerdFilterForm, Dagboek_Gecentraliseerd>(typeof(DiverseBoekingVM), "Divers dagboek - gecentraliseerd"));
+                ReportsSet.Add(new ReportInfo<GrootboekFilterForm, Grootboek>(typeof(RekeningVM), "Grootboek"));
+                ReportsSet.Add(new ReportInfo<Proef_en_SaldiBalansFilterForm1, SaldiBalans>(typeof(RekeningVM), "Saldibalans"));
+                ReportsSet.Add(new ReportInfo<Proef_en_SaldiBalansFilterForm2, SaldiBalans2>(typeof(RekeningVM), "Saldibalans over 2 boekjaren"));
+                ReportsSet.Add(new ReportInfo<Proef_en_SaldiBalansFilterForm, ProefEnSaldiBalans>(typeof(RekeningVM), "Proef- en saldibalans"));
+                ReportsSet.Add(new ReportInfo<ResultatenrekeningFilterForm, Resultatenrekening>(typeof(RekeningVM), "Resultatenrekening"));
+                ReportsSet.Add(new ReportInfo<NacalculatieFilterForm, Nacalculatie>(typeof(RekeningVM), "Nacalculatie per kostenplaats"));
+                ReportsSet.Add(new ReportInfo<VerkoopsAnalyseFilterForm, RekeningAnalyse>(typeof(RekeningVM), "Verkoopsanalyse"));
+                ReportsSet.Add(new ReportInfo<KostenAnalyseFilterForm, RekeningAnalyse>(typeof(RekeningVM), "Aankoop- en kostenanalyse"));
+                ReportsSet.Add(new ReportInfo<MaandomzettenFilterForm, MaandomzettenCompared>(typeof(RekeningVM), "Maandomzetten"));
+                ReportsSet.Add(new ReportInfo<FinancieleBarometerFilterForm, FinancieleBarometer>(typeof(RekeningVM), "Financiële barometer"));
+                ReportsSet.Add(new ReportInfo<EindbalansFilterForm, Eindbalans>(typeof(RekeningVM), "Eindbalans"));
+                ReportsSet.Add(new ReportInfo<ProjectFilterForm, ProjectGedetailleerd>(typeof(RekeningVM), "Nacalculatie per project"));
             }
 
             // Each Show method first removes the buttons from its previous run, so calling
@@ -278,7 +280,7 @@ namespace Dordarel.NET.Boekhouding.Plugin
             // Set methods do the same.
             verkoopboekRapportenPopupMenu.ClearLinks();
 
-            foreach (var item in ReportsSet.GetReportInfo(typeof(VerkoopFactuur)))
+            foreach (var item in ReportsSet.GetReportInfo(typeof(VerkoopFactuurVM)))
             {
                 verkoopboekRapportenPopupMenu.AddMenuItem(item, verkoopboekRapportenPopupMenu_ItemClick);
             }
@@ -288,7 +290,7 @@ namespace Dordarel.NET.Boekhouding.Plugin
         {
             aankoopboekRapportenPopupMenu.ClearLinks();
 
-            foreach (var item in ReportsSet.GetReportInfo(typeof(AankoopFactuur)))
+            foreach (var item in ReportsSet.GetReportInfo(typeof(FactuurOverviewVM)))
             {
                 aankoopboekRapportenPopupMenu.AddMenuItem(item, aankoopboekRapportenPopupMenu_ItemClick);
             }
@@ -308,7 +310,7 @@ namespace Dordarel.NET.Boekhouding.Plugin
         {
             diversDagboekRapportenPopupMenu.ClearLinks();
 
-            foreach (var item in ReportsSet.GetReportInfo(typeof(DiverseBoeking)))
+            foreach (var item in ReportsSet.GetReportInfo(typeof(DiverseBoekingVM)))
             {
                 diversDagboekRapportenPopupMenu.AddMenuItem(item, diversDagboekRapportenPopupMenu_ItemClick);
             }
@@ -318,7 +320,7 @@ namespace Dordarel.NET.Boekhouding.Plugin
         {
             grootboekRekeningRapportenPopupMenu.ClearLinks();
 
-            foreach (var item in ReportsSet.GetReportInfo(typeof(Rekening)))
+            foreach (var item in ReportsSet.GetReportInfo(typeof(RekeningVM)))
             {
                 grootboekRekeningRapportenPopupMenu.AddMenuItem(item, grootboekRekeningRapportenRapportenPopupMenu_ItemClick);
             }
@@ -374,12 +376,11 @@ namespace Dordarel.NET.Boekhouding.Plugin
         }
 
         /// <summary>
-        /// Rebuilds one quick-entry button per sales journal returned by the repository. Buttons
+        /// Rebuilds one quick-entry button per numbered sales journal from the Dossier API. Buttons
         /// take consecutive Ids from 1000 in list order.
         /// </summary>
         void ShowVerkoopDagboeken()
         {
-            BaseRepository repo = new BaseRepository();
             bool toAdd = false;
             int firstId = 1000;
             // Removes as many buttons as the previous run created, starting at 1000. The new
@@ -393,7 +394,7 @@ namespace Dordarel.NET.Boekhouding.Plugin
                 // new buttons must also be added to the host ribbon directly.
                 toAdd = true;
             }
-            var list = repo.GetDagboek_WhereDagboekRolAndGenummerd(DagboekRollen.VerkoopDagboek).ToList();
+            var list = System.Threading.Tasks.Task.Run(() => ViewModelStore.GetDagboekenGenummerd(DagboekRollen.VerkoopDagboek)).Result.ToList();
             firstId = 1000;
             foreach (var item in list)
             {
@@ -424,7 +425,6 @@ namespace Dordarel.NET.Boekhouding.Plugin
         /// </summary>
         void ShowDagboekDagontvangsten()
         {
-            BaseRepository repo = new BaseRepository();
             bool toAdd = false;
             int firstId = 5000;
             foreach (var item in dagontvangstenDagboeken)
@@ -433,9 +433,9 @@ namespace Dordarel.NET.Boekhouding.Plugin
                 ribbonControl1.Items.Remove(oldItem);
                 toAdd = true;
             }
-            var dagontvangstenDagboek = repo.GetDagboek_Dagontvangsten();
+            var dagontvangstenDagboek = System.Threading.Tasks.Task.Run(() => ViewModelStore.GetDagboek_Dagontvangsten_All()).Result.OrderBy(el => el.Dagboek1).FirstOrDefault();
             // Wrapped in a list so the removal loop on the next run removes exactly one button.
-            var list = new List<Dagboek>() { dagontvangstenDagboek };
+            var list = new List<DagboekOverviewVM>() { dagontvangstenDagboek };
             firstId = 5000;
             foreach (var item in list)
             {
@@ -458,7 +458,6 @@ namespace Dordarel.NET.Boekhouding.Plugin
 
         void ShowAankoopDagboeken()
         {
-            BaseRepository repo = new BaseRepository();
             int firstId = 2000;
             foreach (var item in aankoopDagboeken)
             {
@@ -468,7 +467,6 @@ namespace Dordarel.NET.Boekhouding.Plugin
         }
         void ShowDiverseDagboeken()
         {
-            BaseRepository repo = new BaseRepository();
             bool toAdd = false;
             int firstId = 4000;
             foreach (var item in diverseDagboeken)
@@ -477,7 +475,7 @@ namespace Dordarel.NET.Boekhouding.Plugin
                 ribbonControl1.Items.Remove(oldItem);
                 toAdd = true;
             }
-            var list = repo.GetDagboek_WhereDagboekRol(DagboekRollen.DiversDagboek).ToList();
+            var list = System.Threading.Tasks.Task.Run(() => ViewModelStore.GetDagboeken(DagboekRollen.DiversDagboek)).Result.OrderBy(el => el.Dagboek1).ToList();
             firstId = 4000;
             foreach (var item in list)
             {
@@ -501,7 +499,6 @@ namespace Dordarel.NET.Boekhouding.Plugin
 
         void ShowFinancieleDagboeken()
         {
-            BaseRepository repo = new BaseRepository();
             bool toAdd = false;
             int firstId = 3000;
             foreach (var item in financieleDagboeken)
@@ -510,7 +507,7 @@ namespace Dordarel.NET.Boekhouding.Plugin
                 ribbonControl1.Items.Remove(oldItem);
                 toAdd = true;
             }
-            var list = repo.GetDagboek_WhereDagboekRol(DagboekRollen.FinancieelDagboek).ToList();
+            var list = System.Threading.Tasks.Task.Run(() => ViewModelStore.GetDagboeken(DagboekRollen.FinancieelDagboek)).Result.OrderBy(el => el.Dagboek1).ToList();
             firstId = 3000;
             foreach (var item in list)
             {
@@ -539,7 +536,7 @@ namespace Dordarel.NET.Boekhouding.Plugin
         async void verkoopDagboekBarbutton_ItemClick(object sender, ItemClickEventArgs e)
         {
             var index = e.Item.Id - 1000;
-            await new VerkoopFactuurEditFormFactory(await DagboekVM(verkoopDagboeken[index]), null).Show();
+            await new VerkoopFactuurEditFormFactory(verkoopDagboeken[index], null).Show();
         }
 
         /// <summary>
@@ -547,7 +544,7 @@ namespace Dordarel.NET.Boekhouding.Plugin
         /// </summary>
         async void dagboekDagontvangstenBarbutton_ItemClick(object sender, ItemClickEventArgs e)
         {
-            var helper = new DagontvangstenEditHelper(await DagboekVM(dagontvangstenDagboeken[0]));
+            var helper = new DagontvangstenEditHelper(dagontvangstenDagboeken[0]);
             await helper.InitializeEditObjectAsync(null);
             var editForm = new DagontvangstenEdit();
             await editForm.InitializeData(helper);
@@ -557,27 +554,24 @@ namespace Dordarel.NET.Boekhouding.Plugin
         async void aankoopDagboekBarbutton_ItemClick(object sender, ItemClickEventArgs e)
         {
             var index = e.Item.Id - 2000;
-            await new AankoopFactuurEditFormFactory(await DagboekVM(aankoopDagboeken[index]), null).Show();
+            await new AankoopFactuurEditFormFactory(aankoopDagboeken[index], null).Show();
         }
         async void diversDagboekBarbutton_ItemClick(object sender, ItemClickEventArgs e)
         {
             var index = e.Item.Id - 4000;
-            await new DiverseBoekingEditFormFactory(await DagboekVM(diverseDagboeken[index]), null).Show();
+            await new DiverseBoekingEditFormFactory(diverseDagboeken[index], null).Show();
         }
 
         async void financieelDagboekBarbutton_ItemClick(object sender, ItemClickEventArgs e)
         {
             var index = e.Item.Id - 3000;
             var boekjaar = await Dossier.Proxy.Requests.BoekjaarRequests.Instance.GetWhereDatum(SettingsController.BoekDatum, false);
-            var helper = new FinancieleBoekingAfschriftEditHelper(await DagboekVM(financieleDagboeken[index]), boekjaar);
+            var helper = new FinancieleBoekingAfschriftEditHelper(financieleDagboeken[index], boekjaar);
             await helper.InitializeEditObjectAsync(null);
             var editForm = new FinancieleBoekingAfschriftEditNew();
             await editForm.InitializeData(helper);
             new AddFormCommand(editForm).Execute();
         }
-
-        static async System.Threading.Tasks.Task<Dossier.WebApi.ViewModels.DagboekOverviewVM> DagboekVM(Dagboek dagboek) =>
-            (await Dossier.Proxy.ViewModelStore.GetDagboeken()).First(i => i.Dagboek1 == dagboek.Dagboek1);
 
         void intraListingBarButtonItem_ItemClick(object sender, ItemClickEventArgs e)
         {

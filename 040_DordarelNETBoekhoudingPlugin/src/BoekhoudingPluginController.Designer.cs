@@ -3,7 +3,7 @@ using Dordarel.NET.Common;
 
 namespace Dordarel.NET.Boekhouding.Plugin
 {
-    partial class FacturatiePlusPluginController
+    partial class BoekhoudingPluginController
     {
         /// <summary> 
         /// Required designer variable.
@@ -711,11 +711,11 @@ namespace Dordarel.NET.Boekhouding.Plugin
             ribbonPageGroup1.Name = "ribbonPageGroup1";
             ribbonPageGroup1.Text = "Basisbestanden";
             // 
-            // FacturatiePlusPluginController
+            // BoekhoudingPluginController
             // 
             this.Controls.Add(ribbonControl1);
             this.rsc.SetGuid(this, new System.Guid("b2a9855d-fcd3-426d-a386-c923926bfec5"));
-            this.Name = "FacturatiePlusPluginController";
+            this.Name = "BoekhoudingPluginController";
             this.Size = new System.Drawing.Size(1000, 150);
             ((System.ComponentModel.ISupportInitialize)(ribbonControl1)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.afschriftenPopupMenu)).EndInit();
