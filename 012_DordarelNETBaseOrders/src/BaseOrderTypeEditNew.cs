@@ -235,6 +235,9 @@ public partial class BaseOrderTypeEditNew : BaseEditFormNew0
 
     #endregion
 
+    protected override void ShowErrorIconsOnControls() =>
+        new BasicForms.Controllers.EditFormNewSetErrorInfoNew(dataLayoutControl1, EditHelper.EditObject.ModelErrorInfo).Execute();
+
     #region InitializeDataSources
     
     public async override Task InitializeData(IEditHelper editHelper)

@@ -342,8 +342,8 @@ namespace Dordarel.NET.Facturatie.Plugin
         private async Task CreateReport(FactuurVM factuur)
         {
             var report = await RapportRequests.CreateFactuurRapport(factuur.GrootboekRekeningId);
-            // HasBlob is set only when the report came back with content.
-            if (!string.IsNullOrEmpty(report.Base64Report)) factuur.HasBlob = true;
+            // HasBlob and the stored document's name are set only when the report came back with content.
+            if (!string.IsNullOrEmpty(report.Base64Report)) (factuur.HasBlob, factuur.BlobName) = (true, report.BlobName);
         }
         private void uploadBlobBarButtonItem_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {

@@ -14,6 +14,9 @@ namespace Dordarel.NET.Dossier.WebApi.ViewModels
         //betalingsmodaliteit   omschrijvingen
         public List<BetalingsModaliteitOmschrijvingVM> BetalingsModaliteitOmschrijving{ get; set; }
 
+        public List<FirmaVM> Firma { get; set; }
+        public List<InstellingVM> Instelling { get; set; }
+
         //vm error info
         public Dictionary<string, RxErrorInfo> ModelErrorInfo { get; set; } = new Dictionary<string, RxErrorInfo>();
 

@@ -75,7 +75,7 @@ namespace Dordarel.NET.Boekhouding.Plugin
             barButtonItemFinancieleBoekingAfschrift.ItemClick += barButtonItemFinancieleBoekingAfschrift_ItemClick;
             // The report menus list everything in ReportsSet for a type. They are built only once
             // plugin loading has finished, so every entry registered up to that point appears.
-            PluginLoadController.Instance.Finished += (object sender, EventArgs e) => InitMenus();
+            PluginLoadControllerNew.Instance.Finished += (object sender, EventArgs e) => InitMenus();
         }
 
         public void InitMenus()

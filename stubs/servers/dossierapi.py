@@ -206,7 +206,7 @@ class Dossiers:
         if not isinstance(req.body, str):
             raise error(400, "Geen bestand")
         store = self.store(req)
-        container = {"diverseboeking": "bankstatements", "facturatie": "facturen"}.get(ctrl, "orders")
+        container = {"diverseboeking": "bankstatements", "facturatie": "facturen", "verkoopfactuur": "facturen", "aankoopfactuur": "facturen"}.get(ctrl, "orders")
         blob = f"master/{id}{ext}"
         key = self.key(ctrl, store.load(ctrl, []))
         with store.lock:
@@ -851,6 +851,20 @@ class Dossiers:
             store.save("artikel", artikels)
         return a
 
+    def firmakorting_save(self, req, creating):
+        """Stores the discount with its group and the codes its ids name, as the edit and overview read them."""
+        vm, store = self.save(req, "firmakorting", creating), self.store(req)
+        with store.lock:
+            records = store.load("firmakorting", [])
+            k = self.find(records, "FirmaKortingId", str(get(vm, "FirmaKortingId")))
+            groep = self.one(store, "kortingsgroep", "KortingsGroepId", get(k, "KortingsGroepId"))
+            artikel = self.one(store, "artikel", "ArtikelId", get(k, "ArtikelId"))
+            artikelgroep = self.one(store, "artikelgroep", "ArtikelGroepId", get(k, "ArtikelGroepId"))
+            k.update(KortingsGroep=groep, KortingsGroep_Code=get(groep or {}, "Code"), ArtikelCode=get(artikel or {}, "Artikelcode"),
+                     ArtikelGroep_Groep=get(artikelgroep or {}, "Groep"))
+            store.save("firmakorting", records)
+        return k
+
     def artikel_count(self, req):
         return len(self.listing(req, "artikel")["Items"])
 
@@ -933,8 +947,8 @@ class Dossiers:
             firma = next(iter(get(a, "ArtikelFirmas") or []), {})
             lev = self.one(store, "leverancier", "FirmaId", get(firma, "FirmaId")) or {}
             rows.append({k: get(a, k) for k in ("ArtikelId", "Artikelcode", "Aankoopprijs", "Winst", "Verkoopprijs", "Info", "Rekening_Nummer", "DefaultOmschrijving",
-                                                "Barcode", "Verpakkingsaantal", "HasVoorraad", "IsUur", "IsInvoiceable", "Gewicht")} | dict(
-                Status=get(a, "Status") or 0, ArtikelGroep_Groep=r["ArtikelGroep_Groep"], VoorraadLocatie_Code=r["VoorraadLocatie_Code"],
+                                                "Barcode", "Verpakkingsaantal", "Gewicht")} | dict(
+                HasVoorraad=bool(get(a, "HasVoorraad")), IsUur=bool(get(a, "IsUur")), IsInvoiceable=bool(get(a, "IsInvoiceable")), Status=get(a, "Status") or 0, ArtikelGroep_Groep=r["ArtikelGroep_Groep"], VoorraadLocatie_Code=r["VoorraadLocatie_Code"],
                 Voorraad=r["Voorraad"], Minimumvoorraad=r["Minimumvoorraad"],
                 BTWcode=get(self.one(store, "btwcode", "BTWcodeId", get(a, "BTWcodeId")) or {}, "BTWcode1"),
                 ArtikelEenheid_Eenheid=get(self.one(store, "artikeleenheid", "ArtikelEenheidId", get(a, "ArtikelEenheidId")) or {}, "Eenheid"),
@@ -1420,6 +1434,29 @@ class Dossiers:
                         found[get(r, "GrootboekRekeningId")] = r
         return found.values()
 
+    def grootboek(self, req):
+        """The posting lines of the accounts in the range, months and cost centre, each as debit or credit."""
+        store, p = self.store(req), req.body or {}
+        rekeningen = {get(r, "RekeningId"): r for r in store.load("rekening", [])}
+        van, tot = day(get(p, "VanBoekmaand")), day(get(p, "TotBoekmaand"))
+        rows = []
+        for b in self.bookings(store):
+            maand = day(self.boekmaand(b))
+            if maand and ((van and maand < van) or (tot and maand > tot)):
+                continue
+            for d in get(b, "GrootboekRekeningDetail"):
+                rek = rekeningen.get(get(d, "RekeningId")) or {}
+                nummer, bedrag = str(get(rek, "Nummer") or ""), num(get(d, "BedragSigned"))
+                if not nummer or not (get(p, "VanRekeningNummer") or "") <= nummer <= (get(p, "TotRekeningNummer") or "9" * len(nummer)) \
+                        or (get(p, "KostenplaatsId") and get(d, "KostenplaatsId") != get(p, "KostenplaatsId")) or (get(p, "Openstaand") and not get(d, "Openstaand")):
+                    continue
+                rows.append({"DagboekRol": get(b, "DagboekRol") or 0, "Dagboek": get(b, "Dagboek1"), "Boekmaand": self.boekmaand(b), "Datum": get(b, "Datum"),
+                             "Nummer": get(b, "Nummer"), "Simulatie": get(d, "Simulatie"), "Debet": bedrag if bedrag > 0 else None, "Credit": -bedrag if bedrag < 0 else None,
+                             "Rekening_Nummer": nummer, "Rekening_Omschrijving": get(rek, "Omschrijving"), "RekeningKlasse": get(rek, "RekeningKlasse1"),
+                             "Info": get(d, "Info") or get(b, "Info"), "Openstaand": get(d, "Openstaand"), "KostenplaatsId": get(d, "KostenplaatsId"), "Firma_Nummer": 0,
+                             "GrootboekRekeningId": get(b, "GrootboekRekeningId"), "GrootboekRekeningDetailId": get(d, "GrootboekRekeningDetailId") or 0})
+        return sorted(rows, key=lambda r: (r["Rekening_Nummer"], r["Boekmaand"] or "", r["Datum"] or "", r["Nummer"] or 0))
+
     def project_report(self, req):
         """The booking lines with a project code in the range, in the booking month range (none: all); invoice lines first, with their firm."""
         p, store = req.body or {}, self.store(req)
@@ -1448,7 +1485,7 @@ class Dossiers:
     def delete_blob(self, req, ctrl, id):
         """Removes the record's stored document and clears its blob name."""
         store = self.store(req)
-        container = "bankstatements"
+        container = "facturen" if ctrl.lower() in ("verkoopfactuur", "aankoopfactuur") else "bankstatements"
         with store.lock:
             tables = {name: store.load(name, []) for name in {c for c, k in self.seed["keys"].items() if k == "GrootboekRekeningId"} | {ctrl}}
             found = [r for records in tables.values() for r in records if same(get(r, "GrootboekRekeningId"), id)]
@@ -1655,6 +1692,45 @@ class Dossiers:
             vm["Nummer"] = max((get(f, "Nummer") or 0 for _, f in self.invoices(self.store(req)).values() if get(f, "Dagboek1") == get(vm, "Dagboek1")), default=0) + 1
         return self.save(req, ctrl, creating)
 
+    def invoice_range(self, req, ctrl):
+        """The journal's invoices of the year with a number in the range, each with its firm's default contact, by number."""
+        p, store, out = req.body or {}, self.store(req), []
+        for f in store.load(ctrl, []):
+            jaar = get(f, "Boekjaar1") or int((self.boekmaand(f) or get(f, "Datum") or "0")[:4] or 0)
+            if get(f, "Dagboek1") != get(p, "Dagboek1") or (get(p, "Boekjaar1") and jaar != get(p, "Boekjaar1")) \
+                    or not (get(p, "VanNummer") or 0) <= (get(f, "Nummer") or 0) <= (get(p, "TotNummer") or sys.maxsize):
+                continue
+            firma = self.firma(store, f, 2 if ctrl == "selfbilling" else 1)
+            out.append(dict(f, Contact=next((c for c in get(firma, "Contact") or [] if get(c, "IsDefault")), None)))
+        return sorted(out, key=lambda f: get(f, "Nummer") or 0)
+
+    def facturatie_artikels(self, req):
+        """The lines of the journal's sales invoices in the month range, else in the year and number range (or the given
+        invoices), whose article code lies in the code range and whose description holds the text; by date and number."""
+        p, store, out = req.body or {}, self.store(req), []
+        ids = get(p, "GrootboekRekeningIds") or []
+        jaar = get(self.one(store, "boekjaar", "BoekjaarId", get(p, "BoekjaarId")) or {}, "Boekjaar1")
+        for i in self.open_items(store, 1):
+            f = i["f"]
+            maand = (self.boekmaand(f) or get(f, "Datum") or "")[:7]
+            if ids:
+                if get(f, "GrootboekRekeningId") not in ids:
+                    continue
+            elif get(f, "Dagboek1") != get(p, "Dagboek1") or (get(p, "VanBoekmaand") and not get(p, "VanBoekmaand")[:7] <= maand <= (get(p, "TotBoekmaand") or "9999")[:7]) \
+                    or (jaar and (get(f, "Boekjaar1") or int(maand[:4] or 0)) != jaar) \
+                    or not (get(p, "VanNummer") or 0) <= (get(f, "Nummer") or 0) <= (get(p, "TotNummer") or sys.maxsize):
+                continue
+            for r in get(f, "FactuurArtikels") or []:
+                code, omschrijving = get(r, "Artikelcode") or "", get(r, "Omschrijving") or ""
+                if not (get(p, "VanArtikelcode") or "") <= code.upper() <= (get(p, "TotArtikelcode") or code.upper()) or (get(p, "Omschrijving") or "") not in omschrijving.upper():
+                    continue
+                netto = round(num(get(r, "Eenheidsprijs")) * (1 - num(get(r, "Korting")) / 100), 4)
+                out.append({"GrootboekRekeningId": get(f, "GrootboekRekeningId"), "Nummer": get(f, "Nummer"), "Datum": get(f, "Datum"),
+                            "Firma_Nummer": i["nummer"] or 0, "Firma_Naam": i["naam"], "Artikelcode": get(r, "Artikelcode"), "Omschrijving": omschrijving,
+                            "Aantal": num(get(r, "Aantal")), "NettoEenheidsprijs": netto, "Eenheidsprijs": num(get(r, "Eenheidsprijs")),
+                            "Totaal": round(num(get(r, "Aantal")) * netto, 2)})
+        return sorted(out, key=lambda r: ((r["Datum"] or "")[:10], r["Nummer"] or 0))
+
     def invoice_response(self, req, ctrl, id, response):
         """Keeps the answer of the last sending of the invoice on it and returns it."""
         store = self.store(req)
@@ -1682,6 +1758,51 @@ class Dossiers:
         if not get(contact, "Email"):
             return self.invoice_response(req, ctrl, id, "Geen e-mailadres")
         return self.invoice_response(req, ctrl, id, get(contact, "Email"))
+
+    # ---- bank statements and their financial bookings
+    def afschrift_last(self, req, boekjaar_id, dagboek):
+        """The journal's last statement of the financial year (highest number, then latest date)."""
+        store = self.store(req)
+        jaar = get(self.one(store, "boekjaar", "BoekjaarId", boekjaar_id) or {}, "Boekjaar1")
+        rows = [a for a in store.load("financieleboekingafschrift", []) if same(get(a, "Dagboek1"), dagboek) and get(a, "Boekjaar1") == jaar]
+        return max(rows, key=lambda a: (get(a, "NummerAfschrift") or 0, get(a, "DatumAfschrift") or ""), default=None)
+
+    def afschrift_view(self, store, id):
+        """The stored statement with its bookings; its balance is the previous balance plus the bookings, kept on the record."""
+        with store.lock:
+            records = store.load("financieleboekingafschrift", [])
+            a = self.find(records, "FinancieleBoekingAfschriftId", str(id))
+            if a is None:
+                raise error(404, f"Afschrift {id} niet gevonden")
+            boekingen = [b for b in store.load("financieleboeking", []) if same(get(b, "FinancieleBoekingAfschriftId"), str(id))]
+            a["Saldo"] = round(num(get(a, "VorigSaldo")) + sum(num(get(b, "BedragSigned")) for b in boekingen), 2)
+            store.save("financieleboekingafschrift", records)
+        return dict(a, GrootboekRekening=boekingen)
+
+    def afschrift_of(self, req, gid):
+        """The statement that holds the financial booking, or none."""
+        store = self.store(req)
+        boeking = self.one(store, "financieleboeking", "GrootboekRekeningId", gid)
+        return self.afschrift_view(store, get(boeking, "FinancieleBoekingAfschriftId")) if get(boeking or {}, "FinancieleBoekingAfschriftId") else None
+
+    def afschrift_save(self, req, creating, empty=False):
+        """Stores the statement without its bookings (they are stored one by one); a new empty one returns its bookings bound to it, still unsaved."""
+        boekingen = (req.body or {}).pop("GrootboekRekening", None) or []
+        saved = self.save(req, "financieleboekingafschrift", creating)
+        view = self.afschrift_view(self.store(req), saved["FinancieleBoekingAfschriftId"])
+        if empty:
+            view["GrootboekRekening"] = [dict(b, FinancieleBoekingAfschriftId=saved["FinancieleBoekingAfschriftId"]) for b in boekingen]
+        return view
+
+    def boeking_save(self, req, creating):
+        """Stores the financial booking, when new with the next number of its journal, and updates its statement's balance."""
+        store, vm = self.store(req), req.body or {}
+        if creating:
+            vm["Nummer"] = max((get(b, "Nummer") or 0 for b in store.load("financieleboeking", []) if get(b, "Dagboek1") == get(vm, "Dagboek1")), default=0) + 1
+        saved = self.save(req, "financieleboeking", creating)
+        if get(saved, "FinancieleBoekingAfschriftId"):
+            self.afschrift_view(store, get(saved, "FinancieleBoekingAfschriftId"))
+        return saved
 
     # ---- services the program asks the Dossier API for
     def data(self):
@@ -1735,6 +1856,8 @@ class Dossiers:
             ("POST", r"/api/artikel", lambda req: self.artikel_save(req, True)),
             ("PUT", r"/api/artikel", lambda req: self.artikel_save(req, False)),
             ("GET", r"/api/artikel/count", self.artikel_count),
+            ("POST", r"/api/firmakorting/?", lambda req: self.firmakorting_save(req, True)),
+            ("PUT", r"/api/firmakorting/?", lambda req: self.firmakorting_save(req, False)),
             ("GET", r"/api/artikel/overview/(\d+)", self.artikel_overview),
             ("POST", r"/api/artikel/pricelist", self.artikel_pricelist),
             ("POST", r"/api/artikel/completelist", self.artikel_completelist),
@@ -1814,6 +1937,19 @@ class Dossiers:
             ("PUT", r"/api/boekjaar/afsluiten/(\d+)", self.boekjaar_afsluiten),
             ("PUT", r"/api/boekmaand/blokkeren/([0-9-]+)", self.boekmaand_blokkeren),
             ("GET", r"/api/betalingsmodaliteit/new", self.betalingsmodaliteit_new),
+            ("POST", r"/api/(facturatie|selfbilling)/basicincludes", low(self.invoice_range)),
+            ("POST", r"/api/(verkoopfactuur|aankoopfactuur)/uploadblobfrombase64stringnew/(\d+)/(\.?[A-Za-z0-9]*)", low(self.upload_blob)),
+            ("DELETE", r"/api/(verkoopfactuur|aankoopfactuur)/blob/(\d+)", low(self.delete_blob)),
+            ("POST", r"/api/rapporten/facturatie/artikels", self.facturatie_artikels),
+            ("POST", r"/api/rapporten/rekeningen/grootboek", self.grootboek),
+            ("GET", r"/api/financieleboekingafschrift/last/(\d+)/([^/]+)", self.afschrift_last),
+            ("GET", r"/api/financieleboekingafschrift/grootboekrekening/(\d+)", self.afschrift_of),
+            ("GET", r"/api/financieleboekingafschrift/(\d+)", lambda req, id: self.afschrift_view(self.store(req), id)),
+            ("POST", r"/api/financieleboekingafschrift/empty", lambda req: self.afschrift_save(req, True, True)),
+            ("POST", r"/api/financieleboekingafschrift/?", lambda req: self.afschrift_save(req, True)),
+            ("PUT", r"/api/financieleboekingafschrift/?", lambda req: self.afschrift_save(req, False)),
+            ("POST", r"/api/financieleboeking/?", lambda req: self.boeking_save(req, True)),
+            ("PUT", r"/api/financieleboeking/?", lambda req: self.boeking_save(req, False)),
             ("GET", C, low(self.listing)),
             ("GET", C + r"/(.+)", low(self.special_get)),
             ("POST", C, low(lambda req, ctrl: self.save(req, ctrl, True))),

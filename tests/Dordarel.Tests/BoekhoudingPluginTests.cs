@@ -7,7 +7,9 @@ using DevExpress.XtraGrid.Views.Grid;
 using Dordarel.NET.BasicForms;
 using Dordarel.NET.Boekhouding.Plugin;
 using Dordarel.NET.Dossier.Parameters;
+using Dordarel.NET.Dossier.Proxy;
 using Dordarel.NET.Dossier.Proxy.Requests;
+using Dordarel.NET.Dossier.Parameters.DataContracts;
 using Dordarel.NET.Dossier.WebApi.ViewModels;
 using Xunit;
 
@@ -94,6 +96,74 @@ namespace Dordarel.Tests
             await SaveVerkoopfactuur(Open<VerkoopFactuurEdit>(), klant.FirmaId, 10m);
 
             Assert.Equal("VK", (await Verkoopfacturen(klant.FirmaId)).Single().Dagboek1);
+        }
+    
+
+        [Fact]
+        public async Task APurchaseInvoiceEditedFromTheOverviewIsSavedWithItsLinesAndTheirTotal()
+        {
+            await standIns.MainWindow();
+            var leverancier = await LeverancierRequests.Instance.Create(new FirmaVM { IsNew = true, FirmaRol = 2, Naam = "L" + Guid.NewGuid().ToString("N").Substring(0, 8), Adres = new AdresVM() });
+            var factuur = await AankoopFactuurRequests.Instance.Create(new FactuurVM { IsNew = true, Dagboek1 = "AK", FirmaId = leverancier.FirmaId, Datum = DateTime.Today, Boekmaand = await ViewModelStore.GetBoekmaand(DateTime.Today), MuntId = 1, Koers = 1, DocumentTypeId = 3 });
+            await Click(Controller, "barButtonItemAankoopFactuur");
+            var overview = Open<AankoopFactuurOverviewNew>();
+            var grid = Ui.Field<GridView>(overview, "rxGridView0");
+            Ui.WaitFor(() => Ui.OnUiThread(() => Enumerable.Range(0, grid.DataRowCount).Where(i => ((FactuurOverviewVM)grid.GetRow(i)).GrootboekRekeningId == factuur.GrootboekRekeningId)
+                .Select(i => (object)(grid.FocusedRowHandle = i)).FirstOrDefault()).Result, 30);
+            await Click(overview, "barButtonItemBewerken");
+            var edit = Open<AankoopFactuurDetailEditNew>();
+            using var boxes = new MessageBoxes();
+            await Ui.OnUiThread(async () =>
+            {
+                foreach (var (aantal, prijs) in new[] { (2m, 50m), (1m, 10m) })
+                {
+                    var lines = Ui.Field<GridView>(edit, "detailRxGridViewEditNew");
+                    lines.AddNewRow();
+                    var row = lines.GetRow(lines.FocusedRowHandle);
+                    foreach (var (field, value) in new (string, object)[] { ("Omschrijving", "Lijn"), ("BTWcodeVoetenId", 4), ("Aantal", aantal), ("Eenheidsprijs", prijs) })
+                    {
+                        lines.SetRowCellValue(lines.FocusedRowHandle, field, value);
+                        await edit.ValidateField(lines, field, row, value, null);
+                    }
+                    lines.UpdateCurrentRow();
+                }
+                Ui.Field<SimpleButton>(edit, "acceptButton").PerformClick();
+                return 0;
+            });
+            Ui.WaitFor(() => edit.IsDisposed ? edit : null, 30, () => string.Join("|", boxes.Texts));
+
+            var stored = await AankoopFactuurRequests.Instance.GetByPK(factuur.GrootboekRekeningId);
+            Assert.Equal(new decimal?[] { 100m, 10m }, stored.FactuurArtikels.Select(l => l.Totaal));
+            Assert.Equal(133.1m, stored.BedragSigned);
+        }
+    
+
+        [Fact]
+        public async Task TheLedgerFromItsFilterFormListsTheStoredPostingsOfTheAccountAsDebitAndCredit()
+        {
+            await standIns.MainWindow();
+            var nummer = "6" + new Random().Next(10000, 99999);
+            var rekening = await RekeningRequests.Instance.Create(new RekeningVM { IsNew = true, Nummer = nummer, Omschrijving = "Kosten", RekeningKlasse1 = "6" });
+            foreach (var bedrag in new[] { 80m, -30m })
+                await FinancieleBoekingRequests.Instance.Create(new FinancieleBoekingVM { IsNew = true, Dagboek1 = "BNK", DagboekRol = 3, Datum = DateTime.Today,
+                    Boekmaand = await ViewModelStore.GetBoekmaand(DateTime.Today), BedragSigned = -bedrag,
+                    GrootboekRekeningDetail = { new GrootboekRekeningDetailVM { RekeningId = rekening.RekeningId, BedragSigned = bedrag } } });
+
+            using var boxes = new MessageBoxes();
+            var menu = Ui.Field<PopupMenu>(Controller, "grootboekRekeningRapportenPopupMenu");
+            await Ui.OnUiThread(() => { menu.ItemLinks.Cast<BarItemLink>().Select(l => l.Item).OfType<BarButtonItem>().Single(i => i.Caption == "Grootboek").PerformClick(); return 0; });
+            var filter = Open<GrootboekFilterForm>();
+            await Ui.OnUiThread(() =>
+            {
+                Ui.Type(Ui.Field<Control>(filter, "vanRekeningRxTextEdit"), nummer);
+                Ui.Type(Ui.Field<Control>(filter, "totRekeningRxTextEdit"), nummer);
+                Ui.Field<BarButtonItem>(filter, "listButton").PerformClick();
+                return 0;
+            });
+            var list = Ui.WaitFor(() => Application.OpenForms.OfType<GrootboekListForm>().LastOrDefault(f => !f.IsDisposed && (Ui.Field<BindingSource>(f, "pc_Grootboek_ResultBindingSource").DataSource as IEnumerable<pc_Grootboek_Result>)?.Any() == true), 30, () => string.Join("|", boxes.Texts));
+            var rows = (IEnumerable<pc_Grootboek_Result>)Ui.Field<BindingSource>(list, "pc_Grootboek_ResultBindingSource").DataSource;
+            Assert.Equal(new (decimal?, decimal?, decimal?)[] { (80m, null, 80m), (null, 30m, -30m) }, rows.Select(r => (r.Debet, r.Credit, r.Saldo)));
+            Assert.All(rows, r => Assert.Equal(nummer, r.Rekening_Nummer));
         }
     }
 }

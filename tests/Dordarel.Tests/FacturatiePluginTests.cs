@@ -4,11 +4,21 @@ using DevExpress.XtraBars;
 using DevExpress.XtraBars.Ribbon;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Views.Grid;
+using Dordarel.NET.ApplicationConfiguration;
+using Dordarel.NET.BasicForms;
 using Dordarel.NET.BasicForms.Controls;
+using Dordarel.NET.BlobStorage;
+using Dordarel.NET.Common;
+using Dordarel.NET.Dossier.Proxy;
 using Dordarel.NET.Dossier.Parameters;
 using Dordarel.NET.Dossier.Proxy.Requests;
+using Dordarel.NET.Dossier.ReportViewModels;
+using Dordarel.NET.Dossier.WebApi.Reports;
 using Dordarel.NET.Dossier.WebApi.ViewModels;
 using Dordarel.NET.Facturatie.Plugin;
+using Dordarel.NET.Logging;
+using Dordarel.NET.ReportDesigner;
+using Dordarel.NET.Settings;
 using Xunit;
 
 namespace Dordarel.Tests
@@ -36,12 +46,9 @@ namespace Dordarel.Tests
         private static void Call(Control control, string method, EventArgs e) =>
             typeof(Control).GetMethod(method, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(control, new object[] { e });
 
-        [Fact]
-        public async Task ANewInvoiceIsTotalledByTheDossierApiSavedWithItsDocumentAndSentByPeppol()
+        /// <summary>Enters a two-line invoice for the klant through the ribbon's quick-entry button and saves it; returns its total and stored row.</summary>
+        private static async Task<(object, FactuurOverviewVM)> EnterInvoice(FirmaVM klant, MessageBoxes boxes)
         {
-            using var boxes = new MessageBoxes();
-            await standIns.MainWindow();
-            var klant = await CreateKlant(3);
             var ribbon = Ui.Field<RibbonControl>(FacturatiePluginController.Instance, "ribbonControl1");
             await Ui.OnUiThread(() => { ribbon.Items.OfType<BarButtonItem>().Single(i => i.Caption == "Facturatie (VK)").PerformClick(); return 0; });
             var edit = Ui.OpenForm<FacturatieEditNew>();
@@ -70,15 +77,184 @@ namespace Dordarel.Tests
                 return total;
             });
 
-            Assert.Equal(121m, Convert.ToDecimal(inclusief));
             Ui.WaitFor(() => edit.IsDisposed ? "" : null, 30, () => string.Join(" | ", boxes.Texts));
             var stored = Ui.WaitFor(() => FacturatieRequests.Instance.Get(new FactuurOverviewParameters { Dagboek1 = "VK" }).Result.Items
                 .SingleOrDefault(f => f.FirmaId == klant.FirmaId && f.WebApiResponse != null), 30, () => string.Join(" | ", boxes.Texts));
-            Assert.Equal((121m, true, "Peppol BE0477123456"), (stored.BedragSigned, stored.HasBlob, stored.WebApiResponse));
+            return (inclusief, stored);
+        }
 
-            await Ui.OnUiThread(() => { Ui.Field<BarButtonItem>(FacturatiePluginController.Instance, "facturenBarButtonItem").PerformClick(); return 0; });
-            var grid = Ui.Field<GridView>(Ui.OpenForm<FacturatieOverviewNew>(), "rxGridView0");
+        private static GridView OpenOverview()
+        {
+            Ui.OnUiThread(() => { Ui.Field<BarButtonItem>(FacturatiePluginController.Instance, "facturenBarButtonItem").PerformClick(); return 0; }).Wait();
+            return Ui.Field<GridView>(Ui.OpenForm<FacturatieOverviewNew>(), "rxGridView0");
+        }
+
+        [Fact]
+        public async Task ANewInvoiceIsTotalledByTheDossierApiSavedWithItsDocumentAndSentByPeppol()
+        {
+            using var boxes = new MessageBoxes();
+            await standIns.MainWindow();
+            var klant = await CreateKlant(3);
+            var (inclusief, stored) = await EnterInvoice(klant, boxes);
+
+            Assert.Equal(121m, Convert.ToDecimal(inclusief));
+            Assert.Equal((121m, true, "Peppol BE0477123456"), (stored.BedragSigned, stored.HasBlob, stored.WebApiResponse));
+            var grid = OpenOverview();
             Ui.WaitFor(() => Enumerable.Range(0, grid.DataRowCount).Select(i => (FactuurOverviewVM)grid.GetRow(i)).FirstOrDefault(f => f.GrootboekRekeningId == stored.GrootboekRekeningId), 30);
+        }
+
+        /// <summary>
+        /// The report server's invoice code (008) writes a Peppol invoice as UBL with its PDF embedded into the dossier's
+        /// blob container; the overview's download button finds the UBL and takes the PDF out of it.
+        /// </summary>
+        [Fact]
+        public async Task APeppolInvoiceIsStoredAsUblWithItsPdfAndTheOverviewDownloadTakesThePdfOut()
+        {
+            using var boxes = new MessageBoxes();
+            await standIns.MainWindow();
+            var (_, stored) = await EnterInvoice(await CreateKlant(3), boxes);
+
+            var settings = SettingsController.Instance.Properties;
+            var factuur = await FacturatieRequests.Instance.Get4ReportBis(stored.GrootboekRekeningId);
+            var helper = new BaseFactuurRapportHelper(new BlobStorage(BlobContainers.Dossier, settings), new LogService(), new ReportProvider(), settings);
+            helper.InitializeCommonData(await ViewModelStore.GetBriefhoofdingen_GetWhereDagboek("VK"),
+                (await DocumentTitelRequests.Instance.Get(new BaseOverviewParameters())).Items.SelectMany(i => i.DocumentTitelOmschrijving).ToList(),
+                (await FactuurTekstRequests.Instance.Get(new BaseOverviewParameters())).Items, await ViewModelStore.GetInstellingAsync(),
+                (await BetalingsVoorwaardeRequests.Instance.GetFull(new BaseOverviewParameters())).Items.SelectMany(i => i.BetalingsVoorwaardeOmschrijving).ToList(),
+                await ViewModelStore.GetBTWcodeVoetenVerkoopFull(), (await ViewModelStore.GetDagboeken(DagboekRollen.VerkoopDagboek)).FirstOrDefault(i => i.IsDefault));
+            Assert.True(await helper.CreateReportAndUploadBlobAsync(factuur, false));
+
+            var folder = Path.Combine(ApplicationDataFolder.GetDossierDataPath(settings.Dossier.Naam), "dossier");
+            var pdf = Path.Combine(folder, stored.GrootboekRekeningId.ToString(), factuur.Nummer + ".pdf");
+            var grid = OpenOverview();
+            var handle = Ui.WaitFor(() => Enumerable.Range(0, grid.DataRowCount).Where(i => ((FactuurOverviewVM)grid.GetRow(i)).GrootboekRekeningId == stored.GrootboekRekeningId).Cast<object>().FirstOrDefault(), 30);
+            await Ui.OnUiThread(() =>
+            {
+                grid.FocusedRowHandle = (int)handle;
+                Ui.Field<BarButtonItem>(grid.GridControl.FindForm(), "downloadBlobBarButtonItem").PerformClick();
+                return 0;
+            });
+            Ui.WaitFor(() => File.Exists(pdf) ? pdf : null, 30);
+            Assert.StartsWith("%PDF", File.ReadAllText(pdf));
+            Assert.Contains("application/pdf", File.ReadAllText(Path.Combine(folder, stored.GrootboekRekeningId + ".xml")));
+        }
+
+        private static string Seen(MessageBoxes boxes) => string.Join(" | ", boxes.Texts);
+
+        private static T Open<T>(MessageBoxes boxes) where T : Form =>
+            Ui.WaitFor(() => Application.OpenForms.OfType<T>().FirstOrDefault(f => !f.IsDisposed), 30, () => Seen(boxes));
+
+        /// <summary>
+        /// A payment method is made in its overview's new form, which refuses it without a code, and edited again; the
+        /// invoice text per language is kept through its own form.
+        /// </summary>
+        [Fact]
+        public async Task APaymentMethodIsMadeAndEditedThroughItsOverviewAndTheInvoiceTextIsKept()
+        {
+            using var boxes = new MessageBoxes();
+            await standIns.MainWindow();
+            var code = "B" + Guid.NewGuid().ToString("N").Substring(0, 6);
+            await Ui.OnUiThread(() => { Ui.Field<BarButtonItem>(FacturatiePluginController.Instance, "betalingsModaliteitBarButtonItem").PerformClick(); return 0; });
+            var overview = Open<BetalingsModaliteitOverview>(boxes);
+            await Ui.OnUiThread(() => { Ui.Field<BarButtonItem>(overview, "barButtonItemNieuw").PerformClick(); return 0; });
+            var edit = Open<BetalingsModaliteitEdit>(boxes);
+            var vm = Ui.WaitFor(() => Ui.Field<BindingSource>(edit, "BetalingsModaliteitBindingSource").DataSource as BetalingsModaliteitVM, 30, () => Seen(boxes));
+            await Ui.OnUiThread(async () =>
+            {
+                foreach (var omschrijving in vm.BetalingsModaliteitOmschrijving) omschrijving.Omschrijving = "Overschrijving " + code;
+                Ui.Field<SimpleButton>(edit, "acceptButton").PerformClick();
+                await Task.Delay(1000);
+                Assert.False(edit.IsDisposed);
+                Ui.Type(Ui.Field<Control>(edit, "CodeTextEdit"), code);
+                Ui.Field<SimpleButton>(edit, "acceptButton").PerformClick();
+                return 0;
+            });
+            Ui.WaitFor(() => edit.IsDisposed ? "" : null, 30, () => Seen(boxes));
+            var stored = (await BetalingsModaliteitRequests.Instance.Get(new BaseOverviewParameters())).Items.Single(b => b.Code == code);
+
+            var grid = Ui.Field<GridView>(overview, "rxGridView0");
+            var handle = Ui.WaitFor(() => Enumerable.Range(0, grid.DataRowCount).Where(i => ((BetalingsModaliteitOverviewVM)grid.GetRow(i)).Code == code).Cast<object>().FirstOrDefault(), 30);
+            await Ui.OnUiThread(() => { grid.FocusedRowHandle = (int)handle; Ui.Field<BarButtonItem>(overview, "barButtonItemBewerken").PerformClick(); return 0; });
+            edit = Open<BetalingsModaliteitEdit>(boxes);
+            vm = Ui.WaitFor(() => Ui.Field<BindingSource>(edit, "BetalingsModaliteitBindingSource").DataSource as BetalingsModaliteitVM, 30, () => Seen(boxes));
+            await Ui.OnUiThread(() => { vm.BetalingsModaliteitOmschrijving[0].Omschrijving = "Domiciliering"; Ui.Field<SimpleButton>(edit, "acceptButton").PerformClick(); return 0; });
+            Ui.WaitFor(() => edit.IsDisposed ? "" : null, 30, () => Seen(boxes));
+            Assert.Equal("Domiciliering", (await BetalingsModaliteitRequests.Instance.GetByPK(stored.BetalingsModaliteitId)).BetalingsModaliteitOmschrijving[0].Omschrijving);
+
+            var tekst = "Betaalbaar binnen 30 dagen " + code;
+            await Ui.OnUiThread(() => { Ui.Field<BarButtonItem>(FacturatiePluginController.Instance, "factuurTekstBarButtonItem").PerformClick(); return 0; });
+            var tekstEdit = Open<FactuurTekstEdit>(boxes);
+            var memo = Ui.Field<Control>(tekstEdit, "tekstMemoEdit");
+            Ui.WaitFor(() => Ui.Field<BindingSource>(tekstEdit, "factuurTekstBindingSource").DataSource as FactuurTekstVM, 30, () => Seen(boxes));
+            await Ui.OnUiThread(() => { Ui.Type(memo, tekst); Ui.Field<SimpleButton>(tekstEdit, "acceptButton").PerformClick(); return 0; });
+            Ui.WaitFor(() => tekstEdit.IsDisposed ? "" : null, 30, () => Seen(boxes));
+            Assert.Contains((await FactuurTekstRequests.Instance.Get(new BaseOverviewParameters())).Items, t => t.Tekst == tekst);
+        }
+
+        /// <summary>
+        /// Afdrukken sends each invoice of a number range the way its klant wants it (printer, Peppol) and lists the
+        /// answers; Download ver- en aankoopfacturen fetches the stored documents of the range.
+        /// </summary>
+        [Fact]
+        public async Task AnInvoiceRangeIsSentEachByItsDeliveryMethodAndItsDocumentsAreDownloaded()
+        {
+            using var boxes = new MessageBoxes();
+            await standIns.MainWindow();
+            var (_, first) = await EnterInvoice(await CreateKlant(0), boxes);
+            var (_, second) = await EnterInvoice(await CreateKlant(3), boxes);
+            var sent = Path.Combine(ApplicationDataFolder.GetDossierDataPath(SettingsController.Instance.Properties.Dossier.Naam), "SentInvoices.txt");
+            File.Delete(sent);
+
+            async Task RunRange<T>(string ribbonItem) where T : FacturatieFilterForm
+            {
+                await Ui.OnUiThread(() => { Ui.Field<BarButtonItem>(FacturatiePluginController.Instance, ribbonItem).PerformClick(); return 0; });
+                var filter = Open<T>(boxes);
+                Ui.WaitFor(() => Ui.Field<RxGridLookUpEdit>(filter, "boekjaarRxGridLookUpEdit").EditValue, 30);
+                await Ui.OnUiThread(() =>
+                {
+                    Ui.Type(Ui.Field<Control>(filter, "vanNummerRxTextEdit"), first.Nummer.ToString());
+                    Ui.Type(Ui.Field<Control>(filter, "totNummerRxTextEdit"), second.Nummer.ToString());
+                    Ui.Field<BarButtonItem>(filter, "barButtonItemSelect").PerformClick();
+                    return 0;
+                });
+            }
+
+            await RunRange<FacturatieFilterForm>("VerzendenInGroepBarButtonItem");
+            Ui.WaitFor(() => File.Exists(sent) ? sent : null, 30, () => Seen(boxes));
+            Assert.Equal(new[] { $"{first.Nummer}: Printer", $"{second.Nummer}: Peppol BE0477123456" }, File.ReadAllLines(sent));
+
+            await RunRange<FacturenFilterForm>("downloadBarButtonItem");
+            Ui.WaitFor(() => boxes.Texts.FirstOrDefault(t => t.Contains(first.GrootboekRekeningId + ".pdf") && t.Contains(second.GrootboekRekeningId + ".pdf")), 30, () => Seen(boxes));
+        }
+
+        /// <summary>The report menu's historiek artikels previews the lines of the invoices in a number range.</summary>
+        [Fact]
+        public async Task TheArticleHistoryReportPreviewsTheLinesOfTheInvoicesInItsNumberRange()
+        {
+            using var boxes = new MessageBoxes();
+            await standIns.MainWindow();
+            var (_, first) = await EnterInvoice(await CreateKlant(3), boxes);
+            var (_, second) = await EnterInvoice(await CreateKlant(3), boxes);
+
+            await Ui.OnUiThread(() =>
+            {
+                Ui.Field<PopupMenu>(FacturatiePluginController.Instance, "facturatieRapportenPopupMenu").ItemLinks.Cast<BarItemLink>()
+                    .Single(l => l.Item.Caption == "Facturatie - historiek artikels").Item.PerformClick();
+                return 0;
+            });
+            var form = Open<HistoriekArtikelsFilterForm>(boxes);
+            Ui.WaitFor(() => Ui.Field<RxGridLookUpEdit>(form, "boekjaarRxGridLookUpEdit").EditValue, 30, () => Seen(boxes));
+            await Ui.OnUiThread(() =>
+            {
+                Ui.Field<ComboBoxEdit>(form, "rangeComboBoxEdit").SelectedIndex = 1;
+                Ui.Type(Ui.Field<Control>(form, "vanNummerRxTextEdit"), first.Nummer.ToString());
+                Ui.Type(Ui.Field<Control>(form, "totNummerRxTextEdit"), second.Nummer.ToString());
+                Ui.Field<BarButtonItem>(form, "printPreviewButton").PerformClick();
+                return 0;
+            });
+            var data = typeof(FilterForm).GetProperty("ReportData", BindingFlags.NonPublic | BindingFlags.Instance);
+            var rows = Ui.WaitFor(() => data.GetValue(form) as System.Collections.IEnumerable, 30, () => Seen(boxes)).Cast<FacturatieArtikelsReportVM>();
+            Assert.Equal(new[] { (first.Nummer, 80m), (first.Nummer, 20m), (second.Nummer, 80m), (second.Nummer, 20m) }, rows.Select(r => (r.Nummer, r.Totaal.Value)));
         }
     }
 }

@@ -354,5 +354,28 @@ namespace Dordarel.Tests
             }
             finally { await CloseDocuments(); }
         }
+        [Fact]
+        public async Task ThePdfToolGivesTheFileAsBase64AndTheRtfToolGivesHtml()
+        {
+            var main = await standIns.MainWindow();
+            var pdf = Path.Combine(Path.GetTempPath(), "tool-" + Guid.NewGuid().ToString("N") + ".pdf");
+            File.WriteAllBytes(pdf, new byte[] { 0x25, 0x50, 0x44, 0x46, 0x2D, 0x31, 0x2E, 0x34, 0x0A, 0xE2, 0xE3, 0x00 });
+            var open = Application.OpenForms.OfType<ConvertPdf2Base64Form>().ToList();
+            await Click(main, "convertPdf2Base64BarButtonItem");
+            var form = Ui.WaitFor(() => Application.OpenForms.OfType<ConvertPdf2Base64Form>().Except(open).FirstOrDefault());
+
+            var (base64, html) = await Ui.OnUiThread(() =>
+            {
+                var output = Ui.Field<MemoEdit>(form, "outputMemoEdit");
+                form.ConvertPdf(pdf);
+                var encoded = output.Text;
+                Ui.Field<MemoEdit>(form, "inputMemoEdit").Text = @"{\rtf1\ansi Eerste \b regel\b0\par Tweede & regel}";
+                form.Controls.OfType<FlowLayoutPanel>().Single().Controls.OfType<SimpleButton>().Single(b => b.Text == "Rtf -> Html").PerformClick();
+                return (encoded, output.Text);
+            });
+
+            Assert.Equal(Convert.ToBase64String(File.ReadAllBytes(pdf)), base64);
+            Assert.Contains("Eerste regel<br>Tweede &amp; regel", html);
+        }
     }
 }

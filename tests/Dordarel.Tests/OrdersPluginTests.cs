@@ -49,6 +49,13 @@ namespace Dordarel.Tests
             Call(editor, "OnValidated", EventArgs.Empty);
         }
 
+        /// <summary>Picks the order's firm and waits, as the user does, until the form has loaded it (its lines ask for it).</summary>
+        private static async Task PickFirma(BaseOrderTypeEditNew edit, int firmaId)
+        {
+            Pick(Ui.Field<BaseEdit>(edit, "firmaRxGridLookUpEdit"), firmaId);
+            while (Ui.Field<OrderTypeVM>(edit, "editObject").Firma == null) await Task.Delay(50);
+        }
+
         /// <summary>A new grid line with the article and quantity, each validated by the form as its cell editor does.</summary>
         private static async Task AddLine(BaseOrderTypeEditNew edit, int artikelId, decimal aantal)
         {
@@ -126,7 +133,7 @@ namespace Dordarel.Tests
 
             var inclusief = await Ui.OnUiThread(async () =>
             {
-                Pick(Ui.Field<BaseEdit>(edit, "firmaRxGridLookUpEdit"), klant.FirmaId);
+                await PickFirma(edit, klant.FirmaId);
                 await AddLine(edit, artikels[0].ArtikelId, 3m);
                 await AddLine(edit, artikels[1].ArtikelId, 4m);
                 await edit.CalculateTotal();
@@ -152,7 +159,7 @@ namespace Dordarel.Tests
 
             await Ui.OnUiThread(async () =>
             {
-                Pick(Ui.Field<BaseEdit>(edit, "firmaRxGridLookUpEdit"), leverancier.FirmaId);
+                await PickFirma(edit, leverancier.FirmaId);
                 await AddLine(edit, artikels[0].ArtikelId, 2m);
                 await AddLine(edit, artikels[1].ArtikelId, 5m);
                 Ui.Field<SimpleButton>(edit, "acceptButton").PerformClick();
@@ -352,6 +359,105 @@ namespace Dordarel.Tests
             var lines = (await VerkoopOrderRequests.Instance.GetByPK(saved.OrderTypeId)).OrderDetail;
             Assert.Equal(vorige.OrderDetail.Select(d => (d.ArtikelId, d.Aantal, d.Totaal)), lines.Select(d => (d.ArtikelId, d.Aantal, d.Totaal)));
             Assert.Equal(40m, saved.Totaal);
+        }
+        [Fact]
+        public async Task AVorderingsstaatOfASalesOrderIsCreatedWithItsRevisionAndReport()
+        {
+            await standIns.MainWindow();
+            using var boxes = new MessageBoxes();
+            var order = await CreateBestelling(VerkoopOrderRequests.Instance, (await CreateKlant()).FirmaId, (await CreateArtikel(10m), 3m), (await CreateArtikel(5m), 2m));
+            var form = await Opened<VerkoopBestellingOverviewVorige>(() => Click(VerkoopOrdersPluginController.Instance, "nieuweVorderingsstaatBarButtonItem"));
+            var orders = Ui.Field<System.Windows.Forms.BindingSource>(form, "orderTypeOverviewVMBindingSource");
+            Ui.WaitFor(() => orders.List.Cast<OrderTypeOverviewVM>().Any(o => o.OrderTypeId == order.OrderTypeId) ? "" : null, 30);
+
+            var open = Application.OpenForms.OfType<BaseOkForm>().ToList();
+            _ = Ui.OnUiThread(() =>
+            {
+                orders.Position = orders.List.Cast<OrderTypeOverviewVM>().ToList().FindIndex(o => o.OrderTypeId == order.OrderTypeId);
+                Ui.Field<BarButtonItem>(form, "barButtonItemSelect").PerformClick();
+                return 0;
+            });
+            var ok = Ui.WaitFor(() => Application.OpenForms.OfType<BaseOkForm>().Except(open).FirstOrDefault());
+            await Ui.OnUiThread(() => { ok.rxSpinEdit1.EditValue = 0.025m; Ui.Field<SimpleButton>(ok, "acceptButton").PerformClick(); return 0; });
+
+            var klaar = Ui.WaitFor(() => Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.GetType() == typeof(Form) && f.Controls.OfType<Label>().Any(l => l.Text.StartsWith("Rapport gecreëerd"))), 30);
+            Ui.WaitFor(() => klaar.Visible ? null : "", 15);
+            var staat = (await VerkoopOrderRequests.Instance.GetLeveringen(order.OrderId)).Leveringen.Single();
+            Assert.True(staat.HasBlob);
+            Assert.Equal(0.025m, staat.Herziening);
+            Assert.Equal(order.OrderDetail.Select(d => d.OrderDetailId), staat.LeveringDetail.Select(d => d.OrderDetailId));
+        }
+        [Fact]
+        public async Task EachNewPaymentOfASalesOrderProposesWhatIsStillUnpaid()
+        {
+            await standIns.MainWindow();
+            using var boxes = new MessageBoxes();
+            var klant = await CreateKlant();
+            var artikels = new[] { await CreateArtikel(10m), await CreateArtikel(2.5m) };
+            var overview = await Opened<VerkoopOrderTypeOverview>(() => Click(VerkoopOrdersPluginController.Instance, "bestellingBarButtonItem"));
+            var edit = await Opened<VerkoopOrderTypeEditNew>(() => Click(overview, "nieuwBarButtonItem"));
+
+            var voorgesteld = await Ui.OnUiThread(async () =>
+            {
+                await PickFirma(edit, klant.FirmaId);
+                await AddLine(edit, artikels[0].ArtikelId, 3m);
+                await AddLine(edit, artikels[1].ArtikelId, 4m);
+                await edit.CalculateTotal();
+                var betalingen = Ui.Field<GridView>(edit, "tegenboekingGrootboekRekeningDetailRxGridViewEditNew");
+                var bedragen = new List<decimal>();
+                foreach (var betaald in new[] { 20m, (decimal?)null })
+                {
+                    betalingen.AddNewRow();
+                    bedragen.Add((decimal)betalingen.GetRowCellValue(betalingen.FocusedRowHandle, "BedragSigned"));
+                    if (betaald != null) betalingen.SetRowCellValue(betalingen.FocusedRowHandle, "BedragSigned", betaald);
+                    betalingen.UpdateCurrentRow();
+                }
+                Ui.Field<SimpleButton>(edit, "acceptButton").PerformClick();
+                return bedragen;
+            });
+
+            var saved = Ui.WaitFor(() => OrdersRequests.Instance.Get(new OrdersOverviewParameters { Rol = 2 }).Result.Items.FirstOrDefault(o => o.FirmaId == klant.FirmaId), 30, () => string.Join("|", boxes.Texts));
+            Assert.Equal(new[] { 48.4m, 28.4m }, voorgesteld);
+            Assert.Equal(new[] { 20m, 28.4m }, (await VerkoopOrderRequests.Instance.GetByPK(saved.OrderTypeId)).TegenboekingGrootboekRekeningDetail.Select(b => b.BedragSigned));
+        }
+        [Fact]
+        public async Task ASalesOrderWithoutCustomerIsNotSaved()
+        {
+            await standIns.MainWindow();
+            using var boxes = new MessageBoxes();
+            var overview = await Opened<VerkoopOrderTypeOverview>(() => Click(VerkoopOrdersPluginController.Instance, "bestellingBarButtonItem"));
+            var edit = await Opened<VerkoopOrderTypeEditNew>(() => Click(overview, "nieuwBarButtonItem"));
+            var voor = (await OrdersRequests.Instance.Get(new OrdersOverviewParameters { Rol = 2 })).Items.Count;
+
+            var firma = await Ui.OnUiThread(() =>
+            {
+                Ui.Field<SimpleButton>(edit, "acceptButton").PerformClick();
+                return Ui.Field<BaseEdit>(edit, "firmaRxGridLookUpEdit");
+            });
+
+            Ui.WaitFor(() => Ui.OnUiThread(() => firma.ErrorText).Result == "Klant invullen" ? "" : null, 10, () => firma.ErrorText + string.Join("|", boxes.Texts));
+            Assert.False(edit.IsDisposed);
+            Assert.Equal(voor, (await OrdersRequests.Instance.Get(new OrdersOverviewParameters { Rol = 2 })).Items.Count);
+        }
+        [Fact]
+        public async Task ADeliveryOfAPurchaseOrderReceivesWhatIsStillToDeliver()
+        {
+            await standIns.MainWindow();
+            using var boxes = new MessageBoxes();
+            var leverancier = await CreateLeverancier();
+            var order = await CreateBestelling(AankoopOrderRequests.Instance, leverancier.FirmaId, (await CreateArtikel(10m), 4m), (await CreateArtikel(6m), 1m));
+            var overview = await Opened<AankoopOrderTypeOverview>(() => Click(AankoopOrdersPluginController.Instance, "bestellingBarButtonItem"));
+            Focus(overview, order.OrderTypeId);
+            var edit = await Opened<AankoopLeveringEdit>(() => Click(overview, "leveringenBarButtonItem"));
+            await Task.Delay(500);
+
+            await Click(edit, "nieuwBarButtonItem");
+            await Click(edit, "compleetBarButtonItem");
+            await Ui.OnUiThread(() => { Ui.Field<SimpleButton>(edit, "acceptButton").PerformClick(); return 0; });
+
+            var levering = Ui.WaitFor(() => AankoopOrderRequests.Instance.GetLeveringen(order.OrderId).Result.Leveringen.FirstOrDefault(l => l.HasBlob), 30, () => string.Join("|", boxes.Texts));
+            Assert.Equal(new[] { 4m, 1m }, levering.LeveringDetail.Select(d => d.AantalGeleverd));
+            Assert.Equal(46m, levering.Totaal);
         }
     }
 }

@@ -35,10 +35,7 @@ namespace Dordarel.NET.GUI.Forms
                 using (var dialog = new OpenFileDialog { Filter = "Pdf files (*.pdf)|*.pdf", Title = "Kies een pdf-bestand" })
                 {
                     if (dialog.ShowDialog() == DialogResult.OK)
-                    {
-                        inputMemoEdit.Text = dialog.FileName;
-                        outputMemoEdit.Text = System.Convert.ToBase64String(System.IO.File.ReadAllBytes(dialog.FileName));
-                    }
+                        ConvertPdf(dialog.FileName);
                 }
             };
             rtfButton.Click += (s, e) =>
@@ -54,6 +51,12 @@ namespace Dordarel.NET.GUI.Forms
                 if (!string.IsNullOrEmpty(outputMemoEdit.Text))
                     Clipboard.SetText(outputMemoEdit.Text);
             };
+        }
+
+        public void ConvertPdf(string fileName)
+        {
+            inputMemoEdit.Text = fileName;
+            outputMemoEdit.Text = System.Convert.ToBase64String(System.IO.File.ReadAllBytes(fileName));
         }
     }
 }

@@ -88,10 +88,10 @@ namespace Dordarel.NET.BusinessServices.EditHelper.Derived
 
                         // Purchase lines without an account get the default account that does not
                         // depend on the article.
-                        if (!FactuurEditHelper.IsSales && !model.RekeningId.HasValue)
+                        if (!FactuurEditHelper.IsSales && !model.RekeningId.HasValue && FactuurEditHelper is IFacturatieEditHelper facturatieEditHelper)
                         {
                             FactuurArtikelsVM factuurArtikelsVM = model;
-                            factuurArtikelsVM.RekeningId = (await ((IFacturatieEditHelper)FactuurEditHelper).GetRekening(null))?.RekeningId;
+                            factuurArtikelsVM.RekeningId = (await facturatieEditHelper.GetRekening(null))?.RekeningId;
                         }
 
                         HerberekenTotaal();
