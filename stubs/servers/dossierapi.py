@@ -718,7 +718,7 @@ class Dossiers:
             if herziening:
                 g.update(Herziening=herziening, BedragHerziening=round(g["MaatstafVanHeffing"] * herziening, 2))
                 g["MaatstafVanHeffing"] = round(g["MaatstafVanHeffing"] + g["BedragHerziening"], 2)
-                g["BedragBTW"] = round(g["MaatstafVanHeffing"] * g["BTWvoet1"] / 100, 2)
+                g["BedragBTW"] = round(g["MaatstafVanHeffing"] * g["BTWvoet1"], 2)
         for l in details:
             del l["BTWcodeVoetenId"], l["BTWcode1"]
         firma = get(ot, "Firma") or self.one(store, "klant" if ctrl.startswith("verkoop") else "leverancier", "FirmaId", get(ot, "FirmaId"))

@@ -147,7 +147,7 @@ class Reports:
             g["BedragKorting"] = round(num(korting) * g["BedragExclusief"] / total_excl, 2) if total_excl else 0.0
             g["MaatstafVanHeffing"] = round(g["BedragExclusief"] - g["BedragKorting"], 2)
             g["BedragExclusief"] = round(g["BedragExclusief"], 2)
-            g["BedragBTW"] = round(g["MaatstafVanHeffing"] * g["BTWvoet1"] / 100, 2)
+            g["BedragBTW"] = round(g["MaatstafVanHeffing"] * g["BTWvoet1"], 2)
         return list(groups.values()), round(total_excl + sum(g["BedragBTW"] for g in groups.values()), 2)
 
     def omschrijving(self, type_record, list_key, taal):
@@ -223,7 +223,7 @@ class Reports:
                        f"{' -' + money(d['Korting']) + '%' if num(d.get('Korting')) else ''} = {money(d.get('Totaal'))} {d.get('BTWcode1') or ''}".strip())
         out.append("")
         for g in dc["BTWgroups"]:
-            out.append(f"BTW {g['BTWcode1'] or ''} {money(g['BTWvoet1'])}%: maatstaf {money(g['MaatstafVanHeffing'])}, btw {money(g['BedragBTW'])}")
+            out.append(f"BTW {g['BTWcode1'] or ''} {money(g['BTWvoet1'] * 100)}%: maatstaf {money(g['MaatstafVanHeffing'])}, btw {money(g['BedragBTW'])}")
         out.append(f"Totaal: {money(dc['Totaal'])} {dc['Munt1']}")
         if dc.get("FactuurTekst") and dc["FactuurTekst"].get("Tekst"):
             out += ["", dc["FactuurTekst"]["Tekst"]]
