@@ -160,7 +160,7 @@ namespace Dordarel.NET.Dossier.WebApi.ViewModels
                             }
                             else
                             {
-                                instance.bedragSigned = decimal.Zero;
+                                instance.verschil = decimal.Zero;
                                 if (instance.Verschil != decimal.Zero)
                                     return $"Er is een boekingsverschil van {instance.Verschil} euro".ToCritialError();
                             }

@@ -1731,6 +1731,16 @@ class Dossiers:
                             "Totaal": round(num(get(r, "Aantal")) * netto, 2)})
         return sorted(out, key=lambda r: ((r["Datum"] or "")[:10], r["Nummer"] or 0))
 
+    def facturatie_artikels_getotaliseerd(self, req):
+        """The article lines totalled per article code (sort mode 0), else per customer and article code."""
+        per_artikel, groepen = get(req.body or {}, "SortMode") == 0, {}
+        for r in self.facturatie_artikels(req):
+            key = r["Artikelcode"] if per_artikel else f"{r['Firma_Naam'] or ''}{r['Firma_Nummer']}{r['Artikelcode'] or ''}"
+            g = groepen.setdefault(key, {"Artikelcode": r["Artikelcode"], "Omschrijving": r["Omschrijving"], "Aantal": 0.0, "Totaal": 0.0,
+                                         **({} if per_artikel else {"Firma_Naam": r["Firma_Naam"], "Firma_Nummer": r["Firma_Nummer"]})})
+            g["Aantal"], g["Totaal"] = g["Aantal"] + r["Aantal"], round(g["Totaal"] + r["Totaal"], 2)
+        return list(groepen.values())
+
     def invoice_response(self, req, ctrl, id, response):
         """Keeps the answer of the last sending of the invoice on it and returns it."""
         store = self.store(req)
@@ -1941,6 +1951,7 @@ class Dossiers:
             ("POST", r"/api/(verkoopfactuur|aankoopfactuur)/uploadblobfrombase64stringnew/(\d+)/(\.?[A-Za-z0-9]*)", low(self.upload_blob)),
             ("DELETE", r"/api/(verkoopfactuur|aankoopfactuur)/blob/(\d+)", low(self.delete_blob)),
             ("POST", r"/api/rapporten/facturatie/artikels", self.facturatie_artikels),
+            ("POST", r"/api/rapporten/facturatie/artikelsgetotaliseerd", self.facturatie_artikels_getotaliseerd),
             ("POST", r"/api/rapporten/rekeningen/grootboek", self.grootboek),
             ("GET", r"/api/financieleboekingafschrift/last/(\d+)/([^/]+)", self.afschrift_last),
             ("GET", r"/api/financieleboekingafschrift/grootboekrekening/(\d+)", self.afschrift_of),

@@ -165,5 +165,24 @@ namespace Dordarel.Tests
             Assert.Equal(new (decimal?, decimal?, decimal?)[] { (80m, null, 80m), (null, 30m, -30m) }, rows.Select(r => (r.Debet, r.Credit, r.Saldo)));
             Assert.All(rows, r => Assert.Equal(nummer, r.Rekening_Nummer));
         }
+
+        [Fact]
+        public async Task AnAmountTypedIntoAStatementLineOfTheBankQuickEntryIsKeptAndStored()
+        {
+            await standIns.MainWindow();
+            var ribbon = Ui.Field<DevExpress.XtraBars.Ribbon.RibbonControl>(Controller, "ribbonControl1");
+            await Ui.OnUiThread(() => { ribbon.Items.OfType<BarButtonItem>().Single(i => i.Id == 3000).PerformClick(); return 0; });
+            using var boxes = new MessageBoxes();
+            var edit = Open<FinancieleBoekingAfschriftEditNew>();
+            var opslaan = typeof(FinancieleBoekingAfschriftEditNew).GetMethod("OpslaanBoeking", BindingFlags.NonPublic | BindingFlags.Instance);
+            var saved = await Ui.OnUiThread(() =>
+            {
+                Ui.Field<BarButtonItem>(edit, "nieuwBarButtonItem").PerformClick();
+                Pick(edit, "bedragSignedRxSpinEdit", 250m);
+                return (Task<FinancieleBoekingVM>)opslaan.Invoke(edit, null);
+            });
+
+            Assert.Equal(250m, (await FinancieleBoekingRequests.Instance.GetByPK(saved.GrootboekRekeningId)).BedragSigned);
+        }
     }
 }

@@ -236,13 +236,31 @@ namespace Dordarel.Tests
             var (_, first) = await EnterInvoice(await CreateKlant(3), boxes);
             var (_, second) = await EnterInvoice(await CreateKlant(3), boxes);
 
+            var rows = await PreviewArticleReport<HistoriekArtikelsFilterForm>("Facturatie - historiek artikels", first, second, boxes);
+            Assert.Equal(new[] { (first.Nummer, 80m), (first.Nummer, 20m), (second.Nummer, 80m), (second.Nummer, 20m) }, rows.Select(r => (r.Nummer, r.Totaal.Value)));
+        }
+
+        [Fact]
+        public async Task TheTotalledArticleHistoryReportSumsTheLinesPerArticle()
+        {
+            using var boxes = new MessageBoxes();
+            await standIns.MainWindow();
+            var (_, first) = await EnterInvoice(await CreateKlant(3), boxes);
+            var (_, second) = await EnterInvoice(await CreateKlant(3), boxes);
+
+            var rows = await PreviewArticleReport<HistoriekArtikelsGetotaliseerdFilterForm>("Facturatie - historiek artikels getotaliseerd", first, second, boxes);
+            Assert.Equal(new[] { (6m, 200m) }, rows.Select(r => (r.Aantal.Value, r.Totaal.Value)));
+        }
+
+        private async Task<FacturatieArtikelsReportVM[]> PreviewArticleReport<TForm>(string caption, FactuurOverviewVM first, FactuurOverviewVM second, MessageBoxes boxes) where TForm : FilterForm
+        {
             await Ui.OnUiThread(() =>
             {
                 Ui.Field<PopupMenu>(FacturatiePluginController.Instance, "facturatieRapportenPopupMenu").ItemLinks.Cast<BarItemLink>()
-                    .Single(l => l.Item.Caption == "Facturatie - historiek artikels").Item.PerformClick();
+                    .Single(l => l.Item.Caption == caption).Item.PerformClick();
                 return 0;
             });
-            var form = Open<HistoriekArtikelsFilterForm>(boxes);
+            var form = Open<TForm>(boxes);
             Ui.WaitFor(() => Ui.Field<RxGridLookUpEdit>(form, "boekjaarRxGridLookUpEdit").EditValue, 30, () => Seen(boxes));
             await Ui.OnUiThread(() =>
             {
@@ -253,8 +271,8 @@ namespace Dordarel.Tests
                 return 0;
             });
             var data = typeof(FilterForm).GetProperty("ReportData", BindingFlags.NonPublic | BindingFlags.Instance);
-            var rows = Ui.WaitFor(() => data.GetValue(form) as System.Collections.IEnumerable, 30, () => Seen(boxes)).Cast<FacturatieArtikelsReportVM>();
-            Assert.Equal(new[] { (first.Nummer, 80m), (first.Nummer, 20m), (second.Nummer, 80m), (second.Nummer, 20m) }, rows.Select(r => (r.Nummer, r.Totaal.Value)));
+            var rows = Ui.WaitFor(() => data.GetValue(form) as System.Collections.IEnumerable, 30, () => Seen(boxes)).Cast<FacturatieArtikelsReportVM>().ToArray();
+            return rows;
         }
     }
 }
