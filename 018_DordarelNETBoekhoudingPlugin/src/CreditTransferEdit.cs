@@ -177,6 +177,7 @@ namespace Dordarel.NET.Boekhouding.Plugin
             // The edit object is read again after SetDefaultsForNew. The summary, the row count
             // and the save all use this field.
             editObject = (CTGroupHeaderVM)editHelper.EditObject;
+            cTGroupHeaderBindingSource.DataSource = editObject;
 
             rxGridControl1.Enabled = editObject.CTPaymentInstructionInformation.Any();
             // Switching to the type first makes the binding source rebind. Assigning the same list

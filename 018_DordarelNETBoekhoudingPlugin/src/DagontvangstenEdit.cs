@@ -61,14 +61,15 @@ namespace Dordarel.NET.Boekhouding.Plugin
                 // chosen.
                 Text = Text + " " + editObject.Datum.ToString(DateTimeExtensions.DatumMask);
             }
-            await SetDataSources();
-            instelling = await ViewModelStore.GetInstellingAsync();
-            kostenplaatsBindingSource.DataSource = await ViewModelStore.GetKostenplaatsen();
+            // Attached before the data source is set, so the first row also gets a helper.
             grootboekRekeningDetailBindingSource.CurrentChanged += async (sender, e) =>
             {
                 GrootboekRekeningDetailVM detail = grootboekRekeningDetailBindingSource.Current as GrootboekRekeningDetailVM;
                 await InitializeDetailHelper(detail);
             };
+            await SetDataSources();
+            instelling = await ViewModelStore.GetInstellingAsync();
+            kostenplaatsBindingSource.DataSource = await ViewModelStore.GetKostenplaatsen();
             // Adding or removing a counter-entry changes the booking difference. This is skipped
             // while initializing, so loading the existing rows does not raise validation.
             detailRxGridViewEditNew.RowCountChanged += async (sender, e) =>

@@ -90,6 +90,9 @@ namespace Dordarel.NET.Boekhouding.Plugin
             {
                 if (!this.IsInitializingData)
                 {
+                    // A line now exists, so "Vul minstens 1 tegenboeking in" from the new entry's defaults no longer holds.
+                    if (this.editObject.GrootboekRekeningDetail.Any())
+                        this.editHelper.SetErrorInfo(null, nameof(DiverseBoekingVM.BedragSigned));
                     await this.ValidateField(sender, "Verschil", this.editObject.Verschil);
                 }
             });

@@ -1,14 +1,7 @@
 using System;
-using System.Collections.Generic;
-using System.Linq;
 using DevExpress.XtraBars;
-using DevExpress.XtraEditors.Mask;
-using DevExpress.XtraLayout.Utils;
 using Dordarel.NET.BusinessServices.EditHelper;
-using Dordarel.NET.BusinessServices.EditHelper.Derived;
 using Dordarel.NET.Dossier.Proxy.Requests;
-using Dordarel.NET.Plugin.Command;
-using BankAccountAndIdentifierDefinitions = Dordarel.NET.DataLayer.Dossier.BankAccountAndIdentifierDefinitions;
 using System.Threading.Tasks;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
@@ -21,8 +14,8 @@ namespace Dordarel.NET.Boekhouding.Plugin
 {
     public partial class VerkoopFactuurEdit : BaseEditFormNew0
     {
-        private FactuurVM editObject;
-        private FactuurEditHelper factuurEditHelper;
+        private readonly FactuurEditShared shared = new(VerkoopFactuurRequests.Instance, true);
+        private FactuurVM editObject => shared.EditObject;
 
         public VerkoopFactuurEdit()
         {
@@ -32,104 +25,23 @@ namespace Dordarel.NET.Boekhouding.Plugin
         public override async Task InitializeData(IEditHelper editHelper)
         {
             await base.InitializeData(editHelper);
-            factuurEditHelper = (FactuurEditHelper)editHelper;
-            editObject = (FactuurVM)editHelper.EditObject;
-            factuurBindingSource.DataSource = editObject;
-            grootboekRekeningDetailBindingSource.DataSource = editObject.GrootboekRekeningDetail;
-            berichtBindingSource.DataSource = editObject.Bericht;
+            shared.InitializeData(editHelper, factuurBindingSource, grootboekRekeningDetailBindingSource, berichtBindingSource);
         }
 
-        private async void btnVorigeFacturen_ItemClick(object sender, ItemClickEventArgs e)
-        {
-            if (editObject.Firma == null)
-            {
-                XtraMessageBox.Show("Geef eerst de klant op", "Vorige facturen", MessageBoxButtons.OK, MessageBoxIcon.Information);
-                return;
-            }
-            FactuurOverviewVorige form = new FactuurOverviewVorige(true);
-            await form.InitializeDataAsync(editObject.Firma, factuurEditHelper);
-            form.InvoiceCopied += (sender2, e2) => grootboekRekeningDetailBindingSource.MoveLast();
-            new AddFormCommand(form).Execute();
-        }
+        private async void btnVorigeFacturen_ItemClick(object sender, ItemClickEventArgs e) => await shared.VorigeFacturen(grootboekRekeningDetailBindingSource);
 
-        private async void btnCreateTegenboekingen_ItemClick(object sender, ItemClickEventArgs e)
-        {
-            await CreateTegenboekingen(VerkoopFactuurRequests.Instance.CreateTegenboekingen);
-        }
+        private async void btnCreateTegenboekingen_ItemClick(object sender, ItemClickEventArgs e) => await shared.CreateTegenboekingen(false);
 
-        private async void btnCreateTegenboekingenBTW_ItemClick(object sender, ItemClickEventArgs e)
-        {
-            await CreateTegenboekingen(VerkoopFactuurRequests.Instance.CreateTegenboekingenBTW);
-        }
+        private async void btnCreateTegenboekingenBTW_ItemClick(object sender, ItemClickEventArgs e) => await shared.CreateTegenboekingen(true);
 
-        /// <summary>
-        /// Without a firm nothing happens; existing lines are replaced by the server's lines only when
-        /// the user agrees to overwrite them.
-        /// </summary>
-        private async Task CreateTegenboekingen(Func<FactuurVM, Task<List<GrootboekRekeningDetailVM>>> create)
-        {
-            if (editObject.Firma == null)
-            {
-                return;
-            }
-            if (editObject.GrootboekRekeningDetail.Any() && XtraMessageBox.Show("Bestaande tegenboekingen overschrijven ?", "Tegenboekingen", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.No)
-            {
-                return;
-            }
-            List<GrootboekRekeningDetailVM> details = await create(editObject);
-            if (details == null)
-            {
-                return;
-            }
-            editObject.GrootboekRekeningDetail.Clear();
-            foreach (GrootboekRekeningDetailVM detail in details)
-            {
-                editObject.GrootboekRekeningDetail.Add(detail);
-            }
-        }
+        private void kortingTypeImageComboBoxEdit_EditValueChanged(object sender, EventArgs e) =>
+            shared.KortingTypeChanged(financieleKortingTypeRxImageComboBoxEdit, itemForKortingPercent, ItemForVervaldagKorting);
 
-        private void kortingTypeImageComboBoxEdit_EditValueChanged(object sender, EventArgs e)
-        {
-            LayoutVisibility visibility;
-            FinancieleKortingTypeRol? financieleKortingTypeRol = financieleKortingTypeRxImageComboBoxEdit.EditValue as FinancieleKortingTypeRol?;
-            // Without a discount type, or with Geen, the percentage is 0 and its fields are hidden.
-            if (!financieleKortingTypeRol.HasValue || financieleKortingTypeRol == FinancieleKortingTypeRol.Geen)
-            {
-                editObject.FinancieleKortingPercent = 0;
-                visibility = LayoutVisibility.Never;
-            }
-            else
-            {
-                visibility = LayoutVisibility.Always;
-            }
-            itemForKortingPercent.Visibility = visibility;
-            ItemForVervaldagKorting.Visibility = visibility;
-        }
+        private void referentieTypeImageComboBoxEdit_Validated(object sender, EventArgs e) => shared.ReferentieTypeValidated(referentieRxTextEdit);
 
-        private void referentieTypeImageComboBoxEdit_Validated(object sender, EventArgs e)
-        {
-            // Only a free reference can be typed; other types make the field read-only and skip it.
-            referentieRxTextEdit.Properties.ReadOnly = editObject.ReferentieType1 != ReferentieTypeRol.Free;
-            referentieRxTextEdit.TabStop = editObject.ReferentieType1 == ReferentieTypeRol.Free;
-        }
+        private void referentieRxTextEdit_Enter(object sender, EventArgs e) => shared.ReferentieEnter(referentieRxTextEdit);
 
-        /// <summary>
-        /// The reference is typed in the format of its type: OGM or ISO 11649, any text otherwise.
-        /// </summary>
-        private void referentieRxTextEdit_Enter(object sender, EventArgs e)
-        {
-            string mask = editObject.ReferentieType1 switch
-            {
-                ReferentieTypeRol.OGM => BankAccountAndIdentifierDefinitions.OGMmask,
-                ReferentieTypeRol.ISO => BankAccountAndIdentifierDefinitions.ISO11649mask,
-                _ => ""
-            };
-            referentieRxTextEdit.Properties.Mask.MaskType = mask.Length == 0 ? MaskType.None : MaskType.Simple;
-            referentieRxTextEdit.Properties.Mask.EditMask = mask;
-        }
-
-        protected override async Task<IModelErrorInfo> Opslaan() =>
-            editObject.IsNew ? await VerkoopFactuurRequests.Instance.Create(editObject) : await VerkoopFactuurRequests.Instance.Update(editObject);
+        protected override Task<IModelErrorInfo> Opslaan() => shared.Opslaan();
 
         /// <summary>
         /// Runs when the invoice is checked, and only touches the document type once the user

@@ -106,7 +106,7 @@ public class FacturatiePluginController : XtraUserControl {
                                   "Facturatie - historiek artikels", SecurityCategory.department));
     ReportsSet.Add(new ReportInfo<HistoriekArtikelsFilterForm, FacturatieArtikelsPerKlantRapport>(
                                   typeof(FacturatieVM), "Facturatie - historiek artikels gesorteerd per klant",
-                                  SecurityCategory.department));
+                                  SecurityCategory.department) { SortMode = 1 });
     ReportsSet.Add(new ReportInfo<HistoriekArtikelsGetotaliseerdFilterForm, FacturatieArtikelsGetotaliseerdRapport>(
                                   typeof(FacturatieVM), "Facturatie - historiek artikels getotaliseerd",
                                   SecurityCategory.department));
@@ -114,7 +114,7 @@ public class FacturatiePluginController : XtraUserControl {
         new
           ReportInfo<HistoriekArtikelsGetotaliseerdFilterForm, FacturatieArtikelsGetotaliseerdPerKlantRapport>(
               typeof(FacturatieVM), "Facturatie - historiek artikels getotaliseerd per klant",
-              SecurityCategory.department));
+              SecurityCategory.department) { SortMode = 1 });
     ReportsSet.Add(new
                      ReportInfo<HistoriekArtikelsOmzetPerKlantGetotaliseerdFilterForm,
                        Facturatie_OmzetPerKlantGetotaliseerdRapport>(typeof(FacturatieVM),

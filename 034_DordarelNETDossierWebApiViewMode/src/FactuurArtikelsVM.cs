@@ -52,6 +52,7 @@ namespace Dordarel.NET.Dossier.WebApi.ViewModels
 		/// the levies unchanged. JsonIgnore keeps the levies from being serialized twice.
 		/// </summary>
 		[JsonIgnore]
+		[Newtonsoft.Json.JsonIgnore]
 		public List<ITaksen> Taksen
         {
             get => new(FactuurArtikelsTaksen);

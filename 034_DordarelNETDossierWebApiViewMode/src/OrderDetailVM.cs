@@ -57,6 +57,7 @@ namespace Dordarel.NET.Dossier.WebApi.ViewModels
 
         #region Order invoice interface
         [JsonIgnore]
+        [Newtonsoft.Json.JsonIgnore]
         public List<ITaksen> Taksen => new List<ITaksen>(OrderDetailTaksen);
         public void AddTaksen(List<ITaksen> taksen)
         {

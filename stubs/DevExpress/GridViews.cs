@@ -196,6 +196,7 @@ namespace DevExpress.XtraGrid.Views.Base
         {
             if (refreshing) return;
             refreshing = true;
+            int prevCount = rows.Count;
             try
             {
                 var prevRow = GetFocusedRow();
@@ -231,7 +232,7 @@ namespace DevExpress.XtraGrid.Views.Base
                 CalcSummaries();
             }
             finally { refreshing = false; }
-            RowCountChanged?.Invoke(this, EventArgs.Empty);
+            if (rows.Count != 0 || prevCount != 0) RowCountChanged?.Invoke(this, EventArgs.Empty);
         }
         private static int CompareValues(object a, object b)
         {

@@ -343,6 +343,69 @@ class Dossiers:
                         "InfoTegenboeking": get(f, "Info"), "Teller": len(i["betalingen"])})
         return out
 
+    @staticmethod
+    def query_day(text):
+        """A date the program put in a query as DateTime.ToString(): ISO, or d/M/yyyy as nl-BE writes it (M/d/yyyy when the day can't be first)."""
+        m = re.match(r"(\d+)/(\d+)/(\d{4})", text or "")
+        if not m:
+            return (text or "")[:10]
+        a, b, y = map(int, m.groups())
+        return f"{y:04d}-{a:02d}-{b:02d}" if b > 12 else f"{y:04d}-{b:02d}-{a:02d}"
+
+    def sepa_new(self, req):
+        """A new payment batch: the dossier pays from its default bank account each open purchase invoice due in the range."""
+        store = self.store(req)
+        van, tot = (self.query_day(next((v for k, v in req.query.items() if k.endswith(n)), "")) for n in ("vanboekmaand", "totboekmaand"))
+        bank = next((d for d in store.load("dagboek", []) if get(d, "DagboekRol") == 3 and get(d, "IBAN")), {})
+        regels = []
+        for i in self.open_items(store, 2):
+            f, firma = i["f"], i["firma"]
+            vervaldag = get(f, "Vervaldag") or get(f, "Datum")
+            if not i["open"] or (van and (vervaldag or "")[:10] < van) or (tot and (vervaldag or "")[:10] > tot):
+                continue
+            regels.append({"GrootboekRekeningId": get(f, "GrootboekRekeningId"), "Firma_Nummer": i["nummer"] or 0, "Naam": i["naam"],
+                           "IBAN": get(firma, "IBAN"), "BIC": get(firma, "BIC"), "Info": get(f, "Referentie") or get(f, "Info"), "Bedrag": i["saldo"],
+                           "DocumentType_Code": i["code"], "Nummer": get(f, "Nummer") or 0, "Datum": get(f, "Datum"), "Vervaldag": vervaldag, "Checked": True})
+        dossier = self.dossier(store)
+        return {"CTGroupHeaderId": 0, "Naam": dossier["Naam"], "BTWnummer": dossier.get("VATnumber"), "IBAN": get(bank, "IBAN"), "BIC": get(bank, "BIC"),
+                "VanDatum": van or None, "TotDatum": tot or None, "Finished": False, "IsNew": True, "CTPaymentInstructionInformation": regels}
+
+    def sepa_xml(self, req, id, v9=False):
+        """The batch's checked payments as a SEPA credit transfer file (pain.001.001.03, or .09), base64."""
+        h = self.one(self.store(req), "ctgroupheader", "CTGroupHeaderId", id)
+        if h is None:
+            raise error(404, f"CTGroupHeader {id} niet gevonden")
+        from xml.sax.saxutils import escape
+        regels = [r for r in get(h, "CTPaymentInstructionInformation") or [] if get(r, "Checked")]
+        som, bic = "%.2f" % sum(num(get(r, "Bedrag")) for r in regels), "BICFI" if v9 else "BIC"
+        e = lambda tag, value: f"<{tag}>{escape(str(value or ''))}</{tag}>"
+        nu = datetime.datetime.now()
+        xml = "".join(
+            f"<CdtTrfTxInf><PmtId>{e('EndToEndId', '%s-%d' % (get(h, 'Info'), n))}</PmtId><Amt><InstdAmt Ccy=\"EUR\">{num(get(r, 'Bedrag')):.2f}</InstdAmt></Amt>"
+            + (f"<CdtrAgt><FinInstnId>{e(bic, get(r, 'BIC'))}</FinInstnId></CdtrAgt>" if get(r, "BIC") else "")
+            + f"<Cdtr>{e('Nm', get(r, 'Naam'))}</Cdtr><CdtrAcct><Id>{e('IBAN', (get(r, 'IBAN') or '').replace(' ', ''))}</Id></CdtrAcct>"
+            f"<RmtInf>{e('Ustrd', get(r, 'Info'))}</RmtInf></CdtTrfTxInf>" for n, r in enumerate(regels, 1))
+        uitvoering = min((get(r, "ExecutionDate") for r in regels if get(r, "ExecutionDate")), default=nu.isoformat())[:10]
+        doc = (f'<?xml version="1.0" encoding="utf-8"?><Document xmlns="urn:iso:std:iso:20022:tech:xsd:pain.001.001.{"09" if v9 else "03"}"><CstmrCdtTrfInitn>'
+               f"<GrpHdr>{e('MsgId', get(h, 'Info'))}{e('CreDtTm', nu.strftime('%Y-%m-%dT%H:%M:%S'))}{e('NbOfTxs', len(regels))}{e('CtrlSum', som)}<InitgPty>{e('Nm', get(h, 'Naam'))}</InitgPty></GrpHdr>"
+               f"<PmtInf>{e('PmtInfId', get(h, 'Info'))}<PmtMtd>TRF</PmtMtd>{e('NbOfTxs', len(regels))}{e('CtrlSum', som)}"
+               f"<PmtTpInf><InstrPrty>{'HIGH' if any(get(r, 'InstructionPriority') for r in regels) else 'NORM'}</InstrPrty><SvcLvl><Cd>SEPA</Cd></SvcLvl></PmtTpInf>"
+               f"<ReqdExctnDt>{e('Dt', uitvoering) if v9 else uitvoering}</ReqdExctnDt><Dbtr>{e('Nm', get(h, 'Naam'))}</Dbtr>"
+               f"<DbtrAcct><Id>{e('IBAN', (get(h, 'IBAN') or '').replace(' ', ''))}</Id></DbtrAcct><DbtrAgt><FinInstnId>{e(bic, get(h, 'BIC'))}</FinInstnId></DbtrAgt>"
+               f"<ChrgBr>SLEV</ChrgBr>{xml}</PmtInf></CstmrCdtTrfInitn></Document>")
+        return base64.b64encode(doc.encode("utf-8")).decode("ascii")
+
+    def sepa_finished(self, req, id):
+        store = self.store(req)
+        with store.lock:
+            records = store.load("ctgroupheader", [])
+            h = self.find(records, "CTGroupHeaderId", id)
+            if h is None:
+                raise error(404, f"CTGroupHeader {id} niet gevonden")
+            h["Finished"] = True
+            store.save("ctgroupheader", records)
+        return True
+
     def vervaldagenbalans(self, req, soort):
         """Per firm, the open balance by days past the due date (<0, <=30, <=60, <=90, <=365, >365)."""
         today, rows = datetime.datetime.now(), {}
@@ -447,6 +510,225 @@ class Dossiers:
             listing["IsXMLgenerated"] = True
             store.save("btwlisting", listings)
         return True
+
+    # ---- VAT return: the period's postings summed per grid of their VAT code (else account); intra-community listing
+    BTW_CONTROLES = {
+        "A": "Er is een bedrag ingevuld in de roosters 01, 02  of 03, maar er is geen bedrag ingevuld in rooster 54",
+        "B": "Er is een bedrag ingevuld, maar er is geen bedrag ingevuld in de roosters 01, 02 of 03",
+        "C": "Er is een bedrag ingevuld in rooster 86 en/of 88 en er is geen bedrag ingevuld in rooster 55.",
+        "D": "Er is een bedrag ingevuld in rooster 87 en er is geen bedrag ingevuld in de roosters 56 of 57.",
+        "O": "Het verschil tussen het herberekend rooster 54 en het bedrag ingevuld in rooster 54 bedraagt meer dan 62 eur. Herberekend bedrag in rooster 54 = (bedrag rooster 01 * 6%) + (bedrag rooster 02 * 12%)  + (bedrag rooster 03 * 21%).",
+        "P": "Het bedrag ingevuld in rooster 55 is meer dan 62 eur groter dan de som van de bedragen ingevuld in de roosters 84,86 en 88, vermenigvuldigd met 21%.",
+        "Q": "De som van de bedragen ingevuld in de roosters 56 en/of 57 is meer dan 62 eur groter dan de som van de bedragen ingevuld in de roosters 85 en 87, vermenigvuldigd met 21%.",
+        "S": "Het bedrag ingevuld in rooster 59 is groter dan de som van de bedragen ingevuld in de roosters 81, 82, 83, 84 en 85.",
+        "T": "Het bedrag ingevuld in rooster 63 is meer dan 62 eur groter dan het bedrag ingevuld in rooster 85, vermenigvuldigd met 21%.",
+        "U": "Het bedrag ingevuld in rooster 64 is meer dan 62 eur groter dan het bedrag ingevuld in rooster 49, vermenigvuldigd met 21%."}
+
+    def btw_periode(self, p):
+        """yyyyMM for one month, else yyyyQ of the quarter the range ends with."""
+        van, tot = day(get(p, "VanBoekmaand")), day(get(p, "TotBoekmaand"))
+        if van == tot:
+            return f"{tot.year}{tot.month:02d}"
+        if tot.month % 3:
+            raise error(403, "Periode is géén kwartaal, noch maand")
+        return f"{tot.year}{tot.month // 3}"
+
+    def btw_postings(self, store, p):
+        """Each posting line booked in the month range: (line, record, role, account, VAT code, is credit note)."""
+        van, tot = get(p, "VanBoekmaand")[:7], get(p, "TotBoekmaand")[:7]
+        credit = {(get(d, "DagboekRol"), get(d, "DocumentTypeId")) for d in store.load("documenttype", []) if get(d, "DocumentRol") == 2}
+        records = list(self.invoices(store).values()) + [("financieleboeking", b) for b in store.load("financieleboeking", [])]
+        for table, f in records:
+            if not van <= (self.boekmaand(f) or "")[:7] <= tot or get(f, "Simulatie"):
+                continue
+            rol = 3 if table == "financieleboeking" else self.rol(store, table, f)
+            for d in get(f, "GrootboekRekeningDetail") or []:
+                rekening = self.one(store, "rekening", "RekeningId", get(d, "RekeningId")) or get(d, "Rekening")
+                if rekening and not get(d, "Simulatie"):
+                    yield d, f, rol, rekening, self.one(store, "btwcodevoeten", "BTWcodeVoetenId", get(d, "BTWcodeVoetenId")), (rol, get(f, "DocumentTypeId")) in credit
+
+    def declarant(self, store):
+        inst = (store.load("instelling", []) or [{}])[0]
+        return {"DossierId": self.dossier(store)["Id"], "VATNumber": (get(inst, "BTWisoCode1") or "") + (get(inst, "BTWnummer") or ""), "Name": get(inst, "Naam"),
+                "Street": get(inst, "Adres"), "PostCode": get(inst, "PostCode"), "City": get(inst, "Gemeente"), "CountryCode": get(inst, "LandIsoCode2"),
+                "EmailAddress": get(inst, "Email"), "Phone": get(inst, "Telefoon")}
+
+    def btw_aangifte(self, req):
+        """A new return: grids 61, 62 and 91 as typed, then each posting of the period on its grid (a credit note's negated), each
+        logged ("**": no grid); 71 or 72 the balance. It replaces the period's return not yet sent."""
+        p, store = req.body or {}, self.store(req)
+        period = self.btw_periode(p)
+        for rol, naam in ((1, "verkoopboek"), (2, "aankoopboek")):
+            if not any(get(d, "DagboekRol") == rol and get(d, "IsDefault") for d in store.load("dagboek", [])):
+                raise error(403, f"Zet een voorkeur {naam}")
+        roosters, logboek = {g: num(get(p, "R" + g)) for g in ("61", "62", "91") if get(p, "R" + g) is not None}, []
+
+        def add(rooster, bedrag, creditnota, f, rekening):
+            if (rooster or "").strip():
+                if rooster != "**":
+                    roosters[rooster] = roosters.get(rooster, 0.0) + (-bedrag if creditnota else bedrag)
+                logboek.append({"BtwAangifteLogboekDetailID": len(logboek) + 1, "Grid": rooster, "BedragSigned": bedrag, "Dagboek": get(f, "Dagboek1"),
+                                "Nummer": get(f, "Nummer"), "RekeningNummer": get(rekening, "Nummer"), "Omschrijving": get(rekening, "Omschrijving")})
+
+        for d, f, rol, rek, code, credit in self.btw_postings(store, p):
+            bedrag, nummer = num(get(d, "BedragSigned")), str(get(rek, "Nummer") or "")
+            factuur, creditnota = get(rek, "RoosterFactuur"), get(rek, "RoosterCreditnota")
+            if rol == 1:
+                rooster = get(code or rek, "RoosterCreditnota" if credit else "RoosterFactuur")
+                add("**" if not (rooster or "").strip() and not nummer.startswith("451") else rooster, bedrag, credit, f, rek)
+            elif rol == 2 and not nummer.startswith(("451", "411")):
+                add(factuur if (factuur or "").strip() else "**", bedrag, False, f, rek)
+                niets = True
+                if code:
+                    add(get(code, "RoosterFactuur"), bedrag, False, f, rek)
+                    if credit and (get(code, "RoosterFactuur") or "").strip():
+                        add(get(code, "RoosterCreditnota"), bedrag, True, f, rek)
+                        niets = False
+                if credit and niets:
+                    add(creditnota, bedrag, True, f, rek)
+            elif rol == 2:
+                add(creditnota if credit else factuur, bedrag if nummer.startswith("411") else -bedrag, credit, f, rek)
+            elif get(d, "OpnemenBTWaangifte") or nummer.startswith("411100"):
+                add(factuur, bedrag, bedrag < 0, f, rek)
+        with store.lock:
+            records = [a for a in store.load("btwaangifte", []) if get(a, "Period") != period or get(a, "IsXMLgenerated")]
+            id = max((get(a, "BTWaangifteID") or 0 for a in store.load("btwaangifte", [])), default=0) + 1
+            intra = self.intra_roosters(store)
+            a = dict(self.declarant(store), BTWaangifteID=id, Period=period, IsXMLgenerated=False, IsSelected=True,
+                     ReplacedVATDeclaration=get(p, "ReplacedVATDeclaration"), Comment=get(p, "Comment"), Restitution=get(p, "Terugbetaling"),
+                     Payment=get(p, "Betaalformulieren"), ClientListingNihil=get(p, "Nihillisting"),
+                     **{k: get(p, k) for k in ("Decembervoorschot", "Kwartaalvoorschotten", "VerschuldigdSaldoVorigeAangiften", "AftrekbaarSaldoVorigeAangiften")},
+                     BTWaangifteDetail=[{"BTWaangifteDetailID": n, "BTWaangifteID": id, "Grid": g, "Amount": round(v, 2), "NotifyIntra": g in intra}
+                                        for n, (g, v) in enumerate(roosters.items(), 1)],
+                     BTWaangifteLogboekDetail=[dict(l, BTWaangifteID=id) for l in logboek])
+            self.btw_71_72(a)
+            store.save("btwaangifte", records + [a])
+        return a
+
+    def intra_roosters(self, store):
+        return {get(c, r) for c in store.load("btwcodevoeten", []) if get(c, "DagboekRol") == 1 and get(c, "IntraCode") not in (None, " ")
+                for r in ("RoosterFactuur", "RoosterCreditnota")}
+
+    def btw_71_72(self, a):
+        """71 (or 72 when negative) = 54+55+56+57+61+63+65 - 59-62-64-66, each grid's first row."""
+        details = [d for d in a["BTWaangifteDetail"] if get(d, "Grid") not in ("71", "72")]
+        first = lambda g: next((num(get(d, "Amount")) for d in details if get(d, "Grid") == g), 0.0)
+        saldo = round(sum(map(first, ("54", "55", "56", "57", "61", "63", "65"))) - sum(map(first, ("59", "62", "64", "66"))), 2)
+        details.append({"BTWaangifteDetailID": max((get(d, "BTWaangifteDetailID") or 0 for d in a["BTWaangifteDetail"]), default=0) + 1,
+                        "BTWaangifteID": a["BTWaangifteID"], "Grid": "71" if saldo >= 0 else "72", "Amount": abs(saldo), "NotifyIntra": False})
+        a["BTWaangifteDetail"] = details
+
+    def btw_aangifte_of(self, store, id):
+        a = self.one(store, "btwaangifte", "BTWaangifteID", id)
+        if a is None:
+            raise error(404, f"BTW-aangifte {id} niet gevonden")
+        return a
+
+    def btw_set_grid(self, req, id):
+        """Sets the grid's amount (a new grid is added, logged as manual input), logs the correction and recomputes 71/72."""
+        store, grid, amount = self.store(req), get(req.body or {}, "grid"), num(get(req.body or {}, "amount"))
+        with store.lock:
+            records = store.load("btwaangifte", [])
+            a = self.find(records, "BTWaangifteID", id)
+            if a is None:
+                raise error(404, f"BTW-aangifte {id} niet gevonden")
+            details, logboek = a["BTWaangifteDetail"], a["BTWaangifteLogboekDetail"]
+            log = lambda bedrag, tekst: logboek.append({"BtwAangifteLogboekDetailID": len(logboek) + 1, "BTWaangifteID": a["BTWaangifteID"], "Grid": grid,
+                                                        "BedragSigned": bedrag, "Dagboek": "", "Nummer": None, "RekeningNummer": None, "Omschrijving": tekst})
+            d = next((d for d in details if get(d, "Grid") == grid), None)
+            if d is None:
+                d = {"BTWaangifteDetailID": max((get(x, "BTWaangifteDetailID") or 0 for x in details), default=0) + 1, "BTWaangifteID": a["BTWaangifteID"],
+                     "Grid": grid, "NotifyIntra": grid in self.intra_roosters(store)}
+                details.append(d)
+                log(None, "Manuele invoer")
+            d["Amount"] = amount
+            log(amount, "Manuele correctie")
+            self.btw_71_72(a)
+            store.save("btwaangifte", records)
+        return a
+
+    def btw_controles(self, req, id):
+        """Checks A-U over the grids: bases 01/02/03 at 6/12/21%, 49 and 84-88 at 21%, with 62 euro leeway."""
+        r = {}
+        for d in get(self.btw_aangifte_of(self.store(req), id), "BTWaangifteDetail") or []:
+            r.setdefault(get(d, "Grid"), num(get(d, "Amount")))
+        has, v = (lambda *gs: any(g in r for g in gs)), (lambda g: r.get(g, 0.0))
+        btw = lambda g, pct: round(v(g) * pct, 2)
+        checks = {"A": has("01", "02", "03") and not has("54"), "B": not has("01", "02", "03") and has("54"), "C": has("86", "88") and not has("55"),
+                  "D": not has("55", "56", "57") and has("86", "87", "88"), "O": abs(btw("01", .06) + btw("02", .12) + btw("03", .21) - v("54")) > 62,
+                  "P": v("55") - (btw("84", .21) + btw("86", .21) + btw("88", .21)) > 62, "Q": v("56") + v("57") - (btw("85", .21) + btw("87", .21)) > 62,
+                  "S": v("59") > sum(map(v, ("81", "82", "83", "84", "85"))), "T": btw("85", .21) + 62 < v("63"), "U": btw("49", .21) + 62 < v("64")}
+        return [{"Code": c, "HasError": e, "ErrorText": self.BTW_CONTROLES[c]} for c, e in checks.items()]
+
+    def btw_voorschotten(self, req):
+        """The financial booking lines on the VAT advance account (4994...), newest first."""
+        store, rows = self.store(req), []
+        for b in store.load("financieleboeking", []):
+            for d in get(b, "GrootboekRekeningDetail") or []:
+                rekening = self.one(store, "rekening", "RekeningId", get(d, "RekeningId")) or {}
+                if str(get(rekening, "Nummer") or "").startswith("4994"):
+                    rows.append(dict(d, Rekening=rekening, GrootboekRekeningDatum=get(b, "Datum"), Checked=False))
+        return sorted(rows, key=lambda d: d["GrootboekRekeningDatum"] or "", reverse=True)
+
+    def not_sent(self, req, table):
+        """The records not yet sent of each dossier, with the dossier's own VAT number and address as declarant."""
+        out = []
+        for id in get(req.body or {}, "Items") or []:
+            store = self.store_of(id)
+            out += [dict(r, **self.declarant(store)) for r in store.load(table, []) if not get(r, "IsXMLgenerated")]
+        return out
+
+    def xml_generated(self, req, table, key):
+        store = self.store_of(get(req.body, "dossierId")) if get(req.body or {}, "dossierId") else self.store(req)
+        with store.lock:
+            records = store.load(table, [])
+            found = self.find(records, key, str(get(req.body or {}, key)))
+            if found is None:
+                raise error(404, f"{table} niet gevonden")
+            found["IsXMLgenerated"] = True
+            store.save(table, records)
+        return True
+
+    def intra_sales(self, store, p):
+        """The period's sales invoices of VAT-liable customers outside the national VAT country."""
+        national = {get(c, "BTWisoCode1") for c in store.load("btwisocode", []) if get(c, "IsNational")}
+        van, tot = get(p, "VanBoekmaand")[:7], get(p, "TotBoekmaand")[:7]
+        for i in self.open_items(store, 1):
+            if van <= (self.boekmaand(i["f"]) or "")[:7] <= tot and get(i["firma"], "IsBTWplichtig") and get(i["firma"], "BTWisoCode1") not in national:
+                yield i
+
+    def intra_listing(self, req):
+        """Per customer VAT number and intra code, the sum of the period's posting lines whose VAT code has that intra code;
+        kept as the period's listing (replacing the one not yet sent)."""
+        p, store = req.body or {}, self.store(req)
+        period, lines = self.btw_periode(p), {}
+        isos = {get(c, "BTWisoCode1") for c in store.load("btwisocode", []) if not get(c, "IsNational")}
+        for i in self.intra_sales(store, p):
+            iso, nummer = get(i["firma"], "BTWisoCode1"), (get(i["firma"], "BTWnummer") or "")
+            if iso not in isos or not nummer:
+                continue
+            for d in get(i["f"], "GrootboekRekeningDetail") or []:
+                code = get(self.one(store, "btwcodevoeten", "BTWcodeVoetenId", get(d, "BTWcodeVoetenId")) or {}, "IntraCode")
+                if code:
+                    line = lines.setdefault((iso + nummer, code), {"Naam": i["naam"], "Nummer": i["nummer"] or 0, "VATNumber": iso + nummer, "Code": code, "Amount": 0.0})
+                    line["Amount"] = round(line["Amount"] + num(get(d, "BedragSigned")), 2)
+        with store.lock:
+            records = [l for l in store.load("btwintralisting", []) if get(l, "Period") != period or get(l, "IsXMLgenerated")]
+            id = max((get(l, "BTWintralistingID") or 0 for l in store.load("btwintralisting", [])), default=0) + 1
+            records.append(dict(self.declarant(store), BTWintralistingID=id, Period=period, IsXMLgenerated=False, IsSelected=True,
+                                ReplacedIntraListing=get(p, "ReplacedIntraListing"), Comment=get(p, "Comment"),
+                                BTWintralistingDetail=[{"BTWintralistingDetailID": n, "BTWintralistingID": id, "VATNumber": l["VATNumber"], "Amount": l["Amount"],
+                                                        "Code": l["Code"]} for n, l in enumerate(lines.values(), 1)]))
+            store.save("btwintralisting", records)
+        return list(lines.values())
+
+    def intra_missing(self, req):
+        """The period's VAT-liable customers outside the national VAT country whose VAT number (or its country code) is missing."""
+        out = {}
+        for i in self.intra_sales(self.store(req), req.body or {}):
+            if not (get(i["firma"], "BTWisoCode1") or "").strip() or not (get(i["firma"], "BTWnummer") or ""):
+                out.setdefault(get(i["f"], "FirmaId"), {"Naam": i["naam"], "Nummer": i["nummer"] or 0, "VATNumber": None, "TurnOver": 0.0, "VATAmount": 0.0})
+        return list(out.values())
 
     # ---- customers and suppliers: reminders, mails, merged accounts, listings of several dossiers
     def store_of(self, dossier_id):
@@ -613,7 +895,7 @@ class Dossiers:
                    "Woonplaats": woonplaats, "ContactId": get(c, "ContactId"), "Contact_Naam": get(c, "Naam"), "Telefoon": get(c, "Telefoon"), "Fax": get(c, "Fax"),
                    "GSM": get(c, "GSM"), "Email": get(c, "Email"), "Status": get(status, "Status"), "TaalId": get(f, "TaalId"),
                    "IsBTWplichtig": bool(get(f, "IsBTWplichtig")), "BTWnummer": get(f, "BTWnummer"), "DocumentDeliveryMethod": get(f, "DocumentDeliveryMethod") or 0}
-            if soort == "full":
+            if soort in ("full", "naw-firmagroepen"):
                 kp = self.one(store, "kostenplaats", "KostenplaatsId", get(f, "KostenplaatsId")) or {}
                 row.update(FirmaStatus_Omschrijving=get(status, "Omschrijving"), BTWisoCode=get(f, "BTWisoCode1"), FirmaGroep1_Code=get(groep1, "Code"),
                            FirmaGroep1_Omschrijving=get(groep1, "Omschrijving"), FirmaGroep2_Code=get(groep2, "Code"), FirmaGroep2_Omschrijving=get(groep2, "Omschrijving"),
@@ -624,6 +906,36 @@ class Dossiers:
                            Contacts=[{k: get(x, k) for k in ("Naam", "Telefoon", "Fax", "GSM", "Email", "Actief", "IsDefault")} for x in contacts])
             rows.append(row)
         return rows
+
+    def rekening_rows(self, req, per_firma=False, open_only=False):
+        """The invoices of the journal role as account rows (open_only: the open ones with their payments); for one firm: only open ones when asked,
+        in the month range (up to, not incl. TotBoekmaand), with their payments."""
+        p, store = req.body or {}, self.store(req)
+        van, tot = (get(p, "VanBoekmaand") or "")[:10], (get(p, "TotBoekmaand") or "")[:10]
+        rows = []
+        for i in self.open_items(store, get(p, "DagboekRol")):
+            f, maand = i["f"], (self.boekmaand(i["f"]) or "")[:10]
+            if (open_only and not i["open"]) or per_firma and (get(f, "FirmaId") != get(p, "FirmaId") or (get(p, "Openstaand") and not i["open"]) or (van and maand < van) or (tot and maand >= tot)):
+                continue
+            row = {"GrootboekRekeningId": get(f, "GrootboekRekeningId"), "DagboekRol": i["rol"], "Dagboek": get(f, "Dagboek1"), "DocumentType_Code": i["code"],
+                   "Boekmaand": self.boekmaand(f), "Datum": get(f, "Datum"), "Nummer": get(f, "Nummer"), "BedragSigned": num(get(f, "BedragSigned")),
+                   "FirmaId": get(f, "FirmaId"), "Firma_Naam": i["naam"], "Firma_SortNaam": get(i["firma"], "SortNaam"), "Firma_Nummer": i["nummer"] or 0,
+                   "Firma_Info": get(i["firma"], "Info"), "Info": get(f, "Info"), "Vervaldag": get(f, "Vervaldag"), "Openstaand": i["open"], "Referentie": get(f, "Referentie"),
+                   "ReferentieType": get(f, "ReferentieType") or 0, "IBAN": get(i["firma"], "IBAN"), "Betalingstermijn": get(i["firma"], "Betalingstermijn") or 0,
+                   "BetalingsVoorwaarde": get(i["firma"], "BetalingsVoorwaarde1")}
+            if per_firma or open_only:
+                row["Tegenboekingen"] = self.tegenboekingen(i)
+            rows.append(row)
+        return rows
+
+    def tegenboekingen(self, i):
+        return [{"TegenboekingGrootboekRekeningId": get(i["f"], "GrootboekRekeningId"), "Dagboek": get(b, "Dagboek1"), "Nummer": get(b, "Nummer"), "Boekmaand": get(b, "Boekmaand1"),
+                 "Datum": get(b, "Datum") or get(i["f"], "Datum"), "Info": get(b, "Info"), "GrootboekRekeningDetailId": get(b, "GrootboekRekeningDetailId") or 0,
+                 "BedragSigned": num(get(b, "BedragSigned"))} for b in i["betalingen"]]
+
+    def rekening_details(self, req):
+        """The payments of every invoice, each pointing at its invoice."""
+        return [t for i in self.open_items(self.store(req)) for t in self.tegenboekingen(i)]
 
     def omzet(self, req):
         """Per firm of the journal role: the turnover excluding VAT of its invoices in the booking month range (booking lines: only those on the
@@ -1454,8 +1766,227 @@ class Dossiers:
                              "Nummer": get(b, "Nummer"), "Simulatie": get(d, "Simulatie"), "Debet": bedrag if bedrag > 0 else None, "Credit": -bedrag if bedrag < 0 else None,
                              "Rekening_Nummer": nummer, "Rekening_Omschrijving": get(rek, "Omschrijving"), "RekeningKlasse": get(rek, "RekeningKlasse1"),
                              "Info": get(d, "Info") or get(b, "Info"), "Openstaand": get(d, "Openstaand"), "KostenplaatsId": get(d, "KostenplaatsId"), "Firma_Nummer": 0,
+                             **{"Kostenplaats_" + k: get(self.one(store, "kostenplaats", "KostenplaatsId", get(d, "KostenplaatsId")) or {}, k) for k in ("Code", "Omschrijving")},
                              "GrootboekRekeningId": get(b, "GrootboekRekeningId"), "GrootboekRekeningDetailId": get(d, "GrootboekRekeningDetailId") or 0})
         return sorted(rows, key=lambda r: (r["Rekening_Nummer"], r["Boekmaand"] or "", r["Datum"] or "", r["Nummer"] or 0))
+
+    def saldibalans(self, req):
+        """Each account in the range with the debit and credit totals of its posting lines in the months (and cost centre)."""
+        store, p = self.store(req), req.body or {}
+        van, tot = day(get(p, "VanBoekmaand")), day(get(p, "TotBoekmaand"))
+        totalen = {}
+        for b in self.bookings(store):
+            maand = day(self.boekmaand(b))
+            if maand and ((van and maand < van) or (tot and maand > tot)):
+                continue
+            for d in get(b, "GrootboekRekeningDetail"):
+                if get(p, "KostenplaatsId") and get(d, "KostenplaatsId") != get(p, "KostenplaatsId"):
+                    continue
+                bedrag, t = num(get(d, "BedragSigned")), totalen.setdefault(get(d, "RekeningId"), [0.0, 0.0])
+                t[0 if bedrag > 0 else 1] += abs(bedrag)
+        omschrijving = lambda table, key, value: get(self.one(store, table, key, value) or {}, "Omschrijving")
+        rows = []
+        for rek in store.load("rekening", []):
+            nummer = str(get(rek, "Nummer") or "")
+            if not nummer or not (get(p, "VanRekeningNummer") or "") <= nummer <= (get(p, "TotRekeningNummer") or "9" * len(nummer)):
+                continue
+            debet, credit = totalen.get(get(rek, "RekeningId"), [0.0, 0.0])
+            klasse, groep, subgroep = get(rek, "RekeningKlasse1") or nummer[:1], get(rek, "RekeningGroep1"), get(rek, "RekeningSubgroep1")
+            rows.append({"Debet": round(debet, 2), "Credit": round(credit, 2), "Rekening_Nummer": nummer, "Rekening_Omschrijving": get(rek, "Omschrijving"),
+                         "RekeningKlasse": klasse, "RekeningGroep": groep, "RekeningSubgroep": subgroep,
+                         "RekeningKlasse_Omschrijving": omschrijving("rekeningklasse", "RekeningKlasse1", klasse),
+                         "RekeningGroep_Omschrijving": omschrijving("rekeninggroep", "RekeningGroep1", groep),
+                         "RekeningSubgroep_Omschrijving": omschrijving("rekeningsubgroep", "RekeningSubgroep1", subgroep)})
+        return sorted(rows, key=lambda r: r["Rekening_Nummer"])
+
+    def journal(self, store, p):
+        """The bookings of the request's journal with its ids, else in its month range or its year and number range, by month and number."""
+        found = {gid: f for gid, (_, f) in self.invoices(store).items()}
+        for b in self.bookings(store):
+            found.setdefault(get(b, "GrootboekRekeningId"), b)
+        ids = get(p, "GrootboekRekeningIds") or get(p, "Ids")
+        van, tot = str(get(p, "VanBoekmaand") or "")[:7], str(get(p, "TotBoekmaand") or "")[:7] or "9999"
+        jaar = str(get(self.one(store, "boekjaar", "BoekjaarId", get(p, "BoekjaarId")) or {}, "Boekjaar1") or "")
+        rows = []
+        for f in found.values():
+            maand, nummer = str(self.boekmaand(f) or "")[:7], get(f, "Nummer") or 0
+            if (get(f, "Dagboek1") or "").strip() != (get(p, "Dagboek1") or "").strip():
+                continue
+            if ids and get(f, "GrootboekRekeningId") not in ids or not ids and ((van and not van <= maand <= tot) or not maand.startswith(jaar)
+                                                                                 or nummer < (get(p, "VanNummer") or 0) or nummer > (get(p, "TotNummer") or nummer)):
+                continue
+            rows.append(f)
+        return sorted(rows, key=lambda f: (str(self.boekmaand(f) or ""), get(f, "Nummer") or 0))
+
+    def lines(self, store, f):
+        """The booking's lines, each with its account."""
+        return [(d, get(d, "Rekening") or self.one(store, "rekening", "RekeningId", get(d, "RekeningId")) or {}) for d in get(f, "GrootboekRekeningDetail") or []]
+
+    def journal_detail(self, req, boek):
+        """Per booking of the journal its header and lines: invoices with account, VAT code and cost centre; other journals with the firm
+        and invoice a line settles (K/L) or its account (R)."""
+        store, rows = self.store(req), []
+        for f in self.journal(store, req.body or {}):
+            row = {"GrootboekRekeningId": get(f, "GrootboekRekeningId"), "Boekmaand": self.boekmaand(f), "Datum": get(f, "Datum"),
+                   "Nummer": get(f, "Nummer"), "BedragSigned": num(get(f, "BedragSigned")), "Info": get(f, "Info")}
+            kostenplaats = lambda d: get(get(d, "Kostenplaats") or self.one(store, "kostenplaats", "KostenplaatsId", get(d, "KostenplaatsId")) or {}, "Code")
+            if boek in ("verkoopboek", "aankoopboek"):
+                firma = self.firma(store, f, self.rol(store, "", f))
+                soort = self.one(store, "documenttype", "DocumentTypeId", get(f, "DocumentTypeId")) or {}
+                row.update(DocumentType=get(f, "DocumentType_Code") or get(soort, "Code"), Vervaldag=get(f, "Vervaldag"), Firma_Nummer=get(firma, "Nummer") or 0,
+                           Firma_Naam=get(firma, "Naam"), Details=[{
+                               "BedragSigned": num(get(d, "BedragSigned")), "Info": get(d, "Info"), "Rekening_Nummer": get(r, "Nummer"), "Rekening_Omschrijving": get(r, "Omschrijving"),
+                               "BTWcode": get(self.one(store, "btwcodevoeten", "BTWcodeVoetenId", get(d, "BTWcodeVoetenId")) or {}, "BTWcode1"), "Kostenplaats_Code": kostenplaats(d)}
+                               for d, r in self.lines(store, f)])
+                rows.append(row)
+                continue
+            afschrift = self.one(store, "financieleboekingafschrift", "FinancieleBoekingAfschriftId", get(f, "FinancieleBoekingAfschriftId")) or {}
+            row.update(NummerAfschrift=get(afschrift, "Nummer"), DatumAfschrift=get(afschrift, "Datum"), SaldoAfschrift=get(afschrift, "Saldo"), Details=[])
+            for d, r in self.lines(store, f):
+                rol, bedrag = get(d, "TegenboekingDagboekRol") or 0, num(get(d, "BedragSigned"))
+                firma = self.one(store, "klant" if rol == 1 else "leverancier", "FirmaId", get(d, "TegenboekingFirmaId")) or {} if rol in (1, 2) else None
+                line = {"Soort": "K" if rol == 1 else "L" if rol == 2 else "R", "Firma_Rekening_Nummer": str(get(firma, "Nummer")) if firma is not None else get(r, "Nummer"),
+                        "Naam_Omschrijving": get(firma, "Naam") or get(d, "TegenboekingFirma_NaamNummer") if firma is not None else get(r, "Omschrijving"),
+                        "DocumentType_Code": get(d, "TegenboekingDocumentType_Code"), "Nummer": get(d, "TegenboekingNummer"),
+                        "Info_Detail": get(d, "Info"), "Kostenplaats_Code": kostenplaats(d)}
+                line.update({"BedragSigned_Detail": bedrag} if boek == "financieeldagboek" else {"Debet": bedrag if bedrag > 0 else None, "Credit": -bedrag if bedrag < 0 else None})
+                row["Details"].append(line)
+            rows.append(row)
+        return rows
+
+    def journal_centralisatie(self, req):
+        """The journal's lines in the request's range totalled per account, as debit or credit."""
+        store, totals = self.store(req), {}
+        for f in self.journal(store, req.body or {}):
+            for d, r in self.lines(store, f):
+                key = (str(get(r, "Nummer") or ""), get(r, "Omschrijving"))
+                totals[key] = totals.get(key, 0.0) + num(get(d, "BedragSigned"))
+        return [{"Rekening_Nummer": n, "Rekening_Omschrijving": o, "Debet": round(t, 2) if t > 0 else None, "Credit": round(-t, 2) if t < 0 else None}
+                for (n, o), t in sorted(totals.items())]
+
+    def journal_btw(self, req):
+        """The journal's lines in the request's range totalled per VAT code, invoices and credit notes apart (a credit note has the opposite sign)."""
+        store, totals = self.store(req), {}
+        for f in self.journal(store, req.body or {}):
+            credit = num(get(f, "BedragSigned")) < 0
+            for d, r in self.lines(store, f):
+                voet = self.one(store, "btwcodevoeten", "BTWcodeVoetenId", get(d, "BTWcodeVoetenId"))
+                if voet:
+                    t = totals.setdefault(get(voet, "BTWcodeVoetenId"), {"BTWcode1": get(voet, "BTWcode1"), "Geldigheidsdatum": get(voet, "Geldigheidsdatum"),
+                                                                        "RoosterFactuur": get(voet, "RoosterFactuur"), "RoosterCreditnota": get(voet, "RoosterCreditnota"),
+                                                                        "TotaalFactuur": 0.0, "TotaalCreditnota": 0.0})
+                    t["TotaalCreditnota" if credit else "TotaalFactuur"] += abs(num(get(d, "BedragSigned")))
+        return sorted(totals.values(), key=lambda t: t["BTWcode1"] or "")
+
+    def posted(self, store, van, tot):
+        """(month, account number, account, amount) of each booking line in the month range."""
+        for b in self.bookings(store):
+            maand = str(self.boekmaand(b) or "")[:7]
+            if (van or "")[:7] <= maand <= (tot or "9999")[:7]:
+                for d, r in self.lines(store, b):
+                    yield maand, str(get(r, "Nummer") or ""), r, num(get(d, "BedragSigned"))
+
+    def rekening_analyse(self, req):
+        """Per account of the three selections its debit, credit and balance in the months, and its share of its selection's balance."""
+        p, store, rows = req.body or {}, self.store(req), []
+        for selectie in ("Selection7", "Selection60", "Selection6"):
+            totals = {}
+            for _, nummer, r, bedrag in self.posted(store, get(p, "VanBoekmaand"), get(p, "TotBoekmaand")):
+                if nummer in (get(p, selectie) or []):
+                    t = totals.setdefault(nummer, {"Rekening_Nummer": nummer, "Rekening_Omschrijving": get(r, "Omschrijving"), "Debet": 0.0, "Credit": 0.0, "BedragSigned": 0.0})
+                    t["Debet" if bedrag > 0 else "Credit"] += abs(bedrag)
+                    t["BedragSigned"] += bedrag
+            som = sum(t["BedragSigned"] for t in totals.values())
+            rows += [dict(t, Percentage=round(100 * t["BedragSigned"] / som, 2) if som else None) for _, t in sorted(totals.items())]
+        return rows
+
+    def maand_omzetten(self, req):
+        """Per month of the range the debit, credit and balance of the turnover (Selection7), purchase (Selection60) and cost (Selection6) accounts."""
+        p, store, maanden = req.body or {}, self.store(req), {}
+        van, tot = day(get(p, "VanBoekmaand")), day(get(p, "TotBoekmaand"))
+        while van and tot and van <= tot:
+            maanden[van.isoformat()[:7]] = {"Maand": van.isoformat(), **{s + k: 0.0 for s in ("Omzet", "Aankopen", "Kosten") for k in ("Debet", "Credit", "BedragSigned")}}
+            van = van.replace(year=van.year + van.month // 12, month=van.month % 12 + 1)
+        for maand, nummer, _, bedrag in self.posted(store, get(p, "VanBoekmaand"), get(p, "TotBoekmaand")):
+            for soort, selectie in (("Omzet", "Selection7"), ("Aankopen", "Selection60"), ("Kosten", "Selection6")):
+                if maand in maanden and nummer in (get(p, selectie) or []):
+                    m = maanden[maand]
+                    m[soort + ("Debet" if bedrag > 0 else "Credit")] += abs(bedrag)
+                    m[soort + "BedragSigned"] += bedrag
+        return list(maanden.values())
+
+    def barometer(self, req):
+        """What customers still owe, what is still owed to suppliers, the balance of each financial journal and their total."""
+        store = self.store(req)
+        items = self.open_items(store)
+        rows = [{"Naam": "Klanten", "Bedrag": round(sum(i["saldo"] for i in items if i["rol"] == 1), 2)},
+                {"Naam": "Leveranciers", "Bedrag": round(-sum(i["saldo"] for i in items if i["rol"] == 2), 2)}]
+        for dagboek in store.load("dagboek", []):
+            if get(dagboek, "DagboekRol") == 3:
+                rows.append({"Naam": get(dagboek, "Omschrijving") or get(dagboek, "Dagboek1"), "Bedrag": round(sum(num(get(b, "BedragSigned")) for b in store.load("financieleboeking", [])
+                                                                                                              if (get(b, "Dagboek1") or "").strip() == get(dagboek, "Dagboek1").strip()), 2)})
+        return rows + [{"Naam": "Totaal", "Bedrag": round(sum(r["Bedrag"] for r in rows), 2)}]
+
+    def aantallen(self, req, code):
+        """Per invoice of the journal in the range its quantity lines (of the quantity code, when one is given) with their totals."""
+        store, rows = self.store(req), []
+        for f in self.journal(store, req.body or {}):
+            lijnen = [l for l in get(f, "GrootboekRekeningAantallen") or []
+                      if not code or same(get(self.one(store, "aantal", "AantalId", get(l, "AantalId")) or {}, "Code"), code)]
+            firma = self.firma(store, f, self.rol(store, "", f))
+            if lijnen:
+                rows.append({"GrootboekRekeningId": get(f, "GrootboekRekeningId"), "Boekmaand": self.boekmaand(f), "DocumentType": get(f, "DocumentType_Code"),
+                             "Nummer": get(f, "Nummer"), "Datum": get(f, "Datum"), "Firma_Nummer": get(firma, "Nummer") or 0, "Firma_Naam": get(firma, "Naam"),
+                             "Details": [{"ArtikelEenheid": get(self.one(store, "artikeleenheid", "ArtikelEenheidId", get(l, "ArtikelEenheidId")) or {}, "Omschrijving"),
+                                          "Aantal1": num(get(l, "Aantal1")), "Eenheidsprijs": get(l, "Eenheidsprijs"),
+                                          "Totaal": round(num(get(l, "Aantal1")) * num(get(l, "Eenheidsprijs")), 2)} for l in lijnen]})
+        return rows
+
+    def investeringen(self, req):
+        """Per stored investment its book value before the months, its depreciation in them, the total and the rest (Openstaand: those with a rest)."""
+        p, store, rows = req.body or {}, self.store(req), []
+        van, tot = str(get(p, "VanBoekmaand") or "")[:7], str(get(p, "TotBoekmaand") or "")[:7] or "9999"
+        for i in store.load("investering", []):
+            afschrijvingen = [(str(get(a, "Boekmaand") or "")[:7], num(get(a, "Afschrijvingswaarde"))) for a in get(i, "Afschrijving") or []]
+            aanschaf, voor = num(get(i, "Aanschafwaarde")), sum(b for m, b in afschrijvingen if m < van)
+            periode = sum(b for m, b in afschrijvingen if van <= m <= tot)
+            if get(p, "Openstaand") and aanschaf - voor - periode <= 0:
+                continue
+            rekening = self.one(store, "rekening", "RekeningId", get(i, "RekeningId")) or {}
+            rows.append({"InvesteringId": get(i, "InvesteringId"), "Rekening_Nummer": get(rekening, "Nummer"), "Rekening_Omschrijving": get(rekening, "Omschrijving"),
+                         "Omschrijving": get(i, "Omschrijving"), "Aanschafwaarde": aanschaf, "Aanschafdatum": get(i, "Aanschafdatum"),
+                         "AanschafJaar": get(i, "Boekjaar1") or int(str(get(i, "Aanschafdatum") or "0")[:4]), "Methode": get(i, "Methode") or 0,
+                         "Percentage": num(get(i, "Percentage")), "Boekwaarde": aanschaf - voor, "Afschrijvingswaarde": periode,
+                         "TotaleAfschrijving": voor + periode, "Restwaarde": aanschaf - voor - periode})
+        return sorted(rows, key=lambda r: (r["Rekening_Nummer"] or "", r["Aanschafdatum"] or ""))
+
+    def detail_id(self, b, n, d):
+        """A booking line's id: its own, else one made from its booking's id and its place (lines stored without one)."""
+        return get(d, "GrootboekRekeningDetailId") or get(b, "GrootboekRekeningId") * 1000 + n + 1
+
+    def open_general(self, req, id):
+        """The open lines booked on the general account."""
+        out = []
+        for b in self.bookings(self.store(req)):
+            for n, d in enumerate(get(b, "GrootboekRekeningDetail")):
+                if same(get(d, "RekeningId"), id) and get(d, "Openstaand"):
+                    out.append({"GrootboekRekeningDetailId": self.detail_id(b, n, d), "Checked": False, "BedragSigned": num(get(d, "BedragSigned")),
+                                "Info": get(d, "Info") or get(b, "Info"), "Dagboek1": get(b, "Dagboek1"), "Datum": get(b, "Datum"), "Nummer": get(b, "Nummer") or 0})
+        return sorted(out, key=lambda r: (r["Datum"] or "", r["Dagboek1"] or "", r["Nummer"]))
+
+    def settle_general(self, req):
+        """Closes the given open lines (every stored copy of their bookings)."""
+        ids, store = {get(i, "GrootboekRekeningDetailId") for i in req.body or []}, self.store(req)
+        with store.lock:
+            for name in sorted(os.listdir(store.folder)):
+                records = store.load(name[:-5], []) if name.endswith(".json") and "_" not in name else []
+                lines = [d for b in (records if isinstance(records, list) else []) if isinstance(b, dict) and get(b, "GrootboekRekeningId")
+                         for n, d in enumerate(get(b, "GrootboekRekeningDetail") or []) if self.detail_id(b, n, d) in ids]
+                for d in lines:
+                    d[field(d, "Openstaand") or "Openstaand"] = False
+                if lines:
+                    store.save(name[:-5], records)
+        return True
 
     def project_report(self, req):
         """The booking lines with a project code in the range, in the booking month range (none: all); invoice lines first, with their firm."""
@@ -1704,32 +2235,44 @@ class Dossiers:
             out.append(dict(f, Contact=next((c for c in get(firma, "Contact") or [] if get(c, "IsDefault")), None)))
         return sorted(out, key=lambda f: get(f, "Nummer") or 0)
 
-    def facturatie_artikels(self, req):
-        """The lines of the journal's sales invoices in the month range, else in the year and number range (or the given
-        invoices), whose article code lies in the code range and whose description holds the text; by date and number."""
-        p, store, out = req.body or {}, self.store(req), []
+    def sales_invoices(self, store, p):
+        """The given sales invoices, else those of the journal (when given) and the firm groups in the month range, else in
+        the year and number range."""
         ids = get(p, "GrootboekRekeningIds") or []
         jaar = get(self.one(store, "boekjaar", "BoekjaarId", get(p, "BoekjaarId")) or {}, "Boekjaar1")
         for i in self.open_items(store, 1):
             f = i["f"]
             maand = (self.boekmaand(f) or get(f, "Datum") or "")[:7]
             if ids:
-                if get(f, "GrootboekRekeningId") not in ids:
-                    continue
-            elif get(f, "Dagboek1") != get(p, "Dagboek1") or (get(p, "VanBoekmaand") and not get(p, "VanBoekmaand")[:7] <= maand <= (get(p, "TotBoekmaand") or "9999")[:7]) \
+                if get(f, "GrootboekRekeningId") in ids:
+                    yield i
+            elif not ((get(p, "Dagboek1") or get(f, "Dagboek1")) != get(f, "Dagboek1") or (get(p, "VanBoekmaand") and not get(p, "VanBoekmaand")[:7] <= maand <= (get(p, "TotBoekmaand") or "9999")[:7]) \
                     or (jaar and (get(f, "Boekjaar1") or int(maand[:4] or 0)) != jaar) \
-                    or not (get(p, "VanNummer") or 0) <= (get(f, "Nummer") or 0) <= (get(p, "TotNummer") or sys.maxsize):
-                continue
-            for r in get(f, "FactuurArtikels") or []:
-                code, omschrijving = get(r, "Artikelcode") or "", get(r, "Omschrijving") or ""
-                if not (get(p, "VanArtikelcode") or "") <= code.upper() <= (get(p, "TotArtikelcode") or code.upper()) or (get(p, "Omschrijving") or "") not in omschrijving.upper():
-                    continue
-                netto = round(num(get(r, "Eenheidsprijs")) * (1 - num(get(r, "Korting")) / 100), 4)
+                    or not (get(p, "VanNummer") or 0) <= (get(f, "Nummer") or 0) <= (get(p, "TotNummer") or sys.maxsize)
+                    or any(get(p, g) and get(i["firma"], g) != get(p, g) for g in ("FirmaGroep1Id", "FirmaGroep2Id"))):
+                yield i
+
+    def article_lines(self, store, p, f):
+        """The invoice's lines whose article code lies in the code range and whose description holds the text."""
+        for r in get(f, "FactuurArtikels") or []:
+            code = get(r, "Artikelcode") or get(self.one(store, "artikel", "ArtikelId", get(r, "ArtikelId")) or {}, "Artikelcode") or ""
+            if (get(p, "VanArtikelcode") or "") <= code.upper() <= (get(p, "TotArtikelcode") or code.upper()) and (get(p, "Omschrijving") or "") in (get(r, "Omschrijving") or "").upper():
+                yield code, r
+
+    def facturatie_artikels(self, req):
+        """The lines of the selected sales invoices in the article range; by date and number, then by article code (sort
+        mode 0) or by customer, as a stable sort."""
+        p, store, out = req.body or {}, self.store(req), []
+        for i in self.sales_invoices(store, p):
+            f = i["f"]
+            for code, r in self.article_lines(store, p, f):
+                aantal, totaal = num(get(r, "Aantal")), num(get(r, "Totaal"))
                 out.append({"GrootboekRekeningId": get(f, "GrootboekRekeningId"), "Nummer": get(f, "Nummer"), "Datum": get(f, "Datum"),
-                            "Firma_Nummer": i["nummer"] or 0, "Firma_Naam": i["naam"], "Artikelcode": get(r, "Artikelcode"), "Omschrijving": omschrijving,
-                            "Aantal": num(get(r, "Aantal")), "NettoEenheidsprijs": netto, "Eenheidsprijs": num(get(r, "Eenheidsprijs")),
-                            "Totaal": round(num(get(r, "Aantal")) * netto, 2)})
-        return sorted(out, key=lambda r: ((r["Datum"] or "")[:10], r["Nummer"] or 0))
+                            "Firma_Nummer": i["nummer"] or 0, "Firma_Naam": i["naam"], "Artikelcode": code, "Omschrijving": get(r, "Omschrijving"),
+                            "Aantal": aantal, "NettoEenheidsprijs": totaal / aantal if aantal else None, "Eenheidsprijs": num(get(r, "Eenheidsprijs")),
+                            "Totaal": totaal})
+        out.sort(key=lambda r: ((r["Datum"] or "")[:10], r["Nummer"] or 0))
+        return sorted(out, key=lambda r: r["Artikelcode"] if get(p, "SortMode") == 0 else f"{r['Firma_Naam'] or ''}{r['Firma_Nummer']}")
 
     def facturatie_artikels_getotaliseerd(self, req):
         """The article lines totalled per article code (sort mode 0), else per customer and article code."""
@@ -1740,6 +2283,39 @@ class Dossiers:
                                          **({} if per_artikel else {"Firma_Naam": r["Firma_Naam"], "Firma_Nummer": r["Firma_Nummer"]})})
             g["Aantal"], g["Totaal"] = g["Aantal"] + r["Aantal"], round(g["Totaal"] + r["Totaal"], 2)
         return list(groepen.values())
+
+    def facturatie_omzet_per_klant(self, req):
+        """Per customer (by name) the selected sales invoices' lines in the article range: net amount, discount, the taxable
+        amount per VAT rate (0, 6, 12, 21 %, other) with its VAT, and the total including VAT."""
+        p, store, klanten = req.body or {}, self.store(req), {}
+        for i in self.sales_invoices(store, p):
+            rows = [r for _, r in self.article_lines(store, p, i["f"])]
+            k = klanten.setdefault((i["naam"] or "", i["nummer"] or 0), {"Firma_Naam": i["naam"], "Firma_Nummer": i["nummer"] or 0, "Nettobedrag": 0.0, "Korting": 0.0, "Totaal": 0.0,
+                                                                         **{f"BtwTarief{n}": 0.0 for n in range(5)}, **{f"Btw{n}": 0.0 for n in range(1, 5)}})
+            for g in self.btw_groups(store, {"FactuurArtikels": rows, "BedragKorting": get(i["f"], "BedragKorting")})[0]:
+                n = {0.0: 0, 0.06: 1, 0.12: 2, 0.21: 3}.get(round(g["BTWvoet1"], 2), 4)
+                k[f"BtwTarief{n}"] += g["MaatstafVanHeffing"]
+                if n:
+                    k[f"Btw{n}"] += g["BedragBTW"]
+                k["Nettobedrag"] += g["BedragExclusief"]
+                k["Korting"] += g["BedragKorting"]
+                k["Totaal"] += g["MaatstafVanHeffing"] + g["BedragBTW"]
+        return [{n: round(v, 2) if isinstance(v, float) else v for n, v in k.items()} for _, k in sorted(klanten.items())]
+
+    def facturatie_artikeltaksen(self, req):
+        """The taxes on the lines of the selected sales invoices, per tax role and amount: the summed quantity times the tax."""
+        p, store, taksen = req.body or {}, self.store(req), {}
+        for i in self.sales_invoices(store, p):
+            for r in get(i["f"], "FactuurArtikels") or []:
+                for t in get(r, "FactuurArtikelsTaksen") or []:
+                    rol = self.one(store, "taksrol", "TaksRolId", get(t, "TaksRolId")) or get(t, "TaksRol") or {}
+                    rekening = self.one(store, "rekening", "RekeningId", get(rol, "RekeningId")) or {}
+                    row = taksen.setdefault((get(t, "TaksRolId"), num(get(t, "Taks"))), {
+                        "Boekmaand": self.boekmaand(i["f"]), "Nummer": get(i["f"], "Nummer"), "TaksRolId": get(t, "TaksRolId"), "Code": get(rol, "Code"),
+                        "Omschrijving": get(rol, "Omschrijving"), "RekeningId": get(rol, "RekeningId"), "RekeningNummer": get(rekening, "Nummer"),
+                        "RekeningOmschrijving": get(rekening, "Omschrijving"), "Taks": num(get(t, "Taks")), "Aantal": 0.0})
+                    row["Aantal"] += num(get(r, "Aantal"))
+        return [dict(row, TaksTotaal=round(row["Aantal"] * row["Taks"], 2)) for row in taksen.values()]
 
     def invoice_response(self, req, ctrl, id, response):
         """Keeps the answer of the last sending of the invoice on it and returns it."""
@@ -1768,6 +2344,46 @@ class Dossiers:
         if not get(contact, "Email"):
             return self.invoice_response(req, ctrl, id, "Geen e-mailadres")
         return self.invoice_response(req, ctrl, id, get(contact, "Email"))
+
+    def ubl_import(self, req):
+        """Books a UBL file as the import does: a sales invoice when the supplier is the dossier (the VAT number of its settings),
+        else a purchase invoice; the firm by its VAT number, the role's default journal and document type, a credit note (381)
+        negative, a sales invoice numbered by its numeric id. A file that is no XML is refused."""
+        import xml.etree.ElementTree as ET
+        try:
+            x = ET.fromstring(base64.b64decode(get(req.body or {}, "BytesWithXml") or ""))
+        except (ET.ParseError, ValueError):
+            return False
+        ns = {"cac": "urn:oasis:names:specification:ubl:schema:xsd:CommonAggregateComponents-2",
+              "cbc": "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2"}
+        text = lambda path: (x.findtext(path, "", ns) or "").strip()
+        digits = lambda value: re.sub(r"\D", "", value or "")
+        vat = lambda party: digits(text(f"cac:{party}/cac:Party/cbc:EndpointID") or text(f"cac:{party}/cac:Party/cac:PartyTaxScheme/cbc:CompanyID"))
+        store = self.store(req)
+        eigen = digits(get(next(iter(store.load("instelling", [])), {}), "BTWnummer"))
+        rol = 1 if eigen and vat("AccountingSupplierParty") == eigen else 2
+        btw = vat("AccountingCustomerParty" if rol == 1 else "AccountingSupplierParty")
+        firma = next((f for f in store.load("klant" if rol == 1 else "leverancier", []) if btw and digits(get(f, "BTWnummer")) == btw), None)
+        if firma is None:
+            raise error(403, "Geen firma aanwezig")
+        credit = "381" in (text("cbc:InvoiceTypeCode"), text("cbc:CreditNoteTypeCode"))
+        datum, id = text("cbc:IssueDate"), text("cbc:ID")
+        dagboek = next(d for d in store.load("dagboek", []) if get(d, "DagboekRol") == rol and get(d, "IsDefault"))
+        soort = next(d for d in store.load("documenttype", []) if (get(d, "DagboekRol"), get(d, "DocumentRol")) == (rol, 2 if credit else 1) and get(d, "IsDefault"))
+        maand = next((m for m in store.load("boekmaand", []) if (get(m, "Boekmaand1") or "")[:7] == datum[:7]), {})
+        ctrl = "verkoopfactuur" if rol == 1 else "aankoopfactuur"
+        req.body = {"GrootboekRekeningId": 0, "IsNew": True, "FirmaId": get(firma, "FirmaId"), "Dagboek1": get(dagboek, "Dagboek1"), "DagboekRol": rol,
+                    "DocumentTypeId": get(soort, "DocumentTypeId"), "Datum": datum + "T00:00:00", "Boekmaand": maand, "BoekmaandId": get(maand, "BoekmaandId"),
+                    "Vervaldag": (text("cac:PaymentMeans/cbc:PaymentDueDate") or datum) + "T00:00:00", "MuntId": 1, "Koers": 1, "Simulatie": 0,
+                    "BedragSigned": num(text("cac:LegalMonetaryTotal/cbc:PayableAmount")) * (-1 if credit else 1), "Openstaand": True, "HasArtikels": False,
+                    "Info": " ".join(n.text or "" for n in x.findall("cbc:Note", ns))[:255] if rol == 1 else id}
+        saved = self.save_invoice(req, ctrl, True)
+        if rol == 1 and id.isdigit():
+            with store.lock:
+                records = store.load(ctrl, [])
+                self.find(records, "GrootboekRekeningId", str(saved["GrootboekRekeningId"]))["Nummer"] = int(id)
+                store.save(ctrl, records)
+        return True
 
     # ---- bank statements and their financial bookings
     def afschrift_last(self, req, boekjaar_id, dagboek):
@@ -1813,6 +2429,28 @@ class Dossiers:
         if get(saved, "FinancieleBoekingAfschriftId"):
             self.afschrift_view(store, get(saved, "FinancieleBoekingAfschriftId"))
         return saved
+
+    def boekingen_desc(self, req):
+        """The journal's financial bookings of the year (any year without one), each with its statement number, latest first."""
+        store, q = self.store(req), req.query
+        id, dagboek = q.get("boekjaarid"), (q.get("dagboek1") or "").strip()
+        jaar = get(self.one(store, "boekjaar", "BoekjaarId", id) or {}, "Boekjaar1")
+        nummers = {get(a, "FinancieleBoekingAfschriftId"): get(a, "NummerAfschrift") for a in store.load("financieleboekingafschrift", [])}
+        rows = [dict(b, AfschriftNummer=nummers.get(get(b, "FinancieleBoekingAfschriftId")) or 0) for b in store.load("financieleboeking", [])
+                if (get(b, "Dagboek1") or "").strip() == dagboek and (not id or get(b, "Boekjaar1") == jaar or same(get(get(b, "Boekmaand") or {}, "BoekjaarId"), id))]
+        return sorted(rows, key=lambda b: (get(b, "Datum") or "", get(b, "Nummer") or 0), reverse=True)
+
+    def journal_last(self, req, ctrl, boekjaar_id, dagboek):
+        """The journal's last entry of the financial year (highest number), or none."""
+        rows = [r for r in self.store(req).load(ctrl, []) if same(get(r, "Dagboek1") or "", dagboek.strip()) and same(get(get(r, "Boekmaand") or {}, "BoekjaarId"), boekjaar_id)]
+        return max(rows, key=lambda r: get(r, "Nummer") or 0, default=None)
+
+    def numbered_save(self, req, ctrl, creating):
+        """Stores the booking, when new with the next number of its journal among the controller's records."""
+        vm = req.body or {}
+        if creating:
+            vm["Nummer"] = max((get(b, "Nummer") or 0 for b in self.store(req).load(ctrl, []) if get(b, "Dagboek1") == get(vm, "Dagboek1")), default=0) + 1
+        return self.save(req, ctrl, creating)
 
     # ---- services the program asks the Dossier API for
     def data(self):
@@ -1920,7 +2558,7 @@ class Dossiers:
             ("DELETE", r"/api/herinneringsbrief/(\d+)/(\d+)", lambda req, t, l: self.herinneringsbrief(req, t, l, True)),
             ("POST", r"/api/herinneringsbrief", lambda req: self.save_herinneringsbrief(req, True)),
             ("PUT", r"/api/herinneringsbrief", lambda req: self.save_herinneringsbrief(req, False)),
-            ("POST", r"/api/rapporten/(klant|leverancier)/(naw-telefoon|full)", lambda req, c, soort: self.firma_rows(req, c.lower(), soort.lower())),
+            ("POST", r"/api/rapporten/(klant|leverancier)/(naw-telefoon|naw-firmagroepen|full)", lambda req, c, soort: self.firma_rows(req, c.lower(), soort.lower())),
             ("GET", r"/api/rapporten/contacts", self.contacts),
             ("POST", r"/api/rapporten/omzet", self.omzet),
             ("POST", r"/api/(facturatie|selfbilling)/calculatetotalamountinclusive", self.total_inclusive),
@@ -1952,7 +2590,10 @@ class Dossiers:
             ("DELETE", r"/api/(verkoopfactuur|aankoopfactuur)/blob/(\d+)", low(self.delete_blob)),
             ("POST", r"/api/rapporten/facturatie/artikels", self.facturatie_artikels),
             ("POST", r"/api/rapporten/facturatie/artikelsgetotaliseerd", self.facturatie_artikels_getotaliseerd),
+            ("POST", r"/api/rapporten/facturatie/omzetperklantgetotaliseerd", self.facturatie_omzet_per_klant),
+            ("POST", r"/api/rapporten/facturatie/artikeltaksen", self.facturatie_artikeltaksen),
             ("POST", r"/api/rapporten/rekeningen/grootboek", self.grootboek),
+            ("POST", r"/api/rapporten/rekeningen/proef_en_saldibalans", self.saldibalans),
             ("GET", r"/api/financieleboekingafschrift/last/(\d+)/([^/]+)", self.afschrift_last),
             ("GET", r"/api/financieleboekingafschrift/grootboekrekening/(\d+)", self.afschrift_of),
             ("GET", r"/api/financieleboekingafschrift/(\d+)", lambda req, id: self.afschrift_view(self.store(req), id)),
@@ -1961,6 +2602,47 @@ class Dossiers:
             ("PUT", r"/api/financieleboekingafschrift/?", lambda req: self.afschrift_save(req, False)),
             ("POST", r"/api/financieleboeking/?", lambda req: self.boeking_save(req, True)),
             ("PUT", r"/api/financieleboeking/?", lambda req: self.boeking_save(req, False)),
+            ("GET", r"/api/financieleboeking/wheredagboekandboekjaardesc", self.boekingen_desc),
+            ("GET", r"/api/documenttype/beginsaldo_of_balans/(\d+)", lambda req, rol: next((d for d in self.store(req).load("documenttype", [])
+                                                                                   if get(d, "DocumentRol") == 3 and same(get(d, "DagboekRol"), rol)), None)),
+            ("GET", r"/api/(dagontvangsten)/last/(\d+)/([^/]+)", low(self.journal_last)),
+            ("POST", r"/api/(diverseboeking|dagontvangsten)/?", low(lambda req, ctrl: self.numbered_save(req, ctrl, True))),
+            ("POST", r"/api/btwaangifte/?", self.btw_aangifte),
+            ("GET", r"/api/btwaangifte/?", lambda req: [dict(a, DossierId=self.dossier(self.store(req))["Id"]) for a in self.store(req).load("btwaangifte", [])]),
+            ("POST", r"/api/btwaangifte/btwaangiftesfordossiers", lambda req: self.not_sent(req, "btwaangifte")),
+            ("GET", r"/api/btwaangifte/full/(\d+)", lambda req, id: self.btw_aangifte_of(self.store(req), id)),
+            ("GET", r"/api/btwaangifte/details/(\d+)", lambda req, id: self.btw_aangifte_of(self.store(req), id)["BTWaangifteDetail"]),
+            ("GET", r"/api/btwaangifte/logboek/(\d+)", lambda req, id: self.btw_aangifte_of(self.store(req), id)["BTWaangifteLogboekDetail"]),
+            ("GET", r"/api/btwaangifte/controles/(\d+)", self.btw_controles),
+            ("POST", r"/api/btwaangifte/setgridamount/(\d+)", self.btw_set_grid),
+            ("POST", r"/api/btwaangifte/savexmlgeneratedbtwaangiftes", lambda req: self.xml_generated(req, "btwaangifte", "BTWaangifteID")),
+            ("GET", r"/api/btwaangifte/btwvoorschotten", self.btw_voorschotten),
+            ("POST", r"/api/btwintralisting/?", self.intra_listing),
+            ("GET", r"/api/btwintralisting/?", lambda req: [dict(l, DossierId=self.dossier(self.store(req))["Id"]) for l in self.store(req).load("btwintralisting", [])]),
+            ("POST", r"/api/btwintralisting/ontbrekendebtwnummers", self.intra_missing),
+            ("POST", r"/api/btwintralisting/btwintralistingsfordossiers", lambda req: self.not_sent(req, "btwintralisting")),
+            ("GET", r"/api/btwintralisting/full/(\d+)", lambda req, id: self.one(self.store(req), "btwintralisting", "BTWintralistingID", id) or {}),
+            ("GET", r"/api/btwintralisting/details/(\d+)", lambda req, id: get(self.one(self.store(req), "btwintralisting", "BTWintralistingID", id) or {}, "BTWintralistingDetail") or []),
+            ("POST", r"/api/btwintralisting/savexmlgeneratedbtwintralistings", lambda req: self.xml_generated(req, "btwintralisting", "BTWintralistingID")),
+            ("POST", r"/api/factuur/importbis", self.ubl_import),
+            ("POST", r"/api/rapporten/(verkoopboek|aankoopboek|financieeldagboek|diversdagboek)/gedetailleerd", lambda req, boek: self.journal_detail(req, boek.lower())),
+            ("POST", r"/api/rapporten/(verkoopboek|aankoopboek|financieeldagboek|diversdagboek)/centralisatie", lambda req, boek: self.journal_centralisatie(req)),
+            ("POST", r"/api/rapporten/(verkoopboek|aankoopboek)/btwcentralisatie", lambda req, boek: self.journal_btw(req)),
+            ("POST", r"/api/rapporten/rekeningen/rekeninganalyse", self.rekening_analyse),
+            ("POST", r"/api/rapporten/rekeningen/maandomzetten", self.maand_omzetten),
+            ("GET", r"/api/rapporten/rekeningen/financielebarometer", self.barometer),
+            ("POST", r"/api/rapporten/(verkoopboek|aankoopboek)/aantalgedetailleerd/?([^/]*)", lambda req, boek, code: self.aantallen(req, code)),
+            ("POST", r"/api/rapporten/aankoopboek/investeringen", self.investeringen),
+            ("GET", r"/api/ctgroupheader/new", self.sepa_new),
+            ("GET", r"/api/ctgroupheader/createxml/(\d+)", self.sepa_xml),
+            ("GET", r"/api/ctgroupheader/createxml/V9/(\d+)", lambda req, id: self.sepa_xml(req, id, True)),
+            ("GET", r"/api/ctgroupheader/setisfinished/(\d+)", self.sepa_finished),
+            ("GET", r"/api/financieleboeking/openstaandealgemenerekeningen/(\d+)", self.open_general),
+            ("POST", r"/api/financieleboeking/afpuntenalgemenerekeningen", self.settle_general),
+            ("POST", r"/api/rapporten/getvw_grootboekrekening_klanten_leveranciers_where_dagboekrol", self.rekening_rows),
+            ("POST", r"/api/rapporten/getvw_rekening_klanten_leveranciers_where_dagboekrolandfirma", lambda req: self.rekening_rows(req, True)),
+            ("GET", r"/api/rapporten/getvw_grootboekrekeningdetail_klanten_leveranciers_all", self.rekening_details),
+            ("POST", r"/api/rapporten/getvw_openstaanderekening_klanten_leveranciers_where_dagboekrol3", lambda req: self.rekening_rows(req, open_only=True)),
             ("GET", C, low(self.listing)),
             ("GET", C + r"/(.+)", low(self.special_get)),
             ("POST", C, low(lambda req, ctrl: self.save(req, ctrl, True))),

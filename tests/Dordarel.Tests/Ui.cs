@@ -44,7 +44,10 @@ namespace Dordarel.Tests
         public static T WaitFor<T>(Func<T> find, int seconds = 60, Func<string> seen = null) where T : class
         {
             for (var until = DateTime.Now.AddSeconds(seconds); DateTime.Now < until; Thread.Sleep(100))
-                if (find() is T found) return found;
+            {
+                try { if (find() is T found) return found; }
+                catch (InvalidOperationException) { } // the UI thread changed the open forms while they were read
+            }
             throw new TimeoutException("not found: " + typeof(T).Name + " " + seen?.Invoke());
         }
 

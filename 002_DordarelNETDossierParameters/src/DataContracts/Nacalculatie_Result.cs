@@ -30,9 +30,9 @@ namespace Dordarel.NET.Dossier.Parameters.DataContracts
             RekeningSubgroep = el.RekeningSubgroep;
             RekeningSubgroep_Omschrijving = el.RekeningSubgroep_Omschrijving;
             Simulatie = el.Simulatie;
-            // Saldo is credit minus debit, so 100 credit against 40 debit gives 60. Value throws
-            // if either side is null.
-            Saldo = el.Credit.Value - el.Debet.Value;
+            // Saldo is credit minus debit, so 100 credit against 40 debit gives 60; a missing side
+            // counts as zero.
+            Saldo = (el.Credit ?? 0) - (el.Debet ?? 0);
             KostenplaatsId = el.KostenplaatsId;
             Kostenplaats_Code = el.Kostenplaats_Code;
             Kostenplaats_Omschrijving = el.Kostenplaats_Omschrijving;

@@ -20,7 +20,7 @@ namespace Dordarel.NET.Facturatie.Plugin.Reports
             float x = 0F;
             foreach (var (caption, field, width) in columns)
             {
-                var alignment = field is "Aantal" or "NettoEenheidsprijs" or "Kostprijs" or "Marge" or "Korting" or "Totaal" or "Taks" or "TaksTotaal"
+                var alignment = field is "Aantal" or "NettoEenheidsprijs" or "Kostprijs" or "Marge" or "Korting" or "Totaal" or "Taks" or "TaksTotaal" or "Nettobedrag" || field.StartsWith("Btw")
                                     ? TextAlignment.MiddleRight : TextAlignment.MiddleLeft;
                 SubBand1.Controls.Add(NewLabel(caption, null, x, width, alignment));
                 Detail.Controls.Add(NewLabel(null, field.StartsWith("FormatString") ? field : "[" + field + "]", x, width, alignment));
@@ -100,11 +100,9 @@ namespace Dordarel.NET.Facturatie.Plugin.Reports
     public class Facturatie_OmzetPerKlantGetotaliseerdRapport : FacturatieLijstRapport
     {
         public Facturatie_OmzetPerKlantGetotaliseerdRapport() : base(typeof(FacturatieOmzetPerKlantGetotaliseerdReportVM),
-            ("Artikel", "Artikelcode", 300F), ("Omschrijving", "Omschrijving", 597F), ("Aantal", "Aantal", 200F), ("Kostprijs", "Kostprijs", 200F),
-            ("Marge", "Marge", 200F), ("Korting", "Korting", 200F), ("Totaal", "Totaal", 200F))
-        {
-            AddGroup("Firma_Nummer", "[Firma_Nummer] + '  ' + [Firma_Naam]");
-        }
+            ("Nummer", "Firma_Nummer", 120F), ("Klant", "Firma_Naam", 377F), ("Netto", "Nettobedrag", 150F), ("Korting", "Korting", 130F),
+            ("0%", "BtwTarief0", 140F), ("6%", "BtwTarief1", 140F), ("Btw 6%", "Btw1", 120F), ("12%", "BtwTarief2", 140F), ("Btw 12%", "Btw2", 120F),
+            ("21%", "BtwTarief3", 140F), ("Btw 21%", "Btw3", 120F), ("Totaal", "Totaal", 200F)) { }
     }
 
     public class FacturatieArtikelsTaksenRapport : FacturatieLijstRapport

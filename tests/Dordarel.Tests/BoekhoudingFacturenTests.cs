@@ -1,0 +1,78 @@
+using System.Globalization;
+using System.Reflection;
+using System.Windows.Forms;
+using DevExpress.XtraBars;
+using Dordarel.NET.Boekhouding.Plugin;
+using Dordarel.NET.Dossier.Parameters;
+using Dordarel.NET.Dossier.Proxy.Requests;
+using Dordarel.NET.Dossier.WebApi.ViewModels;
+using Dordarel.NET.Settings;
+using Xunit;
+
+namespace Dordarel.Tests
+{
+    /// <summary>The UBL import of the Boekhouding plugin's sales invoice overview, against the Dossier API stand-in.</summary>
+    [Collection("stand-ins")]
+    public class BoekhoudingFacturenTests
+    {
+        private readonly StandIns standIns;
+
+        public BoekhoudingFacturenTests(StandIns standIns) => this.standIns = standIns;
+
+        private static async Task<VerkoopFactuurOverview> OpenVerkoopfacturen()
+        {
+            var controller = typeof(BoekhoudingPluginController).GetProperty("Instance", BindingFlags.Static | BindingFlags.NonPublic).GetValue(null);
+            await Ui.OnUiThread(() => { Ui.Field<BarButtonItem>(controller, "barButtonItemVerkoopFactuur").PerformClick(); return 0; });
+            return Ui.WaitFor(() => Application.OpenForms.OfType<VerkoopFactuurOverview>().LastOrDefault(f => !f.IsDisposed));
+        }
+
+        private static string Ubl(int id, string code, string leverancier, string klant, decimal bedrag) =>
+            $@"<Invoice xmlns=""urn:oasis:names:specification:ubl:schema:xsd:Invoice-2"" xmlns:cac=""urn:oasis:names:specification:ubl:schema:xsd:CommonAggregateComponents-2""
+                xmlns:cbc=""urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2""><cbc:ID>{id}</cbc:ID><cbc:IssueDate>{DateTime.Today:yyyy-MM-dd}</cbc:IssueDate>
+                <cbc:InvoiceTypeCode>{code}</cbc:InvoiceTypeCode><cac:AccountingSupplierParty><cac:Party><cbc:EndpointID>{leverancier}</cbc:EndpointID></cac:Party></cac:AccountingSupplierParty>
+                <cac:AccountingCustomerParty><cac:Party><cbc:EndpointID>{klant}</cbc:EndpointID></cac:Party></cac:AccountingCustomerParty>
+                <cac:LegalMonetaryTotal><cbc:PayableAmount>{bedrag.ToString(CultureInfo.InvariantCulture)}</cbc:PayableAmount></cac:LegalMonetaryTotal></Invoice>";
+
+        [Fact]
+        public async Task TheUblFilesOfTheChosenFolderAreBookedAsSalesInvoicesOfTheirCustomer()
+        {
+            await standIns.MainWindow();
+            var instelling = await InstellingRequests.Instance.GetByPK((await InstellingRequests.Instance.Get(new BaseOverviewParameters())).Items.Single().InstellingId);
+            if (string.IsNullOrEmpty(instelling.BTWnummer))
+            {
+                instelling.BTWnummer = "0123456749";
+                await InstellingRequests.Instance.Update(instelling);
+            }
+            var btw = "0" + new Random().Next(400000000, 999999999);
+            var klant = await KlantRequests.Instance.Create(new FirmaVM { IsNew = true, FirmaRol = 1, Naam = "U" + btw, BTWnummer = btw, Adres = new AdresVM() });
+            var folder = Directory.CreateDirectory(Path.Combine(standIns.DataDir, "ubl" + btw)).FullName;
+            var nummer = new Random().Next(100000, 999999);
+            File.WriteAllText(Path.Combine(folder, "factuur.xml"), Ubl(nummer, "380", "BE" + instelling.BTWnummer, btw, 121m));
+            File.WriteAllText(Path.Combine(folder, "creditnota.xml"), Ubl(nummer + 1, "381", "BE" + instelling.BTWnummer, btw, 50m));
+
+            var overview = await OpenVerkoopfacturen();
+            using var boxes = new MessageBoxes();
+            var click = Ui.OnUiThread(() => { Ui.Field<BarButtonItem>(overview, "ublBarButtonItem").PerformClick(); return 0; });
+            var dialog = Ui.WaitFor(() => Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.GetType().Name == "DialogForm"));
+            dialog.Invoke((MethodInvoker)(() =>
+            {
+                Ui.Field<FolderBrowserDialog>(dialog, "owner").SelectedPath = folder;
+                dialog.DialogResult = DialogResult.OK;
+            }));
+            await click;
+            Ui.WaitFor(() => boxes.Texts.Contains("Uitgevoerd") ? boxes : null, 30, () => string.Join("|", boxes.Texts));
+
+            var stored = (await VerkoopFactuurRequests.Instance.Get(new FactuurOverviewParameters())).Items.Where(f => f.FirmaId == klant.FirmaId);
+            Assert.Equal(new (int?, decimal)[] { (nummer, 121m), (nummer + 1, -50m) }, stored.OrderBy(f => f.Nummer).Select(f => (f.Nummer, f.BedragSigned)));
+        }
+
+        [Fact]
+        public async Task PastTheLicencesExpiryTheSalesOverviewOffersNoUblImport()
+        {
+            await standIns.MainWindow();
+            SettingsController.Instance.Properties.Beheerder.DordarelLicense.Vervaldag = DateTime.Today.AddDays(-1);
+            var overview = await OpenVerkoopfacturen();
+            Assert.False(Ui.Field<BarButtonItem>(overview, "ublBarButtonItem").Enabled);
+        }
+    }
+}
