@@ -18,6 +18,8 @@ using Dordarel.NET.Dossier.Proxy.Requests;
 using Dordarel.NET.Dossier.WebApi.ViewModels;
 using Xunit;
 
+using static Dordarel.Tests.Ui;
+
 namespace Dordarel.Tests
 {
     /// <summary>The Artikels plugin's jobs, from its ribbon items through its screens to the Dossier API stand-in.</summary>
@@ -55,8 +57,6 @@ namespace Dordarel.Tests
             Assert.NotNull(saved);
             return saved;
         }
-
-        private static Task Click(object owner, string item) => Ui.OnUiThread(() => { Ui.Field<BarButtonItem>(owner, item).PerformClick(); return 0; });
 
         private static Task Ribbon(string item) => Click(ArtikelsPluginController.Instance, item);
 

@@ -9,6 +9,8 @@ using Dordarel.NET.Dossier.Proxy.Requests;
 using Dordarel.NET.Dossier.WebApi.ViewModels;
 using Xunit;
 
+using static Dordarel.Tests.Ui;
+
 namespace Dordarel.Tests
 {
     /// <summary>The Boekhouding plugin's balance reports, from their ribbon menu and filter form to the rows the Dossier API stand-in sums.</summary>
@@ -18,9 +20,6 @@ namespace Dordarel.Tests
         private readonly StandIns standIns;
 
         public BoekhoudingBalansTests(StandIns standIns) => this.standIns = standIns;
-
-        private static object Controller =>
-            typeof(BoekhoudingPluginController).GetProperty("Instance", BindingFlags.Static | BindingFlags.NonPublic).GetValue(null);
 
         /// <summary>A fresh five-digit stem for account numbers: the stem and one digit.</summary>
         private static string NewStam(string prefix) => prefix + new Random().Next(100, 999);
@@ -40,7 +39,7 @@ namespace Dordarel.Tests
         /// <summary>Opens a report of the ledger accounts' report menu; returns its filter form once it has its months.</summary>
         private static async Task<T> OpenReport<T>(string caption) where T : Form
         {
-            var menu = Ui.Field<PopupMenu>(Controller, "grootboekRekeningRapportenPopupMenu");
+            var menu = Ui.Field<PopupMenu>(BoekhoudingPluginTests.Controller, "grootboekRekeningRapportenPopupMenu");
             await Ui.OnUiThread(() => { menu.ItemLinks.Cast<BarItemLink>().Select(l => l.Item).OfType<BarButtonItem>().Single(i => i.Caption == caption).PerformClick(); return 0; });
             var filter = Ui.WaitFor(() => Application.OpenForms.OfType<T>().LastOrDefault(f => f.GetType() == typeof(T) && !f.IsDisposed));
             Ui.WaitFor(() => Ui.OnUiThread(() => Ui.Field<Control>(filter, "vanBoekmaandRxMonthEdit").Text).Result is { Length: > 0 } t ? t : null, 30);
@@ -160,7 +159,7 @@ namespace Dordarel.Tests
             await Boek((a, 80m), (b, -20m));
             await Boek((a, -30m));
             using var boxes = new MessageBoxes();
-            await Ui.OnUiThread(() => { Ui.Field<BarButtonItem>(Controller, "exportJaarrekeningBarButtonItem").PerformClick(); return 0; });
+            await Ui.OnUiThread(() => { Ui.Field<BarButtonItem>(BoekhoudingPluginTests.Controller, "exportJaarrekeningBarButtonItem").PerformClick(); return 0; });
             var form = Ui.WaitFor(() => Application.OpenForms.OfType<ExportJaarrekeningForm>().LastOrDefault(f => !f.IsDisposed));
             var boekjaar = Ui.Field<DevExpress.XtraEditors.LookUpEdit>(form, "boekjaarLookUpEdit");
             Ui.WaitFor(() => Ui.OnUiThread(() => boekjaar.EditValue).Result, 30);

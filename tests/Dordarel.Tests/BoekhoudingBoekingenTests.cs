@@ -10,6 +10,8 @@ using Dordarel.NET.Dossier.Parameters;
 using Dordarel.NET.Dossier.WebApi.ViewModels;
 using Xunit;
 
+using static Dordarel.Tests.Ui;
+
 namespace Dordarel.Tests
 {
     /// <summary>The Boekhouding plugin's bookings: miscellaneous, daily receipts and financial, from the ribbon to the Dossier API stand-in.</summary>
@@ -19,13 +21,6 @@ namespace Dordarel.Tests
         private readonly StandIns standIns;
 
         public BoekhoudingBoekingenTests(StandIns standIns) => this.standIns = standIns;
-
-        private static object Controller =>
-            typeof(BoekhoudingPluginController).GetProperty("Instance", BindingFlags.Static | BindingFlags.NonPublic).GetValue(null);
-
-        private static Task Click(object owner, string item) => Ui.OnUiThread(() => { Ui.Field<BarButtonItem>(owner, item).PerformClick(); return 0; });
-
-        private static T Open<T>() where T : Form => Ui.WaitFor(() => Application.OpenForms.OfType<T>().LastOrDefault(f => !f.IsDisposed));
 
         /// <summary>Adds a line per (account, Debet/Credit column, amount) to an open edit form's grid as typing in it does. On the UI thread.</summary>
         private static async Task AddLines(DevExpress.XtraEditors.XtraForm edit, string grid, params (int rekening, string kolom, decimal bedrag)[] regels)
@@ -50,9 +45,9 @@ namespace Dordarel.Tests
             await standIns.MainWindow();
             using var boxes = new MessageBoxes();
             var voor = (await DiverseBoekingRequests.Instance.Get(new DiverseBoekingOverviewParameters())).Items.Count;
-            await Click(Controller, "barButtonItemDiverseBoeking");
+            await Click(BoekhoudingPluginTests.Controller, "barButtonItemDiverseBoeking");
             var overview = Open<DiverseBoekingOverView>();
-            var ribbon = Ui.Field<DevExpress.XtraBars.Ribbon.RibbonControl>(Controller, "ribbonControl1");
+            var ribbon = Ui.Field<DevExpress.XtraBars.Ribbon.RibbonControl>(BoekhoudingPluginTests.Controller, "ribbonControl1");
             var snelinvoer = await Ui.OnUiThread(() => ribbon.Items.OfType<BarButtonItem>().Single(i => i.Id == 4000));
             foreach (var (open, bedrag, tegen) in new (Action, decimal, decimal)[] { (() => Ui.Field<BarButtonItem>(overview, "barButtonItemNieuw").PerformClick(), 100m, 100m),
                 (() => snelinvoer.PerformClick(), 80m, 80m), (() => snelinvoer.PerformClick(), 100m, 60m) })
@@ -92,9 +87,9 @@ namespace Dordarel.Tests
             instelling.FirmaId_Dagontvangsten = klant.FirmaId;
             await InstellingRequests.Instance.Update(instelling);
             await ViewModelStore.ResetInstelling();
-            await Click(Controller, "dagontvangstenBarButtonItem");
+            await Click(BoekhoudingPluginTests.Controller, "dagontvangstenBarButtonItem");
             var overview = Open<DagontvangstenOverview>();
-            var ribbon = Ui.Field<DevExpress.XtraBars.Ribbon.RibbonControl>(Controller, "ribbonControl1");
+            var ribbon = Ui.Field<DevExpress.XtraBars.Ribbon.RibbonControl>(BoekhoudingPluginTests.Controller, "ribbonControl1");
             var snelinvoer = await Ui.OnUiThread(() => ribbon.Items.OfType<BarButtonItem>().Single(i => i.Id == 5000));
             foreach (var (open, bedrag, lijn) in new (Action, decimal, decimal)[] { (() => Ui.Field<BarButtonItem>(overview, "barButtonItemNieuw").PerformClick(), 121m, 121m),
                 (() => snelinvoer.PerformClick(), 60.5m, 60.5m), (() => snelinvoer.PerformClick(), 121m, 100m) })
@@ -139,7 +134,7 @@ namespace Dordarel.Tests
         {
             await standIns.MainWindow();
             using var boxes = new MessageBoxes();
-            var ribbon = Ui.Field<DevExpress.XtraBars.Ribbon.RibbonControl>(Controller, "ribbonControl1");
+            var ribbon = Ui.Field<DevExpress.XtraBars.Ribbon.RibbonControl>(BoekhoudingPluginTests.Controller, "ribbonControl1");
             var snelinvoer = await Ui.OnUiThread(() => ribbon.Items.OfType<BarButtonItem>().Single(i => i.Id == 3000));
             var random = new Random();
             var (bedragen, fout) = (new[] { random.Next(1000, 9999) * 1m, -random.Next(1, 999) * 1m }, random.Next(10000, 99999) * 1m);
@@ -166,7 +161,7 @@ namespace Dordarel.Tests
                         (Ui.Field<FinancieleBoekingVM>(edit, "financieleBoeking").ModelErrorInfo["Verschil"].ErrorText, edit.IsDisposed)));
             }
 
-            await Click(Controller, "barButtonItemFinancieleBoekingAfschrift2");
+            await Click(BoekhoudingPluginTests.Controller, "barButtonItemFinancieleBoekingAfschrift2");
             var overview = Open<FinancieleBoekingOverView>();
             var rows = Ui.WaitFor(() => (Ui.Field<BindingSource>(overview, "bindingSource0").DataSource as IEnumerable<FinancieleBoekingOverviewVM>)?.Where(r => r.BedragSigned == bedragen[0] || r.BedragSigned == bedragen[1] || r.BedragSigned == fout).ToList() is { Count: > 0 } found ? found : null, 30);
             Assert.Equal(new[] { bedragen[1], bedragen[0] }, rows.Select(r => r.BedragSigned));

@@ -15,6 +15,8 @@ using OpenstaandeFacturenReportVM = Dordarel.NET.Dossier.Parameters.DataContract
 using InvesteringAfdruk = Dordarel.NET.Dossier.Parameters.DataContracts.InvesteringAfdruk;
 using RekeningAnalyseReportVM = Dordarel.NET.Dossier.Parameters.DataContracts.RekeningAnalyseReportVM;
 
+using static Dordarel.Tests.Ui;
+
 namespace Dordarel.Tests
 {
     /// <summary>The Boekhouding plugin's journal and account reports, from their ribbon menus and filter forms to the stand-in's report routes.</summary>
@@ -25,9 +27,6 @@ namespace Dordarel.Tests
 
         public BoekhoudingDagboekRapportenTests(StandIns standIns) => this.standIns = standIns;
 
-        private static object Controller =>
-            typeof(BoekhoudingPluginController).GetProperty("Instance", BindingFlags.Static | BindingFlags.NonPublic).GetValue(null);
-
         /// <summary>
         /// Opens the report's filter form from its ribbon menu, lets <paramref name="fill"/> set it once it has loaded (true when
         /// done; on the UI thread), previews the report and returns the rows the report was given.
@@ -37,7 +36,7 @@ namespace Dordarel.Tests
             using var boxes = new MessageBoxes();
             await Ui.OnUiThread(() =>
             {
-                Ui.Field<PopupMenu>(Controller, menu).ItemLinks.Cast<BarItemLink>().Select(l => l.Item).OfType<BarButtonItem>().Single(i => i.Caption == caption).PerformClick();
+                Ui.Field<PopupMenu>(BoekhoudingPluginTests.Controller, menu).ItemLinks.Cast<BarItemLink>().Select(l => l.Item).OfType<BarButtonItem>().Single(i => i.Caption == caption).PerformClick();
                 return 0;
             });
             var filter = Ui.WaitFor(() => Application.OpenForms.OfType<FilterForm>().LastOrDefault(f => !f.IsDisposed));

@@ -13,6 +13,8 @@ using Dordarel.NET.Dossier.Parameters.DataContracts;
 using Dordarel.NET.Dossier.WebApi.ViewModels;
 using Xunit;
 
+using static Dordarel.Tests.Ui;
+
 namespace Dordarel.Tests
 {
     /// <summary>The Boekhouding plugin's jobs, from its ribbon items through its screens to the Dossier API stand-in.</summary>
@@ -23,12 +25,8 @@ namespace Dordarel.Tests
 
         public BoekhoudingPluginTests(StandIns standIns) => this.standIns = standIns;
 
-        private static object Controller =>
+        internal static object Controller =>
             typeof(BoekhoudingPluginController).GetProperty("Instance", BindingFlags.Static | BindingFlags.NonPublic).GetValue(null);
-
-        private static Task Click(object owner, string item) => Ui.OnUiThread(() => { Ui.Field<BarButtonItem>(owner, item).PerformClick(); return 0; });
-
-        private static T Open<T>() where T : Form => Ui.WaitFor(() => Application.OpenForms.OfType<T>().LastOrDefault(f => !f.IsDisposed));
 
         /// <summary>Picks a value in an editor and leaves it: the editor validates, its binding writes the value. On the UI thread.</summary>
         private static void Pick(Control edit, string editor, object value)

@@ -13,6 +13,8 @@ using Dordarel.NET.Dossier.WebApi.ViewModels;
 using Dordarel.NET.Settings;
 using Xunit;
 
+using static Dordarel.Tests.Ui;
+
 namespace Dordarel.Tests
 {
     /// <summary>The Boekhouding plugin's payment batches and account screens, from its ribbon items to the Dossier API stand-in.</summary>
@@ -22,13 +24,6 @@ namespace Dordarel.Tests
         private readonly StandIns standIns;
 
         public BoekhoudingRekeningenTests(StandIns standIns) => this.standIns = standIns;
-
-        private static object Controller =>
-            typeof(BoekhoudingPluginController).GetProperty("Instance", BindingFlags.Static | BindingFlags.NonPublic).GetValue(null);
-
-        private static Task Click(object owner, string item) => Ui.OnUiThread(() => { Ui.Field<BarButtonItem>(owner, item).PerformClick(); return 0; });
-
-        private static T Open<T>() where T : Form => Ui.WaitFor(() => Application.OpenForms.OfType<T>().LastOrDefault(f => !f.IsDisposed));
 
         private static string Code() => Guid.NewGuid().ToString("N").Substring(0, 8);
 
@@ -56,7 +51,7 @@ namespace Dordarel.Tests
                     GrootboekRekeningDetail = { new GrootboekRekeningDetailVM { RekeningId = rekening.RekeningId, BedragSigned = bedrag, Openstaand = true } } });
 
             using var boxes = new MessageBoxes();
-            await Click(Controller, "afpuntenAlgemeneRekeningenBarButtonItem");
+            await Click(BoekhoudingPluginTests.Controller, "afpuntenAlgemeneRekeningenBarButtonItem");
             var form = Open<AfpuntenAlgemeneRekeningen>();
             var lookup = Ui.Field<Control>(form, "rekeningRxGridLookUpEdit");
             Ui.WaitFor(() => Ui.Field<BindingSource>(form, "rekeningBindingSource").List.OfType<RekeningOverviewVM>().FirstOrDefault(r => r.RekeningId == rekening.RekeningId), 30);
@@ -94,7 +89,7 @@ namespace Dordarel.Tests
                     Referentie = referentie, BedragSigned = bedrag, Boekmaand = await ViewModelStore.GetBoekmaand(DateTime.Today), MuntId = 1, Koers = 1, DocumentTypeId = 3 });
 
             using var boxes = new MessageBoxes();
-            await Click(Controller, "creditTransferBarButtonItem");
+            await Click(BoekhoudingPluginTests.Controller, "creditTransferBarButtonItem");
             var overview = Open<CreditTransferOverview>();
             await Click(overview, "barButtonItemNieuw");
             var edit = Open<CreditTransferEdit>();
@@ -139,7 +134,7 @@ namespace Dordarel.Tests
             var aanschaf = new DateTime(DateTime.Today.Year, DateTime.Today.Month, 1);
 
             using var boxes = new MessageBoxes();
-            await Click(Controller, "investeringBarButtonItem");
+            await Click(BoekhoudingPluginTests.Controller, "investeringBarButtonItem");
             var overview = Open<InvesteringOverview>();
             await Click(overview, "barButtonItemNieuw");
             var edit = Open<InvesteringEdit>();
@@ -175,7 +170,7 @@ namespace Dordarel.Tests
         {
             await standIns.MainWindow();
             using var boxes = new MessageBoxes();
-            await Click(Controller, "projectBarButtonItem");
+            await Click(BoekhoudingPluginTests.Controller, "projectBarButtonItem");
             var overview = Open<ProjectOverview>();
             var codes = new[] { "P" + Code(), "P" + Code() };
             foreach (var code in codes)

@@ -14,6 +14,8 @@ using Dordarel.NET.Dossier.WebApi.ViewModels;
 using Dordarel.NET.SystemDataContracts;
 using Xunit;
 
+using static Dordarel.Tests.Ui;
+
 namespace Dordarel.Tests
 {
     /// <summary>The VAT return and the intra-community listing, from the Boekhouding ribbon to their Intervat XML.</summary>
@@ -23,11 +25,6 @@ namespace Dordarel.Tests
         private readonly StandIns standIns;
 
         public BtwAangifteTests(StandIns standIns) => this.standIns = standIns;
-
-        private static object Controller =>
-            typeof(BoekhoudingPluginController).GetProperty("Instance", BindingFlags.Static | BindingFlags.NonPublic).GetValue(null);
-
-        private static Task Click(object owner, string item) => Ui.OnUiThread(() => { Ui.Field<BarButtonItem>(owner, item).PerformClick(); return 0; });
 
         private static T Open<T>(Func<T, bool> ready = null, Func<string> seen = null) where T : Form =>
             Ui.WaitFor(() => Application.OpenForms.OfType<T>().LastOrDefault(f => !f.IsDisposed && (ready == null || ready(f))), 30, seen);
@@ -61,7 +58,7 @@ namespace Dordarel.Tests
         private static async Task<XDocument> Intervat<TDossiers, TList>(string item, string prefix) where TDossiers : Form where TList : Form
         {
             var since = DateTime.Now.AddSeconds(-1);
-            await Click(Controller, item);
+            await Click(BoekhoudingPluginTests.Controller, item);
             var dossiers = Open<TDossiers>(f => Source<List<DossierSummaryII>>(f, "dossierSummaryIIBindingSource") != null);
             await Ui.OnUiThread(() =>
             {
@@ -102,7 +99,7 @@ namespace Dordarel.Tests
             await Boek(klant, maand, 2, (8, 1, -100m), (4, null, -21m));
             var expected = new Dictionary<string, decimal> { ["01"] = 200m, ["03"] = 1000m, ["49"] = 100m, ["54"] = 222m, ["64"] = 21m, ["71"] = 201m };
 
-            await Click(Controller, "btwAangifteBarButtonItem");
+            await Click(BoekhoudingPluginTests.Controller, "btwAangifteBarButtonItem");
             var select = Open<BTWaangifteSelectForm>();
             await Period(select, maand, maand, () => Ui.Field<SimpleButton>(select, "okButton").PerformClick());
             var list = Open<BTWaangifteListForm>(f => Source<List<BTWaangifteDetailVM>>(f, "bTWaangifteDetailBindingSource")?.Any() == true);
@@ -130,7 +127,7 @@ namespace Dordarel.Tests
             await Boek(klantDE, maand, 1, (8, 6, 300m));
             var expected = new[] { ("DE" + de, "L", 300m), ("NL" + nl, "L", 750m) };
 
-            await Click(Controller, "intraListingBarButtonItem");
+            await Click(BoekhoudingPluginTests.Controller, "intraListingBarButtonItem");
             var select = Open<IntraListingSelectForm>();
             await Period(select, maand, maand, () => Ui.Field<BarButtonItem>(select, "barButtonItemSelect").PerformClick());
             var list = Open<IntraListingListForm>(f => Source<List<IntraListingDetail>>(f, "intraListingDetailBindingSource") != null);
@@ -150,11 +147,11 @@ namespace Dordarel.Tests
             var (aangiften, listings) = ((await BTWaangifteRequests.GetBTWaangiftes_All()).Count, (await BTWintralistingRequests.GetBTWintralistings_All()).Count);
             using var boxes = new MessageBoxes();
 
-            await Click(Controller, "btwAangifteBarButtonItem");
+            await Click(BoekhoudingPluginTests.Controller, "btwAangifteBarButtonItem");
             var select = Open<BTWaangifteSelectForm>();
             await Period(select, van, tot, () => Ui.Field<SimpleButton>(select, "okButton").PerformClick());
             Assert.Empty(Source<List<BTWaangifteDetailVM>>(Open<BTWaangifteListForm>(f => Source<List<BTWaangifteDetailVM>>(f, "bTWaangifteDetailBindingSource") != null), "bTWaangifteDetailBindingSource"));
-            await Click(Controller, "intraListingBarButtonItem");
+            await Click(BoekhoudingPluginTests.Controller, "intraListingBarButtonItem");
             var intra = Open<IntraListingSelectForm>();
             await Period(intra, van, tot, () => Ui.Field<BarButtonItem>(intra, "barButtonItemSelect").PerformClick());
             Open<IntraListingListForm>(f => Source<List<IntraListingDetail>>(f, "intraListingDetailBindingSource") != null);
@@ -172,7 +169,7 @@ namespace Dordarel.Tests
             var factuur = new FactuurVM { IsNew = true, Dagboek1 = "AK", FirmaId = leverancier.FirmaId, Datum = maand, Boekmaand = await ViewModelStore.GetBoekmaand(maand), MuntId = 1, Koers = 1, DocumentTypeId = 3, BedragSigned = 1210m,
                 GrootboekRekeningDetail = { new GrootboekRekeningDetailVM { RekeningId = 7, BTWcodeVoetenId = 4, BedragSigned = 1000m }, new GrootboekRekeningDetailVM { RekeningId = 3, BedragSigned = 210m } } };
             await AankoopFactuurRequests.Instance.Create(factuur);
-            await Click(Controller, "btwAangifteBarButtonItem");
+            await Click(BoekhoudingPluginTests.Controller, "btwAangifteBarButtonItem");
             var select = Open<BTWaangifteSelectForm>();
             await Period(select, maand, maand, () => Ui.Field<SimpleButton>(select, "okButton").PerformClick());
             var list = Open<BTWaangifteListForm>(f => Source<List<BTWaangifteDetailVM>>(f, "bTWaangifteDetailBindingSource")?.Any() == true);

@@ -21,6 +21,8 @@ using Dordarel.NET.ReportDesigner;
 using Dordarel.NET.Settings;
 using Xunit;
 
+using static Dordarel.Tests.Ui;
+
 namespace Dordarel.Tests
 {
     /// <summary>The Facturatie plugin's invoices, from its ribbon items through its screens to the stand-in servers.</summary>
@@ -42,9 +44,6 @@ namespace Dordarel.Tests
             Assert.NotNull(klant);
             return klant;
         }
-
-        private static void Call(Control control, string method, EventArgs e) =>
-            typeof(Control).GetMethod(method, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(control, new object[] { e });
 
         /// <summary>Enters a two-line invoice for the klant through the ribbon's quick-entry button and saves it; returns its total and stored row.</summary>
         private static async Task<(object, FactuurOverviewVM)> EnterInvoice(FirmaVM klant, MessageBoxes boxes)
@@ -236,7 +235,7 @@ namespace Dordarel.Tests
             var (_, first) = await EnterInvoice(await CreateKlant(3), boxes);
             var (_, second) = await EnterInvoice(await CreateKlant(3), boxes);
 
-            var rows = await PreviewArticleReport<HistoriekArtikelsFilterForm>("Facturatie - historiek artikels", first, second, boxes);
+            var rows = await FacturatieRapportenTests.Preview<FacturatieArtikelsReportVM>("Facturatie - historiek artikels", first, second, boxes);
             Assert.Equal(new[] { (first.Nummer, 80m), (first.Nummer, 20m), (second.Nummer, 80m), (second.Nummer, 20m) }, rows.Select(r => (r.Nummer, r.Totaal.Value)));
         }
 
@@ -248,31 +247,8 @@ namespace Dordarel.Tests
             var (_, first) = await EnterInvoice(await CreateKlant(3), boxes);
             var (_, second) = await EnterInvoice(await CreateKlant(3), boxes);
 
-            var rows = await PreviewArticleReport<HistoriekArtikelsGetotaliseerdFilterForm>("Facturatie - historiek artikels getotaliseerd", first, second, boxes);
+            var rows = await FacturatieRapportenTests.Preview<FacturatieArtikelsReportVM>("Facturatie - historiek artikels getotaliseerd", first, second, boxes);
             Assert.Equal(new[] { (6m, 200m) }, rows.Select(r => (r.Aantal.Value, r.Totaal.Value)));
-        }
-
-        private async Task<FacturatieArtikelsReportVM[]> PreviewArticleReport<TForm>(string caption, FactuurOverviewVM first, FactuurOverviewVM second, MessageBoxes boxes) where TForm : FilterForm
-        {
-            await Ui.OnUiThread(() =>
-            {
-                Ui.Field<PopupMenu>(FacturatiePluginController.Instance, "facturatieRapportenPopupMenu").ItemLinks.Cast<BarItemLink>()
-                    .Single(l => l.Item.Caption == caption).Item.PerformClick();
-                return 0;
-            });
-            var form = Open<TForm>(boxes);
-            Ui.WaitFor(() => Ui.Field<RxGridLookUpEdit>(form, "boekjaarRxGridLookUpEdit").EditValue, 30, () => Seen(boxes));
-            await Ui.OnUiThread(() =>
-            {
-                Ui.Field<ComboBoxEdit>(form, "rangeComboBoxEdit").SelectedIndex = 1;
-                Ui.Type(Ui.Field<Control>(form, "vanNummerRxTextEdit"), first.Nummer.ToString());
-                Ui.Type(Ui.Field<Control>(form, "totNummerRxTextEdit"), second.Nummer.ToString());
-                Ui.Field<BarButtonItem>(form, "printPreviewButton").PerformClick();
-                return 0;
-            });
-            var data = typeof(FilterForm).GetProperty("ReportData", BindingFlags.NonPublic | BindingFlags.Instance);
-            var rows = Ui.WaitFor(() => data.GetValue(form) as System.Collections.IEnumerable, 30, () => Seen(boxes)).Cast<FacturatieArtikelsReportVM>().ToArray();
-            return rows;
         }
     }
 }

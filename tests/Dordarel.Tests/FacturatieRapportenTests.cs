@@ -12,6 +12,8 @@ using Dordarel.NET.Dossier.WebApi.ViewModels;
 using Dordarel.NET.Facturatie.Plugin;
 using Xunit;
 
+using static Dordarel.Tests.Ui;
+
 namespace Dordarel.Tests
 {
     /// <summary>The Facturatie plugin's reports per customer, its taxes report and its Wellezo import.</summary>
@@ -37,9 +39,6 @@ namespace Dordarel.Tests
             Assert.NotNull(klant);
             return klant;
         }
-
-        private static void Call(Control control, string method, EventArgs e) =>
-            typeof(Control).GetMethod(method, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(control, new object[] { e });
 
         /// <summary>Enters an invoice with the lines (article, quantity, price, VAT rate id) through the ribbon's quick entry and saves it.</summary>
         private static async Task<FactuurOverviewVM> Invoice(FirmaVM klant, MessageBoxes boxes, params (int? Artikel, decimal Aantal, decimal Prijs, int Btw)[] lines)
@@ -77,7 +76,7 @@ namespace Dordarel.Tests
         }
 
         /// <summary>Opens the report menu's item, asks for the invoice number range and returns the rows the preview got.</summary>
-        private static async Task<T[]> Preview<T>(string caption, FactuurOverviewVM first, FactuurOverviewVM last, MessageBoxes boxes)
+        internal static async Task<T[]> Preview<T>(string caption, FactuurOverviewVM first, FactuurOverviewVM last, MessageBoxes boxes)
         {
             await Ui.OnUiThread(() =>
             {

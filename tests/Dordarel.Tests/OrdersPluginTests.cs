@@ -15,6 +15,8 @@ using Dordarel.NET.VerkoopOrders.Plugin;
 using Dordarel.NET.VerkoopOrders.Plugin.Bestelling;
 using Xunit;
 
+using static Dordarel.Tests.Ui;
+
 namespace Dordarel.Tests
 {
     /// <summary>The sales and purchase order plugins, from their ribbon items through their screens to the stand-ins.</summary>
@@ -37,17 +39,6 @@ namespace Dordarel.Tests
             await ArtikelRequests.Instance.Create(new ArtikelVM { IsNew = true, Artikelcode = "A" + Code(), DefaultOmschrijving = "Artikel", Verkoopprijs = prijs, Aankoopprijs = prijs / 2, BTWcodeId = 1,
                 ArtikelFirmas = new System.ComponentModel.BindingList<ArtikelFirmasVM>(leverancierId is int id ? new List<ArtikelFirmasVM> { new ArtikelFirmasVM { FirmaId = id } } : new List<ArtikelFirmasVM>()),
                 ArtikelOmschrijving = new System.ComponentModel.BindingList<ArtikelOmschrijvingVM> { new ArtikelOmschrijvingVM { TaalId = 1, Omschrijving = "Artikel" } } });
-
-        private static void Call(Control control, string method, EventArgs e) =>
-            typeof(Control).GetMethod(method, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(control, new object[] { e });
-
-        /// <summary>Sets an editor's value and leaves it, as picking a value and moving on does (the form validates the field).</summary>
-        private static void Pick(BaseEdit editor, object value)
-        {
-            editor.EditValue = value;
-            Call(editor, "OnValidating", new System.ComponentModel.CancelEventArgs());
-            Call(editor, "OnValidated", EventArgs.Empty);
-        }
 
         /// <summary>Picks the order's firm and waits, as the user does, until the form has loaded it (its lines ask for it).</summary>
         private static async Task PickFirma(BaseOrderTypeEditNew edit, int firmaId)

@@ -70,8 +70,21 @@ namespace Dordarel.Tests
             }
         }
 
-        private static void Call(Control control, string method, EventArgs e) =>
+        public static void Call(Control control, string method, EventArgs e) =>
             typeof(Control).GetMethod(method, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(control, new object[] { e });
+
+        /// <summary>Sets an editor's value and leaves it, as picking a value and moving on does (the form validates the field).</summary>
+        public static void Pick(DevExpress.XtraEditors.BaseEdit editor, object value)
+        {
+            editor.EditValue = value;
+            Call(editor, "OnValidating", new System.ComponentModel.CancelEventArgs());
+            Call(editor, "OnValidated", EventArgs.Empty);
+        }
+
+        public static Task Click(object owner, string item) => OnUiThread(() => { Field<DevExpress.XtraBars.BarButtonItem>(owner, item).PerformClick(); return 0; });
+
+        /// <summary>The latest open form of the type.</summary>
+        public static T Open<T>() where T : Form => WaitFor(() => Application.OpenForms.OfType<T>().LastOrDefault(f => !f.IsDisposed));
 
         public static T Field<T>(object owner, string name)
         {

@@ -9,6 +9,8 @@ using Dordarel.NET.BasicForms;
 using Dordarel.NET.Utility.Plugin;
 using Xunit;
 
+using static Dordarel.Tests.Ui;
+
 namespace Dordarel.Tests
 {
     /// <summary>The Utility plugin's master data and financial years, from its ribbon item through its screens to the Dossier API stand-in.</summary>
@@ -41,8 +43,6 @@ namespace Dordarel.Tests
             Assert.False(edit.IsDisposed);
             Assert.DoesNotContain((await KostenplaatsRequests.Instance.Get(new BaseOverviewParameters())).Items, k => k.Code == code);
         }
-
-        private static Task Click(object owner, string item) => Ui.OnUiThread(() => { Ui.Field<BarButtonItem>(owner, item).PerformClick(); return 0; });
 
         [Fact]
         public async Task ACostCentreMadeAndChangedThroughItsOverviewIsStored()
