@@ -9,16 +9,10 @@ using Dordarel.NET.Dossier.WebApi.ViewModels;
 
 namespace Dordarel.NET.Utility.Plugin
 {
-    public class RekeningSubgroepOverview : BaseOverviewFormNew0
+    public class RekeningSubgroepOverview : RekeningIndelingOverview
     {
-        private System.ComponentModel.IContainer components;
-        private DevExpress.XtraGrid.Columns.GridColumn colCode;
-        private DevExpress.XtraGrid.Columns.GridColumn colOmschrijving;
-
-        public RekeningSubgroepOverview()
+        public RekeningSubgroepOverview() : base("Rekeningsubgroepen", "Subgroep", "RekeningSubgroep1")
         {
-            InitializeComponent();
-            Text = "Rekeningsubgroepen";
         }
 
         protected override Type GetEntityType()
@@ -46,65 +40,6 @@ namespace Dordarel.NET.Utility.Plugin
         protected override async Task<(bool, string)> VerwijderenItem(object row)
         {
             return await RekeningSubgroepRequests.Instance.Delete(((RekeningSubgroepOverviewVM)row).RekeningSubgroep1);
-        }
-
-        protected override void Dispose(bool disposing)
-        {
-            if (disposing && components != null)
-            {
-                components.Dispose();
-            }
-            base.Dispose(disposing);
-        }
-
-        private void InitializeComponent()
-        {
-            this.components = new System.ComponentModel.Container();
-            this.colCode = new DevExpress.XtraGrid.Columns.GridColumn();
-            this.colOmschrijving = new DevExpress.XtraGrid.Columns.GridColumn();
-            ((System.ComponentModel.ISupportInitialize)(this.rxGridControl0)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.rxGridView0)).BeginInit();
-            this.SuspendLayout();
-            // 
-            // rxGridView0
-            // 
-            this.rxGridView0.Columns.AddRange(new DevExpress.XtraGrid.Columns.GridColumn[] {
-            this.colCode,
-            this.colOmschrijving});
-            this.rxGridView0.OptionsBehavior.Editable = false;
-            this.rxGridView0.OptionsSelection.MultiSelect = true;
-            this.rxGridView0.OptionsView.ColumnAutoWidth = true;
-            this.rxGridView0.SortInfo.AddRange(new DevExpress.XtraGrid.Columns.GridColumnSortInfo[] {
-            new DevExpress.XtraGrid.Columns.GridColumnSortInfo(this.colCode, DevExpress.Data.ColumnSortOrder.Ascending)});
-            // 
-            // colCode
-            // 
-            this.colCode.Caption = "Subgroep";
-            this.colCode.FieldName = "RekeningSubgroep1";
-            this.colCode.Name = "colCode";
-            this.colCode.Visible = true;
-            this.colCode.VisibleIndex = 0;
-            this.colCode.Width = 120;
-            // 
-            // colOmschrijving
-            // 
-            this.colOmschrijving.Caption = "Omschrijving";
-            this.colOmschrijving.FieldName = "Omschrijving";
-            this.colOmschrijving.Name = "colOmschrijving";
-            this.colOmschrijving.Visible = true;
-            this.colOmschrijving.VisibleIndex = 1;
-            this.colOmschrijving.Width = 500;
-            // 
-            // RekeningSubgroepOverview
-            // 
-            this.Appearance.Options.UseFont = true;
-            this.ClientSize = new System.Drawing.Size(730, 583);
-            this.MinimumSize = new System.Drawing.Size(636, 478);
-            this.Name = "RekeningSubgroepOverview";
-            ((System.ComponentModel.ISupportInitialize)(this.rxGridControl0)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.rxGridView0)).EndInit();
-            this.ResumeLayout(false);
-            this.PerformLayout();
         }
     }
 }
