@@ -48,34 +48,7 @@ namespace Dordarel.Tests
         /// <summary>Enters a two-line invoice for the klant through the ribbon's quick-entry button and saves it; returns its total and stored row.</summary>
         private static async Task<(object, FactuurOverviewVM)> EnterInvoice(FirmaVM klant, MessageBoxes boxes)
         {
-            var ribbon = Ui.Field<RibbonControl>(FacturatiePluginController.Instance, "ribbonControl1");
-            await Ui.OnUiThread(() => { ribbon.Items.OfType<BarButtonItem>().Single(i => i.Caption == "Facturatie (VK)").PerformClick(); return 0; });
-            var edit = Ui.OpenForm<FacturatieEditNew>();
-
-            var inclusief = await Ui.OnUiThread(async () =>
-            {
-                var firma = Ui.Field<RxGridLookUpEdit>(edit, "firmaRxGridLookUpEdit");
-                var factuur = (FactuurVM)Ui.Field<BindingSource>(edit, "factuurBindingSource").DataSource;
-                firma.EditValue = klant.FirmaId;
-                Call(firma, "OnValidating", new System.ComponentModel.CancelEventArgs());
-                Call(firma, "OnValidated", EventArgs.Empty);
-                for (var i = 0; factuur.Firma == null && i < 100; i++) await Task.Delay(100);
-                Call(Ui.Field<Control>(edit, "detailRxGridControlEditNew"), "OnEnter", EventArgs.Empty);
-                foreach (var (aantal, prijs) in new[] { (2m, 40m), (1m, 20m) })
-                {
-                    var line = new FactuurArtikelsVM { IsNew = true, Omschrijving = "Werk", BTWcodeVoetenId = 1, Volgorde = factuur.FactuurArtikels.Count + 1 };
-                    factuur.FactuurArtikels.Add(line);
-                    line.Aantal = aantal;
-                    await edit.ValidateField(edit, nameof(FactuurArtikelsVM.Aantal), line, aantal, null);
-                    line.Eenheidsprijs = prijs;
-                    await edit.ValidateField(edit, nameof(FactuurArtikelsVM.Eenheidsprijs), line, prijs, null);
-                }
-                await edit.CalculateTotal();
-                var total = Ui.Field<SpinEdit>(edit, "inclusiefSpinEdit").EditValue;
-                Ui.Field<SimpleButton>(edit, "acceptButton").PerformClick();
-                return total;
-            });
-
+            var (edit, inclusief) = await FacturatieRapportenTests.Enter(klant, boxes, (null, 2m, 40m, 1), (null, 1m, 20m, 1));
             Ui.WaitFor(() => edit.IsDisposed ? "" : null, 30, () => string.Join(" | ", boxes.Texts));
             var stored = Ui.WaitFor(() => FacturatieRequests.Instance.Get(new FactuurOverviewParameters { Dagboek1 = "VK" }).Result.Items
                 .SingleOrDefault(f => f.FirmaId == klant.FirmaId && f.WebApiResponse != null), 30, () => string.Join(" | ", boxes.Texts));

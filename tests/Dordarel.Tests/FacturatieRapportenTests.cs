@@ -43,9 +43,18 @@ namespace Dordarel.Tests
         /// <summary>Enters an invoice with the lines (article, quantity, price, VAT rate id) through the ribbon's quick entry and saves it.</summary>
         private static async Task<FactuurOverviewVM> Invoice(FirmaVM klant, MessageBoxes boxes, params (int? Artikel, decimal Aantal, decimal Prijs, int Btw)[] lines)
         {
+            var (edit, _) = await Enter(klant, boxes, lines);
+            Ui.WaitFor(() => edit.IsDisposed ? "" : null, 30, () => Seen(boxes));
+            return Ui.WaitFor(() => FacturatieRequests.Instance.Get(new FactuurOverviewParameters { Dagboek1 = "VK" }).Result.Items
+                .Where(f => f.FirmaId == klant.FirmaId).OrderByDescending(f => f.Nummer).FirstOrDefault(), 30, () => Seen(boxes));
+        }
+
+        /// <summary>Fills the quick entry's invoice for the klant with the lines, totals it and presses save; returns the form and its total.</summary>
+        internal static async Task<(FacturatieEditNew, object)> Enter(FirmaVM klant, MessageBoxes boxes, params (int? Artikel, decimal Aantal, decimal Prijs, int Btw)[] lines)
+        {
             await Ui.OnUiThread(() => { Ui.Field<DevExpress.XtraBars.Ribbon.RibbonControl>(FacturatiePluginController.Instance, "ribbonControl1").Items.OfType<BarButtonItem>().Single(i => i.Caption == "Facturatie (VK)").PerformClick(); return 0; });
             var edit = Ui.WaitFor(() => Application.OpenForms.OfType<FacturatieEditNew>().FirstOrDefault(f => !f.IsDisposed), 30, () => Seen(boxes));
-            await Ui.OnUiThread(async () =>
+            var total = await Ui.OnUiThread(async () =>
             {
                 var firma = Ui.Field<RxGridLookUpEdit>(edit, "firmaRxGridLookUpEdit");
                 var factuur = (FactuurVM)Ui.Field<BindingSource>(edit, "factuurBindingSource").DataSource;
@@ -67,12 +76,11 @@ namespace Dordarel.Tests
                     await edit.ValidateField(edit, nameof(FactuurArtikelsVM.Eenheidsprijs), line, prijs, null);
                 }
                 await edit.CalculateTotal();
+                var total = Ui.Field<SpinEdit>(edit, "inclusiefSpinEdit").EditValue;
                 Ui.Field<SimpleButton>(edit, "acceptButton").PerformClick();
-                return 0;
+                return total;
             });
-            Ui.WaitFor(() => edit.IsDisposed ? "" : null, 30, () => Seen(boxes));
-            return Ui.WaitFor(() => FacturatieRequests.Instance.Get(new FactuurOverviewParameters { Dagboek1 = "VK" }).Result.Items
-                .Where(f => f.FirmaId == klant.FirmaId).OrderByDescending(f => f.Nummer).FirstOrDefault(), 30, () => Seen(boxes));
+            return (edit, total);
         }
 
         /// <summary>Opens the report menu's item, asks for the invoice number range and returns the rows the preview got.</summary>
