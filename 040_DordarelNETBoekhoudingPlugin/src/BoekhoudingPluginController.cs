@@ -124,7 +124,7 @@ namespace Dordarel.NET.Boekhouding.Plugin
         }
 
         /// <summary>
-        /// Opens an account overview for the entity another component publishes. The four cases
+        /// Opens an account overview for the firms another component publishes. The four cases
         /// differ only in entity type, journal role and whether only open items are shown. Any
         /// other component name is ignored.
         /// </summary>
@@ -134,29 +134,29 @@ namespace Dordarel.NET.Boekhouding.Plugin
             {
                 case "RekeningKlant":
                     RekeningenFilterForm rekeningenFilterForm = (RekeningenFilterForm)ReportsSet.GetReportInfo(typeof(KlantVM), "Klanten_Leveranciers_RekeningenShort").NewFilterForm();
-                    // The published entity is the only row the filter works from.
-                    rekeningenFilterForm.SetRows(new List<object>() { c.EntityObject }, RowsSetEnum.ParentRows);
+                    // The published firms (the selected overview rows) are the rows the filter works from.
+                    rekeningenFilterForm.SetRows((IEnumerable<object>)c.EntityObject, RowsSetEnum.ParentRows);
                     rekeningenFilterForm.Dagboekrol = DagboekRollen.VerkoopDagboek;
                     rekeningenFilterForm.typeRapport = TypeRapport.AlleRekeningen;
                     new AddFormCommand(new RekeningKlantOverview2() { FilterForm = rekeningenFilterForm }).Execute();
                     break;
                 case "OpenstaandeRekeningKlant":
                     RekeningenFilterForm rekeningenFilterForm2 = (RekeningenFilterForm)ReportsSet.GetReportInfo(typeof(KlantVM), "Klanten_Leveranciers_RekeningenShort").NewFilterForm();
-                    rekeningenFilterForm2.SetRows(new List<object>() { c.EntityObject }, RowsSetEnum.ParentRows);
+                    rekeningenFilterForm2.SetRows((IEnumerable<object>)c.EntityObject, RowsSetEnum.ParentRows);
                     rekeningenFilterForm2.Dagboekrol = DagboekRollen.VerkoopDagboek;
                     rekeningenFilterForm2.typeRapport = TypeRapport.OpenstaandeRekeningen;
                     new AddFormCommand(new RekeningKlantOverview2() { FilterForm = rekeningenFilterForm2 }).Execute();
                     break;
                 case "RekeningLeverancier":
                     RekeningenFilterForm rekeningenFilterForm3 = (RekeningenFilterForm)ReportsSet.GetReportInfo(typeof(LeverancierVM), "Klanten_Leveranciers_RekeningenShort").NewFilterForm();
-                    rekeningenFilterForm3.SetRows(new List<object>() { c.EntityObject }, RowsSetEnum.ParentRows);
+                    rekeningenFilterForm3.SetRows((IEnumerable<object>)c.EntityObject, RowsSetEnum.ParentRows);
                     rekeningenFilterForm3.Dagboekrol = DagboekRollen.AankoopDagboek;
                     rekeningenFilterForm3.typeRapport = TypeRapport.AlleRekeningen;
                     new AddFormCommand(new RekeningLeverancierOverview2() { FilterForm = rekeningenFilterForm3 }).Execute();
                     break;
                 case "OpenstaandeRekeningLeverancier":
                     RekeningenFilterForm rekeningenFilterForm4 = (RekeningenFilterForm)ReportsSet.GetReportInfo(typeof(LeverancierVM), "Klanten_Leveranciers_RekeningenShort").NewFilterForm();
-                    rekeningenFilterForm4.SetRows(new List<object>() { c.EntityObject }, RowsSetEnum.ParentRows);
+                    rekeningenFilterForm4.SetRows((IEnumerable<object>)c.EntityObject, RowsSetEnum.ParentRows);
                     rekeningenFilterForm4.Dagboekrol = DagboekRollen.AankoopDagboek;
                     rekeningenFilterForm4.typeRapport = TypeRapport.OpenstaandeRekeningen;
                     new AddFormCommand(new RekeningLeverancierOverview2() { FilterForm = rekeningenFilterForm4 }).Execute();
@@ -183,6 +183,8 @@ namespace Dordarel.NET.Boekhouding.Plugin
                 ReportsSet.Add(new ReportInfo<OpenstaandeFacturenFilterForm, FacturenBetalingenRapport>(typeof(LeverancierVM), "Openstaande facturen"));
                 ReportsSet.Add(new ReportInfo<RekeningenFilterForm, Klantenrekeningen>(typeof(KlantVM), "Rekeningen"));
                 ReportsSet.Add(new ReportInfo<RekeningenFilterForm, Leveranciersrekeningen>(typeof(LeverancierVM), "Rekeningen"));
+                ReportsSet.Add(new ReportInfo<RekeningenFilterForm, Klanten_Leveranciers_RekeningenShort>(typeof(KlantVM), "Rekening") { IsFormVisible = false });
+                ReportsSet.Add(new ReportInfo<RekeningenFilterForm, Klanten_Leveranciers_RekeningenShort>(typeof(LeverancierVM), "Rekening") { IsFormVisible = false });
                 ReportsSet.Add(new ReportInfo<CreditTransferFilterForm, SEPA_overschrijvingen>(typeof(CTGroupHeaderVM), "SEPA-overschrijvingen"));
 
                 ReportsSet.Add(new ReportInfo<Ver_Aankoopboek_GedetailleerdFilterForm, Ver_Aankoopboek_Gedetailleerd>(typeof(VerkoopFactuurVM), "Verkoopboek - gedetailleerd"));

@@ -48,6 +48,18 @@ namespace DevExpress.XtraEditors
         public IStyleController StyleController { get; set; }
         public PaintStyles PaintStyle { get; set; }
         public LookAndFeel.UserLookAndFeel LookAndFeel { get; } = new LookAndFeel.UserLookAndFeel();
+
+        /// <summary>
+        /// The caption is drawn in the whole button, as DevExpress does: Mono's button leaves it out when it is taller than
+        /// the button less 4 px a side (an 8.25 pt caption below 22 px), so it is drawn here then.
+        /// </summary>
+        protected override void OnPaint(PaintEventArgs e)
+        {
+            base.OnPaint(e);
+            if (ClientSize.Height - 8 < TextRenderer.MeasureText(Text, Font).Height)
+                TextRenderer.DrawText(e.Graphics, Text, Font, ClientRectangle, Enabled ? ForeColor : SystemColors.GrayText,
+                    TextFormatFlags.HorizontalCenter | TextFormatFlags.VerticalCenter | TextFormatFlags.SingleLine);
+        }
     }
     public enum PaintStyles { Default, Light }
     public class ButtonImageOptions : ImageOptions

@@ -2340,10 +2340,28 @@ class Dossiers:
         if get(firma, "DocumentDeliveryMethod") == 3:
             if not get(firma, "BTWnummer"):
                 return self.invoice_response(req, ctrl, id, "Peppol: geen BTW-nummer")
+            if ctrl == "facturatie":
+                self.peppol_send(req, id, f, firma)
             return self.invoice_response(req, ctrl, id, f"Peppol {get(firma, 'BTWisoCode1') or ''}{get(firma, 'BTWnummer')}")
         if not get(contact, "Email"):
             return self.invoice_response(req, ctrl, id, "Geen e-mailadres")
         return self.invoice_response(req, ctrl, id, get(contact, "Email"))
+
+    def peppol_send(self, req, id, f, firma):
+        """Hands the sales invoice's UBL (made as the report server makes it) to the access point: a new outgoing e-invoice, sent,
+        in the dossier's store "peppol", addressed to the firm's Peppol id."""
+        import uuid
+        from reportserver import Reports, peppol_id  # imported here: the report server imports this module
+        xml, store = Reports(self.data(), self).ubl(req, id), self.store(req)
+        scheme, endpoint, _ = peppol_id(get(firma, "EasCode1"), get(firma, "BTWisoCode1"), get(firma, "BTWnummer"))
+        inst, now = (store.load("instelling", []) or [{}])[0], datetime.datetime.now().isoformat(timespec="seconds")
+        with store.lock:
+            invoices = store.load("peppol", [])
+            invoices.append({"id": max((get(i, "id") or 0 for i in invoices), default=0) + 1, "creationDate": now, "lastModifiedDate": now,
+                             "recipient": f"{scheme}:{endpoint}", "invoiceName": f"{get(f, 'Nummer')}.xml", "status": 2, "issueDate": get(f, "Datum"),
+                             "type": "CreditNote" if num(get(f, "BedragSigned")) < 0 else "Invoice", "administrationName": get(inst, "Naam"),
+                             "administrationVatNumber": (get(inst, "BTWisoCode1") or "") + (get(inst, "BTWnummer") or ""), "sbdIdentifier": str(uuid.uuid4()), "xml": xml})
+            store.save("peppol", invoices)
 
     def ubl_import(self, req):
         """Books a UBL file as the import does: a sales invoice when the supplier is the dossier (the VAT number of its settings),

@@ -31,6 +31,13 @@ def money(value):
     return ("%.2f" % num(value)).replace(".", ",")
 
 
+def peppol_id(eas, iso, btw):
+    """A party's Peppol scheme, endpoint and VAT number, as 045's CompanyVatNumber.Convert gives them: under the scheme 0208 (the
+    default) the endpoint is the bare number, under any other the VAT number with its country code."""
+    scheme, btw = eas or "0208", re.sub(r"[.-]", "", btw or "")
+    return scheme, btw if scheme == "0208" else (iso or "") + btw, (iso or "") + btw
+
+
 def pdf(lines):
     """A minimal PDF: the report's text lines in Helvetica, 60 lines a page."""
     pages = [lines[i:i + 60] for i in range(0, len(lines), 60)] or [[]]
@@ -258,6 +265,154 @@ class Reports:
     def create_factuur(self, req, id, purchase=None):
         store, table, dc = self.factuur(req, id, purchase)
         return self.keep(store, table, "GrootboekRekeningId", dc, "dossier", f"master/{dc['GrootboekRekeningId']}.pdf", self.text(dc))
+
+    def ubl(self, req, id):
+        """The sales invoice as UBL 2.1, as the program's UBL out (052 InvoiceBuilder) writes it: a credit note (381) when its amount
+        is negative; the dossier's settings as supplier, the firm with its default contact as customer, the default sales
+        journal's bank account, the payment condition, VAT per rate, the totals, a line per line with an amount (the text lines
+        before it as its note) and the invoice's PDF embedded."""
+        import xml.etree.ElementTree as ET
+        ns = {"cac": "urn:oasis:names:specification:ubl:schema:xsd:CommonAggregateComponents-2",
+              "cbc": "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2"}
+        store, _, dc = self.factuur(req, id, False)
+        _, f = self.find(store, "GrootboekRekeningId", id, lambda n: "factu" in n)
+        firma, inst = self.firma(store, f, KLANT), (store.load("instelling", []) or [{}])[0]
+        credit = num(get(f, "BedragSigned")) < 0
+        sign, soort, munt, taal, nummer = -1 if credit else 1, "CreditNote" if credit else "Invoice", dc["Munt1"], dc["TaalId"], str(get(f, "Nummer"))
+        amount = lambda value: "%.2f" % (sign * num(value))
+
+        def add(parent, tag, text=None, **attributes):
+            prefix, name = tag.split(":")
+            element = ET.SubElement(parent, "{%s}%s" % (ns[prefix], name), {k: str(v) for k, v in attributes.items()})
+            element.text = None if text is None else str(text)
+            return element
+
+        def address(parent, tag, street, street2, land, postcode, city):
+            if any((street, street2, land, postcode, city)):
+                a = add(parent, tag)
+                for t, value in (("cbc:StreetName", street), ("cbc:AdditionalStreetName", street2), ("cbc:CityName", city), ("cbc:PostalZone", postcode)):
+                    if value:
+                        add(a, t, value)
+                if land:
+                    add(add(a, "cac:Country"), "cbc:IdentificationCode", land, listID="ISO3166-1:Alpha2")
+
+        def party(parent, eas, iso, btw, naam, adres, contact):
+            scheme, endpoint, vat = peppol_id(eas, iso, btw)
+            p = add(parent, "cac:Party")
+            add(p, "cbc:EndpointID", endpoint, schemeID=scheme)
+            add(add(p, "cac:PartyName"), "cbc:Name", naam)
+            address(p, "cac:PostalAddress", *adres)
+            tax = add(p, "cac:PartyTaxScheme")
+            add(tax, "cbc:CompanyID", vat)
+            add(add(tax, "cac:TaxScheme"), "cbc:ID", "VAT")
+            legal = add(p, "cac:PartyLegalEntity")
+            add(legal, "cbc:RegistrationName", naam)
+            add(legal, "cbc:CompanyID", vat)
+            if any(contact):
+                c = add(p, "cac:Contact")
+                for t, value in zip(("cbc:Name", "cbc:Telephone", "cbc:ElectronicMail"), contact):
+                    if value:
+                        add(c, t, value)
+
+        def category(parent, tag, voet, exemption=False):
+            c = add(parent, tag)
+            add(c, "cbc:ID", get(voet, "IsoCode5305"), schemeID="UNCL5305")
+            add(c, "cbc:Name", get(voet, "RoosterFactuur"))
+            add(c, "cbc:Percent", "%.2f" % (num(get(voet, "BTWvoet1")) * 100))
+            if exemption and get(voet, "IsoCode5305") in ("E", "K"):
+                add(c, "cbc:TaxExemptionReason", self.omschrijving(voet, "BTWcodeVoetenOmschrijving", taal))
+            add(add(c, "cac:TaxScheme"), "cbc:ID", get(voet, "IsoCode5153") or "VAT")
+
+        for prefix, uri in dict(ns, **{"": "urn:oasis:names:specification:ubl:schema:xsd:%s-2" % soort}).items():
+            ET.register_namespace(prefix, uri)
+        root = ET.Element("{urn:oasis:names:specification:ubl:schema:xsd:%s-2}%s" % (soort, soort))
+        for tag, text in (("cbc:UBLVersionID", "2.1"), ("cbc:CustomizationID", "urn:cen.eu:en16931:2017#compliant#urn:fdc:peppol.eu:2017:poacc:billing:3.0"),
+                          ("cbc:ProfileID", "urn:fdc:peppol.eu:2017:poacc:billing:01:1.0"), ("cbc:ID", nummer), ("cbc:IssueDate", (get(f, "Datum") or "")[:10])):
+            add(root, tag, text)
+        add(root, f"cbc:{soort}TypeCode", "381" if credit else "380", listID="UNCL1001")
+        if get(f, "Info"):
+            add(root, "cbc:Note", get(f, "Info"))
+        add(root, "cbc:DocumentCurrencyCode", munt, listID="ISO4217")
+        if not get(f, "Info"):
+            add(root, "cbc:BuyerReference", get(f, "Referentie") or nummer)
+        add(add(root, "cac:InvoicePeriod"), "cbc:StartDate", (get(f, "Datum") or "")[:10])
+        if get(f, "Info"):
+            add(add(root, "cac:OrderReference"), "cbc:ID", get(f, "Info"))
+        document = add(root, "cac:AdditionalDocumentReference")
+        add(document, "cbc:ID", nummer)
+        add(document, "cbc:DocumentType", "CommercialInvoice")
+        add(add(document, "cac:Attachment"), "cbc:EmbeddedDocumentBinaryObject", base64.b64encode(pdf(self.text(dc))).decode(), mimeCode="application/pdf", filename=nummer + ".pdf")
+        party(add(root, "cac:AccountingSupplierParty"), get(inst, "EasCode1"), get(inst, "BTWisoCode1"), get(inst, "BTWnummer"), get(inst, "Naam"),
+              (get(inst, "Adres"), None, get(inst, "LandIsoCode2"), get(inst, "PostCode"), get(inst, "Gemeente")), (get(inst, "Contact"), get(inst, "Telefoon"), get(inst, "Email")))
+        customer, adres = add(root, "cac:AccountingCustomerParty"), [get(get(firma, "Adres") or {}, k) for k in ("Adres1", "Adres2", "LandIsoCode2", "PostCode", "Gemeente")]
+        contact = next((c for c in get(firma, "Contact") or [] if get(c, "IsDefault")), None) or {}
+        add(customer, "cbc:CustomerAssignedAccountID", get(firma, "Nummer"))
+        party(customer, get(firma, "EasCode1"), get(firma, "BTWisoCode1"), get(firma, "BTWnummer"), get(firma, "Naam"), adres, (get(contact, "Naam"), get(contact, "Telefoon"), get(contact, "Email")))
+        address(add(add(root, "cac:Delivery"), "cac:DeliveryLocation"), "cac:Address", *adres)
+
+        bank = next((d for d in store.load("dagboek", []) if get(d, "DagboekRol") == KLANT and get(d, "IsDefault")), None) or {}
+        means = add(root, "cac:PaymentMeans")
+        add(means, "cbc:PaymentMeansCode", "30", listID="UNCL4461")
+        add(means, "cbc:PaymentDueDate", (get(f, "Vervaldag") or "")[:10])
+        add(means, "cbc:InstructionID", get(f, "Referentie"))
+        add(means, "cbc:PaymentID", get(f, "Referentie"))
+        account = add(means, "cac:PayeeFinancialAccount")
+        add(account, "cbc:ID", get(bank, "IBAN") or "", schemeID="IBAN")
+        add(add(add(account, "cac:FinancialInstitutionBranch"), "cac:FinancialInstitution"), "cbc:ID", get(bank, "BIC") or "", schemeID="BIC")
+        termijn = get(firma, "Betalingstermijn") if get(firma, "Betalingstermijn") is not None else get(inst, "Betalingstermijn")
+        voorwaarde = self.one(store, "betalingsvoorwaarde", "BetalingsVoorwaarde1", get(firma, "BetalingsVoorwaarde1") or get(inst, "BetalingsVoorwaarde1")) or {}
+        tekst = next((get(o, "Omschrijving") for o in get(voorwaarde, "BetalingsVoorwaardeOmschrijving") or [] if same(get(o, "TaalId"), str(taal))), None)
+        add(add(root, "cac:PaymentTerms"), "cbc:Note", tekst if termijn is None else f"{termijn} {tekst or ''}")
+
+        groups = [g for g in dc["BTWgroups"] if g["BTWcodeVoetenId"]]
+        if groups:
+            total = add(root, "cac:TaxTotal")
+            add(total, "cbc:TaxAmount", amount(sum(g["BedragBTW"] for g in groups)), currencyID=munt)
+            for g in groups:
+                sub = add(total, "cac:TaxSubtotal")
+                add(sub, "cbc:TaxableAmount", amount(g["MaatstafVanHeffing"]), currencyID=munt)
+                add(sub, "cbc:TaxAmount", amount(g["BedragBTW"]), currencyID=munt)
+                category(sub, "cac:TaxCategory", self.one(store, "btwcodevoeten", "BTWcodeVoetenId", g["BTWcodeVoetenId"]) or {}, True)
+
+        lines, notes = [], []
+        for r in sorted(get(f, "FactuurArtikels") or [], key=lambda r: get(r, "Volgorde") or 0):
+            if get(r, "Totaal") is not None:
+                lines, notes = lines + [(r, notes)], []
+            elif (get(r, "Omschrijving") or "").strip():
+                notes.append(get(r, "Omschrijving").rstrip())
+        if lines and notes:
+            lines[-1][1].extend(notes)
+        extension = amount(sum(num(get(r, "Totaal")) for r, _ in lines))
+        legal = add(root, "cac:LegalMonetaryTotal")
+        for tag, value in (("cbc:LineExtensionAmount", extension), ("cbc:TaxExclusiveAmount", extension),
+                           ("cbc:TaxInclusiveAmount", amount(get(f, "BedragSigned"))), ("cbc:PayableAmount", amount(get(f, "BedragSigned")))):
+            add(legal, tag, value, currencyID=munt)
+        for n, (r, note) in enumerate(lines, 1):
+            line = add(root, f"cac:{soort}Line")
+            add(line, "cbc:ID", n)
+            if note:
+                add(line, "cbc:Note", "\n".join(note))
+            if get(r, "Aantal") is not None:
+                add(line, "cbc:InvoicedQuantity" if not credit else "cbc:CreditedQuantity", num(get(r, "Aantal")), unitCode="ZZ", unitCodeListID="UNECERec20")
+            add(line, "cbc:LineExtensionAmount", amount(get(r, "Totaal")), currencyID=munt)
+            if get(r, "Korting") is not None:
+                net = sign * num(get(r, "Totaal"))
+                gross = round(net / (1 - num(get(r, "Korting"))), 2)
+                discount = add(line, "cac:AllowanceCharge")
+                for tag, text in (("cbc:ChargeIndicator", "false"), ("cbc:AllowanceChargeReasonCode", "95"), ("cbc:AllowanceChargeReason", "Discount"),
+                                  ("cbc:MultiplierFactorNumeric", "%.2f" % (num(get(r, "Korting")) * 100))):
+                    add(discount, tag, text)
+                add(discount, "cbc:Amount", "%.2f" % (gross - net), currencyID=munt)
+                add(discount, "cbc:BaseAmount", "%.2f" % gross, currencyID=munt)
+            item = add(line, "cac:Item")
+            add(item, "cbc:Description", (f"{get(r, 'Artikelcode') or ''} : " if get(r, "ArtikelId") else "") + (get(r, "Omschrijving") or ""))
+            add(item, "cbc:Name", f"LineId{n}")
+            voet = self.one(store, "btwcodevoeten", "BTWcodeVoetenId", get(r, "BTWcodeVoetenId"))
+            if voet:
+                category(item, "cac:ClassifiedTaxCategory", voet)
+            if get(r, "Eenheidsprijs") is not None:
+                add(add(line, "cac:Price"), "cbc:PriceAmount", "%.2f" % num(get(r, "Eenheidsprijs")), currencyID=munt)
+        return '<?xml version="1.0" encoding="utf-8"?>\n' + ET.tostring(root, encoding="unicode")
 
     def create_order(self, req, id, back=False):
         store, table, dc = self.order(req, id, back)

@@ -49,6 +49,7 @@ namespace Dordarel.Tests
             var nummer = new Random().Next(100000, 999999);
             File.WriteAllText(Path.Combine(folder, "factuur.xml"), Ubl(nummer, "380", "BE" + instelling.BTWnummer, btw, 121m));
             File.WriteAllText(Path.Combine(folder, "creditnota.xml"), Ubl(nummer + 1, "381", "BE" + instelling.BTWnummer, btw, 50m));
+            File.WriteAllText(Path.Combine(folder, "kapot.xml"), "geen factuur");
 
             var overview = await OpenVerkoopfacturen();
             using var boxes = new MessageBoxes();
@@ -61,6 +62,7 @@ namespace Dordarel.Tests
             }));
             await click;
             Ui.WaitFor(() => boxes.Texts.Contains("Uitgevoerd") ? boxes : null, 30, () => string.Join("|", boxes.Texts));
+            Assert.Contains("notepad.exe " + Path.Combine(Dordarel.NET.ApplicationConfiguration.ApplicationDataFolder.GetDossierDataPath(SettingsController.Instance.Properties.Dossier.Naam), "Import_RejectedInvoices.txt"), File.ReadAllLines(standIns.DesktopLog));
 
             var stored = (await VerkoopFactuurRequests.Instance.Get(new FactuurOverviewParameters())).Items.Where(f => f.FirmaId == klant.FirmaId);
             Assert.Equal(new (int?, decimal)[] { (nummer, 121m), (nummer + 1, -50m) }, stored.OrderBy(f => f.Nummer).Select(f => (f.Nummer, f.BedragSigned)));

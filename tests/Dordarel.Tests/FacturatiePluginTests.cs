@@ -194,6 +194,8 @@ namespace Dordarel.Tests
             await RunRange<FacturatieFilterForm>("VerzendenInGroepBarButtonItem");
             Ui.WaitFor(() => File.Exists(sent) ? sent : null, 30, () => Seen(boxes));
             Assert.Equal(new[] { $"{first.Nummer}: Printer", $"{second.Nummer}: Peppol BE0477123456" }, File.ReadAllLines(sent));
+            Ui.WaitFor(() => Application.OpenForms.OfType<FacturatieFilterForm>().Any(f => !f.IsDisposed) ? null : "", 30, () => Seen(boxes));
+            Assert.Contains("notepad.exe " + sent, File.ReadAllLines(standIns.DesktopLog));
 
             await RunRange<FacturenFilterForm>("downloadBarButtonItem");
             Ui.WaitFor(() => boxes.Texts.FirstOrDefault(t => t.Contains(first.GrootboekRekeningId + ".pdf") && t.Contains(second.GrootboekRekeningId + ".pdf")), 30, () => Seen(boxes));

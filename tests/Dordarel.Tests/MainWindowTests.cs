@@ -87,7 +87,7 @@ namespace Dordarel.Tests
         }
 
         /// <summary>Answers the program's Yes/No questions with Yes and closes its other message boxes, keeping their texts.</summary>
-        private sealed class YesBoxes : IDisposable
+        internal sealed class YesBoxes : IDisposable
         {
             private readonly List<string> texts = new List<string>();
             private volatile bool stopped;

@@ -15,9 +15,14 @@ namespace Dordarel.Tests
     {
         public static readonly string Root = FindRoot();
         public string DataDir { get; } = Path.Combine(Path.GetTempPath(), "dordarel-" + Guid.NewGuid().ToString("N"));
+        /// <summary>What the desktop programs' stand-ins (stubs/desktop) were asked to open, a line each.</summary>
+        public string DesktopLog => Path.Combine(DataDir, "desktop.log");
 
         public StandIns()
         {
+            // The host's desktop programs that the program starts (notepad.exe, explorer, msedge, cmd, xdg-open), as the start command gives them.
+            Environment.SetEnvironmentVariable("PATH", Path.Combine(Root, "stubs", "desktop") + Path.PathSeparator + Environment.GetEnvironmentVariable("PATH"));
+            Environment.SetEnvironmentVariable("DESKTOP_LOG", DesktopLog);
             Script("start", DataDir, DataDir);
             var azureAd = JObject.Parse(File.ReadAllText(Path.Combine(DataDir, "appsettings.json")))["AzureAd"];
             foreach (var key in new[] { "SystemWebApiUrl", "DossierWebApiUrl", "RedirectUri", "ReportServer", "Audience", "ClientId", "Domain", "Instance", "TenantId" })

@@ -178,7 +178,7 @@ public class FirmaOverview : BaseOverviewFormNew0
 		ComponentContract parameters = new ComponentContract
 		{
 			PluginName = "Dordarel.NET.Boekhouding.Plugin",
-			ComponentName = "Rekeningen",
+			ComponentName = (int)FirmaRollen == 1 ? "RekeningKlant" : "RekeningLeverancier",
 			EntitySet = ((int)FirmaRollen).ToString(),
 			EntityObject = firmas
 		};
@@ -207,7 +207,7 @@ public class FirmaOverview : BaseOverviewFormNew0
 		ComponentContract parameters = new ComponentContract
 		{
 			PluginName = "Dordarel.NET.Boekhouding.Plugin",
-			ComponentName = "OpenstaandeRekeningen",
+			ComponentName = (int)FirmaRollen == 1 ? "OpenstaandeRekeningKlant" : "OpenstaandeRekeningLeverancier",
 			EntitySet = ((int)FirmaRollen).ToString(),
 			EntityObject = firmas
 		};
