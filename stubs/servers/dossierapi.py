@@ -1746,44 +1746,84 @@ class Dossiers:
                         found[get(r, "GrootboekRekeningId")] = r
         return found.values()
 
+    def documents(self, store):
+        """Each stored document of a journal (invoice or booking, with lines or not): the fullest copy of each GrootboekRekeningId."""
+        found = {}
+        for name in sorted(os.listdir(store.folder)):
+            records = store.load(name[:-5], []) if name.endswith(".json") and "_" not in name else []
+            for r in records if isinstance(records, list) else []:
+                if isinstance(r, dict) and get(r, "GrootboekRekeningId") and get(r, "Dagboek1") and len(r) > len(found.get(get(r, "GrootboekRekeningId"), {})):
+                    found[get(r, "GrootboekRekeningId")] = r
+        return found
+
+    def creditnota(self, store, f):
+        return get(self.one(store, "documenttype", "DocumentTypeId", get(f, "DocumentTypeId")) or get(f, "DocumentType") or {}, "DocumentRol") == 2
+
+    def vat_account(self, store, rol):
+        """The VAT account of the role: payable VAT (451) for sales, deductible VAT (411) for purchases."""
+        return next((r for r in store.load("rekening", []) if str(get(r, "Nummer") or "").startswith("451" if rol == 1 else "411")), {})
+
+    def legs(self, store, f, documents):
+        """The ledger lines of a stored document as the data layer centralises them, each (line, account, amount) with the program's
+        sign (BedragSigned = Credit - Debet: debit negative): each line on its account, else (a line that settles an invoice) on the
+        account of that invoice's journal; an invoice without lines by its articles (each on its account, else the role's default,
+        and per VAT rate its VAT on the VAT account, negative on a credit note); and the document's own amount, opposite, on its
+        journal's account. A purchase document keeps its amounts as a sales one does (its costs positive), so its legs are turned round."""
+        rol = self.rol(store, "", f)
+        teken, rekening = -1 if rol == 2 else 1, lambda id: self.one(store, "rekening", "RekeningId", id) or {}
+        journaal = lambda g: rekening(get(self.one(store, "dagboek", "Dagboek1", get(g, "Dagboek1")) or {}, "RekeningId"))
+        lines = get(f, "GrootboekRekeningDetail") or []
+        if not lines and get(f, "FactuurArtikels"):
+            instelling, artikel_teken = (store.load("instelling", []) or [{}])[0], -1 if self.creditnota(store, f) else 1
+            lines = [{"RekeningId": get(a, "RekeningId") or get(instelling, "RekeningIdVerkoop" if rol == 1 else "RekeningIdAankoop"), "KostenplaatsId": get(a, "KostenplaatsId"),
+                      "BTWcodeVoetenId": get(a, "BTWcodeVoetenId"), "Info": get(a, "Omschrijving"), "BedragSigned": artikel_teken * num(get(a, "Totaal"))}
+                     for a in get(f, "FactuurArtikels") if get(a, "Totaal")]
+            lines += [{"RekeningId": get(self.vat_account(store, rol), "RekeningId"), "BedragSigned": artikel_teken * g["BedragBTW"]} for g in self.btw_groups(store, f)[0] if g["BedragBTW"]]
+        for d in lines:
+            tegen = documents.get(get(d, "TegenboekingGrootboekRekeningId"))
+            rek = journaal(tegen) if tegen is not None and not get(d, "RekeningId") else get(d, "Rekening") or rekening(get(d, "RekeningId"))
+            yield d, rek, teken * num(get(d, "BedragSigned"))
+        if journaal(f) and num(get(f, "BedragSigned")):
+            yield f, journaal(f), -teken * num(get(f, "BedragSigned"))
+
+    def ledger(self, store):
+        """Every ledger line of the stored documents: (document, line, account, amount), as legs gives them."""
+        documents = self.documents(store)
+        for f in documents.values():
+            for d, rekening, bedrag in self.legs(store, f, documents):
+                yield f, d, rekening, bedrag
+
     def grootboek(self, req):
-        """The posting lines of the accounts in the range, months and cost centre, each as debit or credit."""
+        """The ledger lines of the accounts in the range, months and cost centre, each as debit (a negative amount) or credit."""
         store, p = self.store(req), req.body or {}
-        rekeningen = {get(r, "RekeningId"): r for r in store.load("rekening", [])}
         van, tot = day(get(p, "VanBoekmaand")), day(get(p, "TotBoekmaand"))
         rows = []
-        for b in self.bookings(store):
+        for b, d, rek, bedrag in self.ledger(store):
             maand = day(self.boekmaand(b))
             if maand and ((van and maand < van) or (tot and maand > tot)):
                 continue
-            for d in get(b, "GrootboekRekeningDetail"):
-                rek = rekeningen.get(get(d, "RekeningId")) or {}
-                nummer, bedrag = str(get(rek, "Nummer") or ""), num(get(d, "BedragSigned"))
-                if not nummer or not (get(p, "VanRekeningNummer") or "") <= nummer <= (get(p, "TotRekeningNummer") or "9" * len(nummer)) \
-                        or (get(p, "KostenplaatsId") and get(d, "KostenplaatsId") != get(p, "KostenplaatsId")) or (get(p, "Openstaand") and not get(d, "Openstaand")):
-                    continue
-                rows.append({"DagboekRol": get(b, "DagboekRol") or 0, "Dagboek": get(b, "Dagboek1"), "Boekmaand": self.boekmaand(b), "Datum": get(b, "Datum"),
-                             "Nummer": get(b, "Nummer"), "Simulatie": get(d, "Simulatie"), "Debet": bedrag if bedrag > 0 else None, "Credit": -bedrag if bedrag < 0 else None,
-                             "Rekening_Nummer": nummer, "Rekening_Omschrijving": get(rek, "Omschrijving"), "RekeningKlasse": get(rek, "RekeningKlasse1"),
-                             "Info": get(d, "Info") or get(b, "Info"), "Openstaand": get(d, "Openstaand"), "KostenplaatsId": get(d, "KostenplaatsId"), "Firma_Nummer": 0,
-                             **{"Kostenplaats_" + k: get(self.one(store, "kostenplaats", "KostenplaatsId", get(d, "KostenplaatsId")) or {}, k) for k in ("Code", "Omschrijving")},
-                             "GrootboekRekeningId": get(b, "GrootboekRekeningId"), "GrootboekRekeningDetailId": get(d, "GrootboekRekeningDetailId") or 0})
+            nummer = str(get(rek, "Nummer") or "")
+            if not nummer or not (get(p, "VanRekeningNummer") or "") <= nummer <= (get(p, "TotRekeningNummer") or "9" * len(nummer)) \
+                    or (get(p, "KostenplaatsId") and get(d, "KostenplaatsId") != get(p, "KostenplaatsId")) or (get(p, "Openstaand") and not get(d, "Openstaand")):
+                continue
+            rows.append({"DagboekRol": get(b, "DagboekRol") or 0, "Dagboek": get(b, "Dagboek1"), "Boekmaand": self.boekmaand(b), "Datum": get(b, "Datum"),
+                         "Nummer": get(b, "Nummer"), "Simulatie": get(d, "Simulatie"), "Debet": -bedrag if bedrag < 0 else None, "Credit": bedrag if bedrag >= 0 else None,
+                         "Rekening_Nummer": nummer, "Rekening_Omschrijving": get(rek, "Omschrijving"), "RekeningKlasse": get(rek, "RekeningKlasse1"),
+                         "Info": get(d, "Info") or get(b, "Info"), "Openstaand": get(d, "Openstaand"), "KostenplaatsId": get(d, "KostenplaatsId"), "Firma_Nummer": 0,
+                         **{"Kostenplaats_" + k: get(self.one(store, "kostenplaats", "KostenplaatsId", get(d, "KostenplaatsId")) or {}, k) for k in ("Code", "Omschrijving")},
+                         "GrootboekRekeningId": get(b, "GrootboekRekeningId"), "GrootboekRekeningDetailId": get(d, "GrootboekRekeningDetailId") or 0})
         return sorted(rows, key=lambda r: (r["Rekening_Nummer"], r["Boekmaand"] or "", r["Datum"] or "", r["Nummer"] or 0))
 
     def saldibalans(self, req):
-        """Each account in the range with the debit and credit totals of its posting lines in the months (and cost centre)."""
+        """Each account in the range with the debit and credit totals of its ledger lines in the months (and cost centre)."""
         store, p = self.store(req), req.body or {}
         van, tot = day(get(p, "VanBoekmaand")), day(get(p, "TotBoekmaand"))
         totalen = {}
-        for b in self.bookings(store):
+        for b, d, rekening, bedrag in self.ledger(store):
             maand = day(self.boekmaand(b))
-            if maand and ((van and maand < van) or (tot and maand > tot)):
+            if (maand and ((van and maand < van) or (tot and maand > tot))) or (get(p, "KostenplaatsId") and get(d, "KostenplaatsId") != get(p, "KostenplaatsId")):
                 continue
-            for d in get(b, "GrootboekRekeningDetail"):
-                if get(p, "KostenplaatsId") and get(d, "KostenplaatsId") != get(p, "KostenplaatsId"):
-                    continue
-                bedrag, t = num(get(d, "BedragSigned")), totalen.setdefault(get(d, "RekeningId"), [0.0, 0.0])
-                t[0 if bedrag > 0 else 1] += abs(bedrag)
+            totalen.setdefault(get(rekening, "RekeningId"), [0.0, 0.0])[0 if bedrag < 0 else 1] += abs(bedrag)
         omschrijving = lambda table, key, value: get(self.one(store, table, key, value) or {}, "Omschrijving")
         rows = []
         for rek in store.load("rekening", []):
@@ -1849,20 +1889,20 @@ class Dossiers:
                         "Naam_Omschrijving": get(firma, "Naam") or get(d, "TegenboekingFirma_NaamNummer") if firma is not None else get(r, "Omschrijving"),
                         "DocumentType_Code": get(d, "TegenboekingDocumentType_Code"), "Nummer": get(d, "TegenboekingNummer"),
                         "Info_Detail": get(d, "Info"), "Kostenplaats_Code": kostenplaats(d)}
-                line.update({"BedragSigned_Detail": bedrag} if boek == "financieeldagboek" else {"Debet": bedrag if bedrag > 0 else None, "Credit": -bedrag if bedrag < 0 else None})
+                line.update({"BedragSigned_Detail": bedrag} if boek == "financieeldagboek" else {"Debet": -bedrag if bedrag < 0 else None, "Credit": bedrag if bedrag >= 0 else None})
                 row["Details"].append(line)
             rows.append(row)
         return rows
 
     def journal_centralisatie(self, req):
-        """The journal's lines in the request's range totalled per account, as debit or credit."""
+        """The ledger lines of the journal's bookings in the request's range, their debit and their credit totalled per account."""
         store, totals = self.store(req), {}
+        documents = self.documents(store)
         for f in self.journal(store, req.body or {}):
-            for d, r in self.lines(store, f):
-                key = (str(get(r, "Nummer") or ""), get(r, "Omschrijving"))
-                totals[key] = totals.get(key, 0.0) + num(get(d, "BedragSigned"))
-        return [{"Rekening_Nummer": n, "Rekening_Omschrijving": o, "Debet": round(t, 2) if t > 0 else None, "Credit": round(-t, 2) if t < 0 else None}
-                for (n, o), t in sorted(totals.items())]
+            for d, r, bedrag in self.legs(store, f, documents):
+                t, kant = totals.setdefault((str(get(r, "Nummer") or ""), get(r, "Omschrijving")), [None, None]), 0 if bedrag < 0 else 1
+                t[kant] = round((t[kant] or 0.0) + abs(bedrag), 2)
+        return [{"Rekening_Nummer": n, "Rekening_Omschrijving": o, "Debet": t[0], "Credit": t[1]} for (n, o), t in sorted(totals.items())]
 
     def journal_btw(self, req):
         """The journal's lines in the request's range totalled per VAT code, invoices and credit notes apart (a credit note has the opposite sign)."""
@@ -1879,12 +1919,11 @@ class Dossiers:
         return sorted(totals.values(), key=lambda t: t["BTWcode1"] or "")
 
     def posted(self, store, van, tot):
-        """(month, account number, account, amount) of each booking line in the month range."""
-        for b in self.bookings(store):
+        """(month, account number, account, amount) of each ledger line in the month range."""
+        for b, d, r, bedrag in self.ledger(store):
             maand = str(self.boekmaand(b) or "")[:7]
             if (van or "")[:7] <= maand <= (tot or "9999")[:7]:
-                for d, r in self.lines(store, b):
-                    yield maand, str(get(r, "Nummer") or ""), r, num(get(d, "BedragSigned"))
+                yield maand, str(get(r, "Nummer") or ""), r, bedrag
 
     def rekening_analyse(self, req):
         """Per account of the three selections its debit, credit and balance in the months, and its share of its selection's balance."""
@@ -1894,7 +1933,7 @@ class Dossiers:
             for _, nummer, r, bedrag in self.posted(store, get(p, "VanBoekmaand"), get(p, "TotBoekmaand")):
                 if nummer in (get(p, selectie) or []):
                     t = totals.setdefault(nummer, {"Rekening_Nummer": nummer, "Rekening_Omschrijving": get(r, "Omschrijving"), "Debet": 0.0, "Credit": 0.0, "BedragSigned": 0.0})
-                    t["Debet" if bedrag > 0 else "Credit"] += abs(bedrag)
+                    t["Debet" if bedrag < 0 else "Credit"] += abs(bedrag)
                     t["BedragSigned"] += bedrag
             som = sum(t["BedragSigned"] for t in totals.values())
             rows += [dict(t, Percentage=round(100 * t["BedragSigned"] / som, 2) if som else None) for _, t in sorted(totals.items())]
@@ -1911,7 +1950,7 @@ class Dossiers:
             for soort, selectie in (("Omzet", "Selection7"), ("Aankopen", "Selection60"), ("Kosten", "Selection6")):
                 if maand in maanden and nummer in (get(p, selectie) or []):
                     m = maanden[maand]
-                    m[soort + ("Debet" if bedrag > 0 else "Credit")] += abs(bedrag)
+                    m[soort + ("Debet" if bedrag < 0 else "Credit")] += abs(bedrag)
                     m[soort + "BedragSigned"] += bedrag
         return list(maanden.values())
 
@@ -1963,6 +2002,14 @@ class Dossiers:
     def detail_id(self, b, n, d):
         """A booking line's id: its own, else one made from its booking's id and its place (lines stored without one)."""
         return get(d, "GrootboekRekeningDetailId") or get(b, "GrootboekRekeningId") * 1000 + n + 1
+
+    def open_new_lines(self, store, vm):
+        """A booking's lines added by this save are open (BoekingEditController.CheckOpenstaandAlgemeneRekening); each gets its id, past every id in use."""
+        nieuw = max((self.detail_id(b, n, d) for b in self.bookings(store) for n, d in enumerate(get(b, "GrootboekRekeningDetail"))), default=0)
+        for d in get(vm, "GrootboekRekeningDetail") or []:
+            if not get(d, "GrootboekRekeningDetailId"):
+                nieuw += 1
+                d.update({field(d, "GrootboekRekeningDetailId") or "GrootboekRekeningDetailId": nieuw, field(d, "Openstaand") or "Openstaand": True})
 
     def open_general(self, req, id):
         """The open lines booked on the general account."""
@@ -2211,10 +2258,10 @@ class Dossiers:
         return self.btw_groups(self.store(req), req.body or {})[1]
 
     def save_invoice(self, req, ctrl, creating):
-        """Saves the invoice with its signed total from its lines and, when new, the next number of its journal."""
+        """Saves the invoice with its total from its lines, negative on a credit note, and, when new, the next number of its journal."""
         vm = req.body or {}
         if get(vm, "FactuurArtikels"):
-            vm["BedragSigned"] = self.btw_groups(self.store(req), vm)[1] * (-1 if ctrl == "selfbilling" else 1)
+            vm["BedragSigned"] = self.btw_groups(self.store(req), vm)[1] * (-1 if self.creditnota(self.store(req), vm) else 1)
         firma = self.firma(self.store(req), vm, 2 if ctrl in ("selfbilling", "aankoopfactuur") else 1)
         contact = next((c for c in get(firma, "Contact") or [] if get(c, "IsDefault")), None) or {}
         vm.update(DocumentDeliveryMethod=get(firma, "DocumentDeliveryMethod"), Email=get(contact, "Email"), Firma_Naam=get(firma, "Naam"),
@@ -2348,7 +2395,9 @@ class Dossiers:
     def ubl_import(self, req):
         """Books a UBL file as the import does: a sales invoice when the supplier is the dossier (the VAT number of its settings),
         else a purchase invoice; the firm by its VAT number, the role's default journal and document type, a credit note (381)
-        negative, a sales invoice numbered by its numeric id. A file that is no XML is refused."""
+        negative, a sales invoice numbered by its numeric id; its lines as the import makes them: the VAT (its tax total) on the
+        role's VAT account, the rest on the firm's first account (else the settings' account of the role) with the VAT code of the
+        role at its rate, both with the invoice's sign. A file that is no XML is refused."""
         import xml.etree.ElementTree as ET
         try:
             x = ET.fromstring(base64.b64decode(get(req.body or {}, "BytesWithXml") or ""))
@@ -2360,7 +2409,8 @@ class Dossiers:
         digits = lambda value: re.sub(r"\D", "", value or "")
         vat = lambda party: digits(text(f"cac:{party}/cac:Party/cbc:EndpointID") or text(f"cac:{party}/cac:Party/cac:PartyTaxScheme/cbc:CompanyID"))
         store = self.store(req)
-        eigen = digits(get(next(iter(store.load("instelling", [])), {}), "BTWnummer"))
+        instelling = next(iter(store.load("instelling", [])), {})
+        eigen = digits(get(instelling, "BTWnummer"))
         rol = 1 if eigen and vat("AccountingSupplierParty") == eigen else 2
         btw = vat("AccountingCustomerParty" if rol == 1 else "AccountingSupplierParty")
         firma = next((f for f in store.load("klant" if rol == 1 else "leverancier", []) if btw and digits(get(f, "BTWnummer")) == btw), None)
@@ -2372,11 +2422,17 @@ class Dossiers:
         soort = next(d for d in store.load("documenttype", []) if (get(d, "DagboekRol"), get(d, "DocumentRol")) == (rol, 2 if credit else 1) and get(d, "IsDefault"))
         maand = next((m for m in store.load("boekmaand", []) if (get(m, "Boekmaand1") or "")[:7] == datum[:7]), {})
         ctrl = "verkoopfactuur" if rol == 1 else "aankoopfactuur"
+        teken, btw_bedrag, procent = -1 if credit else 1, sum(num(t.text) for t in x.findall("cac:TaxTotal/cbc:TaxAmount", ns)), text("cac:TaxTotal/cac:TaxSubtotal/cac:TaxCategory/cbc:Percent")
+        voet = next((v for v in store.load("btwcodevoeten", []) if get(v, "DagboekRol") == rol and procent and abs(100 * num(get(v, "BTWvoet1")) - num(procent)) < 0.001), {})
+        lines = [{"RekeningId": get(next(iter(get(firma, "FirmaRekeningen") or []), {}), "RekeningId") or get(instelling, "RekeningIdVerkoop" if rol == 1 else "RekeningIdAankoop"),
+                  "BTWcodeVoetenId": get(voet, "BTWcodeVoetenId"), "BedragSigned": round(teken * (num(text("cac:LegalMonetaryTotal/cbc:PayableAmount")) - btw_bedrag), 2)},
+                 {"RekeningId": get(self.vat_account(store, rol), "RekeningId"), "BedragSigned": round(teken * btw_bedrag, 2)}]
         req.body = {"GrootboekRekeningId": 0, "IsNew": True, "FirmaId": get(firma, "FirmaId"), "Dagboek1": get(dagboek, "Dagboek1"), "DagboekRol": rol,
                     "DocumentTypeId": get(soort, "DocumentTypeId"), "Datum": datum + "T00:00:00", "Boekmaand": maand, "BoekmaandId": get(maand, "BoekmaandId"),
                     "Vervaldag": (text("cac:PaymentMeans/cbc:PaymentDueDate") or datum) + "T00:00:00", "MuntId": 1, "Koers": 1, "Simulatie": 0,
                     "BedragSigned": num(text("cac:LegalMonetaryTotal/cbc:PayableAmount")) * (-1 if credit else 1), "Openstaand": True, "HasArtikels": False,
-                    "Info": " ".join(n.text or "" for n in x.findall("cbc:Note", ns))[:255] if rol == 1 else id}
+                    "Info": " ".join(n.text or "" for n in x.findall("cbc:Note", ns))[:255] if rol == 1 else id,
+                    "GrootboekRekeningDetail": [dict(l, Simulatie=0, Openstaand=False) for l in lines if l["BedragSigned"]]}
         saved = self.save_invoice(req, ctrl, True)
         if rol == 1 and id.isdigit():
             with store.lock:
@@ -2425,6 +2481,7 @@ class Dossiers:
         store, vm = self.store(req), req.body or {}
         if creating:
             vm["Nummer"] = max((get(b, "Nummer") or 0 for b in store.load("financieleboeking", []) if get(b, "Dagboek1") == get(vm, "Dagboek1")), default=0) + 1
+        self.open_new_lines(store, vm)
         saved = self.save(req, "financieleboeking", creating)
         if get(saved, "FinancieleBoekingAfschriftId"):
             self.afschrift_view(store, get(saved, "FinancieleBoekingAfschriftId"))
@@ -2446,10 +2503,12 @@ class Dossiers:
         return max(rows, key=lambda r: get(r, "Nummer") or 0, default=None)
 
     def numbered_save(self, req, ctrl, creating):
-        """Stores the booking, when new with the next number of its journal among the controller's records."""
+        """Stores the booking, when new with the next number of its journal among the controller's records; a miscellaneous booking's new lines are open."""
         vm = req.body or {}
         if creating:
             vm["Nummer"] = max((get(b, "Nummer") or 0 for b in self.store(req).load(ctrl, []) if get(b, "Dagboek1") == get(vm, "Dagboek1")), default=0) + 1
+        if ctrl == "diverseboeking":
+            self.open_new_lines(self.store(req), vm)
         return self.save(req, ctrl, creating)
 
     # ---- services the program asks the Dossier API for
@@ -2607,6 +2666,7 @@ class Dossiers:
                                                                                    if get(d, "DocumentRol") == 3 and same(get(d, "DagboekRol"), rol)), None)),
             ("GET", r"/api/(dagontvangsten)/last/(\d+)/([^/]+)", low(self.journal_last)),
             ("POST", r"/api/(diverseboeking|dagontvangsten)/?", low(lambda req, ctrl: self.numbered_save(req, ctrl, True))),
+            ("PUT", r"/api/(diverseboeking)/?", low(lambda req, ctrl: self.numbered_save(req, ctrl, False))),
             ("POST", r"/api/btwaangifte/?", self.btw_aangifte),
             ("GET", r"/api/btwaangifte/?", lambda req: [dict(a, DossierId=self.dossier(self.store(req))["Id"]) for a in self.store(req).load("btwaangifte", [])]),
             ("POST", r"/api/btwaangifte/btwaangiftesfordossiers", lambda req: self.not_sent(req, "btwaangifte")),

@@ -61,8 +61,8 @@ namespace Dordarel.Tests
             await standIns.MainWindow();
             var stam = NewStam("61");
             var (a, leeg, b) = (await NewRekening(stam + "0"), await NewRekening(stam + "1"), await NewRekening(stam + "2"));
-            await Boek((a, 80m), (b, -20m));
-            await Boek((a, -30m), (b, -5m));
+            await Boek((a, -80m), (b, 20m));
+            await Boek((a, 30m), (b, 5m));
 
             using var boxes = new MessageBoxes();
             async Task<List<TRow>> Balans<TFilter, TList, TRow>(string caption, string bindingSource) where TFilter : Form where TList : Form
@@ -92,8 +92,8 @@ namespace Dordarel.Tests
             using var boxes = new MessageBoxes();
             var filter = await OpenReport<ResultatenrekeningFilterForm>("Resultatenrekening");
             var voor = (await List<ResultatenrekeningListForm, Resultatenrekening_Result>(filter, "bs", boxes)).Single();
-            await Boek((diensten, 100m), (omzet, -400m));
-            await Boek((diensten, 20m), (lonen, 50m));
+            await Boek((diensten, -100m), (omzet, 400m));
+            await Boek((diensten, -20m), (lonen, -50m));
 
             var na = (await List<ResultatenrekeningListForm, Resultatenrekening_Result>(filter, "bs", boxes)).Single();
             Assert.Equal((400m, 120m, 50m, 230m, 230m), (na.B70 - voor.B70, na.B61 - voor.B61, na.B62 - voor.B62,
@@ -114,7 +114,7 @@ namespace Dordarel.Tests
                 return Ui.WaitFor(() => data.GetValue(filter) is IEnumerable<EindbalansAfdruk> rows && rows != before ? rows : null, 30, () => string.Join("|", boxes.Texts)).Single();
             }
             var voor = await Preview(null);
-            await Boek((gebouw, 700m), (bank, 300m), (kapitaal, -1000m));
+            await Boek((gebouw, -700m), (bank, -300m), (kapitaal, 1000m));
 
             var na = await Preview(data.GetValue(filter));
             Assert.Equal((700m, 300m, 1000m, 1000m, 1000m), (na.a22 - voor.a22, na.a54_58 - voor.a54_58, na.actief - voor.actief, na.p10 - voor.p10, na.passief - voor.passief));
@@ -156,8 +156,8 @@ namespace Dordarel.Tests
             await standIns.MainWindow();
             var stam = NewStam("63");
             var (a, b) = (await NewRekening(stam + "0"), await NewRekening(stam + "1"));
-            await Boek((a, 80m), (b, -20m));
-            await Boek((a, -30m));
+            await Boek((a, -80m), (b, 20m));
+            await Boek((a, 30m));
             using var boxes = new MessageBoxes();
             await Ui.OnUiThread(() => { Ui.Field<BarButtonItem>(BoekhoudingPluginTests.Controller, "exportJaarrekeningBarButtonItem").PerformClick(); return 0; });
             var form = Ui.WaitFor(() => Application.OpenForms.OfType<ExportJaarrekeningForm>().LastOrDefault(f => !f.IsDisposed));

@@ -86,7 +86,7 @@ namespace Dordarel.Tests
                 foreach (var lijn in details) divers.GrootboekRekeningDetail.Add(lijn);
                 return (await DiverseBoekingRequests.Instance.Create(divers)).GrootboekRekeningId;
             }
-            var boeking = new FinancieleBoekingVM { IsNew = true, Dagboek1 = dagboek, DagboekRol = rol, Datum = DateTime.Today, Boekmaand = boekmaand, BedragSigned = -lijnen.Sum(l => l.bedrag) };
+            var boeking = new FinancieleBoekingVM { IsNew = true, Dagboek1 = dagboek, DagboekRol = rol, Datum = DateTime.Today, Boekmaand = boekmaand, BedragSigned = lijnen.Sum(l => l.bedrag) };
             foreach (var lijn in details) boeking.GrootboekRekeningDetail.Add(lijn);
             return (await FinancieleBoekingRequests.Instance.Create(boeking)).GrootboekRekeningId;
         }
@@ -97,10 +97,10 @@ namespace Dordarel.Tests
             await standIns.MainWindow();
             var omzet = await NewRekening("70" + new Random().Next(1000, 9999));
             var klant = await NewKlant();
-            var facturen = new[] { await NewVerkoopfactuur(klant.FirmaId, 121m, new GrootboekRekeningDetailVM { RekeningId = omzet.RekeningId, BedragSigned = -100m, BTWcodeVoetenId = 1 },
-                                                           new GrootboekRekeningDetailVM { RekeningId = 4, BedragSigned = -21m }),
-                                   await NewVerkoopfactuur(klant.FirmaId, -60.5m, new GrootboekRekeningDetailVM { RekeningId = omzet.RekeningId, BedragSigned = 50m, BTWcodeVoetenId = 1 },
-                                                           new GrootboekRekeningDetailVM { RekeningId = 4, BedragSigned = 10.5m }) };
+            var facturen = new[] { await NewVerkoopfactuur(klant.FirmaId, 121m, new GrootboekRekeningDetailVM { RekeningId = omzet.RekeningId, BedragSigned = 100m, BTWcodeVoetenId = 1 },
+                                                           new GrootboekRekeningDetailVM { RekeningId = 4, BedragSigned = 21m }),
+                                   await NewVerkoopfactuur(klant.FirmaId, -60.5m, new GrootboekRekeningDetailVM { RekeningId = omzet.RekeningId, BedragSigned = -50m, BTWcodeVoetenId = 1 },
+                                                           new GrootboekRekeningDetailVM { RekeningId = 4, BedragSigned = -10.5m }) };
             Func<FilterForm, bool> nummers(string tot) => f =>
             {
                 var sort = Ui.Field<ComboBoxEdit>(f, "sortComboBoxEdit");
@@ -112,9 +112,9 @@ namespace Dordarel.Tests
 
             var facturenRapport = await Report<FacturenGedetailleerdReportVM>(menu, "Verkoopboek - gedetailleerd", nummers(facturen[1].Nummer.ToString()));
             Assert.Equal(new[] { ("F", 121m, klant.Naam), ("C", -60.5m, klant.Naam) }, facturenRapport.Select(r => (r.DocumentType, r.BedragSigned, r.Firma_Naam)));
-            Assert.Equal(new[] { (omzet.Nummer, "V21", -100m), ("451000", null, -21m) }, facturenRapport[0].Details.Select(d => (d.Rekening_Nummer, d.BTWcode, d.BedragSigned)));
+            Assert.Equal(new[] { (omzet.Nummer, "V21", 100m), ("451000", null, 21m) }, facturenRapport[0].Details.Select(d => (d.Rekening_Nummer, d.BTWcode, d.BedragSigned)));
             var rekeningen = await Report<Centralisatie>(menu, "Verkoopboek - gecentraliseerd", nummers(facturen[1].Nummer.ToString()));
-            Assert.Equal(new (string, decimal?, decimal?)[] { ("451000", null, 10.5m), (omzet.Nummer, null, 50m) }, rekeningen.Select(r => (r.Rekening_Nummer, r.Debet, r.Credit)));
+            Assert.Equal(new (string, decimal?, decimal?)[] { ("400000", 121m, 60.5m), ("451000", 10.5m, 21m), (omzet.Nummer, 50m, 100m) }, rekeningen.Select(r => (r.Rekening_Nummer, r.Debet, r.Credit)));
             var btw = await Report<FactuurBtwCentralisatie>(menu, "Verkoopboek - BTW-centralisatie", nummers(facturen[1].Nummer.ToString()));
             Assert.Equal(("V21", 100m, 50m), btw.Select(r => (r.BTWcode1, r.TotaalFactuur, r.TotaalCreditnota)).Single());
 
@@ -126,18 +126,18 @@ namespace Dordarel.Tests
         {
             await standIns.MainWindow();
             var kosten = await NewRekening("61" + new Random().Next(1000, 9999));
-            var bank = new[] { await NewBoeking("BNK", 3, (kosten.RekeningId, 80m, null)), await NewBoeking("BNK", 3, (kosten.RekeningId, -30m, null)) };
-            var divers = new[] { await NewBoeking("DIV", 4, (kosten.RekeningId, 40m, null), (5, -40m, null)), await NewBoeking("DIV", 4, (kosten.RekeningId, 15m, null), (5, -15m, null)) };
+            var bank = new[] { await NewBoeking("BNK", 3, (kosten.RekeningId, -80m, null)), await NewBoeking("BNK", 3, (kosten.RekeningId, 30m, null)) };
+            var divers = new[] { await NewBoeking("DIV", 4, (kosten.RekeningId, -40m, null), (5, 40m, null)), await NewBoeking("DIV", 4, (kosten.RekeningId, -15m, null), (5, 15m, null)) };
 
             var financieel = (await Report<FinancieleBoekingAfdruk>("financieelDagboekRapportenPopupMenu", "Financieel dagboek - gedetailleerd", Loaded)).Where(r => bank.Contains(r.GrootboekRekeningId)).ToList();
             Assert.Equal(new[] { -80m, 30m }, financieel.Select(r => r.BedragSigned));
-            Assert.Equal(new[] { ("R", kosten.Nummer, 80m), ("R", kosten.Nummer, -30m) }, financieel.SelectMany(r => r.Details).Select(d => (d.Soort, d.Firma_Rekening_Nummer, d.BedragSigned_Detail)));
+            Assert.Equal(new[] { ("R", kosten.Nummer, -80m), ("R", kosten.Nummer, 30m) }, financieel.SelectMany(r => r.Details).Select(d => (d.Soort, d.Firma_Rekening_Nummer, d.BedragSigned_Detail)));
             var diversen = (await Report<DiverseBoekingAfdruk>("diversDagboekRapportenPopupMenu", "Divers dagboek - gedetailleerd", Loaded)).Where(r => divers.Contains(r.GrootboekRekeningId)).ToList();
             Assert.Equal(new (string, decimal?, decimal?)[] { (kosten.Nummer, 40m, null), ("499000", null, 40m), (kosten.Nummer, 15m, null), ("499000", null, 15m) },
                 diversen.SelectMany(r => r.Details).Select(d => (d.Firma_Rekening_Nummer, d.Debet, d.Credit)));
 
-            foreach (var (menu, caption, saldo) in new[] { ("financieelDagboekRapportenPopupMenu", "Financieel dagboek - gecentraliseerd", 50m), ("diversDagboekRapportenPopupMenu", "Divers dagboek - gecentraliseerd", 55m) })
-                Assert.Equal((saldo, null), (await Report<Centralisatie>(menu, caption, Loaded)).Where(r => r.Rekening_Nummer == kosten.Nummer).Select(r => (r.Debet, r.Credit)).Single());
+            foreach (var (menu, caption, debet, credit) in new[] { ("financieelDagboekRapportenPopupMenu", "Financieel dagboek - gecentraliseerd", 80m, (decimal?)30m), ("diversDagboekRapportenPopupMenu", "Divers dagboek - gecentraliseerd", 55m, null) })
+                Assert.Equal((debet, credit), (await Report<Centralisatie>(menu, caption, Loaded)).Where(r => r.Rekening_Nummer == kosten.Nummer).Select(r => (r.Debet, r.Credit)).Single());
         }
 
         [Fact]
@@ -147,7 +147,7 @@ namespace Dordarel.Tests
             var code = "KP" + new Random().Next(1000, 9999);
             var kostenplaats = await KostenplaatsRequests.Instance.Create(new KostenplaatsVM { IsNew = true, Code = code, Omschrijving = "Werf " + code });
             var kosten = await NewRekening("61" + new Random().Next(1000, 9999));
-            foreach (var bedrag in new[] { 80m, -30m })
+            foreach (var bedrag in new[] { -80m, 30m })
                 await NewBoeking("BNK", 3, (kosten.RekeningId, bedrag, kostenplaats.KostenplaatsId), (kosten.RekeningId, 5m, null));
 
             var rows = await Report<Nacalculatie_Result>("grootboekRekeningRapportenPopupMenu", "Nacalculatie per kostenplaats", f =>
@@ -166,16 +166,16 @@ namespace Dordarel.Tests
             await standIns.MainWindow();
             var reeks = "7" + new Random().Next(1000, 9999);
             var rekeningen = new[] { await NewRekening(reeks + "1"), await NewRekening(reeks + "2") };
-            await NewBoeking("DIV", 4, (rekeningen[0].RekeningId, -300m, null), (rekeningen[1].RekeningId, -100m, null), (5, 400m, null));
-            await NewBoeking("DIV", 4, (rekeningen[0].RekeningId, 60m, null), (5, -60m, null));
+            await NewBoeking("DIV", 4, (rekeningen[0].RekeningId, 300m, null), (rekeningen[1].RekeningId, 100m, null), (5, -400m, null));
+            await NewBoeking("DIV", 4, (rekeningen[0].RekeningId, -60m, null), (5, 60m, null));
             Func<FilterForm, bool> bereik = f => Set(f, ("van7rekeningRxTextEdit", reeks + "1"), ("tot7rekeningRxTextEdit", reeks + "2"));
 
             var analyse = await Report<RekeningAnalyseReportVM>("grootboekRekeningRapportenPopupMenu", "Verkoopsanalyse", bereik);
-            Assert.Equal(new (string, decimal?, decimal?, decimal?, decimal?)[] { (reeks + "1", 60m, 300m, -240m, 70.59m), (reeks + "2", 0m, 100m, -100m, 29.41m) },
+            Assert.Equal(new (string, decimal?, decimal?, decimal?, decimal?)[] { (reeks + "1", 60m, 300m, 240m, 70.59m), (reeks + "2", 0m, 100m, 100m, 29.41m) },
                 analyse.Select(r => (r.Rekening_Nummer, r.Debet, r.Credit, r.BedragSigned, r.Percentage)));
             var omzetten = (await Report<MaandOmzetCompared>("grootboekRekeningRapportenPopupMenu", "Maandomzetten", bereik)).Single();
-            Assert.Equal(-340m, omzetten.Maandomzet1.Single(m => m.Maand.Month == DateTime.Today.Month).OmzetBedragSigned);
-            Assert.Equal(-340m, omzetten.Maandomzet1.Sum(m => m.OmzetBedragSigned));
+            Assert.Equal(340m, omzetten.Maandomzet1.Single(m => m.Maand.Month == DateTime.Today.Month).OmzetBedragSigned);
+            Assert.Equal(340m, omzetten.Maandomzet1.Sum(m => m.OmzetBedragSigned));
             Assert.Equal(0m, omzetten.Maandomzet2.Sum(m => m.OmzetBedragSigned));
         }
 

@@ -142,9 +142,9 @@ namespace Dordarel.Tests
             await standIns.MainWindow();
             var nummer = "6" + new Random().Next(10000, 99999);
             var rekening = await RekeningRequests.Instance.Create(new RekeningVM { IsNew = true, Nummer = nummer, Omschrijving = "Kosten", RekeningKlasse1 = "6" });
-            foreach (var bedrag in new[] { 80m, -30m })
+            foreach (var bedrag in new[] { -80m, 30m })
                 await FinancieleBoekingRequests.Instance.Create(new FinancieleBoekingVM { IsNew = true, Dagboek1 = "BNK", DagboekRol = 3, Datum = DateTime.Today,
-                    Boekmaand = await ViewModelStore.GetBoekmaand(DateTime.Today), BedragSigned = -bedrag,
+                    Boekmaand = await ViewModelStore.GetBoekmaand(DateTime.Today), BedragSigned = bedrag,
                     GrootboekRekeningDetail = { new GrootboekRekeningDetailVM { RekeningId = rekening.RekeningId, BedragSigned = bedrag } } });
 
             using var boxes = new MessageBoxes();
