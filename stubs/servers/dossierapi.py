@@ -1048,7 +1048,7 @@ class Dossiers:
                 return 0
             order = max(docs, key=lambda r: len(get(r, "OrderDetail") or []))
             soort = next((t for t in store.load("verkoopdocumenttypeorder", []) if get(t, "OrderRol") == 3), {})
-            vm = {k: v for k, v in order.items() if k.lower() not in ("leveringdetail", "blobname", "hasblob", "verzenddatum", "webapiresponse", "btwgroups")}
+            vm = {k: v for k, v in order.items() if k.lower() not in ("leveringdetail", "blobname", "hasblob", "verzenddatum", "webapiresponse", "btwgroups", "documenttypeorder")}
             vm.update(OrderTypeId=self.next_id(records, "OrderTypeId"), OrderRol=3, Datum=get(p, "Datum") or datetime.datetime.now().isoformat(timespec="seconds"),
                       Herziening=get(p, "Herziening"), IsAfgesloten=False, HasBlob=False,
                       Nummer=max((get(r, "Nummer") or 0 for r in records if get(r, "OrderRol") == 3), default=0) + 1,
@@ -1369,7 +1369,8 @@ class Dossiers:
 
     def order_save(self, req, ctrl, creating, sub=False):
         """Saves an order document: a new order gets its order id and the next number of its role (a sub-document keeps both),
-        the lines their ids and the document its total excluding VAT."""
+        the lines their ids and their article's code, the lines of a quote are offered, those of an order ordered, and the
+        document its total excluding VAT and its document type."""
         vm, store = req.body or {}, self.store(req)
         with store.lock:
             records = store.load(ctrl, [])
@@ -1382,8 +1383,12 @@ class Dossiers:
                 if not get(d, "OrderDetailId"):
                     first += 1
                     d["OrderDetailId"] = first
-                d.update(OrderId=vm["OrderId"], IsNew=False, IsDirty=False)
+                artikel = self.one(store, "artikel", "ArtikelId", get(d, "ArtikelId"))
+                d.update(OrderId=vm["OrderId"], IsNew=False, IsDirty=False, Artikelcode=get(artikel, "Artikelcode") if artikel else get(d, "Artikelcode"))
+                if get(vm, "OrderRol") in (1, 2):
+                    d["IsOffered" if get(vm, "OrderRol") == 1 else "IsOrdered"] = True
             vm["Totaal"] = round(sum(num(get(d, "Totaal")) for d in get(vm, "OrderDetail") or []), 2)
+            vm["DocumentTypeOrder"] = self.one(store, ctrl.replace("ordertype", "documenttypeorder"), "DocumentTypeOrderId", get(vm, "DocumentTypeOrderId"))
         return self.save(req, ctrl, creating)
 
     def order_inclusive(self, req, ctrl):
@@ -1435,6 +1440,7 @@ class Dossiers:
             keep = {k: v for k, v in vm.items() if k.lower() not in ("orderdetail", "btwgroups", "firma", "munt")}
             keep["LeveringDetail"] = [{"OrderDetailId": get(l, "OrderDetailId"), "Volgorde": get(l, "Volgorde"), "AantalGeleverd": num(get(l, "AantalGeleverd")),
                                        "Datum": get(vm, "Datum")} for l in get(vm, "LeveringDetail") or []]
+            keep.update(IsNew=False, IsDirty=False, ModelErrorInfo={})
             if creating:
                 order = max((r for r in records if get(r, "OrderId") == get(vm, "OrderId")), key=lambda r: len(get(r, "OrderDetail") or []), default=None)
                 if order is None:
@@ -2061,10 +2067,11 @@ class Dossiers:
                               for t in self.store(req).load("taal", [])]})
 
     def save_with_omschrijving(self, req, ctrl, key, creating):
-        """A payment term, document type or title: its descriptions carry its key, its default description is the one of language 1."""
+        """A payment term, document type, title or order document type: its descriptions carry its key, its default description is the one of language 1."""
         vm = req.body or {}
         lines = get(vm, {"betalingsvoorwaarde": "BetalingsVoorwaardeOmschrijving", "documenttype": "DocumentTypeOmschrijving",
-                         "documenttitel": "DocumentTitelOmschrijving"}[ctrl]) or []
+                         "documenttitel": "DocumentTitelOmschrijving", "verkoopdocumenttypeorder": "DocumentTypeOrderOmschrijving",
+                         "aankoopdocumenttypeorder": "DocumentTypeOrderOmschrijving"}[ctrl]) or []
         for line in lines:
             line.update({key: get(vm, key), "IsNew": False})
         vm["DefaultOmschrijving"] = next((get(o, "Omschrijving") for o in lines if get(o, "TaalId") == 1), get(vm, "DefaultOmschrijving"))
@@ -2547,6 +2554,8 @@ class Dossiers:
             ("POST", r"/api/(aankoopordertype)/autocreateorder/?", low(self.auto_order)),
             ("GET", r"/api/(verkoopdocumenttypeorder|aankoopdocumenttypeorder)/default/(\d+)", low(self.documenttype_default)),
             ("GET", r"/api/(verkoopdocumenttypeorder|aankoopdocumenttypeorder)/backorder", low(self.documenttype_default)),
+            ("POST", r"/api/(verkoopdocumenttypeorder|aankoopdocumenttypeorder)/?", low(lambda req, ctrl: self.save_with_omschrijving(req, ctrl, "DocumentTypeOrderId", True))),
+            ("PUT", r"/api/(verkoopdocumenttypeorder|aankoopdocumenttypeorder)/?", low(lambda req, ctrl: self.save_with_omschrijving(req, ctrl, "DocumentTypeOrderId", False))),
             ("GET", r"/api/(klant|leverancier)/openstaanderekeningen", low(self.open_rows)),
             ("GET", r"/api/klant/incrementtellerfactuur/(\d+)/(\d+)", self.teller_factuur),
             ("POST", r"/api/klant/incrementtellerfacturen", self.teller_facturen),

@@ -61,6 +61,14 @@ public abstract class DocumentTypeOrderEditHelper : BaseEditHelper<DocumentTypeO
         base.MergeChangesIntoEditObject(changes);
         ((DocumentTypeOrderOverviewVM)(DocumentTypeOrderVM)EditObject).DocumentTypeOrderId =
             ((DocumentTypeOrderOverviewVM)(DocumentTypeOrderVM)changes).DocumentTypeOrderId;
+        var editObject = (DocumentTypeOrderVM)EditObject;
+        editObject.DefaultOmschrijving = editObject.DocumentTypeOrderOmschrijving.FirstOrDefault(oms => oms.TaalId == 1)?.Omschrijving;
+    }
+
+    public override bool ValidateEntity()
+    {
+        DocumentTypeOrderVM.Validator.Validate((DocumentTypeOrderVM)EditObject);
+        return !EditObject.HasErrors();
     }
 
 }

@@ -239,6 +239,7 @@ namespace Dordarel.NET.BusinessServices.EditHelper.Derived
 
       if (orderType.DocumentTypeOrder != null)
       {
+        OverviewObject.DocumentType_Code = orderType.DocumentTypeOrder.Code;
         OverviewObject.DocumentType_Omschrijving = orderType.DocumentTypeOrder.DocumentTypeOrderOmschrijving.FirstOrDefault(i => i.TaalId == taalId).Omschrijving;
       }
     }

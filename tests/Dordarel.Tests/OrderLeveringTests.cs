@@ -1,0 +1,239 @@
+using System.Reflection;
+using System.Windows.Forms;
+using DevExpress.XtraBars;
+using DevExpress.XtraEditors;
+using DevExpress.XtraGrid.Views.Grid;
+using Dordarel.NET.BaseOrders;
+using Dordarel.NET.BasicForms;
+using Dordarel.NET.Dossier.Parameters;
+using Dordarel.NET.Dossier.Proxy.Requests;
+using Dordarel.NET.Dossier.WebApi.ViewModels;
+using Dordarel.NET.ReportServer.Proxy;
+using Dordarel.NET.VerkoopOrders.Plugin;
+using Dordarel.NET.VerkoopOrders.Plugin.Bestelling;
+using Xunit;
+
+namespace Dordarel.Tests
+{
+    /// <summary>
+    /// Sales orders as a user enters them in the order form (Verkooporders - Bestellingen - Nieuw), then delivered, put on a
+    /// progress statement, invoiced in a group and printed; and the order document types.
+    /// </summary>
+    [Collection("stand-ins")]
+    public class OrderLeveringTests
+    {
+        private readonly StandIns standIns;
+
+        public OrderLeveringTests(StandIns standIns) => this.standIns = standIns;
+
+        private static string Code() => Guid.NewGuid().ToString("N").Substring(0, 10);
+
+        private static async Task<FirmaVM> CreateKlant() =>
+            await KlantRequests.Instance.Create(new FirmaVM { IsNew = true, Naam = "Klant " + Code() });
+
+        private static async Task<ArtikelVM> CreateArtikel(decimal prijs) =>
+            await ArtikelRequests.Instance.Create(new ArtikelVM { IsNew = true, Artikelcode = "A" + Code(), DefaultOmschrijving = "Artikel", Verkoopprijs = prijs, BTWcodeId = 1,
+                ArtikelOmschrijving = new System.ComponentModel.BindingList<ArtikelOmschrijvingVM> { new ArtikelOmschrijvingVM { TaalId = 1, Omschrijving = "Artikel" } } });
+
+        private static async Task<T> Opened<T>(Func<Task> action) where T : Form
+        {
+            var open = Application.OpenForms.OfType<T>().ToList();
+            await action();
+            return Ui.WaitFor(() => Application.OpenForms.OfType<T>().Except(open).FirstOrDefault());
+        }
+
+        private static Task Accept(Form form) => Ui.OnUiThread(() => { Ui.Field<SimpleButton>(form, "acceptButton").PerformClick(); return 0; });
+
+        /// <summary>
+        /// Bestellingen - Nieuw: the customer and the lines (article, quantity) entered as the grid's editors validate them, then Opslaan;
+        /// answers the overview with the row it added for the saved order.
+        /// </summary>
+        private static async Task<(VerkoopOrderTypeOverview Overview, OrderTypeOverviewVM Order)> EnterOrder(FirmaVM klant, params (ArtikelVM Artikel, decimal Aantal)[] lines)
+        {
+            var overview = await Opened<VerkoopOrderTypeOverview>(() => Ui.Click(VerkoopOrdersPluginController.Instance, "bestellingBarButtonItem"));
+            Ui.WaitFor(() => Ui.Field<bool>(overview, "isInitializing") ? null : "", 30);
+            var rows = Ui.Field<BindingSource>(overview, "bindingSource0");
+            var listed = await Ui.OnUiThread(() => rows.List.OfType<OrderTypeOverviewVM>().ToList());
+            var edit = await Opened<VerkoopOrderTypeEditNew>(() => Ui.Click(overview, "nieuwBarButtonItem"));
+            await Ui.OnUiThread(async () =>
+            {
+                Ui.Pick(Ui.Field<BaseEdit>(edit, "firmaRxGridLookUpEdit"), klant.FirmaId);
+                while (Ui.Field<OrderTypeVM>(edit, "editObject").Firma == null) await Task.Delay(50);
+                var grid = Ui.Field<GridView>(edit, "detailRxGridViewEditNew");
+                foreach (var (artikel, aantal) in lines)
+                {
+                    Ui.Call(grid.GridControl, "OnEnter", EventArgs.Empty);
+                    grid.AddNewRow();
+                    var row = grid.GetRow(grid.FocusedRowHandle);
+                    foreach (var (field, value) in new (string, object)[] { ("ArtikelId", artikel.ArtikelId), ("Aantal", aantal) })
+                    {
+                        grid.SetRowCellValue(grid.FocusedRowHandle, field, value);
+                        await edit.ValidateField(grid, field, row, value, null);
+                    }
+                    grid.UpdateCurrentRow();
+                }
+                Ui.Field<SimpleButton>(edit, "acceptButton").PerformClick();
+                return 0;
+            });
+            var order = Ui.WaitFor(() => Ui.OnUiThread(() => rows.List.OfType<OrderTypeOverviewVM>().Except(listed).FirstOrDefault(o => o.FirmaId == klant.FirmaId)).Result, 30);
+            return (overview, order);
+        }
+
+        /// <summary>Focuses the order's row in the overview and opens its deliveries (Leveringen).</summary>
+        private static async Task<VerkoopLeveringEdit> OpenLeveringen(VerkoopOrderTypeOverview overview, OrderTypeOverviewVM order)
+        {
+            var grid = Ui.Field<GridView>(overview, "rxGridView0");
+            await Ui.OnUiThread(() => grid.FocusedRowHandle = Enumerable.Range(0, grid.DataRowCount).First(i => grid.GetRow(i) == order));
+            var edit = await Opened<VerkoopLeveringEdit>(() => Ui.Click(overview, "leveringenBarButtonItem"));
+            await Task.Delay(500);
+            return edit;
+        }
+
+        /// <summary>Leveringen - Nieuwe levering - Compleet - Opslaan; waits until the delivery and its back order report are stored.</summary>
+        private static async Task<LeveringVM> DeliverAll(VerkoopOrderTypeOverview overview, OrderTypeOverviewVM order)
+        {
+            var edit = await OpenLeveringen(overview, order);
+            var voor = (await VerkoopOrderRequests.Instance.GetLeveringen(order.OrderId)).Leveringen.Count;
+            await Ui.Click(edit, "nieuwBarButtonItem");
+            await Ui.Click(edit, "compleetBarButtonItem");
+            await Accept(edit);
+            return Ui.WaitFor(() => VerkoopOrderRequests.Instance.GetLeveringen(order.OrderId).Result.Leveringen.Skip(voor).FirstOrDefault(l => l.HasBlob), 30);
+        }
+
+        [Fact]
+        public async Task DeliveriesOfAnOrderEnteredInTheFormRunUpToWhatWasOrdered()
+        {
+            await standIns.MainWindow();
+            using var boxes = new MessageBoxes();
+            var (overview, order) = await EnterOrder(await CreateKlant(), (await CreateArtikel(10m), 10m), (await CreateArtikel(5m), 40m));
+            var edit = await OpenLeveringen(overview, order);
+
+            await Ui.Click(edit, "nieuwBarButtonItem");
+            await Ui.OnUiThread(() =>
+            {
+                var grid = Ui.Field<GridView>(edit, "detailRxGridViewEditNew");
+                grid.SetRowCellValue(0, "AantalGeleverd", 4m);
+                grid.SetRowCellValue(1, "AantalGeleverd", 30m);
+                Ui.Field<SimpleButton>(edit, "acceptButton").PerformClick();
+                return 0;
+            });
+            Ui.WaitFor(() => VerkoopOrderRequests.Instance.GetLeveringen(order.OrderId).Result.Leveringen.FirstOrDefault(l => l.HasBlob), 30, () => string.Join("|", boxes.Texts));
+            var tweede = await DeliverAll(overview, order);
+
+            var leveringen = (await VerkoopOrderRequests.Instance.GetLeveringen(order.OrderId)).Leveringen;
+            Assert.Equal(new[] { "4,30", "6,10" }, leveringen.Select(l => string.Join(",", l.LeveringDetail.Select(d => d.AantalGeleverd.ToString("0")))));
+            Assert.Equal(new[] { 4m, 30m }, tweede.LeveringDetail.Select(d => d.AantalReedsGeleverd));
+            Assert.Equal(new[] { 0m, 0m }, tweede.LeveringDetail.Select(d => d.AantalNogTeLeveren));
+        }
+
+        [Fact]
+        public async Task AProgressStatementOfAnOrderEnteredInTheFormCarriesItsLines()
+        {
+            await standIns.MainWindow();
+            using var boxes = new MessageBoxes();
+            var (_, order) = await EnterOrder(await CreateKlant(), (await CreateArtikel(10m), 3m), (await CreateArtikel(5m), 2m));
+            var form = await Opened<VerkoopBestellingOverviewVorige>(() => Ui.Click(VerkoopOrdersPluginController.Instance, "nieuweVorderingsstaatBarButtonItem"));
+            var orders = Ui.Field<BindingSource>(form, "orderTypeOverviewVMBindingSource");
+            Ui.WaitFor(() => orders.List.Cast<OrderTypeOverviewVM>().Any(o => o.OrderTypeId == order.OrderTypeId) ? "" : null, 30);
+
+            var open = Application.OpenForms.OfType<BaseOkForm>().ToList();
+            _ = Ui.OnUiThread(() =>
+            {
+                orders.Position = orders.List.Cast<OrderTypeOverviewVM>().ToList().FindIndex(o => o.OrderTypeId == order.OrderTypeId);
+                Ui.Field<BarButtonItem>(form, "barButtonItemSelect").PerformClick();
+                return 0;
+            });
+            var ok = Ui.WaitFor(() => Application.OpenForms.OfType<BaseOkForm>().Except(open).FirstOrDefault());
+            await Accept(ok);
+
+            var klaar = Ui.WaitFor(() => Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.GetType() == typeof(Form) && f.Controls.OfType<Label>().Any(l => l.Text.StartsWith("Rapport gecreëerd"))), 30);
+            Ui.WaitFor(() => klaar.Visible ? null : "", 15);
+            var staat = (await VerkoopOrderRequests.Instance.GetLeveringen(order.OrderId)).Leveringen.Single();
+            var lines = (await VerkoopOrderRequests.Instance.GetByPK(order.OrderTypeId)).OrderDetail;
+            Assert.Equal(2, lines.Count);
+            Assert.Equal(lines.Select(d => d.OrderDetailId), staat.LeveringDetail.Select(d => d.OrderDetailId));
+        }
+
+        [Fact]
+        public async Task GroupedInvoicingInvoicesTheDeliveriesOfTwoOrdersEnteredInTheForm()
+        {
+            await standIns.MainWindow();
+            using var boxes = new MessageBoxes();
+            var klant = await CreateKlant();
+            var artikels = new[] { await CreateArtikel(10m), await CreateArtikel(5m), await CreateArtikel(2m), await CreateArtikel(1m) };
+            foreach (var lines in new[] { new[] { (artikels[0], 2m), (artikels[1], 3m) }, new[] { (artikels[2], 4m), (artikels[3], 5m) } })
+            {
+                var (overview, order) = await EnterOrder(klant, lines);
+                await DeliverAll(overview, order);
+            }
+            var form = await Opened<FacturatieFilterForm>(() => Ui.Click(VerkoopOrdersPluginController.Instance, "facturatieBarButtonItem"));
+            Ui.WaitFor(() => Ui.Field<BindingSource>(form, "firmaBindingSource").Count > 0 ? "" : null);
+
+            await Ui.OnUiThread(async () =>
+            {
+                Ui.Field<CheckEdit>(form, "verschillendeCheckEdit").Checked = false;
+                Ui.Pick(Ui.Field<BaseEdit>(form, "firmaRxGridLookUpEdit"), klant.FirmaId);
+                await (Task)form.GetType().GetMethod("ExecuteTask", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, null);
+                return 0;
+            });
+
+            var factuur = (await FacturatieRequests.Instance.Get(new FactuurOverviewParameters())).Items.Single(f => f.FirmaId == klant.FirmaId);
+            var regels = (await FacturatieRequests.Instance.GetByPK(factuur.GrootboekRekeningId)).FactuurArtikels;
+            Assert.Equal(new[] { 2m, 3m, 4m, 5m }, regels.Select(r => r.Aantal ?? 0));
+            Assert.Equal(new[] { 20m, 15m, 8m, 5m }, regels.Select(r => r.Totaal ?? 0));
+        }
+
+        [Fact]
+        public async Task AnOrderJustSavedInTheFormPrintsWithItsArticleCodes()
+        {
+            await standIns.MainWindow();
+            using var boxes = new MessageBoxes();
+            var artikels = new[] { await CreateArtikel(10m), await CreateArtikel(5m) };
+            var (overview, order) = await EnterOrder(await CreateKlant(), (artikels[0], 1m), (artikels[1], 2m));
+            var grid = Ui.Field<GridView>(overview, "rxGridView0");
+
+            await Ui.OnUiThread(() =>
+            {
+                grid.FocusedRowHandle = Enumerable.Range(0, grid.DataRowCount).First(i => grid.GetRow(i) == order);
+                Ui.Field<BarButtonItem>(overview, "printBarButtonItem").PerformClick();
+                return 0;
+            });
+
+            Ui.WaitFor(() => VerkoopOrderRequests.Instance.GetByPK(order.OrderTypeId).Result.WebApiResponse == "Printer" ? "" : null, 30, () => string.Join("|", boxes.Texts));
+            Assert.Equal(artikels.Select(a => a.Artikelcode), (await RapportRequests.GetOrderReportData(order.OrderTypeId)).Details.Select(d => d.Artikelcode));
+        }
+
+        [Fact]
+        public async Task AnOrderDocumentTypeIsSavedOnlyWithItsCodeAndListedWithItsDescription()
+        {
+            await standIns.MainWindow();
+            using var boxes = new MessageBoxes();
+            var overview = await Opened<VerkoopDocumentTypeOrderOverview>(() => Ui.Click(VerkoopOrdersPluginController.Instance, "documentTypeOrderbarButtonItem"));
+            var grid = Ui.Field<GridView>(overview, "rxGridView0");
+            Ui.WaitFor(() => grid.DataRowCount >= 4 ? "" : null, 30);
+            var edit = await Opened<DocumentTypeOrderEdit>(() => Ui.Click(overview, "barButtonItemNieuw"));
+            var code = Ui.Field<BaseEdit>(edit, "codeRxTextEdit");
+            var voor = (await VerkoopDocumentTypeOrderRequests.Instance.Get(new BaseOverviewParameters())).Items.Count;
+
+            await Accept(edit);
+            Ui.WaitFor(() => Ui.OnUiThread(() => code.ErrorText).Result == "Code invullen" ? "" : null, 10, () => code.ErrorText + string.Join("|", boxes.Texts));
+            Assert.False(edit.IsDisposed);
+            Assert.Equal(voor, (await VerkoopDocumentTypeOrderRequests.Instance.Get(new BaseOverviewParameters())).Items.Count);
+
+            var nieuweCode = "D" + Code().Substring(0, 6);
+            await Ui.OnUiThread(() =>
+            {
+                IEnumerable<Control> Controls(Control parent) => parent.Controls.Cast<Control>().SelectMany(c => Controls(c).Prepend(c));
+                var omschrijvingen = (GridView)Controls(edit).OfType<DevExpress.XtraGrid.GridControl>().Single().MainView;
+                omschrijvingen.SetRowCellValue(0, "Omschrijving", "Werkbon");
+                Ui.Type(code, nieuweCode);
+                Ui.Field<SimpleButton>(edit, "acceptButton").PerformClick();
+                return 0;
+            });
+
+            var row = Ui.WaitFor(() => Ui.OnUiThread(() => Enumerable.Range(0, grid.DataRowCount).Select(i => (DocumentTypeOrderOverviewVM)grid.GetRow(i)).FirstOrDefault(t => t.Code == nieuweCode)).Result, 30, () => string.Join("|", boxes.Texts));
+            Assert.Equal("Werkbon", row.DefaultOmschrijving);
+            Assert.Equal("Werkbon", (await VerkoopDocumentTypeOrderRequests.Instance.Get(new BaseOverviewParameters())).Items.Single(t => t.Code == nieuweCode).DefaultOmschrijving);
+        }
+    }
+}
