@@ -357,6 +357,9 @@ namespace DevExpress.XtraLayout
                     content.Inflate(-2, -2);
                     li.Control.Bounds = new Rectangle(content.X, content.Y, Math.Max(0, content.Width), Math.Max(li.Control is DevExpress.XtraEditors.TextEdit && !(li.Control is DevExpress.XtraEditors.MemoEdit) ? Math.Min(content.Height, 22) : content.Height, 0));
                     li.Control.Visible = visible && li.ContentVisible;
+                    // An editor on a page not shown is still made with the layout, so its data binding runs (a binding starts once
+                    // its control exists): a value set there reaches the record.
+                    if (li.Control is DevExpress.XtraEditors.BaseEdit && !li.Control.IsHandleCreated && IsHandleCreated) _ = li.Control.Handle;
                     if (visible) shown.Add(li.Control);
                 }
                 return;

@@ -123,6 +123,12 @@ class Dossiers:
             return store.load(sub, [])
         raise error(404, f"{ctrl} {rest} niet gevonden")
 
+    def refused(self, vm, name, text):
+        """A save the server refuses: the view model comes back with the error on its field (ModelErrorInfo, as RxErrorInfo),
+        which the edit form shows there and stays open to correct; an HttpError would reach it as an empty model."""
+        vm.update(ModelErrorInfo={name: {"ErrorText": text, "ErrorType": 5, "ErrorCode": 0}})  # RxErrorType.Critical
+        return Reply(200, vm)
+
     def save(self, req, ctrl, creating):
         vm = req.body
         if not isinstance(vm, dict):
@@ -133,12 +139,15 @@ class Dossiers:
             key = field(vm, self.key(ctrl, records)) or self.key(ctrl, records)
             value = vm.get(key)
             existing = self.find(records, key, str(value)) if value not in (None, "") else None
+            unique = self.seed["unique"].get(ctrl)
+            if unique and self.has_duplicates(req, ctrl):
+                raise self.refused(vm, unique[0], f"{get(vm, unique[0])} bestaat al")
             if creating:
                 if existing is not None and value not in (0, "00000000-0000-0000-0000-000000000000"):
-                    raise error(403, f"{value} bestaat al")
+                    raise self.refused(vm, key, f"{value} bestaat al")
                 if value in (None, 0, "", "00000000-0000-0000-0000-000000000000"):
                     if not key.lower().endswith("id"):
-                        raise error(403, "De code is verplicht")
+                        raise self.refused(vm, key, "De code is verplicht")
                     shared = [r for c, k in self.seed["keys"].items() if k == key and c != ctrl for r in store.load(c, [])]
                     vm[key] = max((get(r, key) or 0 for r in records + shared), default=0) + 1
                 records.append(vm)
@@ -2211,11 +2220,14 @@ class Dossiers:
         return self.btw_groups(self.store(req), req.body or {})[1]
 
     def save_invoice(self, req, ctrl, creating):
-        """Saves the invoice with its signed total from its lines and, when new, the next number of its journal."""
-        vm = req.body or {}
+        """Saves the invoice with its signed total from its lines and, when new, the next number of its journal; refused without
+        a stored customer (supplier), which the data layer requires (Factuur.FirmaId)."""
+        vm, rol = req.body or {}, 2 if ctrl in ("selfbilling", "aankoopfactuur") else 1
+        if self.one(self.store(req), "klant" if rol == 1 else "leverancier", "FirmaId", get(vm, "FirmaId")) is None:
+            raise self.refused(vm, "FirmaId", "Klant invullen" if rol == 1 else "Leverancier invullen")
         if get(vm, "FactuurArtikels"):
             vm["BedragSigned"] = self.btw_groups(self.store(req), vm)[1] * (-1 if ctrl == "selfbilling" else 1)
-        firma = self.firma(self.store(req), vm, 2 if ctrl in ("selfbilling", "aankoopfactuur") else 1)
+        firma = self.firma(self.store(req), vm, rol)
         contact = next((c for c in get(firma, "Contact") or [] if get(c, "IsDefault")), None) or {}
         vm.update(DocumentDeliveryMethod=get(firma, "DocumentDeliveryMethod"), Email=get(contact, "Email"), Firma_Naam=get(firma, "Naam"),
                   Firma_Nummer=get(firma, "Nummer"), Firma_TaalId=get(firma, "TaalId") or 1)

@@ -27,6 +27,9 @@ namespace Dordarel.ThirdPartyServices.VatService
         {
             Controls.Add(button);
             button.Click += async (s, e) => await CheckVat();
+            // An empty number writes null back to its record, as .NET's binding does, not Mono's DBNull (which a string
+            // property can't take: the failed write cancels the form's validation, so its Close is refused).
+            DataBindings.CollectionChanged += (s, e) => { if (e.Element is Binding b && b.DataSourceNullValue == DBNull.Value) b.DataSourceNullValue = null; };
         }
 
         [Bindable(true)]
