@@ -91,14 +91,14 @@ namespace DevExpress.XtraLayout
         public LayoutControlItem() { }
         public LayoutControlItem(LayoutControl layoutControl, Control control) { Owner = layoutControl; Control = control; }
         public Control Control { get => control; set { control = value; if (value != null && Owner != null && value.Parent != Owner) Owner.Controls.Add(value); if (value is CheckBox) BindCheckState(value); Changed(); } }
-        // A CheckBox in a layout bound by CheckState to a bool: the designer's binding, which Mono's Binding can't convert as .NET's formatter does.
+        // A CheckBox in a layout bound by CheckState to a bool or bool?: the designer's binding, which Mono's Binding can't convert as .NET's formatter does.
         private static void BindCheckState(Control box)
         {
             foreach (Binding b in box.DataBindings)
                 if (b.PropertyName == "CheckState")
                 {
                     b.Format += (s, e) => { if (e.Value is bool v) e.Value = v ? CheckState.Checked : CheckState.Unchecked; };
-                    b.Parse += (s, e) => { if (e.Value is CheckState c && e.DesiredType == typeof(bool)) e.Value = c == CheckState.Checked; };
+                    b.Parse += (s, e) => { if (e.Value is CheckState c && (e.DesiredType == typeof(bool) || e.DesiredType == typeof(bool?))) e.Value = c == CheckState.Checked; };
                 }
         }
         public ContentAlignment ControlAlignment { get; set; }

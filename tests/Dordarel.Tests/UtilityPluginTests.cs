@@ -198,15 +198,22 @@ namespace Dordarel.Tests
             var edit = Ui.OpenForm<Dordarel.NET.Utility.Plugin.Instellingen.DossierInstellingEdit>();
             var naam = "Voorbeeld " + Guid.NewGuid().ToString("N").Substring(0, 8);
 
+            // The check box stands on the Facturatie tab: shown first, as a user opens it.
+            await Ui.OnUiThread(() => Ui.Field<DevExpress.XtraLayout.TabbedControlGroup>(edit, "tabbedControlGroup1").SelectedTabPageIndex = 2);
             await Ui.OnUiThread(() =>
             {
                 Ui.Type(Ui.Field<RxTextEdit>(edit, "naamRxTextEdit"), naam);
+                var vermenigvuldigd = Ui.Field<CheckBox>(edit, "aantalIsVermenigvuldigdCheckBox");
+                vermenigvuldigd.Checked = true;
+                Ui.Call(vermenigvuldigd, "OnValidating", new System.ComponentModel.CancelEventArgs());
                 Ui.Field<SimpleButton>(edit, "acceptButton").PerformClick();
                 return 0;
             });
             Ui.WaitFor(() => edit.IsDisposed ? "" : null, 30);
 
-            Assert.Equal(naam, (await Dordarel.NET.Dossier.Proxy.Requests.InstellingRequests.Instance.Get(new BaseOverviewParameters())).Items.Single().Naam);
+            var stored = (await Dordarel.NET.Dossier.Proxy.Requests.InstellingRequests.Instance.Get(new BaseOverviewParameters())).Items.Single();
+            Assert.Equal(naam, stored.Naam);
+            Assert.True(stored.AantalIsVermenigvuldigd);
         }
             /// <summary>The dossier's languages, at least two: descriptions are kept per language.</summary>
         private static async Task<List<int>> TwoLanguages()
