@@ -867,7 +867,7 @@ class Dossiers:
             records = store.load("herinneringsbrief", [])
             old = next((r for r in records if get(r, "Teller") == get(vm, "Teller") and get(r, "TaalId") == get(vm, "TaalId")), None)
             if creating and old is not None:
-                raise error(403, f"Herinneringsbrief {get(vm, 'Teller')} bestaat al voor deze taal")
+                raise self.refused(vm, "Teller", f"Herinneringsbrief {get(vm, 'Teller')} bestaat al voor deze taal")
             if not creating and old is None:
                 raise error(404, "Herinneringsbrief niet gevonden")
             vm.update(IsNew=False, IsDirty=False, ModelErrorInfo={})
@@ -2182,7 +2182,7 @@ class Dossiers:
             jaren, maanden = store.load("boekjaar", []), store.load("boekmaand", [])
             vm = req.body or {}
             if any(get(j, "Boekjaar1") == get(vm, "Boekjaar1") for j in jaren):
-                raise error(403, f"Boekjaar {get(vm, 'Boekjaar1')} bestaat al")
+                raise self.refused(vm, "Boekjaar1", f"Boekjaar {get(vm, 'Boekjaar1')} bestaat al")
             vm["BoekjaarId"] = self.next_id(jaren, "BoekjaarId")
             for m in get(vm, "Boekmaand") or []:
                 m.update(BoekmaandId=self.next_id(maanden, "BoekmaandId"), BoekjaarId=vm["BoekjaarId"], Boekjaar1=get(vm, "Boekjaar1"),

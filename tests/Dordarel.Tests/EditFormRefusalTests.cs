@@ -160,6 +160,41 @@ namespace Dordarel.Tests
         }
 
         [Fact]
+        public async Task AReminderLetterOrFinancialYearThatExistsShowsItsErrorOnceAndIsSavedOnceCorrected()
+        {
+            await standIns.MainWindow();
+            using var boxes = new MessageBoxes();
+            await HerinneringsbriefRequests.Instance.Create(new HerinneringsbriefVM { IsNew = true, Teller = 1, TaalId = 1, Tekst = "Bestaand" });
+            var jaar = (await BoekjaarRequests.Instance.Get(new BoekjaarOverviewParameters())).Items.Max(j => j.Boekjaar1);
+
+            foreach (var (open, editor, bestaand, fout, nieuw) in new (Func<Task<Form>>, string, string, string, string)[]
+            {
+                (async () =>
+                {
+                    var brief = await NewFromOverview<HerinneringsbriefOverview, HerinneringsbriefEdit>(StartPlugin, "herinneringsbriefBarButtonItem");
+                    await OnUiThread(() => { Pick((BaseEdit)Editor(brief, "taalRxLookUpEdit"), 1); return 0; });
+                    return brief;
+                }, "tellerRxSpinEdit", "1", "Herinneringsbrief 1 bestaat al voor deze taal", "2"),
+                // The new year's defaults are the year after the last one, with its months.
+                (async () => { await Click(UtilityPluginController.Instance, "nieuwBoekjaarBarButtonItem"); return Open<BoekjaarEdit>(); }, "boekjaar1RxTextEdit", $"{jaar}", $"Boekjaar {jaar} bestaat al", $"{jaar + 1}"),
+            })
+            {
+                var edit = await open();
+                await OnUiThread(() => { Type(Editor(edit, editor), bestaand); return 0; });
+                await Save(edit);
+                Assert.Equal(fout, Flagged(edit, editor, boxes));
+                await OnUiThread(() => { Type(Editor(edit, editor), nieuw); return 0; });
+                await Save(edit);
+                Closed(edit, boxes);
+            }
+
+            Assert.Empty(boxes.Texts);
+            Assert.Equal(new short[] { 1, 2 }, (await HerinneringsbriefRequests.Instance.Get(new BaseOverviewParameters())).Items.Where(b => b.TaalId == 1).Select(b => b.Teller).OrderBy(t => t));
+            var jaren = (await BoekjaarRequests.Instance.Get(new BoekjaarOverviewParameters())).Items;
+            Assert.Equal((1, 1), (jaren.Count(j => j.Boekjaar1 == jaar), jaren.Count(j => j.Boekjaar1 == jaar + 1)));
+        }
+
+        [Fact]
         public async Task TheTabbedLetterheadOfThePurchaseJournalStoresItsNameAndEmail()
         {
             await standIns.MainWindow();
