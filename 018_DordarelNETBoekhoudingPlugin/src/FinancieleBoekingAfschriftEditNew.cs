@@ -177,12 +177,8 @@ public partial class FinancieleBoekingAfschriftEditNew : BaseEditFormNew0
         editObject = (FinancieleBoekingAfschriftVM)financieleBoekingAfschriftEditHelper.EditObject;
 
 
-        // The title is only set for a statement that already exists. A new one keeps the form's
-        // default title.
-        if (!editObject.IsNew)
-        {
-            Text = financieleBoekingAfschriftEditHelper.Dagboek.Dagboek1.Trim();
-        }
+        // Every statement, a new one too, is titled by its journal; the form itself has no title.
+        Text = financieleBoekingAfschriftEditHelper.Dagboek.Dagboek1.Trim();
 
 
         // NOTICE 2021-06-28: Setting up databindings after initializing variables and before Validation has benefits

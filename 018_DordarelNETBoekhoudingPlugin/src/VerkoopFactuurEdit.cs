@@ -26,6 +26,37 @@ namespace Dordarel.NET.Boekhouding.Plugin
         {
             await base.InitializeData(editHelper);
             shared.InitializeData(editHelper, factuurBindingSource, grootboekRekeningDetailBindingSource, berichtBindingSource);
+            // As in the daily receipts and miscellaneous postings, adding or removing a line checks the
+            // booking difference again.
+            detailRxGridViewEditNew.RowCountChanged += async (sender, e) =>
+            {
+                if (!IsInitializingData)
+                {
+                    await base.ValidateField(sender, nameof(FactuurVM.Verschil), editObject.Verschil);
+                }
+            };
+        }
+
+        /// <summary>
+        /// The invoice amount and the line amounts change the booking difference, so it is checked
+        /// again after them.
+        /// </summary>
+        public override async Task ValidateField(object sender, string bindingField, object oldEditValue)
+        {
+            await base.ValidateField(sender, bindingField, oldEditValue);
+            if (bindingField == nameof(FactuurVM.BedragSigned))
+            {
+                await base.ValidateField(sender, nameof(FactuurVM.Verschil), editObject.Verschil);
+            }
+        }
+
+        public override async Task ValidateField(object sender, string bindingField, object detail, object editValue, object oldEditValue)
+        {
+            if (bindingField == nameof(GrootboekRekeningDetailVM.BedragSigned))
+            {
+                await base.ValidateField(verschilRxTextEdit, nameof(FactuurVM.Verschil), editObject.Verschil);
+            }
+            await base.ValidateField(sender, bindingField, detail, editValue, oldEditValue);
         }
 
         private async void btnVorigeFacturen_ItemClick(object sender, ItemClickEventArgs e) => await shared.VorigeFacturen(grootboekRekeningDetailBindingSource);

@@ -92,12 +92,12 @@ namespace Dordarel.NET.Boekhouding.Plugin
         /// </summary>
         void barButtonItemFinancieleBoekingAfschrift_ItemClick(object sender, ItemClickEventArgs e)
         {
-            new AddFormCommand(new FinancieleBoekingAfschriftOverView()).Execute();
+            new AddFormCommand(new FinancieleBoekingAfschriftOverViewNew()).Execute();
         }
 
         void financieleBoekingAfschrift_ItemClick(object sender, ItemClickEventArgs e)
         {
-            new AddFormCommand(new FinancieleBoekingAfschriftOverView()).Execute();
+            new AddFormCommand(new FinancieleBoekingAfschriftOverViewNew()).Execute();
         }
 
         void financieleBoeking_ItemClick(object sender, ItemClickEventArgs e)
@@ -107,20 +107,12 @@ namespace Dordarel.NET.Boekhouding.Plugin
 
         void leveranciersWachtrekeningen_ItemClick(object sender, ItemClickEventArgs e)
         {
-            WachtrekeningLeverancierOverview overZicht = new WachtrekeningLeverancierOverview();
-            // The type and name must match a registration in InitReports. The cast holds because
-            // that entry was registered with WachtrekeningenFilterForm as its filter form.
-            FilterForm filterForm = ReportsSet.GetReportInfo(typeof(LeverancierVM), "Wachtrekeningen").NewFilterForm();
-            overZicht.FilterForm = (WachtrekeningenFilterForm)filterForm;
-            new AddFormCommand(overZicht).Execute();
+            new AddFormCommand(new WachtrekeningOverview(DagboekRollen.AankoopDagboek)).Execute();
         }
 
         void klantenWachtrekeningen_ItemClick(object sender, ItemClickEventArgs e)
         {
-            WachtrekeningKlantOverview overZicht = new WachtrekeningKlantOverview();
-            FilterForm filterForm = ReportsSet.GetReportInfo(typeof(KlantVM), "Wachtrekeningen").NewFilterForm();
-            overZicht.FilterForm = (WachtrekeningenFilterForm)filterForm;
-            new AddFormCommand(overZicht).Execute();
+            new AddFormCommand(new WachtrekeningOverview(DagboekRollen.VerkoopDagboek)).Execute();
         }
 
         /// <summary>
@@ -261,12 +253,12 @@ namespace Dordarel.NET.Boekhouding.Plugin
 
         void saldiKlantenBarButtonItem_ItemClick(object sender, ItemClickEventArgs e)
         {
-            new AddFormCommand(new SaldiKlantenOverview()).Execute();
+            new AddFormCommand(new SaldiOverview(FirmaRollen.Klant)).Execute();
         }
 
         void saldiLeveranciersBarButtonItem_ItemClick(object sender, ItemClickEventArgs e)
         {
-            new AddFormCommand(new SaldiLeveranciersOverview()).Execute();
+            new AddFormCommand(new SaldiOverview(FirmaRollen.Leverancier)).Execute();
         }
 
         void dagontvangstenBarButtonItem_ItemClick(object sender, ItemClickEventArgs e)

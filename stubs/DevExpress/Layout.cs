@@ -310,10 +310,11 @@ namespace DevExpress.XtraLayout
                     tabHeaders[t] = header;
                     Controls.Add(header);
                 }
-                if (header.TabPages.Count != t.TabPages.Count || header.TabPages.Cast<TabPage>().Select(p => p.Text).SequenceEqual(t.TabPages.Select(p => p.Text)) == false)
+                var pages = t.TabPages.Where(p => !p.IsHidden).ToList();
+                if (header.TabPages.Count != pages.Count || header.TabPages.Cast<TabPage>().Select(p => p.Text).SequenceEqual(pages.Select(p => p.Text)) == false)
                 {
                     header.TabPages.Clear();
-                    foreach (var p in t.TabPages) if (!p.IsHidden) header.TabPages.Add(new TabPage(p.Text));
+                    foreach (var p in pages) header.TabPages.Add(new TabPage(p.Text));
                 }
                 if (header.SelectedIndex != t.SelectedTabPageIndex && t.SelectedTabPageIndex < header.TabPages.Count) header.SelectedIndex = t.SelectedTabPageIndex;
                 header.Bounds = new Rectangle(r.X, r.Y, r.Width, 22);

@@ -2423,6 +2423,7 @@ class Dossiers:
     def boeking_save(self, req, creating):
         """Stores the financial booking, when new with the next number of its journal, and updates its statement's balance."""
         store, vm = self.store(req), req.body or {}
+        self.deposits(store, vm)
         if creating:
             vm["Nummer"] = max((get(b, "Nummer") or 0 for b in store.load("financieleboeking", []) if get(b, "Dagboek1") == get(vm, "Dagboek1")), default=0) + 1
         saved = self.save(req, "financieleboeking", creating)
@@ -2448,9 +2449,137 @@ class Dossiers:
     def numbered_save(self, req, ctrl, creating):
         """Stores the booking, when new with the next number of its journal among the controller's records."""
         vm = req.body or {}
+        self.deposits(self.store(req), vm)
         if creating:
             vm["Nummer"] = max((get(b, "Nummer") or 0 for b in self.store(req).load(ctrl, []) if get(b, "Dagboek1") == get(vm, "Dagboek1")), default=0) + 1
         return self.save(req, ctrl, creating)
+
+    def afschriften(self, req):
+        """The journal's statements (of the financial year, when given), latest first, as stored with their balance."""
+        store, q = self.store(req), req.query
+        id, dagboek = q.get("boekjaarid"), (q.get("dagboek1") or "").strip()
+        jaar = get(self.one(store, "boekjaar", "BoekjaarId", id) or {}, "Boekjaar1")
+        rows = [a for a in store.load("financieleboekingafschrift", []) if (get(a, "Dagboek1") or "").strip() == dagboek and (not id or get(a, "Boekjaar1") == jaar)]
+        rows.sort(key=lambda a: (get(a, "DatumAfschrift") or "", get(a, "NummerAfschrift") or 0), reverse=True)
+        return {"Items": rows, "ItemCount": len(rows)}
+
+    def herbereken_saldi(self, req, boekjaar_id, dagboek):
+        """The journal's statements of the year in order: each starts from the balance of the one before it (the first from the
+        journal's last earlier statement, else its own) and adds its bookings."""
+        store = self.store(req)
+        jaar = get(self.one(store, "boekjaar", "BoekjaarId", boekjaar_id) or {}, "Boekjaar1")
+        order = lambda a: (get(a, "DatumAfschrift") or "", get(a, "NummerAfschrift") or 0)
+        alle = sorted((a for a in store.load("financieleboekingafschrift", []) if (get(a, "Dagboek1") or "").strip() == dagboek.strip()), key=order)
+        saldo = None
+        for a in alle:
+            if get(a, "Boekjaar1") == jaar:
+                with store.lock:
+                    records = store.load("financieleboekingafschrift", [])
+                    stored = self.find(records, "FinancieleBoekingAfschriftId", str(get(a, "FinancieleBoekingAfschriftId")))
+                    stored["VorigSaldo"] = get(stored, "VorigSaldo") if saldo is None else saldo
+                    store.save("financieleboekingafschrift", records)
+                saldo = self.afschrift_view(store, get(a, "FinancieleBoekingAfschriftId"))["Saldo"]
+            else:
+                saldo = get(a, "Saldo")
+        return True
+
+    def deposits(self, store, vm):
+        """Each line of the booking marked to create a deposit settles a new open suspense entry of its firm: an entry of amount 0 with
+        the role's suspense document type, in the journal WACHTK (customer) or WACHTL (supplier), at the booking's date and month."""
+        for d in get(vm, "GrootboekRekeningDetail") or []:
+            if not get(d, "CreateDeposit") or get(d, "TegenboekingGrootboekRekeningId"):
+                continue
+            rol = 1 if self.one(store, "klant", "FirmaId", get(d, "TegenboekingFirmaId")) else 2
+            soort = next(t for t in store.load("documenttype", []) if (get(t, "DagboekRol"), get(t, "DocumentRol")) == (rol, 0) and get(t, "IsDefault"))
+            munt = next((m for m in store.load("munt", []) if get(m, "IsDefault")), {})
+            firma = self.firma(store, {"FirmaId": get(d, "TegenboekingFirmaId")}, rol)
+            with store.lock:
+                records = store.load("wachtrekeningfactuur", [])
+                gid = max((get(r, "GrootboekRekeningId") or 0 for c, k in self.seed["keys"].items() if k == "GrootboekRekeningId" for r in store.load(c, [])), default=0) + 1
+                records.append({"GrootboekRekeningId": gid, "Dagboek1": "WACHTK" if rol == 1 else "WACHTL", "DagboekRol": rol, "FirmaId": get(d, "TegenboekingFirmaId"),
+                                "Firma_Naam": get(firma, "Naam"), "Firma_Nummer": get(firma, "Nummer"), "DocumentTypeId": get(soort, "DocumentTypeId"),
+                                "Datum": get(vm, "Datum"), "Boekmaand": get(vm, "Boekmaand"), "Boekmaand1": self.boekmaand(vm), "BedragSigned": 0.0,
+                                "Openstaand": True, "Simulatie": 0, "MuntId": get(munt, "MuntId"), "Koers": get(munt, "Koers"), "GrootboekRekeningDetail": []})
+                store.save("wachtrekeningfactuur", records)
+            d.update(CreateDeposit=False, TegenboekingGrootboekRekeningId=gid, TegenboekingDagboekRol=rol, TegenboekingDocumentType_Code=get(soort, "Code"))
+
+    def afpunten_wachtrekeningen(self, req, ctrl):
+        """Settles the chosen open items: the payments of the others move to the first that is no suspense entry, which is closed
+        when its payments then make its amount; each other item is closed, a suspense entry left with at most one payment removed."""
+        store, ids = self.store(req), [int(i) for i in req.body or []]
+        items = {get(i["f"], "GrootboekRekeningId"): i for i in self.open_items(store)}
+        wacht = {get(t, "DocumentTypeId") for t in store.load("documenttype", []) if get(t, "DocumentRol") == 0}
+        doel = next((i for i in ids if i in items and get(items[i]["f"], "DocumentTypeId") not in wacht), None)
+        if doel is None:
+            return True
+        others = [i for i in ids if i in items and i != doel]
+        with store.lock:
+            for name in sorted(os.listdir(store.folder)):
+                records = store.load(name[:-5], []) if name.endswith(".json") and not name.startswith("_") else []
+                lines = [d for r in (records if isinstance(records, list) else []) if isinstance(r, dict) for d in get(r, "GrootboekRekeningDetail") or []
+                         if isinstance(d, dict) and get(d, "TegenboekingGrootboekRekeningId") in others]
+                for d in lines:
+                    d.update(TegenboekingGrootboekRekeningId=doel, TegenboekingNummer=get(items[doel]["f"], "Nummer"), TegenboekingDocumentType_Code=items[doel]["code"])
+                if lines:
+                    store.save(name[:-5], records)
+        after = {get(i["f"], "GrootboekRekeningId"): i for i in self.open_items(store)}
+        with store.lock:
+            for gid in [doel] + others:
+                table = items[gid]["table"]
+                records = store.load(table, [])
+                record = self.find(records, "GrootboekRekeningId", str(gid))
+                if gid != doel and get(record, "DocumentTypeId") in wacht and len(after[gid]["betalingen"]) <= 1:
+                    records.remove(record)
+                else:
+                    record["Openstaand"] = after[gid]["open"] if gid == doel else False
+                store.save(table, records)
+        return True
+
+    # ---- opening balances and the VAT counter-lines of a sales invoice
+    def saldi_rows(self, req, ctrl):
+        """The opening balances of the customers (or suppliers) with their firm and document type."""
+        items = {get(i["f"], "GrootboekRekeningId"): i for i in self.open_items(self.store(req))}
+        rows = [dict(f, Firma_Naam=items[gid]["naam"], Firma_Nummer=items[gid]["nummer"], DocumentType_Code=items[gid]["code"])
+                for f in self.store(req).load(ctrl, []) if (gid := get(f, "GrootboekRekeningId")) in items]
+        return {"Items": rows, "ItemCount": len(rows)}
+
+    def saldi_save(self, req, ctrl, creating):
+        """An opening balance of a firm: in the journal SALDIK (customers) or SALDIL (suppliers), without a month, an invoice of the role
+        (a credit note when negative) in the default currency, open; when new with the next number of its journal."""
+        store, vm, rol = self.store(req), req.body or {}, 1 if ctrl == "saldiklanten" else 2
+        soort = next(d for d in store.load("documenttype", []) if (get(d, "DagboekRol"), get(d, "DocumentRol")) == (rol, 2 if num(get(vm, "BedragSigned")) < 0 else 1) and get(d, "IsDefault"))
+        munt = next((m for m in store.load("munt", []) if get(m, "IsDefault")), {})
+        firma = self.firma(store, vm, rol)
+        vm.update(Dagboek1="SALDIK" if rol == 1 else "SALDIL", DagboekRol=rol, DocumentTypeId=get(vm, "DocumentTypeId") or get(soort, "DocumentTypeId"),
+                  Boekmaand=None, Boekmaand1=None, Simulatie=0, Openstaand=True, MuntId=get(vm, "MuntId") or get(munt, "MuntId"), Koers=get(vm, "Koers") or get(munt, "Koers"),
+                  Firma_Naam=get(firma, "Naam"), Firma_Nummer=get(firma, "Nummer"))
+        if creating:
+            vm["Nummer"] = max((get(f, "Nummer") or 0 for _, f in self.invoices(store).values() if get(f, "Dagboek1") == get(vm, "Dagboek1")), default=0) + 1
+        return self.save(req, ctrl, creating)
+
+    def tegenboekingen_btw(self, req):
+        """The sales invoice's lines followed by its VAT lines: per VAT rate and payable VAT account (the code's, else 451000) the rate
+        times the lines with that VAT code on accounts other than VAT, cash discount (709000) and credit restriction (756000), in cents."""
+        store, vm = self.store(req), req.body or {}
+        rekeningen = {get(r, "RekeningId"): r for r in store.load("rekening", [])}
+        verschuldigd = next((r for r in rekeningen.values() if get(r, "Nummer") == "451000"), None)
+        groepen = []
+        for d in get(vm, "GrootboekRekeningDetail") or []:
+            nummer = str(get(rekeningen.get(get(d, "RekeningId")) or get(d, "Rekening") or {}, "Nummer") or "")
+            voet = self.one(store, "btwcodevoeten", "BTWcodeVoetenId", get(d, "BTWcodeVoetenId"))
+            rekening = rekeningen.get(get(voet or {}, "RekeningIdVerschuldigdeBTW")) or verschuldigd
+            if not nummer or nummer.startswith(("451", "411")) or nummer in ("709000", "756000") or voet is None or rekening is None:
+                continue
+            orde = get(d, "OrderTypeId")
+            groep = next((g for g in groepen if (g["voet"], g["rekening"]) == (num(get(voet, "BTWvoet1")), rekening) and (orde is None or g["orde"] == orde)), None)
+            if groep is None:
+                groepen.append({"voet": num(get(voet, "BTWvoet1")), "rekening": rekening, "orde": orde, "bedrag": num(get(d, "BedragSigned"))})
+            else:
+                groep["bedrag"] += num(get(d, "BedragSigned"))
+        return (get(vm, "GrootboekRekeningDetail") or []) + [
+            {"GrootboekRekeningId": get(vm, "GrootboekRekeningId") or 0, "DagboekRol": get(vm, "DagboekRol") or 1, "RekeningId": get(g["rekening"], "RekeningId"),
+             "Rekening": g["rekening"], "BedragSigned": round(g["bedrag"] * g["voet"], 2), "Info": "", "Reduction_Warrant": False, "Simulatie": 0, "IsNew": True}
+            for g in groepen if round(g["bedrag"] * g["voet"], 2) != 0]
 
     # ---- services the program asks the Dossier API for
     def data(self):
@@ -2548,6 +2677,7 @@ class Dossiers:
             ("GET", r"/api/(verkoopdocumenttypeorder|aankoopdocumenttypeorder)/default/(\d+)", low(self.documenttype_default)),
             ("GET", r"/api/(verkoopdocumenttypeorder|aankoopdocumenttypeorder)/backorder", low(self.documenttype_default)),
             ("GET", r"/api/(klant|leverancier)/openstaanderekeningen", low(self.open_rows)),
+            ("POST", r"/api/(klant|leverancier)/afpuntenwachtrekeningen", low(self.afpunten_wachtrekeningen)),
             ("GET", r"/api/klant/incrementtellerfactuur/(\d+)/(\d+)", self.teller_factuur),
             ("POST", r"/api/klant/incrementtellerfacturen", self.teller_facturen),
             ("POST", r"/api/(klant|leverancier)/sendreport", low(self.send_report)),
@@ -2562,6 +2692,10 @@ class Dossiers:
             ("GET", r"/api/rapporten/contacts", self.contacts),
             ("POST", r"/api/rapporten/omzet", self.omzet),
             ("POST", r"/api/(facturatie|selfbilling)/calculatetotalamountinclusive", self.total_inclusive),
+            ("GET", r"/api/(saldiklanten|saldileveranciers)/?", low(self.saldi_rows)),
+            ("POST", r"/api/(saldiklanten|saldileveranciers)/?", low(lambda req, ctrl: self.saldi_save(req, ctrl, True))),
+            ("PUT", r"/api/(saldiklanten|saldileveranciers)/?", low(lambda req, ctrl: self.saldi_save(req, ctrl, False))),
+            ("POST", r"/api/verkoopfactuur/createtegenboekingenbtw/?", self.tegenboekingen_btw),
             ("POST", r"/api/(facturatie|selfbilling|verkoopfactuur|aankoopfactuur)/?", lambda req, c: self.save_invoice(req, c.lower(), True)),
             ("PUT", r"/api/(facturatie|selfbilling|verkoopfactuur|aankoopfactuur)/?", lambda req, c: self.save_invoice(req, c.lower(), False)),
             ("GET", r"/api/(facturatie|selfbilling)/sendreport/(\d+)", low(self.send_invoice)),
@@ -2594,6 +2728,8 @@ class Dossiers:
             ("POST", r"/api/rapporten/facturatie/artikeltaksen", self.facturatie_artikeltaksen),
             ("POST", r"/api/rapporten/rekeningen/grootboek", self.grootboek),
             ("POST", r"/api/rapporten/rekeningen/proef_en_saldibalans", self.saldibalans),
+            ("GET", r"/api/financieleboekingafschrift/?", self.afschriften),
+            ("PUT", r"/api/financieleboekingafschrift/herberekensaldi/(\d+)/([^/]+)", self.herbereken_saldi),
             ("GET", r"/api/financieleboekingafschrift/last/(\d+)/([^/]+)", self.afschrift_last),
             ("GET", r"/api/financieleboekingafschrift/grootboekrekening/(\d+)", self.afschrift_of),
             ("GET", r"/api/financieleboekingafschrift/(\d+)", lambda req, id: self.afschrift_view(self.store(req), id)),
