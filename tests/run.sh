@@ -7,6 +7,11 @@ dotnet build Dordarel.sln -nologo -v q || exit 1
 log=$(mktemp)
 xvfb-run -a dotnet test tests/Dordarel.Tests/Dordarel.Tests.csproj -nologo --no-build 2>&1 | tee "$log"
 rc=${PIPESTATUS[0]}
+# Mono's test host now and then dies in native code (a finalizer's free()) before the run ends: the run is then made once more.
+if grep -q "Test Run Aborted" "$log"; then
+  xvfb-run -a dotnet test tests/Dordarel.Tests/Dordarel.Tests.csproj -nologo --no-build 2>&1 | tee "$log"
+  rc=${PIPESTATUS[0]}
+fi
 line=$(grep -E "Failed: +[0-9]+, Passed: +[0-9]+" "$log" | tail -1)
 passed=$(sed -E 's/.*Passed: +([0-9]+).*/\1/' <<<"$line"); failed=$(sed -E 's/.*Failed: +([0-9]+).*/\1/' <<<"$line")
 echo "${passed:-0} passed, ${failed:-0} failed"
