@@ -33,16 +33,23 @@ namespace Dordarel.Tests
                 <cac:AccountingCustomerParty><cac:Party><cbc:EndpointID>{klant}</cbc:EndpointID></cac:Party></cac:AccountingCustomerParty>
                 <cac:LegalMonetaryTotal><cbc:PayableAmount>{bedrag.ToString(CultureInfo.InvariantCulture)}</cbc:PayableAmount></cac:LegalMonetaryTotal></Invoice>";
 
-        [Fact]
-        public async Task TheUblFilesOfTheChosenFolderAreBookedAsSalesInvoicesOfTheirCustomer()
+        /// <summary>The dossier's settings, given a VAT number when they have none: the UBL files are addressed to it.</summary>
+        internal static async Task<InstellingVM> DossierWithVatNumber()
         {
-            await standIns.MainWindow();
             var instelling = await InstellingRequests.Instance.GetByPK((await InstellingRequests.Instance.Get(new BaseOverviewParameters())).Items.Single().InstellingId);
             if (string.IsNullOrEmpty(instelling.BTWnummer))
             {
                 instelling.BTWnummer = "0123456749";
                 await InstellingRequests.Instance.Update(instelling);
             }
+            return instelling;
+        }
+
+        [Fact]
+        public async Task TheUblFilesOfTheChosenFolderAreBookedAsSalesInvoicesOfTheirCustomer()
+        {
+            await standIns.MainWindow();
+            var instelling = await DossierWithVatNumber();
             var btw = "0" + new Random().Next(400000000, 999999999);
             var klant = await KlantRequests.Instance.Create(new FirmaVM { IsNew = true, FirmaRol = 1, Naam = "U" + btw, BTWnummer = btw, Adres = new AdresVM() });
             var folder = Directory.CreateDirectory(Path.Combine(standIns.DataDir, "ubl" + btw)).FullName;

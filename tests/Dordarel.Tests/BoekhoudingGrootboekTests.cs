@@ -128,12 +128,7 @@ namespace Dordarel.Tests
         public async Task EachInvoiceAndStatementAddsUpToZeroOverItsLegsInTheLedger()
         {
             await standIns.MainWindow();
-            var instelling = await InstellingRequests.Instance.GetByPK((await InstellingRequests.Instance.Get(new BaseOverviewParameters())).Items.Single().InstellingId);
-            if (string.IsNullOrEmpty(instelling.BTWnummer))
-            {
-                instelling.BTWnummer = "0123456749";
-                await InstellingRequests.Instance.Update(instelling);
-            }
+            var instelling = await BoekhoudingFacturenTests.DossierWithVatNumber();
             var btw = "0" + new Random().Next(400000000, 999999999);
             var leverancier = await LeverancierRequests.Instance.Create(new FirmaVM { IsNew = true, FirmaRol = 2, Naam = "L" + btw, BTWnummer = btw, Adres = new AdresVM() });
             var folder = Directory.CreateDirectory(Path.Combine(standIns.DataDir, "grootboek" + btw)).FullName;

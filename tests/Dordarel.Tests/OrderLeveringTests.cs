@@ -12,6 +12,7 @@ using Dordarel.NET.ReportServer.Proxy;
 using Dordarel.NET.VerkoopOrders.Plugin;
 using Dordarel.NET.VerkoopOrders.Plugin.Bestelling;
 using Xunit;
+using static Dordarel.Tests.OrdersPluginTests;
 
 namespace Dordarel.Tests
 {
@@ -25,15 +26,6 @@ namespace Dordarel.Tests
         private readonly StandIns standIns;
 
         public OrderLeveringTests(StandIns standIns) => this.standIns = standIns;
-
-        private static string Code() => Guid.NewGuid().ToString("N").Substring(0, 10);
-
-        private static async Task<FirmaVM> CreateKlant() =>
-            await KlantRequests.Instance.Create(new FirmaVM { IsNew = true, Naam = "Klant " + Code() });
-
-        private static async Task<ArtikelVM> CreateArtikel(decimal prijs) =>
-            await ArtikelRequests.Instance.Create(new ArtikelVM { IsNew = true, Artikelcode = "A" + Code(), DefaultOmschrijving = "Artikel", Verkoopprijs = prijs, BTWcodeId = 1,
-                ArtikelOmschrijving = new System.ComponentModel.BindingList<ArtikelOmschrijvingVM> { new ArtikelOmschrijvingVM { TaalId = 1, Omschrijving = "Artikel" } } });
 
         private static async Task<T> Opened<T>(Func<Task> action) where T : Form
         {

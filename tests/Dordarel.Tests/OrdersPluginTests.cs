@@ -27,15 +27,15 @@ namespace Dordarel.Tests
 
         public OrdersPluginTests(StandIns standIns) => this.standIns = standIns;
 
-        private static string Code() => Guid.NewGuid().ToString("N").Substring(0, 10);
+        internal static string Code() => Guid.NewGuid().ToString("N").Substring(0, 10);
 
-        private static async Task<FirmaVM> CreateKlant() =>
+        internal static async Task<FirmaVM> CreateKlant() =>
             await KlantRequests.Instance.Create(new FirmaVM { IsNew = true, Naam = "Klant " + Code() });
 
         private static async Task<FirmaVM> CreateLeverancier() =>
             await LeverancierRequests.Instance.Create(new FirmaVM { IsNew = true, Naam = "Leverancier " + Code() });
 
-        private static async Task<ArtikelVM> CreateArtikel(decimal prijs, int? leverancierId = null) =>
+        internal static async Task<ArtikelVM> CreateArtikel(decimal prijs, int? leverancierId = null) =>
             await ArtikelRequests.Instance.Create(new ArtikelVM { IsNew = true, Artikelcode = "A" + Code(), DefaultOmschrijving = "Artikel", Verkoopprijs = prijs, Aankoopprijs = prijs / 2, BTWcodeId = 1,
                 ArtikelFirmas = new System.ComponentModel.BindingList<ArtikelFirmasVM>(leverancierId is int id ? new List<ArtikelFirmasVM> { new ArtikelFirmasVM { FirmaId = id } } : new List<ArtikelFirmasVM>()),
                 ArtikelOmschrijving = new System.ComponentModel.BindingList<ArtikelOmschrijvingVM> { new ArtikelOmschrijvingVM { TaalId = 1, Omschrijving = "Artikel" } } });
