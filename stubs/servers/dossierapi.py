@@ -1751,23 +1751,16 @@ class Dossiers:
 
     def bookings(self, store):
         """Each stored booking with lines (the fullest copy of each GrootboekRekeningId)."""
-        found = {}
-        for name in sorted(os.listdir(store.folder)):
-            records = store.load(name[:-5], []) if name.endswith(".json") and "_" not in name else []
-            for r in records if isinstance(records, list) else []:
-                if isinstance(r, dict) and get(r, "GrootboekRekeningId") and get(r, "GrootboekRekeningDetail"):
-                    old = found.get(get(r, "GrootboekRekeningId"))
-                    if old is None or len(r) > len(old):
-                        found[get(r, "GrootboekRekeningId")] = r
-        return found.values()
+        return self.documents(store, "GrootboekRekeningDetail").values()
 
-    def documents(self, store):
-        """Each stored document of a journal (invoice or booking, with lines or not): the fullest copy of each GrootboekRekeningId."""
+    def documents(self, store, needs="Dagboek1"):
+        """Each stored document of a journal (invoice or booking, with lines or not; with needs, only those that have it): the
+        fullest copy of each GrootboekRekeningId."""
         found = {}
         for name in sorted(os.listdir(store.folder)):
             records = store.load(name[:-5], []) if name.endswith(".json") and "_" not in name else []
             for r in records if isinstance(records, list) else []:
-                if isinstance(r, dict) and get(r, "GrootboekRekeningId") and get(r, "Dagboek1") and len(r) > len(found.get(get(r, "GrootboekRekeningId"), {})):
+                if isinstance(r, dict) and get(r, "GrootboekRekeningId") and get(r, needs) and len(r) > len(found.get(get(r, "GrootboekRekeningId"), {})):
                     found[get(r, "GrootboekRekeningId")] = r
         return found
 
@@ -2591,7 +2584,7 @@ class Dossiers:
             firma = self.firma(store, {"FirmaId": get(d, "TegenboekingFirmaId")}, rol)
             with store.lock:
                 records = store.load("wachtrekeningfactuur", [])
-                gid = max((get(r, "GrootboekRekeningId") or 0 for c, k in self.seed["keys"].items() if k == "GrootboekRekeningId" for r in store.load(c, [])), default=0) + 1
+                gid = self.next_id([r for c, k in self.seed["keys"].items() if k == "GrootboekRekeningId" for r in store.load(c, [])], "GrootboekRekeningId")
                 records.append({"GrootboekRekeningId": gid, "Dagboek1": "WACHTK" if rol == 1 else "WACHTL", "DagboekRol": rol, "FirmaId": get(d, "TegenboekingFirmaId"),
                                 "Firma_Naam": get(firma, "Naam"), "Firma_Nummer": get(firma, "Nummer"), "DocumentTypeId": get(soort, "DocumentTypeId"),
                                 "Datum": get(vm, "Datum"), "Boekmaand": get(vm, "Boekmaand"), "Boekmaand1": self.boekmaand(vm), "BedragSigned": 0.0,

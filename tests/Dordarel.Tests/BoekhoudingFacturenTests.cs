@@ -45,6 +45,21 @@ namespace Dordarel.Tests
             return instelling;
         }
 
+        /// <summary>Books the UBL files of a new folder through the UBL button of the sales invoice overview.</summary>
+        internal static async Task ImportUbl(string folder, MessageBoxes boxes)
+        {
+            var overview = await OpenVerkoopfacturen();
+            var click = Ui.OnUiThread(() => { Ui.Field<BarButtonItem>(overview, "ublBarButtonItem").PerformClick(); return 0; });
+            var dialog = Ui.WaitFor(() => Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.GetType().Name == "DialogForm"));
+            dialog.Invoke((MethodInvoker)(() =>
+            {
+                Ui.Field<FolderBrowserDialog>(dialog, "owner").SelectedPath = folder;
+                dialog.DialogResult = DialogResult.OK;
+            }));
+            await click;
+            Ui.WaitFor(() => boxes.Texts.Contains("Uitgevoerd") ? boxes : null, 30, () => string.Join("|", boxes.Texts));
+        }
+
         [Fact]
         public async Task TheUblFilesOfTheChosenFolderAreBookedAsSalesInvoicesOfTheirCustomer()
         {
@@ -58,17 +73,8 @@ namespace Dordarel.Tests
             File.WriteAllText(Path.Combine(folder, "creditnota.xml"), Ubl(nummer + 1, "381", "BE" + instelling.BTWnummer, btw, 50m));
             File.WriteAllText(Path.Combine(folder, "kapot.xml"), "geen factuur");
 
-            var overview = await OpenVerkoopfacturen();
             using var boxes = new MessageBoxes();
-            var click = Ui.OnUiThread(() => { Ui.Field<BarButtonItem>(overview, "ublBarButtonItem").PerformClick(); return 0; });
-            var dialog = Ui.WaitFor(() => Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.GetType().Name == "DialogForm"));
-            dialog.Invoke((MethodInvoker)(() =>
-            {
-                Ui.Field<FolderBrowserDialog>(dialog, "owner").SelectedPath = folder;
-                dialog.DialogResult = DialogResult.OK;
-            }));
-            await click;
-            Ui.WaitFor(() => boxes.Texts.Contains("Uitgevoerd") ? boxes : null, 30, () => string.Join("|", boxes.Texts));
+            await ImportUbl(folder, boxes);
             Assert.Contains("notepad.exe " + Path.Combine(Dordarel.NET.ApplicationConfiguration.ApplicationDataFolder.GetDossierDataPath(SettingsController.Instance.Properties.Dossier.Naam), "Import_RejectedInvoices.txt"), File.ReadAllLines(standIns.DesktopLog));
 
             var stored = (await VerkoopFactuurRequests.Instance.Get(new FactuurOverviewParameters())).Items.Where(f => f.FirmaId == klant.FirmaId);

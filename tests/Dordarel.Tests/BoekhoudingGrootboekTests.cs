@@ -108,22 +108,6 @@ namespace Dordarel.Tests
                 <cac:TaxTotal><cbc:TaxAmount>{btw.ToString(CultureInfo.InvariantCulture)}</cbc:TaxAmount><cac:TaxSubtotal><cac:TaxCategory><cbc:Percent>21</cbc:Percent></cac:TaxCategory></cac:TaxSubtotal></cac:TaxTotal>
                 <cac:LegalMonetaryTotal><cbc:PayableAmount>{bedrag.ToString(CultureInfo.InvariantCulture)}</cbc:PayableAmount></cac:LegalMonetaryTotal></Invoice>";
 
-        /// <summary>Books the UBL files of a new folder through the UBL button of the sales invoice overview.</summary>
-        private static async Task ImportUbl(string folder, MessageBoxes boxes)
-        {
-            await Click(BoekhoudingPluginTests.Controller, "barButtonItemVerkoopFactuur");
-            var overview = Open<VerkoopFactuurOverview>();
-            var click = Ui.OnUiThread(() => { Ui.Field<BarButtonItem>(overview, "ublBarButtonItem").PerformClick(); return 0; });
-            var dialog = Ui.WaitFor(() => Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.GetType().Name == "DialogForm"));
-            dialog.Invoke((MethodInvoker)(() =>
-            {
-                Ui.Field<FolderBrowserDialog>(dialog, "owner").SelectedPath = folder;
-                dialog.DialogResult = DialogResult.OK;
-            }));
-            await click;
-            Ui.WaitFor(() => boxes.Texts.Contains("Uitgevoerd") ? boxes : null, 30, () => string.Join("|", boxes.Texts));
-        }
-
         [Fact]
         public async Task EachInvoiceAndStatementAddsUpToZeroOverItsLegsInTheLedger()
         {
@@ -135,7 +119,7 @@ namespace Dordarel.Tests
             File.WriteAllText(Path.Combine(folder, "a.xml"), Ubl("A" + btw, btw, "BE" + instelling.BTWnummer, 242m, 42m));
             File.WriteAllText(Path.Combine(folder, "b.xml"), Ubl("B" + btw, btw, "BE" + instelling.BTWnummer, 60.5m, 10.5m));
             using var boxes = new MessageBoxes();
-            await ImportUbl(folder, boxes);
+            await BoekhoudingFacturenTests.ImportUbl(folder, boxes);
             var aankopen = (await AankoopFactuurRequests.Instance.Get(new FactuurOverviewParameters())).Items.Where(f => f.FirmaId == leverancier.FirmaId).OrderByDescending(f => f.BedragSigned).ToList();
 
             var klant = await KlantRequests.Instance.Create(new FirmaVM { IsNew = true, FirmaRol = 1, Naam = "K" + btw, Adres = new AdresVM() });
