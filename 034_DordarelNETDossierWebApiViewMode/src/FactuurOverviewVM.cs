@@ -8,6 +8,7 @@ namespace Dordarel.NET.Dossier.WebApi.ViewModels
         public string? Firma_Naam { get; set; }
         public int? Firma_Nummer { get; set; }
         public int Firma_TaalId { get; set; }
+        public DateTime? Vervaldag { get; set; }
         public ContactVM? Contact { get; set; }
         public string? Email { get; set; }
         public byte? DocumentDeliveryMethod { get; set; }

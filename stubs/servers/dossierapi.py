@@ -2634,8 +2634,11 @@ class Dossiers:
 
     def saldi_save(self, req, ctrl, creating):
         """An opening balance of a firm: in the journal SALDIK (customers) or SALDIL (suppliers), without a month, an invoice of the role
-        (a credit note when negative) in the default currency, open; when new with the next number of its journal."""
+        (a credit note when negative) in the default currency, open; when new with the next number of its journal. Refused without a
+        stored customer (supplier), as an invoice is."""
         store, vm, rol = self.store(req), req.body or {}, 1 if ctrl == "saldiklanten" else 2
+        if self.one(store, "klant" if rol == 1 else "leverancier", "FirmaId", get(vm, "FirmaId")) is None:
+            raise self.refused(vm, "FirmaId", "Klant invullen" if rol == 1 else "Leverancier invullen")
         soort = next(d for d in store.load("documenttype", []) if (get(d, "DagboekRol"), get(d, "DocumentRol")) == (rol, 2 if num(get(vm, "BedragSigned")) < 0 else 1) and get(d, "IsDefault"))
         munt = next((m for m in store.load("munt", []) if get(m, "IsDefault")), {})
         firma = self.firma(store, vm, rol)

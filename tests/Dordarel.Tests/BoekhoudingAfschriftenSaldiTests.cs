@@ -131,6 +131,35 @@ namespace Dordarel.Tests
             }
         }
 
+        [Fact]
+        public async Task AnOpeningBalanceWithoutAFirmIsRefusedOnItsFirmAndOnceSavedListsItsDueDate()
+        {
+            await standIns.MainWindow();
+            using var boxes = new MessageBoxes();
+            foreach (var (knop, rol, fout) in new[] { ("saldiKlantenBarButtonItem", 1, "Klant invullen"), ("saldiLeveranciersBarButtonItem", 2, "Leverancier invullen") })
+            {
+                var firma = new FirmaVM { IsNew = true, FirmaRol = (byte)rol, Naam = "S" + Guid.NewGuid().ToString("N").Substring(0, 8), Adres = new AdresVM() };
+                firma = rol == 1 ? await KlantRequests.Instance.Create(firma) : await LeverancierRequests.Instance.Create(firma);
+                var nieuw = await Opened<SaldiOverview>(() => Click(BoekhoudingPluginTests.Controller, knop));
+                var edit = await Opened<SaldiEdit>(() => Click(nieuw, "barButtonItemNieuw"));
+                var saldo = (FactuurSaldiVM)Ui.Field<BindingSource>(edit, "factuurBindingSource").DataSource;
+                var firmaEdit = Ui.Field<BaseEdit>(edit, "firmaRxGridLookUpEdit");
+                await Ui.OnUiThread(() => { Ui.Pick(Ui.Field<BaseEdit>(edit, "BedragSignedRxSpinEdit"), 75m); Ui.Type(Ui.Field<BaseEdit>(edit, "VervaldagRxDateEdit"), "15/03/2030"); return 0; });
+                await Ui.OnUiThread(() => { Ui.Field<SimpleButton>(edit, "acceptButton").PerformClick(); return 0; });
+                Assert.Equal(fout, Ui.WaitFor(() => firmaEdit.ErrorText is { Length: > 0 } text ? text : null, 30, () => string.Join("|", boxes.Texts)));
+                Assert.False(edit.IsDisposed);
+
+                await Ui.OnUiThread(() => { Ui.Pick(firmaEdit, firma.FirmaId); return 0; });
+                Ui.WaitFor(() => saldo.Firma, 30);
+                await Ui.OnUiThread(() => { Ui.Field<SimpleButton>(edit, "acceptButton").PerformClick(); return 0; });
+                Ui.WaitFor(() => edit.IsDisposed ? edit : null, 30, () => string.Join("|", boxes.Texts));
+                var overview = await Opened<SaldiOverview>(() => Click(BoekhoudingPluginTests.Controller, knop));
+                var rij = Ui.WaitFor(() => (Ui.Field<BindingSource>(overview, "bindingSource0").DataSource as IEnumerable<FactuurOverviewVM>)?.SingleOrDefault(r => r.FirmaId == firma.FirmaId), 30);
+                Assert.Equal((firma.Naam, 75m, (DateTime?)new DateTime(2030, 3, 15)), (rij.Firma_Naam, rij.BedragSigned, rij.Vervaldag));
+            }
+            Assert.Empty(boxes.Texts);
+        }
+
         /// <summary>Ticks an item in the settling form's grid as clicking its check box does: the cell takes the value, its editor reports the change.</summary>
         private static void Tick(WachtrekeningEdit edit, OpenstaandeFactuurOverviewVM item)
         {
