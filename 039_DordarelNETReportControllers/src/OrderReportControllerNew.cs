@@ -43,7 +43,7 @@ namespace Dordarel.NET.ReportControllers
             using (MemoryStream mis = new MemoryStream(Convert.FromBase64String(base64String)))
             {
                 mis.Position = 0;
-                string downloadPath = Path.Combine(ApplicationDataFolder.GetDossierDataPath(SettingsController.Instance.Properties.Dossier.Naam), BlobContainers.Orders.GetDescription());
+                string downloadPath = Path.Combine(ApplicationDataFolder.GetDossierDataPath(SettingsController.Instance.Properties.Dossier.Naam), BlobContainers.Orders.GetDescription(), Path.GetFileName(orderType.GetDefaultBlobName()));
                 string downloadFolder = Path.GetDirectoryName(downloadPath);
                 if (!Directory.Exists(downloadFolder))
                 {

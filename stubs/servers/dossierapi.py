@@ -1442,14 +1442,14 @@ class Dossiers:
                 "Leveringen": [self.levering(req, ctrl, str(get(r, "OrderTypeId"))) for r in docs if get(r, "OrderRol") == 3]}
 
     def levering_save(self, req, ctrl, creating):
-        """A delivery keeps its delivered quantities per order line; a new one is a document of role 3 of the order."""
+        """A delivery keeps its delivered quantities per order line, with the order's lines; a new one is a document of role 3 of the order."""
         vm, store = req.body or {}, self.store(req)
         with store.lock:
             records = store.load(ctrl, [])
             keep = {k: v for k, v in vm.items() if k.lower() not in ("orderdetail", "btwgroups", "firma", "munt")}
             keep["LeveringDetail"] = [{"OrderDetailId": get(l, "OrderDetailId"), "Volgorde": get(l, "Volgorde"), "AantalGeleverd": num(get(l, "AantalGeleverd")),
                                        "Datum": get(vm, "Datum")} for l in get(vm, "LeveringDetail") or []]
-            keep.update(IsNew=False, IsDirty=False, ModelErrorInfo={})
+            keep.update(IsNew=False, IsDirty=False, ModelErrorInfo={}, OrderDetail=self.order_lines(records, keep))
             if creating:
                 order = max((r for r in records if get(r, "OrderId") == get(vm, "OrderId")), key=lambda r: len(get(r, "OrderDetail") or []), default=None)
                 if order is None:

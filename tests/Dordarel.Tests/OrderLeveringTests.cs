@@ -3,12 +3,14 @@ using System.Windows.Forms;
 using DevExpress.XtraBars;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Views.Grid;
+using Dordarel.NET.ApplicationConfiguration;
 using Dordarel.NET.BaseOrders;
 using Dordarel.NET.BasicForms;
 using Dordarel.NET.Dossier.Parameters;
 using Dordarel.NET.Dossier.Proxy.Requests;
 using Dordarel.NET.Dossier.WebApi.ViewModels;
 using Dordarel.NET.ReportServer.Proxy;
+using Dordarel.NET.Settings;
 using Dordarel.NET.VerkoopOrders.Plugin;
 using Dordarel.NET.VerkoopOrders.Plugin.Bestelling;
 using Xunit;
@@ -90,6 +92,51 @@ namespace Dordarel.Tests
             await Ui.Click(edit, "compleetBarButtonItem");
             await Accept(edit);
             return Ui.WaitFor(() => VerkoopOrderRequests.Instance.GetLeveringen(order.OrderId).Result.Leveringen.Skip(voor).FirstOrDefault(l => l.HasBlob), 30);
+        }
+
+        /// <summary>An order document's file in the dossier's orders folder, named as its blob download names it.</summary>
+        private static string DocumentPath(int orderTypeId) =>
+            Path.Combine(ApplicationDataFolder.GetDossierDataPath(SettingsController.Instance.Properties.Dossier.Naam), "orders", orderTypeId + ".pdf");
+
+        /// <summary>The text of that file, read on the UI thread that writes it; null while absent.</summary>
+        private static string Document(int orderTypeId) =>
+            Ui.OnUiThread(() => File.Exists(DocumentPath(orderTypeId)) ? File.ReadAllText(DocumentPath(orderTypeId)) : null).Result;
+
+        [Fact]
+        public async Task ADeliverySavedInTheFormWritesItsDocumentWithTheDeliveredArticles()
+        {
+            await standIns.MainWindow();
+            using var boxes = new MessageBoxes();
+            var artikels = new[] { await CreateArtikel(10m), await CreateArtikel(5m) };
+            var (overview, order) = await EnterOrder(await CreateKlant(), (artikels[0], 10m), (artikels[1], 4m));
+            var levering = await DeliverAll(overview, order);
+
+            var pdf = Ui.WaitFor(() => Document(levering.OrderTypeId) is string text && text.Contains(artikels[0].Artikelcode) ? text : null, 30, () => string.Join("|", boxes.Texts));
+            Assert.Contains($"({artikels[0].Artikelcode} Artikel  10,00 x 10,00 = 100,00", pdf);
+            Assert.Contains($"({artikels[1].Artikelcode} Artikel  4,00 x 5,00 = 20,00", pdf);
+            Assert.Contains("(Totaal: 145,20 EUR)", pdf);
+        }
+
+        [Fact]
+        public async Task PdfDownloadenOfAnOrderOpensItsDocumentOnceADeliveryWasSaved()
+        {
+            await standIns.MainWindow();
+            using var boxes = new MessageBoxes();
+            var artikel = await CreateArtikel(10m);
+            var (overview, order) = await EnterOrder(await CreateKlant(), (artikel, 2m));
+            var levering = await DeliverAll(overview, order);
+            Ui.WaitFor(() => Document(levering.OrderTypeId), 30);
+
+            var grid = Ui.Field<GridView>(overview, "rxGridView0");
+            await Ui.OnUiThread(() =>
+            {
+                grid.FocusedRowHandle = Enumerable.Range(0, grid.DataRowCount).First(i => ((OrderTypeOverviewVM)grid.GetRow(i)).OrderTypeId == order.OrderTypeId);
+                Ui.Field<BarButtonItem>(overview, "downloadBlobBarButtonItem").PerformClick();
+                return 0;
+            });
+            var opened = "msedge " + new Uri(DocumentPath(order.OrderTypeId)).AbsoluteUri;
+            Ui.WaitFor(() => File.Exists(standIns.DesktopLog) ? File.ReadAllLines(standIns.DesktopLog).FirstOrDefault(l => l == opened) : null, 30, () => string.Join("|", boxes.Texts));
+            Assert.Contains($"({artikel.Artikelcode} Artikel  2,00 x 10,00 = 20,00", Document(order.OrderTypeId));
         }
 
         [Fact]
