@@ -5,7 +5,10 @@ sys.path.insert(0, os.path.dirname(os.path.abspath(__file__)))
 from common import arguments, error, field, get, serve, Reply, Store
 import blobsas
 
-INVOICE_TABLES = ("factu", "selfbilling", "saldi")
+INVOICE_TABLES = ("factu", "saldi")
+# Facturatie's invoices are the sales journal's, self-billed ones the purchase journal's: one invoice table on the server
+# (FacturatieRepository is a VerkoopFactuurRepository), so each pair of controllers keeps one store.
+TABLES = {"facturatie": "verkoopfactuur", "selfbilling": "aankoopfactuur"}
 BUCKETS = ((0, "Nul"), (30, "Dertig"), (60, "Zestig"), (90, "Negentig"), (365, "MeerDanNegentig"), (None, "MeerDan365"))
 PAGING = ("pageinfo.currentpage", "pageinfo.pagesize", "sortinfo.sortcolumn", "sortinfo.isdescending", "maxrows")
 
@@ -215,7 +218,7 @@ class Dossiers:
         if not isinstance(req.body, str):
             raise error(400, "Geen bestand")
         store = self.store(req)
-        container = {"diverseboeking": "bankstatements", "facturatie": "facturen", "verkoopfactuur": "facturen", "aankoopfactuur": "facturen"}.get(ctrl, "orders")
+        container = {"diverseboeking": "bankstatements", "verkoopfactuur": "facturen", "aankoopfactuur": "facturen"}.get(ctrl, "orders")
         blob = f"master/{id}{ext}"
         key = self.key(ctrl, store.load(ctrl, []))
         with store.lock:
@@ -452,14 +455,10 @@ class Dossiers:
         return vm
 
     def amounts(self, store, f):
-        """Turnover excluding VAT and the VAT amount of a sales invoice: from its article lines, else from its revenue and VAT booking lines."""
-        if get(f, "FactuurArtikels"):
-            groups, _ = self.btw_groups(store, f)
-            sign = -1 if num(get(f, "BedragSigned")) < 0 else 1
-            return sign * sum(g["MaatstafVanHeffing"] for g in groups), sign * sum(g["BedragBTW"] for g in groups)
+        """Turnover excluding VAT and the VAT amount of a sales invoice: its revenue and VAT lines (an invoice without lines: its articles)."""
         omzet = btw = 0.0
-        for d in get(f, "GrootboekRekeningDetail") or []:
-            nummer = str(get(get(d, "Rekening") or {}, "Nummer") or get(self.one(store, "rekening", "RekeningId", get(d, "RekeningId")) or {}, "Nummer") or "")
+        for d, rekening in self.lines(store, f):
+            nummer = str(get(rekening, "Nummer") or "")
             if nummer.startswith("7") and not nummer.startswith("709000"):
                 omzet += num(get(d, "BedragSigned"))
             elif nummer.startswith("451"):
@@ -543,7 +542,7 @@ class Dossiers:
         return f"{tot.year}{tot.month // 3}"
 
     def btw_postings(self, store, p):
-        """Each posting line booked in the month range: (line, record, role, account, VAT code, is credit note)."""
+        """Each posting line booked in the month range, as lines gives them: (line, record, role, account, VAT code, is credit note)."""
         van, tot = get(p, "VanBoekmaand")[:7], get(p, "TotBoekmaand")[:7]
         credit = {(get(d, "DagboekRol"), get(d, "DocumentTypeId")) for d in store.load("documenttype", []) if get(d, "DocumentRol") == 2}
         records = list(self.invoices(store).values()) + [("financieleboeking", b) for b in store.load("financieleboeking", [])]
@@ -551,8 +550,7 @@ class Dossiers:
             if not van <= (self.boekmaand(f) or "")[:7] <= tot or get(f, "Simulatie"):
                 continue
             rol = 3 if table == "financieleboeking" else self.rol(store, table, f)
-            for d in get(f, "GrootboekRekeningDetail") or []:
-                rekening = self.one(store, "rekening", "RekeningId", get(d, "RekeningId")) or get(d, "Rekening")
+            for d, rekening in self.lines(store, f):
                 if rekening and not get(d, "Simulatie"):
                     yield d, f, rol, rekening, self.one(store, "btwcodevoeten", "BTWcodeVoetenId", get(d, "BTWcodeVoetenId")), (rol, get(f, "DocumentTypeId")) in credit
 
@@ -716,7 +714,7 @@ class Dossiers:
             iso, nummer = get(i["firma"], "BTWisoCode1"), (get(i["firma"], "BTWnummer") or "")
             if iso not in isos or not nummer:
                 continue
-            for d in get(i["f"], "GrootboekRekeningDetail") or []:
+            for d, _ in self.lines(store, i["f"]):
                 code = get(self.one(store, "btwcodevoeten", "BTWcodeVoetenId", get(d, "BTWcodeVoetenId")) or {}, "IntraCode")
                 if code:
                     line = lines.setdefault((iso + nummer, code), {"Naam": i["naam"], "Nummer": i["nummer"] or 0, "VATNumber": iso + nummer, "Code": code, "Amount": 0.0})
@@ -947,8 +945,8 @@ class Dossiers:
         return [t for i in self.open_items(self.store(req)) for t in self.tegenboekingen(i)]
 
     def omzet(self, req):
-        """Per firm of the journal role: the turnover excluding VAT of its invoices in the booking month range (booking lines: only those on the
-        account ranges), within the name/number/place, turnover, country and group filters."""
+        """Per firm of the journal role: the turnover excluding VAT of its invoices in the booking month range (their lines on the account
+        ranges, when given), within the name/number/place, turnover, country and group filters."""
         p, store = req.body or {}, self.store(req)
         rol, ctrl = get(p, "DagboekRol") or 1, "klant" if (get(p, "DagboekRol") or 1) == 1 else "leverancier"
         van, tot = (get(p, "VanBoekmaand") or "")[:10], (get(p, "TotBoekmaand") or "")[:10]
@@ -959,11 +957,10 @@ class Dossiers:
             maand = (self.boekmaand(f) or get(f, "Datum") or "")[:10]
             if (van and maand < van) or (tot and maand > tot):
                 continue
-            if get(f, "FactuurArtikels") or not ranges:
-                bedrag = self.amounts(store, f)[0] if rol == 1 or get(f, "FactuurArtikels") else 0.0
+            if not ranges:
+                bedrag = self.amounts(store, f)[0] if rol == 1 else 0.0
             else:
-                bedrag = sum(num(get(d, "BedragSigned")) for d in get(f, "GrootboekRekeningDetail") or []
-                             if any(self.in_range(str(get(get(d, "Rekening") or self.one(store, "rekening", "RekeningId", get(d, "RekeningId")) or {}, "Nummer") or ""), a, b) for a, b in ranges))
+                bedrag = sum(num(get(d, "BedragSigned")) for d, r in self.lines(store, f) if any(self.in_range(str(get(r, "Nummer") or ""), a, b) for a, b in ranges))
             totals[get(f, "FirmaId")] = totals.get(get(f, "FirmaId"), 0.0) + bedrag
         rows = []
         for row in self.firma_rows(req, ctrl, "naw-telefoon"):
@@ -1555,9 +1552,13 @@ class Dossiers:
         return True
 
     def gegroepeerde_facturatie(self, req):
-        """One invoice per customer in the journal for its deliveries not yet invoiced (of the orders in the number range), when it reaches the minimum; answers the invoice ids."""
+        """One invoice per customer in the journal for its deliveries not yet invoiced (of the orders in the number range), when it reaches the minimum,
+        stored as Facturatie stores a new invoice (journal, default invoice type, booking month of its date, default currency); answers the invoice ids."""
         p, store = req.body or {}, self.store(req)
         records, ids = store.load("verkoopordertype", []), []
+        dagboek, munt = self.one(store, "dagboek", "Dagboek1", get(p, "Dagboek1")) or {}, next((m for m in store.load("munt", []) if get(m, "IsDefault")), {})
+        soort = next((d for d in store.load("documenttype", []) if (get(d, "DagboekRol"), get(d, "DocumentRol")) == (1, 1) and get(d, "IsDefault")), {})
+        maand = next((m for m in store.load("boekmaand", []) if (get(m, "Boekmaand1") or "")[:7] == (get(p, "Factuurdatum") or "-")[:7]), None)
         per = {}
         for r in records:
             order = next((o for o in records if get(o, "OrderId") == get(r, "OrderId") and get(o, "OrderRol") == 2), r)
@@ -1572,13 +1573,14 @@ class Dossiers:
         for firma, items in per.items():
             if sum(num(get(d, "Totaal")) for _, d in items) < num(get(p, "MinimumFacturatieBedrag")):
                 continue
-            vm = {"GrootboekRekeningId": 0, "Dagboek1": get(p, "Dagboek1"), "DagboekRol": 1, "FirmaId": firma, "Datum": get(p, "Factuurdatum"),
-                  "Vervaldag": get(p, "Factuurdatum"), "MuntId": 1, "Koers": 1.0, "Info": "Gegroepeerde facturatie",
+            vm = {"GrootboekRekeningId": 0, "Dagboek1": get(p, "Dagboek1"), "Dagboek": dagboek, "DagboekRol": 1, "DocumentTypeId": get(soort, "DocumentTypeId"),
+                  "FirmaId": firma, "Datum": get(p, "Factuurdatum"), "Vervaldag": get(p, "Factuurdatum"), "Boekmaand": maand, "Boekmaand1": get(maand or {}, "Boekmaand1"),
+                  "MuntId": get(munt, "MuntId") or 1, "Koers": get(munt, "Koers") or 1.0, "Munt": munt, "Simulatie": 0, "Openstaand": True, "Info": "Gegroepeerde facturatie",
                   "FactuurArtikels": [{"ArtikelId": get(d, "ArtikelId"), "Artikelcode": get(d, "Artikelcode"), "Omschrijving": get(d, "Omschrijving"),
                                        "Aantal": get(d, "Aantal"), "Eenheidsprijs": get(d, "Eenheidsprijs"), "Korting": get(d, "Korting"), "Totaal": get(d, "Totaal"),
                                        "BTWcodeVoetenId": get(d, "BTWcodeVoetenId"), "BTWcode1": get(d, "BTWcode1"), "OrderTypeId": get(r, "OrderTypeId"),
                                        "Volgorde": n + 1} for n, (r, d) in enumerate(items)]}
-            ids.append(get(self.save_invoice(type("Req", (), {"body": vm, "headers": req.headers, "query": {}})(), "facturatie", True), "GrootboekRekeningId"))
+            ids.append(get(self.save_invoice(type("Req", (), {"body": vm, "headers": req.headers, "query": {}})(), "verkoopfactuur", True), "GrootboekRekeningId"))
             with store.lock:
                 records = store.load("verkoopordertype", [])
                 for r in records:
@@ -1730,9 +1732,7 @@ class Dossiers:
             d = day(get(f, "Datum"))
             if jaar and (d is None or d.year != jaar):
                 continue
-            rol = self.rol(store, table, f)
-            bedrag = num(get(f, "BedragSigned"))
-            teken = (-1 if bedrag > 0 else 1) if bedrag else (-1 if rol == 1 else 1)
+            teken = -1 if self.rol(store, table, f) == 1 else 1  # a sale takes stock out, a purchase brings it in; a credit note's quantities are negative
             for l in get(f, "FactuurArtikels") or []:
                 if get(l, "ArtikelId") is not None and get(l, "Aantal") is not None:
                     moves.setdefault(get(l, "ArtikelId"), []).append((d, get(f, "DocumentType_Code") or get(f, "Dagboek1"), get(f, "Nummer"), teken * num(get(l, "Aantal"))))
@@ -1775,18 +1775,18 @@ class Dossiers:
         """The ledger lines of a stored document as the data layer centralises them, each (line, account, amount) with the program's
         sign (BedragSigned = Credit - Debet: debit negative): each line on its account, else (a line that settles an invoice) on the
         account of that invoice's journal; an invoice without lines by its articles (each on its account, else the role's default,
-        and per VAT rate its VAT on the VAT account, negative on a credit note); and the document's own amount, opposite, on its
+        and per VAT rate its VAT on the VAT account, in the invoice's sign as signed stores them); and the document's own amount, opposite, on its
         journal's account. A purchase document keeps its amounts as a sales one does (its costs positive), so its legs are turned round."""
         rol = self.rol(store, "", f)
         teken, rekening = -1 if rol == 2 else 1, lambda id: self.one(store, "rekening", "RekeningId", id) or {}
         journaal = lambda g: rekening(get(self.one(store, "dagboek", "Dagboek1", get(g, "Dagboek1")) or {}, "RekeningId"))
         lines = get(f, "GrootboekRekeningDetail") or []
         if not lines and get(f, "FactuurArtikels"):
-            instelling, artikel_teken = (store.load("instelling", []) or [{}])[0], -1 if self.creditnota(store, f) else 1
+            instelling = (store.load("instelling", []) or [{}])[0]
             lines = [{"RekeningId": get(a, "RekeningId") or get(instelling, "RekeningIdVerkoop" if rol == 1 else "RekeningIdAankoop"), "KostenplaatsId": get(a, "KostenplaatsId"),
-                      "BTWcodeVoetenId": get(a, "BTWcodeVoetenId"), "Info": get(a, "Omschrijving"), "BedragSigned": artikel_teken * num(get(a, "Totaal"))}
+                      "BTWcodeVoetenId": get(a, "BTWcodeVoetenId"), "Info": get(a, "Omschrijving"), "BedragSigned": num(get(a, "Totaal"))}
                      for a in get(f, "FactuurArtikels") if get(a, "Totaal")]
-            lines += [{"RekeningId": get(self.vat_account(store, rol), "RekeningId"), "BedragSigned": artikel_teken * g["BedragBTW"]} for g in self.btw_groups(store, f)[0] if g["BedragBTW"]]
+            lines += [{"RekeningId": get(self.vat_account(store, rol), "RekeningId"), "BedragSigned": g["BedragBTW"]} for g in self.btw_groups(store, f)[0] if g["BedragBTW"]]
         for d in lines:
             tegen = documents.get(get(d, "TegenboekingGrootboekRekeningId"))
             rek = journaal(tegen) if tegen is not None and not get(d, "RekeningId") else get(d, "Rekening") or rekening(get(d, "RekeningId"))
@@ -1867,8 +1867,9 @@ class Dossiers:
         return sorted(rows, key=lambda f: (str(self.boekmaand(f) or ""), get(f, "Nummer") or 0))
 
     def lines(self, store, f):
-        """The booking's lines, each with its account."""
-        return [(d, get(d, "Rekening") or self.one(store, "rekening", "RekeningId", get(d, "RekeningId")) or {}) for d in get(f, "GrootboekRekeningDetail") or []]
+        """The document's lines, each with its account, in its own sign: as legs gives them (an invoice without lines: its articles
+        and their VAT), without its own amount."""
+        return [(d, rekening) for d, rekening, _ in self.legs(store, f, {}) if d is not f]
 
     def journal_detail(self, req, boek):
         """Per booking of the journal its header and lines: invoices with account, VAT code and cost centre; other journals with the firm
@@ -2048,17 +2049,16 @@ class Dossiers:
         p, store = req.body or {}, self.store(req)
         van, tot = (get(p, "VanBoekmaand") or "")[:10], (get(p, "TotBoekmaand") or "")[:10]
         facturen, boekingen = [], []
-        for f in self.bookings(store):
+        for f in self.documents(store).values():
             maand = (self.boekmaand(f) or "")[:10]
             if van and not (van <= maand <= tot):
                 continue
             soort = get(f, "DocumentType") or self.one(store, "documenttype", "DocumentTypeId", get(f, "DocumentTypeId")) or {}
             firma = self.firma(store, f, self.rol(store, "", f)) if get(f, "FirmaId") else None
-            for d in get(f, "GrootboekRekeningDetail") or []:
+            for d, rekening in self.lines(store, f):
                 project = get(d, "Project") or self.one(store, "project", "ProjectId", get(d, "ProjectId"))
                 if not project or (get(project, "Code") or "") < (get(p, "VanRekeningNummer") or "") or (get(project, "Code") or "") > (get(p, "TotRekeningNummer") or "\uffff"):
                     continue
-                rekening = get(d, "Rekening") or self.one(store, "rekening", "RekeningId", get(d, "RekeningId")) or {}
                 kostenplaats = get(d, "Kostenplaats") or self.one(store, "kostenplaats", "KostenplaatsId", get(d, "KostenplaatsId")) or {}
                 row = {"GrootboekRekeningId": get(f, "GrootboekRekeningId"), "Dagboek": get(f, "Dagboek1"), "Boekmaand": self.boekmaand(f),
                        "DocumentType": get(soort, "Code") or get(f, "DocumentType_Code"), "Nummer": get(f, "Nummer"), "Datum": get(f, "Datum"),
@@ -2262,24 +2262,38 @@ class Dossiers:
                 "BetalingsModaliteitOmschrijving": [{"BetalingsModaliteitId": 0, "TaalId": get(t, "TaalId"), "Omschrijving": None, "Taal_Omschrijving": get(t, "Omschrijving"),
                                                      "IsNew": True, "ModelErrorInfo": {}} for t in self.store(req).load("taal", [])]}
 
+    def signed(self, store, vm):
+        """The invoice with its lines in its own sign, as the data layer keeps a document's amounts (a credit note's negative, its
+        BedragSigned their sum with VAT): a credit note whose lines are entered as an invoice's (their total positive) has their
+        quantities and totals turned round."""
+        lines = get(vm, "FactuurArtikels") or []
+        if self.creditnota(store, vm) and sum(num(get(a, "Totaal")) for a in lines) > 0:
+            for a in lines:
+                for k in ("Aantal", "Aantal1", "Totaal"):
+                    if get(a, k) is not None:
+                        a[field(a, k)] = -num(get(a, k))
+        return vm
+
     def total_inclusive(self, req, ctrl=None):
-        """The invoice's total including VAT, from its lines (VAT per rate after the discount)."""
-        return self.btw_groups(self.store(req), req.body or {})[1]
+        """The invoice's total including VAT, from its lines in its own sign (VAT per rate after the discount), as it is saved."""
+        return self.btw_groups(self.store(req), self.signed(self.store(req), req.body or {}))[1]
 
     def save_invoice(self, req, ctrl, creating):
-        """Saves the invoice with its total from its lines, negative on a credit note, and, when new, the next number of its journal;
-        refused without a stored customer (supplier), which the data layer requires (Factuur.FirmaId)."""
-        vm, rol = req.body or {}, 2 if ctrl in ("selfbilling", "aankoopfactuur") else 1
-        if self.one(self.store(req), "klant" if rol == 1 else "leverancier", "FirmaId", get(vm, "FirmaId")) is None:
+        """Saves the invoice with its total from its lines in its own sign, its document type's code and its year for the lists, and,
+        when new, the next number of its journal; refused without a stored customer (supplier), which the data layer requires (Factuur.FirmaId)."""
+        store, vm, rol = self.store(req), req.body or {}, 2 if ctrl == "aankoopfactuur" else 1
+        if self.one(store, "klant" if rol == 1 else "leverancier", "FirmaId", get(vm, "FirmaId")) is None:
             raise self.refused(vm, "FirmaId", "Klant invullen" if rol == 1 else "Leverancier invullen")
         if get(vm, "FactuurArtikels"):
-            vm["BedragSigned"] = self.btw_groups(self.store(req), vm)[1] * (-1 if self.creditnota(self.store(req), vm) else 1)
-        firma = self.firma(self.store(req), vm, rol)
+            vm["BedragSigned"] = self.btw_groups(store, self.signed(store, vm))[1]
+        firma = self.firma(store, vm, rol)
         contact = next((c for c in get(firma, "Contact") or [] if get(c, "IsDefault")), None) or {}
+        maand = next((m for m in store.load("boekmaand", []) if (get(m, "Boekmaand1") or "")[:7] == (self.boekmaand(vm) or "-")[:7]), {})
         vm.update(DocumentDeliveryMethod=get(firma, "DocumentDeliveryMethod"), Email=get(contact, "Email"), Firma_Naam=get(firma, "Naam"),
-                  Firma_Nummer=get(firma, "Nummer"), Firma_TaalId=get(firma, "TaalId") or 1)
+                  Firma_Nummer=get(firma, "Nummer"), Firma_TaalId=get(firma, "TaalId") or 1, Boekjaar1=get(maand, "Boekjaar1"),
+                  DocumentType_Code=get(self.one(store, "documenttype", "DocumentTypeId", get(vm, "DocumentTypeId")) or {}, "Code"))
         if creating:
-            vm["Nummer"] = max((get(f, "Nummer") or 0 for _, f in self.invoices(self.store(req)).values() if get(f, "Dagboek1") == get(vm, "Dagboek1")), default=0) + 1
+            vm["Nummer"] = max((get(f, "Nummer") or 0 for _, f in self.invoices(store).values() if get(f, "Dagboek1") == get(vm, "Dagboek1")), default=0) + 1
         return self.save(req, ctrl, creating)
 
     def invoice_range(self, req, ctrl):
@@ -2290,7 +2304,7 @@ class Dossiers:
             if get(f, "Dagboek1") != get(p, "Dagboek1") or (get(p, "Boekjaar1") and jaar != get(p, "Boekjaar1")) \
                     or not (get(p, "VanNummer") or 0) <= (get(f, "Nummer") or 0) <= (get(p, "TotNummer") or sys.maxsize):
                 continue
-            firma = self.firma(store, f, 2 if ctrl == "selfbilling" else 1)
+            firma = self.firma(store, f, 2 if ctrl == "aankoopfactuur" else 1)
             out.append(dict(f, Contact=next((c for c in get(firma, "Contact") or [] if get(c, "IsDefault")), None)))
         return sorted(out, key=lambda f: get(f, "Nummer") or 0)
 
@@ -2399,15 +2413,14 @@ class Dossiers:
         if get(firma, "DocumentDeliveryMethod") == 3:
             if not get(firma, "BTWnummer"):
                 return self.invoice_response(req, ctrl, id, "Peppol: geen BTW-nummer")
-            if ctrl == "facturatie":
-                self.peppol_send(req, id, f, firma)
+            self.peppol_send(req, id, f, firma)
             return self.invoice_response(req, ctrl, id, f"Peppol {get(firma, 'BTWisoCode1') or ''}{get(firma, 'BTWnummer')}")
         if not get(contact, "Email"):
             return self.invoice_response(req, ctrl, id, "Geen e-mailadres")
         return self.invoice_response(req, ctrl, id, get(contact, "Email"))
 
     def peppol_send(self, req, id, f, firma):
-        """Hands the sales invoice's UBL (made as the report server makes it) to the access point: a new outgoing e-invoice, sent,
+        """Hands the invoice's UBL (a self-billed one's too; made as the report server makes it) to the access point: a new outgoing e-invoice, sent,
         in the dossier's store "peppol", addressed to the firm's Peppol id."""
         import uuid
         from reportserver import Reports, peppol_id  # imported here: the report server imports this module
@@ -2688,7 +2701,7 @@ class Dossiers:
 
     def routes(self):
         C = r"/api/([A-Za-z0-9_]+)"
-        low = lambda fn: (lambda req, ctrl, *rest: fn(req, ctrl.lower(), *rest))
+        low = lambda fn: (lambda req, ctrl, *rest: fn(req, TABLES.get(ctrl.lower(), ctrl.lower()), *rest))
         return [
             ("GET", r"/api/sas/longterm/([^/]+)/(.+)", lambda req, c, b: self.sas(req, c, b, 7 * 24 * 60)),
             ("GET", r"/api/sas/([^/]+)/(.+)", self.sas),
@@ -2787,8 +2800,8 @@ class Dossiers:
             ("POST", r"/api/(saldiklanten|saldileveranciers)/?", low(lambda req, ctrl: self.saldi_save(req, ctrl, True))),
             ("PUT", r"/api/(saldiklanten|saldileveranciers)/?", low(lambda req, ctrl: self.saldi_save(req, ctrl, False))),
             ("POST", r"/api/verkoopfactuur/createtegenboekingenbtw/?", self.tegenboekingen_btw),
-            ("POST", r"/api/(facturatie|selfbilling|verkoopfactuur|aankoopfactuur)/?", lambda req, c: self.save_invoice(req, c.lower(), True)),
-            ("PUT", r"/api/(facturatie|selfbilling|verkoopfactuur|aankoopfactuur)/?", lambda req, c: self.save_invoice(req, c.lower(), False)),
+            ("POST", r"/api/(facturatie|selfbilling|verkoopfactuur|aankoopfactuur)/?", low(lambda req, c: self.save_invoice(req, c, True))),
+            ("PUT", r"/api/(facturatie|selfbilling|verkoopfactuur|aankoopfactuur)/?", low(lambda req, c: self.save_invoice(req, c, False))),
             ("GET", r"/api/(facturatie|selfbilling)/sendreport/(\d+)", low(self.send_invoice)),
             ("GET", r"/api/(facturatie|selfbilling)/saveresponse/(\d+)/(.+)", low(self.invoice_response)),
             ("GET", r"/api/(facturatie|selfbilling)/sendcopyofinvoice2account/(\d+)", lambda req, c, id: True),

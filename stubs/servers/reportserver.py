@@ -267,16 +267,16 @@ class Reports:
         return self.keep(store, table, "GrootboekRekeningId", dc, "dossier", f"master/{dc['GrootboekRekeningId']}.pdf", self.text(dc))
 
     def ubl(self, req, id):
-        """The sales invoice as UBL 2.1, as the program's UBL out (052 InvoiceBuilder) writes it: a credit note (381) when its amount
-        is negative; the dossier's settings as supplier, the firm with its default contact as customer, the default sales
+        """The sales (or self-billed) invoice as UBL 2.1, as the program's UBL out (052 InvoiceBuilder) writes it: a credit note (381) when
+        its amount is negative, its amounts turned round; the dossier's settings as supplier, the firm with its default contact as customer, the default sales
         journal's bank account, the payment condition, VAT per rate, the totals, a line per line with an amount (the text lines
         before it as its note) and the invoice's PDF embedded."""
         import xml.etree.ElementTree as ET
         ns = {"cac": "urn:oasis:names:specification:ubl:schema:xsd:CommonAggregateComponents-2",
               "cbc": "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2"}
-        store, _, dc = self.factuur(req, id, False)
+        store, _, dc = self.factuur(req, id)
         _, f = self.find(store, "GrootboekRekeningId", id, lambda n: "factu" in n)
-        firma, inst = self.firma(store, f, KLANT), (store.load("instelling", []) or [{}])[0]
+        firma, inst = self.firma(store, f, dc["FirmaRol"]), (store.load("instelling", []) or [{}])[0]
         credit = num(get(f, "BedragSigned")) < 0
         sign, soort, munt, taal, nummer = -1 if credit else 1, "CreditNote" if credit else "Invoice", dc["Munt1"], dc["TaalId"], str(get(f, "Nummer"))
         amount = lambda value: "%.2f" % (sign * num(value))

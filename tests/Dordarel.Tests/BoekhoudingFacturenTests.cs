@@ -2,6 +2,7 @@ using System.Globalization;
 using System.Reflection;
 using System.Windows.Forms;
 using DevExpress.XtraBars;
+using DevExpress.XtraGrid.Views.Grid;
 using Dordarel.NET.Boekhouding.Plugin;
 using Dordarel.NET.Dossier.Parameters;
 using Dordarel.NET.Dossier.Proxy.Requests;
@@ -79,6 +80,21 @@ namespace Dordarel.Tests
 
             var stored = (await VerkoopFactuurRequests.Instance.Get(new FactuurOverviewParameters())).Items.Where(f => f.FirmaId == klant.FirmaId);
             Assert.Equal(new (int?, decimal)[] { (nummer, 121m), (nummer + 1, -50m) }, stored.OrderBy(f => f.Nummer).Select(f => (f.Nummer, f.BedragSigned)));
+        }
+
+        /// <summary>Facturatie's invoices are the sales journal's: Boekhouding / Verkoopdagboek / Facturen lists one with its document type and year.</summary>
+        [Fact]
+        public async Task AnInvoiceMadeInFacturatieIsListedWithTheSalesJournalsInvoices()
+        {
+            await standIns.MainWindow();
+            using var boxes = new MessageBoxes();
+            var klant = await FacturatieRapportenTests.Klant("F" + Guid.NewGuid().ToString("N").Substring(0, 8));
+            var (edit, _) = await FacturatieRapportenTests.Enter(klant, boxes, (null, 1m, 50m, 1));
+            Ui.WaitFor(() => edit.IsDisposed ? "" : null, 30, () => string.Join("|", boxes.Texts));
+
+            var grid = Ui.Field<GridView>(await OpenVerkoopfacturen(), "rxGridView0");
+            var row = Ui.WaitFor(() => Ui.OnUiThread(() => Enumerable.Range(0, grid.DataRowCount).Select(i => (FactuurOverviewVM)grid.GetRow(i)).FirstOrDefault(f => f.FirmaId == klant.FirmaId)).Result, 30);
+            Assert.Equal((60.5m, "F", (int?)DateTime.Today.Year), (row.BedragSigned, row.DocumentType_Code, row.Boekjaar1));
         }
 
         [Fact]

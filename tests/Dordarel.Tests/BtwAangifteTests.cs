@@ -114,6 +114,35 @@ namespace Dordarel.Tests
             Ui.WaitFor(() => BTWaangifteRequests.GetBTWaangiftes_All().Result.Single(a => a.Period == maand.ToString("yyyyMM")).IsXMLgenerated ? "sent" : null, 30);
         }
 
+        /// <summary>Two invoices at 21 % and 6 % and a credit note made in Facturatie are in their month's return, by their lines as the ledger takes them.</summary>
+        [Fact]
+        public async Task TheVatReturnTakesTheInvoicesAndTheCreditNoteMadeInFacturatie()
+        {
+            await standIns.MainWindow();
+            using var boxes = new MessageBoxes();
+            var maand = new DateTime(DateTime.Today.Year, 3, 1);
+            var klant = await FacturatieRapportenTests.Klant("K" + Guid.NewGuid().ToString("N").Substring(0, 8));
+            async Task Facturatie(int documentType, params (int?, decimal, decimal, int)[] lines)
+            {
+                var (edit, _) = await FacturatieRapportenTests.Enter(klant, boxes, e =>
+                {
+                    Ui.Pick(Ui.Field<BaseEdit>(e, "boekmaandRxGridLookUpEdit"), maand);
+                    Ui.Pick(Ui.Field<BaseEdit>(e, "documentTypeVMRxGridLookUpEdit"), documentType);
+                }, lines);
+                Ui.WaitFor(() => edit.IsDisposed ? "" : null, 30, () => string.Join(" | ", boxes.Texts));
+            }
+            await Facturatie(1, (null, 4m, 100m, 1), (null, 2m, 100m, 2));
+            await Facturatie(1, (null, 1m, 160m, 1), (null, 3m, 50m, 2));
+            await Facturatie(2, (null, 1m, 80m, 1));
+
+            await Click(BoekhoudingPluginTests.Controller, "btwAangifteBarButtonItem");
+            var select = Open<BTWaangifteSelectForm>();
+            await Period(select, maand, maand, () => Ui.Field<SimpleButton>(select, "okButton").PerformClick());
+            var list = Open<BTWaangifteListForm>(f => Source<List<BTWaangifteDetailVM>>(f, "bTWaangifteDetailBindingSource")?.Any() == true);
+            Assert.Equal(new Dictionary<string, decimal> { ["01"] = 350m, ["03"] = 560m, ["49"] = 80m, ["54"] = 138.60m, ["64"] = 16.80m, ["71"] = 121.80m },
+                Source<List<BTWaangifteDetailVM>>(list, "bTWaangifteDetailBindingSource").ToDictionary(d => d.Grid, d => d.Amount));
+        }
+
         [Fact]
         public async Task TheIntraListingSumsTheIntraPostingsPerEuCustomerAndItsIntervatXmlListsThem()
         {

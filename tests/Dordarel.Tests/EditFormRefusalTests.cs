@@ -89,18 +89,18 @@ namespace Dordarel.Tests
             })
             {
                 async Task<int> Invoices() => (await requests.Get(new FactuurOverviewParameters())).Items.Count(f => f.FirmaId == klant.FirmaId);
-                var (edit, shown) = (await open(), boxes.Texts.Length);
+                var (edit, shown, before) = (await open(), boxes.Texts.Length, await Invoices());
                 await Save(edit);
                 // Shown on the customer's editor, or listed where the form's layout has no editor for it.
                 var firma = (BaseEdit)Editor(edit, "firmaRxGridLookUpEdit");
                 Assert.Equal("Klant invullen", WaitFor(() => firma.ErrorText is { Length: > 0 } text ? text : boxes.Texts.Skip(shown).FirstOrDefault()?.Trim(), 30));
                 Assert.False(edit.IsDisposed);
-                Assert.Equal(0, await Invoices());
+                Assert.Equal(before, await Invoices());
                 await OnUiThread(() => { Pick(firma, klant.FirmaId); return 0; });
                 WaitFor(() => Field<BindingSource>(edit, "factuurBindingSource").DataSource is FactuurVM { Firma: not null } ? "" : null, 30);
                 await Save(edit);
                 Closed(edit, boxes);
-                Assert.Equal(1, await Invoices());
+                Assert.Equal(before + 1, await Invoices());
             }
 
             Assert.Single(boxes.Texts);

@@ -55,7 +55,7 @@ namespace Dordarel.Tests
             return (inclusief, stored);
         }
 
-        private static GridView OpenOverview()
+        internal static GridView OpenOverview()
         {
             Ui.OnUiThread(() => { Ui.Field<BarButtonItem>(FacturatiePluginController.Instance, "facturenBarButtonItem").PerformClick(); return 0; }).Wait();
             return Ui.Field<GridView>(Ui.OpenForm<FacturatieOverviewNew>(), "rxGridView0");
@@ -73,6 +73,40 @@ namespace Dordarel.Tests
             Assert.Equal((121m, true, "Peppol BE0477123456"), (stored.BedragSigned, stored.HasBlob, stored.WebApiResponse));
             var grid = OpenOverview();
             Ui.WaitFor(() => Enumerable.Range(0, grid.DataRowCount).Select(i => (FactuurOverviewVM)grid.GetRow(i)).FirstOrDefault(f => f.GrootboekRekeningId == stored.GrootboekRekeningId), 30);
+        }
+
+        /// <summary>
+        /// A credit note keeps one sign: the total shown while it is entered is the one shown when it is opened again, its Peppol UBL
+        /// is a CreditNote with its amounts positive, and the turnover per customer subtracts it.
+        /// </summary>
+        [Fact]
+        public async Task ACreditNoteShowsOneTotalGoesOutAsAPositiveCreditNoteAndIsSubtractedFromTheTurnover()
+        {
+            using var boxes = new MessageBoxes();
+            await standIns.MainWindow();
+            var klant = await CreateKlant(3);
+            var (_, factuur) = await EnterInvoice(klant, boxes);
+            var (edit, inclusief) = await FacturatieRapportenTests.Enter(klant, boxes, e => Ui.Pick(Ui.Field<BaseEdit>(e, "documentTypeVMRxGridLookUpEdit"), 2), (null, 1m, 20m, 1));
+            Ui.WaitFor(() => edit.IsDisposed ? "" : null, 30, () => Seen(boxes));
+            var creditnota = Ui.WaitFor(() => FacturatieRequests.Instance.Get(new FactuurOverviewParameters { Dagboek1 = "VK" }).Result.Items
+                .SingleOrDefault(f => f.FirmaId == klant.FirmaId && f.DocumentType_Code == "C" && f.WebApiResponse != null), 30, () => Seen(boxes));
+
+            var grid = OpenOverview();
+            var handle = Ui.WaitFor(() => Ui.OnUiThread(() => Enumerable.Range(0, grid.DataRowCount).Where(i => ((FactuurOverviewVM)grid.GetRow(i)).GrootboekRekeningId == creditnota.GrootboekRekeningId).Cast<object>().FirstOrDefault()).Result, 30);
+            await Ui.OnUiThread(() => { grid.FocusedRowHandle = (int)handle; Ui.Field<BarButtonItem>(grid.GridControl.FindForm(), "barButtonItemBewerken").PerformClick(); return 0; });
+            var totaal = Ui.Field<SpinEdit>(Open<FacturatieEditNew>(boxes), "inclusiefSpinEdit");
+            var getoond = Ui.WaitFor(() => Ui.OnUiThread(() => totaal.EditValue is decimal t && t != 0m ? (object)t : null).Result, 30);
+            Assert.Equal((-24.2m, -24.2m), (Convert.ToDecimal(inclusief), (decimal)getoond));
+
+            var einvoice = (await FacturatieRequests.Instance.GetInvoices()).Single(i => i.InvoiceName == creditnota.Nummer + ".xml");
+            var ubl = System.Xml.Linq.XDocument.Parse(System.Text.Encoding.UTF8.GetString(Convert.FromBase64String(Newtonsoft.Json.JsonConvert.DeserializeObject<string>(await FacturatieRequests.Instance.GetInvoiceByInvoiceId(einvoice.Id)))));
+            var amounts = ubl.Descendants().Where(a => a.Name.LocalName.EndsWith("Amount")).Select(a => (a.Name.LocalName, decimal.Parse(a.Value, System.Globalization.CultureInfo.InvariantCulture))).ToList();
+            Assert.Equal("CreditNote", ubl.Root.Name.LocalName);
+            Assert.Contains(("PayableAmount", 24.2m), amounts);
+            Assert.All(amounts, a => Assert.True(a.Item2 > 0, a.Item1));
+
+            var rows = await FacturatieRapportenTests.Preview<FacturatieOmzetPerKlantGetotaliseerdReportVM>("Facturatie - Omzet per klant getotaliseerd", factuur, creditnota, boxes);
+            Assert.Equal(96.8m, rows.Single(r => r.Firma_Naam == klant.Naam).Totaal);
         }
 
         /// <summary>

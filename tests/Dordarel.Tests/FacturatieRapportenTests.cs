@@ -28,7 +28,7 @@ namespace Dordarel.Tests
 
         private static string NewCode() => Guid.NewGuid().ToString("N").Substring(0, 10).ToUpper();
 
-        private static async Task<FirmaVM> Klant(string naam, string btwnummer = "0477123456")
+        internal static async Task<FirmaVM> Klant(string naam, string btwnummer = "0477123456")
         {
             var klant = await KlantRequests.Instance.Create(new KlantVM
             {
@@ -50,7 +50,11 @@ namespace Dordarel.Tests
         }
 
         /// <summary>Fills the quick entry's invoice for the klant with the lines, totals it and presses save; returns the form and its total.</summary>
-        internal static async Task<(FacturatieEditNew, object)> Enter(FirmaVM klant, MessageBoxes boxes, params (int? Artikel, decimal Aantal, decimal Prijs, int Btw)[] lines)
+        internal static Task<(FacturatieEditNew, object)> Enter(FirmaVM klant, MessageBoxes boxes, params (int? Artikel, decimal Aantal, decimal Prijs, int Btw)[] lines) =>
+            Enter(klant, boxes, null, lines);
+
+        /// <summary>As above, the header's fields (document type, booking month) first set in the form by <paramref name="header"/>.</summary>
+        internal static async Task<(FacturatieEditNew, object)> Enter(FirmaVM klant, MessageBoxes boxes, Action<FacturatieEditNew> header, params (int? Artikel, decimal Aantal, decimal Prijs, int Btw)[] lines)
         {
             await Ui.OnUiThread(() => { Ui.Field<DevExpress.XtraBars.Ribbon.RibbonControl>(FacturatiePluginController.Instance, "ribbonControl1").Items.OfType<BarButtonItem>().Single(i => i.Caption == "Facturatie (VK)").PerformClick(); return 0; });
             var edit = Ui.WaitFor(() => Application.OpenForms.OfType<FacturatieEditNew>().FirstOrDefault(f => !f.IsDisposed), 30, () => Seen(boxes));
@@ -62,6 +66,7 @@ namespace Dordarel.Tests
                 Call(firma, "OnValidating", new System.ComponentModel.CancelEventArgs());
                 Call(firma, "OnValidated", EventArgs.Empty);
                 for (var i = 0; factuur.Firma == null && i < 100; i++) await Task.Delay(100);
+                header?.Invoke(edit);
                 Call(Ui.Field<Control>(edit, "detailRxGridControlEditNew"), "OnEnter", EventArgs.Empty);
                 foreach (var (artikel, aantal, prijs, btw) in lines)
                 {

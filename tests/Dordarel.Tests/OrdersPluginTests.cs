@@ -213,6 +213,34 @@ namespace Dordarel.Tests
             Assert.Equal(1, await Invoices());
             Assert.True((await VerkoopOrderRequests.Instance.GetByPK(levering.OrderTypeId)).IsInvoiced);
         }
+        /// <summary>A grouped invoice is stored as Facturatie stores one: Facturatie / Facturen opens it for editing, titled with its year.</summary>
+        [Fact]
+        public async Task AGroupedInvoiceOpensInFacturatie()
+        {
+            await standIns.MainWindow();
+            using var boxes = new MessageBoxes();
+            var klant = await CreateKlant();
+            var order = await CreateBestelling(VerkoopOrderRequests.Instance, klant.FirmaId, (await CreateArtikel(10m), 3m));
+            var levering = new LeveringVM { IsNew = true, OrderId = order.OrderId, Datum = DateTime.Today, DocumentTypeOrderId = 5 };
+            levering.LeveringDetail.Add(new LeveringDetailVM { OrderDetailId = order.OrderDetail[0].OrderDetailId, AantalGeleverd = 3m });
+            await VerkoopOrderRequests.Instance.CreateLevering(levering);
+            var form = await Opened<FacturatieFilterForm>(() => Click(VerkoopOrdersPluginController.Instance, "facturatieBarButtonItem"));
+            Ui.WaitFor(() => Ui.Field<System.Windows.Forms.BindingSource>(form, "firmaBindingSource").Count > 0 ? "" : null);
+            await Ui.OnUiThread(async () =>
+            {
+                Ui.Field<CheckEdit>(form, "verschillendeCheckEdit").Checked = false;
+                Pick(Ui.Field<BaseEdit>(form, "firmaRxGridLookUpEdit"), klant.FirmaId);
+                await (Task)form.GetType().GetMethod("ExecuteTask", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, null);
+                return 0;
+            });
+            var factuur = (await FacturatieRequests.Instance.Get(new FactuurOverviewParameters())).Items.Single(f => f.FirmaId == klant.FirmaId);
+
+            var grid = FacturatiePluginTests.OpenOverview();
+            var handle = Ui.WaitFor(() => Ui.OnUiThread(() => Enumerable.Range(0, grid.DataRowCount).Where(i => ((FactuurOverviewVM)grid.GetRow(i)).GrootboekRekeningId == factuur.GrootboekRekeningId).Cast<object>().FirstOrDefault()).Result, 30);
+            var edit = await Opened<NET.Facturatie.Plugin.FacturatieEditNew>(() => Ui.OnUiThread(() => { grid.FocusedRowHandle = (int)handle; Ui.Field<BarButtonItem>(grid.GridControl.FindForm(), "barButtonItemBewerken").PerformClick(); return 0; }));
+            Ui.WaitFor(() => edit.Text.Contains(" nr: ") ? "" : null, 30, () => edit.Text + string.Join("|", boxes.Texts));
+            Assert.Equal($"Facturatie VK boekjaar: {DateTime.Today.Year} nr: {factuur.Nummer}", edit.Text);
+        }
         [Fact]
         public async Task TheSalesDocumentTypesAreListedAndANewOneIsSaved()
         {
