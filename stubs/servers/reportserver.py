@@ -193,7 +193,7 @@ class Reports:
             by_id = {get(r, "OrderDetailId"): r for r in rows}
             rows = [dict(by_id.get(get(l, "OrderDetailId"), {}), **l) for l in get(o, "LeveringDetail")]
             for r in rows:
-                r["Totaal"] = round(num(get(r, "AantalGeleverd")) * num(get(r, "Eenheidsprijs")) * (1 - num(get(r, "Korting")) / 100), 2)
+                r["Totaal"] = round(num(get(r, "AantalGeleverd")) * num(get(r, "Eenheidsprijs")) * (1 - num(get(r, "Korting"))), 2)
         dc["BTWgroups"], dc["Totaal"] = self.vat(store, rows, 0)
         levering = get(o, "Adres") or {}
         kp = get(o, "Kostenplaats") or self.one(store, "kostenplaats", "KostenplaatsId", get(o, "KostenplaatsId")) or {}
@@ -227,7 +227,7 @@ class Reports:
         for d in dc["Details"]:
             aantal = d.get("AantalGeleverd") if dc.get("ReportName") == "BackOrderRapport" else d.get("Aantal")
             out.append(f"{d.get('Artikelcode') or ''} {d.get('Omschrijving') or ''}  {money(aantal)} x {money(d.get('Eenheidsprijs'))}"
-                       f"{' -' + money(d['Korting']) + '%' if num(d.get('Korting')) else ''} = {money(d.get('Totaal'))} {d.get('BTWcode1') or ''}".strip())
+                       f"{' -' + money(num(d['Korting']) * 100) + '%' if num(d.get('Korting')) else ''} = {money(d.get('Totaal'))} {d.get('BTWcode1') or ''}".strip())
         out.append("")
         for g in dc["BTWgroups"]:
             out.append(f"BTW {g['BTWcode1'] or ''} {money(g['BTWvoet1'] * 100)}%: maatstaf {money(g['MaatstafVanHeffing'])}, btw {money(g['BedragBTW'])}")
