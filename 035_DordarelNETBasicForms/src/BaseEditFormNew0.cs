@@ -65,6 +65,8 @@ public partial class BaseEditFormNew0 : RootForm, IEditFormValidation
     public BaseEditFormNew0()
     {
         InitializeComponent();
+        // A form that puts its own layout into pnlDetail shows that one; the empty layoutControl1, docked in front, would cover it.
+        pnlDetail.ControlAdded += (sender, e) => layoutControl1.Visible = false;
         IsInitializingData = true;
         Load += (sender, e) => IsInitializingData = false;
         barManager.QueryShowPopupMenu += (sender, e) => PopupMenuActivator = e.Control;

@@ -127,9 +127,6 @@ namespace DevExpress.XtraLayout
         public LayoutControlItem AddItem(string text, Control control)
         {
             var item = new LayoutControlItem { Text = text };
-            var last = Items.LastOrDefault();
-            item.Location = last == null ? Point.Empty : new Point(0, last.Location.Y + last.Size.Height);
-            item.Size = new Size(Math.Max(Size.Width, 100), control?.Height + 4 ?? 24);
             Items.Add(item);
             item.Control = control;
             return item;
@@ -281,17 +278,34 @@ namespace DevExpress.XtraLayout
 
         private static Point ContentOffset(LayoutGroup g, int minTop)
         {
-            if (g.Items.Count == 0 || g.Size.IsEmpty) return new Point(0, minTop);
+            if (g.Items.Count == 0 || g.Size.IsEmpty || g.Items.Any(i => i.Size.IsEmpty)) return new Point(0, minTop);
             int w = g.Items.Max(i => i.Location.X + i.Size.Width), h = g.Items.Max(i => i.Location.Y + i.Size.Height);
             int dx = Math.Max(0, (g.Size.Width - w) / 2);
             return new Point(dx, Math.Max(minTop, g.Size.Height - h - dx));
         }
+        // An item that the code adds without a size (AddItem, Items.Add) takes a row of its own under the item before it, as
+        // wide as its group (the layout, where no group has a size) and as high as its control, or as its items; a tab page
+        // without a size fills its tabbed group under the tabs.
+        private Rectangle Bounds(BaseLayoutItem item)
+        {
+            if (!item.Size.IsEmpty) return item.Bounds;
+            int index = item.Parent?.Items.IndexOf(item) ?? 0;
+            return new Rectangle(0, index > 0 ? Bounds(item.Parent.Items[index - 1]).Bottom : 0, Width(item), Height(item));
+        }
+        private int Width(BaseLayoutItem item) => !item.Size.IsEmpty ? item.Size.Width
+            : item is LayoutControlGroup { ParentTabbed: TabbedGroup t } ? Width(t) : item.Parent != null ? Width(item.Parent) : ClientSize.Width;
+        private int Height(BaseLayoutItem item) => !item.Size.IsEmpty ? item.Size.Height
+            : item is LayoutControlGroup { ParentTabbed: TabbedGroup t } ? Height(t) - 24
+            : item is TabbedGroup tabs ? 24 + tabs.TabPages.OfType<LayoutGroup>().Select(p => p.Items.Select(Bounds).DefaultIfEmpty().Max(r => r.Bottom)).DefaultIfEmpty().Max()
+            : item is LayoutGroup g ? g.Items.Select(Bounds).DefaultIfEmpty().Max(r => r.Bottom)
+            : item is LayoutControlItem { Control: Control c } ? c.Height + 4 : 0;
         private Rectangle Scale(Rectangle r, float sx, float sy) => new Rectangle((int)(r.X * sx), (int)(r.Y * sy), (int)(r.Width * sx), (int)(r.Height * sy));
 
         private void Place(BaseLayoutItem item, Point origin, bool visible, HashSet<Control> shown, float sx, float sy)
         {
             visible = visible && !item.IsHidden;
-            var local = new Rectangle(origin.X + item.Location.X, origin.Y + item.Location.Y, item.Size.Width, item.Size.Height);
+            var local = Bounds(item);
+            local.Offset(origin);
             var r = Scale(local, sx, sy);
             r.Offset(AutoScrollPosition);
             if (item is LayoutGroup g)
@@ -323,7 +337,7 @@ namespace DevExpress.XtraLayout
                 for (int i = 0; i < t.TabPages.Count; i++)
                 {
                     var p = t.TabPages[i];
-                    int dx = Math.Max(0, (t.Size.Width - p.Size.Width) / 2), dy = Math.Max(24, t.Size.Height - p.Size.Height - dx);
+                    int dx = Math.Max(0, (Width(t) - Width(p)) / 2), dy = Math.Max(24, Height(t) - Height(p) - dx);
                     var pageOrigin = new Point(local.X + dx, local.Y + dy);
                     pageOrigin.Offset(ContentOffset(p, 0));
                     foreach (var c in p.Items) Place(c, pageOrigin, visible && i == t.SelectedTabPageIndex, shown, sx, sy);
@@ -400,7 +414,8 @@ namespace DevExpress.XtraLayout
         private void PaintGroups(Graphics gr, LayoutGroup g, Point origin, float sx, float sy)
         {
             if (g.IsHidden) return;
-            var local = new Rectangle(origin.X + g.Location.X, origin.Y + g.Location.Y, g.Size.Width, g.Size.Height);
+            var local = Bounds(g);
+            local.Offset(origin);
             var inner = local.Location;
             if (g != root && g.GroupBordersVisible)
             {

@@ -17,7 +17,8 @@ namespace Dordarel.Tests
 {
     /// <summary>
     /// Edit forms against the Dossier API stand-in: a new record's form closes once it is saved; a save the server refuses
-    /// comes back with the error on its field, which the form shows once and leaves open to be corrected.
+    /// comes back with the error on its field, which the form shows once and leaves open to be corrected. Their editors are
+    /// drawn where a user clicks into them.
     /// </summary>
     [Collection("stand-ins")]
     public class EditFormRefusalTests
@@ -50,6 +51,27 @@ namespace Dordarel.Tests
             await Click(plugin, ribbonItem);
             await Click(Open<TOverview>(), "barButtonItemNieuw");
             return Open<TEdit>();
+        }
+
+        /// <summary>The editor is what the form shows at the editor's own place (nothing drawn over it), and it has a size.</summary>
+        private static bool Shown(Form edit, Control editor)
+        {
+            var at = editor.PointToScreen(new System.Drawing.Point(editor.Width / 2, editor.Height / 2));
+            Control found = edit;
+            for (Control child; (child = found.GetChildAtPoint(found.PointToClient(at), GetChildAtPointSkip.Invisible)) != null;) found = child;
+            return editor.Width > 0 && editor.Height > 0 && (found == editor || editor.Contains(found));
+        }
+
+        [Fact]
+        public async Task TheFormsOfADesignedAndOfACodeMadeLayoutShowTheirEditors()
+        {
+            await standIns.MainWindow();
+            await Click(StartPlugin, "nieuwKlantBarButtonItem");
+            var klant = Open<FirmaEdit>();
+            var groep = await NewFromOverview<KortingsGroepOverview, KortingsGroepEdit>(ArtikelsPluginController.Instance, "kortingsGroepBarButtonItem");
+
+            foreach (var (edit, editor) in new[] { (klant, "NaamTextEdit"), ((Form)groep, "codeRxTextEdit") })
+                WaitFor(() => OnUiThread(() => Shown(edit, Editor(edit, editor))).Result ? "" : null, 30);
         }
 
         [Fact]
