@@ -2492,15 +2492,22 @@ class Dossiers:
         rows = [a for a in store.load("financieleboekingafschrift", []) if same(get(a, "Dagboek1"), dagboek) and get(a, "Boekjaar1") == jaar]
         return max(rows, key=lambda a: (get(a, "NummerAfschrift") or 0, get(a, "DatumAfschrift") or ""), default=None)
 
+    def beginsaldo(self, store, a):
+        """A journal's begin balance: its statement numbered 0 on the first booking month of its year, as the begin-balance form stores it."""
+        maanden = [(get(m, "Boekmaand1") or "")[:10] for m in store.load("boekmaand", []) if get(m, "Boekjaar1") == get(a, "Boekjaar1")]
+        return get(a, "NummerAfschrift") == 0 and (get(a, "DatumAfschrift") or "")[:10] == min(maanden, default=None)
+
     def afschrift_view(self, store, id):
-        """The stored statement with its bookings; its balance is the previous balance plus the bookings, kept on the record."""
+        """The stored statement with its bookings; its balance is the previous balance plus the bookings (a begin balance's is the one
+        typed), kept on the record."""
         with store.lock:
             records = store.load("financieleboekingafschrift", [])
             a = self.find(records, "FinancieleBoekingAfschriftId", str(id))
             if a is None:
                 raise error(404, f"Afschrift {id} niet gevonden")
             boekingen = [b for b in store.load("financieleboeking", []) if same(get(b, "FinancieleBoekingAfschriftId"), str(id))]
-            a["Saldo"] = round(num(get(a, "VorigSaldo")) + sum(num(get(b, "BedragSigned")) for b in boekingen), 2)
+            if not self.beginsaldo(store, a):
+                a["Saldo"] = round(num(get(a, "VorigSaldo")) + sum(num(get(b, "BedragSigned")) for b in boekingen), 2)
             store.save("financieleboekingafschrift", records)
         return dict(a, GrootboekRekening=boekingen)
 
@@ -2567,7 +2574,7 @@ class Dossiers:
 
     def herbereken_saldi(self, req, boekjaar_id, dagboek):
         """The journal's statements of the year in order: each starts from the balance of the one before it (the first from the
-        journal's last earlier statement, else its own) and adds its bookings."""
+        journal's last earlier statement, else its own) and adds its bookings; a begin balance keeps the balance typed."""
         store = self.store(req)
         jaar = get(self.one(store, "boekjaar", "BoekjaarId", boekjaar_id) or {}, "Boekjaar1")
         order = lambda a: (get(a, "DatumAfschrift") or "", get(a, "NummerAfschrift") or 0)

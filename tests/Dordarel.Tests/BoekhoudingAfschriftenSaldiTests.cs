@@ -94,6 +94,32 @@ namespace Dordarel.Tests
             Assert.Equal("Selecteer een boekjaar", Ui.WaitFor(() => boxes.Texts.LastOrDefault(), 30));
         }
 
+        /// <summary>
+        /// The journal's begin balance (a statement numbered 0 on the year's first month) keeps the balance typed, and the
+        /// recalculation of the balances starts the later statements from it.
+        /// </summary>
+        [Fact]
+        public async Task ABeginBalanceKeepsItsTypedBalanceAndTheRecalculatedStatementsFollowIt()
+        {
+            await standIns.MainWindow();
+            using var boxes = new MessageBoxes();
+            var klant = await NewKlant();
+            var factuur = await NewVerkoopfactuur(klant.FirmaId, 60m);
+            var overview = await Opened<FinancieleBoekingAfschriftOverViewNew>(() => Click(BoekhoudingPluginTests.Controller, "barButtonItemFinancieleBoekingAfschrift1"));
+            Ui.WaitFor(() => Ui.Field<BindingSource>(overview, "bindingSource0").DataSource as IEnumerable<FinancieleBoekingAfschriftOverviewVM>, 30);
+            var begin = await Opened<FinancieleBoekingBeginsaldo>(() => Click(overview, "btnBeginSaldo"));
+            await Ui.OnUiThread(() => { Ui.Pick((BaseEdit)begin.Controls.Find("saldoRxSpinEdit", true).Single(), 1000m); Ui.Field<SimpleButton>(begin, "acceptButton").PerformClick(); return 0; });
+            Ui.WaitFor(() => begin.IsDisposed ? begin : null, 30, () => string.Join("|", boxes.Texts));
+            await BookStatement(await Opened<FinancieleBoekingAfschriftEditNew>(() => Click(overview, "barButtonItemNieuw")), 60m, klant.FirmaId, new[] { factuur.GrootboekRekeningId });
+
+            await Click(overview, "saldiBarButtonItem");
+            Ui.WaitFor(() => boxes.Texts.FirstOrDefault(t => t == "Saldi herberekeningen zijn klaar"), 30, () => string.Join("|", boxes.Texts));
+            var geboekt = (await FinancieleBoekingRequests.Instance.GetFinancieleBoeking_WhereDagboekAndBoekjaar_Desc(new FinancieleBoekingAfschriftOverviewParameters
+                { Dagboek1 = "BNK", BoekjaarId = (await ViewModelStore.GetBoekmaand(DateTime.Today)).BoekjaarId })).Where(b => b.AfschriftNummer > 0).Sum(b => b.BedragSigned);
+            var rows = ((IEnumerable<FinancieleBoekingAfschriftOverviewVM>)Ui.Field<BindingSource>(overview, "bindingSource0").DataSource).ToList();
+            Assert.Equal((1000m, 1000m + geboekt), (rows.Single(r => r.NummerAfschrift == 0).Saldo, rows.First().Saldo));
+        }
+
         [Fact]
         public async Task OpeningBalancesOfTwoCustomersAndTwoSuppliersAreEnteredAndListedAndANilOneIsRefused()
         {
