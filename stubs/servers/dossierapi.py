@@ -1964,15 +1964,17 @@ class Dossiers:
         return list(maanden.values())
 
     def barometer(self, req):
-        """What customers still owe, what is still owed to suppliers, the balance of each financial journal and their total."""
+        """What customers still owe, what is still owed to suppliers, the balance of each financial journal (that of its latest
+        statement, 0 without one) and their total."""
         store = self.store(req)
         items = self.open_items(store)
         rows = [{"Naam": "Klanten", "Bedrag": round(sum(i["saldo"] for i in items if i["rol"] == 1), 2)},
                 {"Naam": "Leveranciers", "Bedrag": round(-sum(i["saldo"] for i in items if i["rol"] == 2), 2)}]
         for dagboek in store.load("dagboek", []):
             if get(dagboek, "DagboekRol") == 3:
-                rows.append({"Naam": get(dagboek, "Omschrijving") or get(dagboek, "Dagboek1"), "Bedrag": round(sum(num(get(b, "BedragSigned")) for b in store.load("financieleboeking", [])
-                                                                                                              if (get(b, "Dagboek1") or "").strip() == get(dagboek, "Dagboek1").strip()), 2)})
+                afschriften = [a for a in store.load("financieleboekingafschrift", []) if (get(a, "Dagboek1") or "").strip() == get(dagboek, "Dagboek1").strip()]
+                laatste = max(afschriften, key=lambda a: (get(a, "DatumAfschrift") or "", get(a, "NummerAfschrift") or 0), default={})
+                rows.append({"Naam": get(dagboek, "Omschrijving") or get(dagboek, "Dagboek1"), "Bedrag": num(get(laatste, "Saldo"))})
         return rows + [{"Naam": "Totaal", "Bedrag": round(sum(r["Bedrag"] for r in rows), 2)}]
 
     def aantallen(self, req, code):

@@ -179,17 +179,27 @@ namespace Dordarel.Tests
             Assert.Equal(0m, omzetten.Maandomzet2.Sum(m => m.OmzetBedragSigned));
         }
 
+        /// <summary>The barometer counts new open sales invoices in what customers owe, and a financial journal (of its own here: a begin
+        /// balance and a statement paying out) at its latest statement's balance.</summary>
         [Fact]
-        public async Task TheFinancialBarometerCountsANewOpenSalesInvoiceInWhatCustomersOwe()
+        public async Task TheFinancialBarometerCountsANewOpenSalesInvoiceInWhatCustomersOweAndAJournalAtItsLatestStatementsBalance()
         {
             await standIns.MainWindow();
             Func<FilterForm, bool> geen = f => true;
             var voor = await Report<FinancieleBarometerDataNew>("grootboekRekeningRapportenPopupMenu", "Financiële barometer", geen);
             await NewVerkoopfactuur((await NewKlant()).FirmaId, 121m);
             await NewVerkoopfactuur((await NewKlant()).FirmaId, 30m);
+            var maand = await ViewModelStore.GetBoekmaand(DateTime.Today);
+            var dagboek = await DagboekRequests.Instance.Create(new DagboekVM { IsNew = true, Dagboek1 = "B" + Guid.NewGuid().ToString("N").Substring(0, 6), Omschrijving = "Spaarrekening", DagboekRol = 3, Genummerd = true });
+            await FinancieleBoekingAfschriftRequests.Instance.CreateEmpty(new FinancieleBoekingAfschriftVM { IsNew = true, Dagboek1 = dagboek.Dagboek1, Boekjaar1 = maand.Boekjaar1, NummerAfschrift = 0,
+                DatumAfschrift = (await ViewModelStore.GetBoekmaandenAscending_WhereBoekjaarId(maand.BoekjaarId)).First().Boekmaand1, Saldo = 500m });
+            var afschrift = await FinancieleBoekingAfschriftRequests.Instance.Create(new FinancieleBoekingAfschriftVM { IsNew = true, Dagboek1 = dagboek.Dagboek1, Boekjaar1 = maand.Boekjaar1, NummerAfschrift = 1, DatumAfschrift = DateTime.Today, VorigSaldo = 500m });
+            await FinancieleBoekingRequests.Instance.Create(new FinancieleBoekingVM { IsNew = true, Dagboek1 = dagboek.Dagboek1, DagboekRol = 3, Datum = DateTime.Today, Boekmaand = maand, BedragSigned = -200m,
+                FinancieleBoekingAfschriftId = afschrift.FinancieleBoekingAfschriftId, GrootboekRekeningDetail = { new GrootboekRekeningDetailVM { RekeningId = 7, BedragSigned = -200m } } });
 
             var na = await Report<FinancieleBarometerDataNew>("grootboekRekeningRapportenPopupMenu", "Financiële barometer", geen);
             Assert.Equal(("Klanten", voor[0].Bedrag + 151m), (na[0].Naam, na[0].Bedrag));
+            Assert.Equal(300m, na.Single(r => r.Naam == "Spaarrekening").Bedrag);
             Assert.Equal(("Totaal", na.Take(na.Count - 1).Sum(r => r.Bedrag)), (na.Last().Naam, na.Last().Bedrag));
         }
 
