@@ -2248,7 +2248,12 @@ class Dossiers:
         return participant
 
     def peppol_invoices(self, req, statuses):
-        return [{k: v for k, v in i.items() if k != "xml"} for i in self.store(req).load("peppol", []) if get(i, "status") in statuses]
+        return [{k: v for k, v in i.items() if k not in ("xml", "GrootboekRekeningId")} for i in self.store(req).load("peppol", []) if get(i, "status") in statuses]
+
+    def peppol_of(self, req, id):
+        """The access point's latest e-invoice sent for the invoice, or none when it was not sent by Peppol."""
+        sent = [i for i in self.store(req).load("peppol", []) if same(get(i, "GrootboekRekeningId"), id)]
+        return {k: v for k, v in sent[-1].items() if k not in ("xml", "GrootboekRekeningId")} if sent else None
 
     def peppol_invoice(self, req, ctrl, id):
         statuses = (5,) if ctrl.lower() == "aankoopfactuur" else (0, 1, 2, 3, 4, 6, 7)
@@ -2434,7 +2439,8 @@ class Dossiers:
             invoices.append({"id": max((get(i, "id") or 0 for i in invoices), default=0) + 1, "creationDate": now, "lastModifiedDate": now,
                              "recipient": f"{scheme}:{endpoint}", "invoiceName": f"{get(f, 'Nummer')}.xml", "status": 2, "issueDate": get(f, "Datum"),
                              "type": "CreditNote" if num(get(f, "BedragSigned")) < 0 else "Invoice", "administrationName": get(inst, "Naam"),
-                             "administrationVatNumber": (get(inst, "BTWisoCode1") or "") + (get(inst, "BTWnummer") or ""), "sbdIdentifier": str(uuid.uuid4()), "xml": xml})
+                             "administrationVatNumber": (get(inst, "BTWisoCode1") or "") + (get(inst, "BTWnummer") or ""), "sbdIdentifier": str(uuid.uuid4()), "xml": xml,
+                             "GrootboekRekeningId": int(id)})
             store.save("peppol", invoices)
 
     def ubl_import(self, req):
@@ -2765,6 +2771,7 @@ class Dossiers:
             ("GET", r"/api/facturatie/failedinvoices", lambda req: self.peppol_invoices(req, (4, 7))),
             ("GET", r"/api/aankoopfactuur/invoices", lambda req: self.peppol_invoices(req, (5,))),
             ("GET", r"/api/(facturatie|aankoopfactuur)/invoicebyinvoiceid/(\d+)", self.peppol_invoice),
+            ("GET", r"/api/facturatie/invoice/(\d+)", self.peppol_of),
             ("GET", r"/api/(munt)/default", self.marked_default),
             ("GET", r"/api/(verkoopfactuur|aankoopfactuur)/(\d+)", self.invoice_4report),
             ("POST", r"/api/facturatie/gegroepeerdefacturatie/?", self.gegroepeerde_facturatie),

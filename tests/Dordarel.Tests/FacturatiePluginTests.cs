@@ -61,8 +61,10 @@ namespace Dordarel.Tests
             return Ui.Field<GridView>(Ui.OpenForm<FacturatieOverviewNew>(), "rxGridView0");
         }
 
+        /// <summary>A new invoice is totalled by the Dossier API, saved with its document and sent by Peppol; the overview's Peppol
+        /// status shows the access point's e-invoice of it.</summary>
         [Fact]
-        public async Task ANewInvoiceIsTotalledByTheDossierApiSavedWithItsDocumentAndSentByPeppol()
+        public async Task ANewInvoiceIsTotalledByTheDossierApiSavedWithItsDocumentAndSentByPeppolWhoseStatusTheOverviewShows()
         {
             using var boxes = new MessageBoxes();
             await standIns.MainWindow();
@@ -72,7 +74,12 @@ namespace Dordarel.Tests
             Assert.Equal(121m, Convert.ToDecimal(inclusief));
             Assert.Equal((121m, true, "Peppol BE0477123456"), (stored.BedragSigned, stored.HasBlob, stored.WebApiResponse));
             var grid = OpenOverview();
-            Ui.WaitFor(() => Enumerable.Range(0, grid.DataRowCount).Select(i => (FactuurOverviewVM)grid.GetRow(i)).FirstOrDefault(f => f.GrootboekRekeningId == stored.GrootboekRekeningId), 30);
+            var row = Ui.WaitFor(() => Enumerable.Range(0, grid.DataRowCount).Where(i => ((FactuurOverviewVM)grid.GetRow(i)).GrootboekRekeningId == stored.GrootboekRekeningId).Cast<object>().FirstOrDefault(), 30);
+            await Ui.OnUiThread(() => grid.FocusedRowHandle = (int)row);
+            await Click(Ui.OpenForm<FacturatieOverviewNew>(), "sentInvoiceResultBarButtonItem");
+            var status = System.Text.Json.JsonSerializer.Deserialize<ComaxInvoice>(Ui.WaitFor(() => boxes.Texts.FirstOrDefault(t => t.Contains("recipient")), 30, () => string.Join(" | ", boxes.Texts)),
+                new System.Text.Json.JsonSerializerOptions { Converters = { new System.Text.Json.Serialization.JsonStringEnumConverter() } });
+            Assert.Equal(("0208:0477123456", PeppolStatus.Sent, stored.Nummer + ".xml"), (status.Recipient, status.Status, status.InvoiceName));
         }
 
         /// <summary>
