@@ -1964,15 +1964,17 @@ class Dossiers:
         return list(maanden.values())
 
     def barometer(self, req):
-        """What customers still owe, what is still owed to suppliers, the balance of each financial journal and their total."""
+        """What customers still owe, what is still owed to suppliers, the balance of each financial journal (that of its latest
+        statement, 0 without one) and their total."""
         store = self.store(req)
         items = self.open_items(store)
         rows = [{"Naam": "Klanten", "Bedrag": round(sum(i["saldo"] for i in items if i["rol"] == 1), 2)},
                 {"Naam": "Leveranciers", "Bedrag": round(-sum(i["saldo"] for i in items if i["rol"] == 2), 2)}]
         for dagboek in store.load("dagboek", []):
             if get(dagboek, "DagboekRol") == 3:
-                rows.append({"Naam": get(dagboek, "Omschrijving") or get(dagboek, "Dagboek1"), "Bedrag": round(sum(num(get(b, "BedragSigned")) for b in store.load("financieleboeking", [])
-                                                                                                              if (get(b, "Dagboek1") or "").strip() == get(dagboek, "Dagboek1").strip()), 2)})
+                afschriften = [a for a in store.load("financieleboekingafschrift", []) if (get(a, "Dagboek1") or "").strip() == get(dagboek, "Dagboek1").strip()]
+                laatste = max(afschriften, key=lambda a: (get(a, "DatumAfschrift") or "", get(a, "NummerAfschrift") or 0), default={})
+                rows.append({"Naam": get(dagboek, "Omschrijving") or get(dagboek, "Dagboek1"), "Bedrag": num(get(laatste, "Saldo"))})
         return rows + [{"Naam": "Totaal", "Bedrag": round(sum(r["Bedrag"] for r in rows), 2)}]
 
     def aantallen(self, req, code):
@@ -2246,7 +2248,12 @@ class Dossiers:
         return participant
 
     def peppol_invoices(self, req, statuses):
-        return [{k: v for k, v in i.items() if k != "xml"} for i in self.store(req).load("peppol", []) if get(i, "status") in statuses]
+        return [{k: v for k, v in i.items() if k not in ("xml", "GrootboekRekeningId")} for i in self.store(req).load("peppol", []) if get(i, "status") in statuses]
+
+    def peppol_of(self, req, id):
+        """The access point's latest e-invoice sent for the invoice, or none when it was not sent by Peppol."""
+        sent = [i for i in self.store(req).load("peppol", []) if same(get(i, "GrootboekRekeningId"), id)]
+        return {k: v for k, v in sent[-1].items() if k not in ("xml", "GrootboekRekeningId")} if sent else None
 
     def peppol_invoice(self, req, ctrl, id):
         statuses = (5,) if ctrl.lower() == "aankoopfactuur" else (0, 1, 2, 3, 4, 6, 7)
@@ -2432,7 +2439,8 @@ class Dossiers:
             invoices.append({"id": max((get(i, "id") or 0 for i in invoices), default=0) + 1, "creationDate": now, "lastModifiedDate": now,
                              "recipient": f"{scheme}:{endpoint}", "invoiceName": f"{get(f, 'Nummer')}.xml", "status": 2, "issueDate": get(f, "Datum"),
                              "type": "CreditNote" if num(get(f, "BedragSigned")) < 0 else "Invoice", "administrationName": get(inst, "Naam"),
-                             "administrationVatNumber": (get(inst, "BTWisoCode1") or "") + (get(inst, "BTWnummer") or ""), "sbdIdentifier": str(uuid.uuid4()), "xml": xml})
+                             "administrationVatNumber": (get(inst, "BTWisoCode1") or "") + (get(inst, "BTWnummer") or ""), "sbdIdentifier": str(uuid.uuid4()), "xml": xml,
+                             "GrootboekRekeningId": int(id)})
             store.save("peppol", invoices)
 
     def ubl_import(self, req):
@@ -2492,15 +2500,22 @@ class Dossiers:
         rows = [a for a in store.load("financieleboekingafschrift", []) if same(get(a, "Dagboek1"), dagboek) and get(a, "Boekjaar1") == jaar]
         return max(rows, key=lambda a: (get(a, "NummerAfschrift") or 0, get(a, "DatumAfschrift") or ""), default=None)
 
+    def beginsaldo(self, store, a):
+        """A journal's begin balance: its statement numbered 0 on the first booking month of its year, as the begin-balance form stores it."""
+        maanden = [(get(m, "Boekmaand1") or "")[:10] for m in store.load("boekmaand", []) if get(m, "Boekjaar1") == get(a, "Boekjaar1")]
+        return get(a, "NummerAfschrift") == 0 and (get(a, "DatumAfschrift") or "")[:10] == min(maanden, default=None)
+
     def afschrift_view(self, store, id):
-        """The stored statement with its bookings; its balance is the previous balance plus the bookings, kept on the record."""
+        """The stored statement with its bookings; its balance is the previous balance plus the bookings (a begin balance's is the one
+        typed), kept on the record."""
         with store.lock:
             records = store.load("financieleboekingafschrift", [])
             a = self.find(records, "FinancieleBoekingAfschriftId", str(id))
             if a is None:
                 raise error(404, f"Afschrift {id} niet gevonden")
             boekingen = [b for b in store.load("financieleboeking", []) if same(get(b, "FinancieleBoekingAfschriftId"), str(id))]
-            a["Saldo"] = round(num(get(a, "VorigSaldo")) + sum(num(get(b, "BedragSigned")) for b in boekingen), 2)
+            if not self.beginsaldo(store, a):
+                a["Saldo"] = round(num(get(a, "VorigSaldo")) + sum(num(get(b, "BedragSigned")) for b in boekingen), 2)
             store.save("financieleboekingafschrift", records)
         return dict(a, GrootboekRekening=boekingen)
 
@@ -2567,7 +2582,7 @@ class Dossiers:
 
     def herbereken_saldi(self, req, boekjaar_id, dagboek):
         """The journal's statements of the year in order: each starts from the balance of the one before it (the first from the
-        journal's last earlier statement, else its own) and adds its bookings."""
+        journal's last earlier statement, else its own) and adds its bookings; a begin balance keeps the balance typed."""
         store = self.store(req)
         jaar = get(self.one(store, "boekjaar", "BoekjaarId", boekjaar_id) or {}, "Boekjaar1")
         order = lambda a: (get(a, "DatumAfschrift") or "", get(a, "NummerAfschrift") or 0)
@@ -2756,6 +2771,7 @@ class Dossiers:
             ("GET", r"/api/facturatie/failedinvoices", lambda req: self.peppol_invoices(req, (4, 7))),
             ("GET", r"/api/aankoopfactuur/invoices", lambda req: self.peppol_invoices(req, (5,))),
             ("GET", r"/api/(facturatie|aankoopfactuur)/invoicebyinvoiceid/(\d+)", self.peppol_invoice),
+            ("GET", r"/api/facturatie/invoice/(\d+)", self.peppol_of),
             ("GET", r"/api/(munt)/default", self.marked_default),
             ("GET", r"/api/(verkoopfactuur|aankoopfactuur)/(\d+)", self.invoice_4report),
             ("POST", r"/api/facturatie/gegroepeerdefacturatie/?", self.gegroepeerde_facturatie),
