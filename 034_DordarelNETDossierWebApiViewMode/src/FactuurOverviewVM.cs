@@ -9,6 +9,10 @@ namespace Dordarel.NET.Dossier.WebApi.ViewModels
         public int? Firma_Nummer { get; set; }
         public int Firma_TaalId { get; set; }
         public DateTime? Vervaldag { get; set; }
+        public DateTime? VervaldagFinancieleKorting { get; set; }
+        public bool Openstaand { get; set; }
+        public string? Referentie { get; set; }
+        public bool? HasArtikels { get; set; }
         public ContactVM? Contact { get; set; }
         public string? Email { get; set; }
         public byte? DocumentDeliveryMethod { get; set; }

@@ -81,7 +81,11 @@ class Dossiers:
 
     # ---- generic routes
     def listing(self, req, ctrl):
-        records = self.store(req).load(ctrl, [])
+        store = self.store(req)
+        records = store.load(ctrl, [])
+        if any(t in ctrl for t in INVOICE_TABLES):
+            openstaand = {get(i["f"], "GrootboekRekeningId"): i["open"] for i in self.open_items(store)}
+            records = [dict(r, Openstaand=openstaand.get(get(r, "GrootboekRekeningId"), get(r, "Openstaand"))) for r in records]
         q = req.query
         for name, text in q.items():
             if name in PAGING or text == "":
@@ -94,6 +98,9 @@ class Dossiers:
                 elif isinstance(sample, (bool, int, float)) and re.fullmatch(r"-?[0-9.,]+|true|false", text, re.I) \
                         and (isinstance(sample, bool) or text != "0"):
                     records = [r for r in records if same(get(r, short), text)]
+            elif short == "boekjaarid":
+                maanden = {(get(m, "Boekmaand1") or "")[:7] for m in store.load("boekmaand", []) if same(get(m, "BoekjaarId"), text)}
+                records = [r for r in records if (self.boekmaand(r) or "-")[:7] in maanden]
         column = q.get("sortinfo.sortcolumn")
         if column:
             records = sorted(records, key=lambda r: (get(r, column) is None, get(r, column) if get(r, column) is not None else 0),
@@ -2641,7 +2648,7 @@ class Dossiers:
     def saldi_rows(self, req, ctrl):
         """The opening balances of the customers (or suppliers) with their firm and document type."""
         items = {get(i["f"], "GrootboekRekeningId"): i for i in self.open_items(self.store(req))}
-        rows = [dict(f, Firma_Naam=items[gid]["naam"], Firma_Nummer=items[gid]["nummer"], DocumentType_Code=items[gid]["code"])
+        rows = [dict(f, Firma_Naam=items[gid]["naam"], Firma_Nummer=items[gid]["nummer"], DocumentType_Code=items[gid]["code"], Openstaand=items[gid]["open"])
                 for f in self.store(req).load(ctrl, []) if (gid := get(f, "GrootboekRekeningId")) in items]
         return {"Items": rows, "ItemCount": len(rows)}
 

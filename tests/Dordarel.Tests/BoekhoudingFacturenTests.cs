@@ -5,6 +5,7 @@ using DevExpress.XtraBars;
 using DevExpress.XtraGrid.Views.Grid;
 using Dordarel.NET.Boekhouding.Plugin;
 using Dordarel.NET.Dossier.Parameters;
+using Dordarel.NET.Dossier.Proxy;
 using Dordarel.NET.Dossier.Proxy.Requests;
 using Dordarel.NET.Dossier.WebApi.ViewModels;
 using Dordarel.NET.Settings;
@@ -95,6 +96,33 @@ namespace Dordarel.Tests
             var grid = Ui.Field<GridView>(await OpenVerkoopfacturen(), "rxGridView0");
             var row = Ui.WaitFor(() => Ui.OnUiThread(() => Enumerable.Range(0, grid.DataRowCount).Select(i => (FactuurOverviewVM)grid.GetRow(i)).FirstOrDefault(f => f.FirmaId == klant.FirmaId)).Result, 30);
             Assert.Equal((60.5m, "F", (int?)DateTime.Today.Year), (row.BedragSigned, row.DocumentType_Code, row.Boekjaar1));
+        }
+
+        /// <summary>
+        /// Boekhouding / Verkoopdagboek / Facturen lists the booking year's invoices (another year's only under all years), each
+        /// marked open until its payments make its amount.
+        /// </summary>
+        [Fact]
+        public async Task TheSalesInvoiceListShowsTheYearsInvoicesEachMarkedOpenUntilPaid()
+        {
+            await standIns.MainWindow();
+            var klant = await KlantRequests.Instance.Create(new FirmaVM { IsNew = true, FirmaRol = 1, Naam = "J" + Guid.NewGuid().ToString("N").Substring(0, 8), Adres = new AdresVM() });
+            var (nu, oud) = (await ViewModelStore.GetBoekmaand(DateTime.Today), (await UtilityPluginTests.OldYear()).Boekmaand[0]);
+            foreach (var (maand, betaald) in new[] { (nu, 121m), (nu, 100m), (oud, 100m) })
+            {
+                var factuur = await VerkoopFactuurRequests.Instance.Create(new FactuurVM { IsNew = true, Dagboek1 = "VK", FirmaId = klant.FirmaId, Datum = maand.Boekmaand1,
+                    Boekmaand = maand, BedragSigned = 121m, MuntId = 1, Koers = 1, DocumentTypeId = 1 });
+                await FinancieleBoekingRequests.Instance.Create(new FinancieleBoekingVM { IsNew = true, Dagboek1 = "BNK", DagboekRol = 3, Datum = DateTime.Today, Boekmaand = nu, BedragSigned = betaald,
+                    GrootboekRekeningDetail = { new GrootboekRekeningDetailVM { RekeningId = 1, BedragSigned = betaald, TegenboekingGrootboekRekeningId = factuur.GrootboekRekeningId } } });
+            }
+
+            var overview = await OpenVerkoopfacturen();
+            var grid = Ui.Field<GridView>(overview, "rxGridView0");
+            (int?, bool)[] Rows(int count) => Ui.WaitFor(() => Ui.OnUiThread(() => Enumerable.Range(0, grid.DataRowCount).Select(i => (FactuurOverviewVM)grid.GetRow(i)).Where(f => f.FirmaId == klant.FirmaId)
+                .OrderBy(f => f.GrootboekRekeningId).Select(f => (f.Boekjaar1, f.Openstaand)).ToArray()).Result is var rows && rows.Length == count ? rows : null, 30);
+            Assert.Equal(new (int?, bool)[] { (nu.Boekjaar1, false), (nu.Boekjaar1, true) }, Rows(2));
+            await Ui.Click(overview, "boekjaarAllBarButtonItem");
+            Assert.Equal(new (int?, bool)[] { (nu.Boekjaar1, false), (nu.Boekjaar1, true), (oud.Boekjaar1, true) }, Rows(3));
         }
 
         [Fact]

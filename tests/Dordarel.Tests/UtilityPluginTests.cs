@@ -98,7 +98,7 @@ namespace Dordarel.Tests
         }
 
         /// <summary>A year far back, apart from the years other tests book in.</summary>
-        private static async Task<BoekjaarVM> OldYear()
+        internal static async Task<BoekjaarVM> OldYear()
         {
             var jaar = 1800 + Math.Abs(Guid.NewGuid().GetHashCode() % 150);
             var months = Enumerable.Range(1, 12).Select(m => new BoekmaandOverviewVM { Boekmaand1 = new DateTime(jaar, m, 1), Boekjaar1 = jaar }).ToList();
