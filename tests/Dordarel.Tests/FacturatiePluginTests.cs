@@ -145,6 +145,30 @@ namespace Dordarel.Tests
             Assert.Contains("application/pdf", File.ReadAllText(Path.Combine(folder, stored.GrootboekRekeningId + ".xml")));
         }
 
+        /// <summary>
+        /// A self-billed invoice is entered in the overview's purchase journal AK for a supplier without accounts of its own: its line
+        /// takes the journal's default account, the purchase account of the settings.
+        /// </summary>
+        [Fact]
+        public async Task ASelfBilledLineOfASupplierWithoutOwnAccountsTakesTheDefaultPurchaseAccount()
+        {
+            using var boxes = new MessageBoxes();
+            await standIns.MainWindow();
+            var naam = "L" + Guid.NewGuid().ToString("N").Substring(0, 10);
+            var leverancier = await LeverancierRequests.Instance.Create(new FirmaVM { IsNew = true, FirmaRol = 2, Naam = naam, SortNaam = naam, TaalId = 1, Adres = new AdresVM() });
+            var overview = OpenOverview().GridControl.FindForm();
+            var dagboeken = Ui.WaitFor(() => Ui.Field<BindingSource>(overview, "bindingSource0").DataSource is System.Collections.IList ? Ui.Field<System.ComponentModel.BindingList<DagboekOverviewVM>>(overview, "dagboeken") : null, 30);
+            await Ui.OnUiThread(() => { Ui.Field<BarEditItem>(overview, "dagboekBarEditItem").EditValue = dagboeken.Single(d => d.Dagboek1 == "AK"); return 0; });
+            await Click(overview, "barButtonItemNieuw");
+            var edit = Open<FacturatieEditNew>(boxes);
+            await FacturatieRapportenTests.Fill(edit, leverancier, null, (null, 2m, 50m, 4));
+            Ui.WaitFor(() => edit.IsDisposed ? "" : null, 30, () => Seen(boxes));
+
+            var stored = (await SelfBillingRequests.Instance.Get(new FactuurOverviewParameters { Dagboek1 = "AK" })).Items.Single(f => f.FirmaId == leverancier.FirmaId);
+            var lijn = (await SelfBillingRequests.Instance.GetByPK(stored.GrootboekRekeningId)).FactuurArtikels.Single();
+            Assert.Equal((await ViewModelStore.GetInstellingAsync()).RekeningIdAankoop, lijn.RekeningId);
+        }
+
         private static string Seen(MessageBoxes boxes) => string.Join(" | ", boxes.Texts);
 
         private static T Open<T>(MessageBoxes boxes) where T : Form =>

@@ -58,7 +58,12 @@ namespace Dordarel.Tests
         {
             await Ui.OnUiThread(() => { Ui.Field<DevExpress.XtraBars.Ribbon.RibbonControl>(FacturatiePluginController.Instance, "ribbonControl1").Items.OfType<BarButtonItem>().Single(i => i.Caption == "Facturatie (VK)").PerformClick(); return 0; });
             var edit = Ui.WaitFor(() => Application.OpenForms.OfType<FacturatieEditNew>().FirstOrDefault(f => !f.IsDisposed), 30, () => Seen(boxes));
-            var total = await Ui.OnUiThread(async () =>
+            return (edit, await Fill(edit, klant, header, lines));
+        }
+
+        /// <summary>Fills the open invoice form for the firm with the lines, totals it and presses save; returns its total.</summary>
+        internal static Task<object> Fill(FacturatieEditNew edit, FirmaVM klant, Action<FacturatieEditNew> header, params (int? Artikel, decimal Aantal, decimal Prijs, int Btw)[] lines) =>
+            Ui.OnUiThread(async () =>
             {
                 var firma = Ui.Field<RxGridLookUpEdit>(edit, "firmaRxGridLookUpEdit");
                 var factuur = (FactuurVM)Ui.Field<BindingSource>(edit, "factuurBindingSource").DataSource;
@@ -85,8 +90,6 @@ namespace Dordarel.Tests
                 Ui.Field<SimpleButton>(edit, "acceptButton").PerformClick();
                 return total;
             });
-            return (edit, total);
-        }
 
         /// <summary>Opens the report menu's item, asks for the invoice number range and returns the rows the preview got.</summary>
         internal static async Task<T[]> Preview<T>(string caption, FactuurOverviewVM first, FactuurOverviewVM last, MessageBoxes boxes)

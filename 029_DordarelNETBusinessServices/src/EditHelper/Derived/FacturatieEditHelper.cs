@@ -279,7 +279,7 @@ namespace Dordarel.NET.BusinessServices.EditHelper.Derived
         }
 
         /// <summary>
-        /// The customer's own accounts win when there is exactly one, or for any count outside
+        /// The customer's own accounts win when there is exactly one, or when there are any outside
         /// sales, where the first one is taken. Otherwise the journal's default account is the
         /// base, overridden for sales by the item group's account and then by the item's own
         /// account, so the item has the last word.
@@ -288,7 +288,7 @@ namespace Dordarel.NET.BusinessServices.EditHelper.Derived
         {
             Int32? rekeningId = null;
 
-            if (firma.FirmaRekeningen != null && (firma.FirmaRekeningen.Count == 1 || !IsSales))
+            if (firma.FirmaRekeningen?.Count > 0 && (firma.FirmaRekeningen.Count == 1 || !IsSales))
             {
                 rekeningId = firma.FirmaRekeningen.ElementAt(0).RekeningId;
             }
