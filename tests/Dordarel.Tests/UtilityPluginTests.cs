@@ -3,6 +3,7 @@ using DevExpress.XtraBars;
 using DevExpress.XtraEditors;
 using Dordarel.NET.BasicForms.Controls;
 using Dordarel.NET.Dossier.Parameters;
+using Dordarel.NET.Dossier.Proxy;
 using Dordarel.NET.Dossier.Proxy.Requests;
 using Dordarel.NET.Dossier.WebApi.ViewModels;
 using Dordarel.NET.BasicForms;
@@ -97,10 +98,16 @@ namespace Dordarel.Tests
             public void Dispose() => stopped = true;
         }
 
-        /// <summary>A year far back, apart from the years other tests book in.</summary>
+        private static int oldYear = 1800;
+
+        /// <summary>
+        /// A year far back, apart from the years other tests book in, another at each call. Made through the requests, it is
+        /// not in the program's cached year list (Create leaves BoekjaarRequests clean): the test turns that cache off.
+        /// </summary>
         internal static async Task<BoekjaarVM> OldYear()
         {
-            var jaar = 1800 + Math.Abs(Guid.NewGuid().GetHashCode() % 150);
+            ViewModelStore.CacheBoekjaar = false;
+            var jaar = Interlocked.Increment(ref oldYear);
             var months = Enumerable.Range(1, 12).Select(m => new BoekmaandOverviewVM { Boekmaand1 = new DateTime(jaar, m, 1), Boekjaar1 = jaar }).ToList();
             return await BoekjaarRequests.Instance.Create(new BoekjaarVM { IsNew = true, Boekjaar1 = jaar, StartDatum = new DateTime(jaar, 1, 1), EindDatum = new DateTime(jaar, 12, 31), Boekmaand = months, DagboekStartNummer = new() });
         }
