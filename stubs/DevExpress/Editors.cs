@@ -118,7 +118,23 @@ namespace DevExpress.XtraEditors
         public bool ReadOnly { get => Properties.ReadOnly; set => Properties.ReadOnly = value; }
         public bool EnterMoveNextControl { get; set; }
         public object MenuManager { get; set; }
-        public string ErrorText { get; set; }
+        // Shown as DevExpress shows it: an error icon inside the editor at its right, the text as its tooltip; an empty text
+        // hides it.
+        public string ErrorText
+        {
+            get => errorText;
+            set
+            {
+                errorText = value;
+                if (errorBox == null && string.IsNullOrEmpty(value)) return;
+                if (errorBox == null) Controls.Add(errorBox = new PictureBox { Dock = DockStyle.Right, Width = 18, SizeMode = PictureBoxSizeMode.Zoom, Image = SystemIcons.Error.ToBitmap() });
+                errorBox.Visible = !string.IsNullOrEmpty(value);
+                (errorTip ??= new ToolTip()).SetToolTip(errorBox, value);
+            }
+        }
+        private string errorText;
+        private PictureBox errorBox;
+        private ToolTip errorTip;
         public Image ErrorIcon { get; set; }
         public AppearanceObject Appearance => Properties.Appearance;
         private global::DevExpress.XtraEditors.ViewInfo.BaseEditViewInfo viewInfo;
@@ -187,6 +203,7 @@ namespace DevExpress.XtraEditors
             if (inner == null) TextRenderer.DrawText(e.Graphics, Text, Font, ClientRectangle, ForeColor, TextFormatFlags.VerticalCenter);
         }
 
+        protected override void Dispose(bool disposing) { if (disposing) errorTip?.Dispose(); base.Dispose(disposing); }
         public virtual void Reset() { EditValue = null; }
         public new bool Focus() { return inner != null ? inner.Focus() : base.Focus(); }
     }

@@ -1,4 +1,4 @@
-// Stand-in for DevExpress XtraEditors.DXErrorProvider: shows errors through a WinForms ErrorProvider.
+// Stand-in for DevExpress XtraEditors.DXErrorProvider: shows errors on editors (their ErrorText) and through a WinForms ErrorProvider on other controls.
 namespace DevExpress.XtraEditors.DXErrorProvider
 {
     public enum ErrorType { None, Default, Information, Warning, Critical, User1, User2, User3, User4, User5, User6, User7, User8, User9 }
@@ -54,16 +54,17 @@ namespace DevExpress.XtraEditors.DXErrorProvider
             if (control == null) return;
             if (string.IsNullOrEmpty(errorText) || errorType == ErrorType.None) errors.Remove(control);
             else errors[control] = new ErrorInfo(errorText, errorType);
-            provider.SetError(control, errorType == ErrorType.None ? "" : errorText ?? "");
-            if (control is BaseEdit be) be.ErrorText = errorText;
+            Show(control, errorType == ErrorType.None ? "" : errorText ?? "");
             ErrorChanged?.Invoke(this, new ErrorProviderEventArgs(control));
         }
         public string GetError(Control control) => control != null && errors.TryGetValue(control, out var e) ? e.ErrorText : "";
         public void ClearErrors()
         {
-            foreach (var c in errors.Keys.ToList()) provider.SetError(c, "");
+            foreach (var c in errors.Keys.ToList()) Show(c, "");
             errors.Clear();
         }
+        // An editor shows its own error (BaseEdit.ErrorText), other controls through the provider.
+        private void Show(Control control, string text) { if (control is BaseEdit be) be.ErrorText = text; else provider.SetError(control, text); }
 
         public void UpdateBinding()
         {

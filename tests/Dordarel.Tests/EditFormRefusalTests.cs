@@ -37,11 +37,12 @@ namespace Dordarel.Tests
 
         private static void Closed(Form edit, MessageBoxes boxes) => WaitFor(() => edit.IsDisposed ? "" : null, 30, () => string.Join(" | ", boxes.Texts));
 
-        /// <summary>The error the refused save set on the editor; the form is still open.</summary>
+        /// <summary>The error the refused save set on the editor, shown by an icon at the editor's right end; the form is still open.</summary>
         private static string Flagged(Form edit, string editor, MessageBoxes boxes)
         {
             var error = WaitFor(() => ((BaseEdit)Editor(edit, editor)).ErrorText is { Length: > 0 } text ? text : null, 30, () => string.Join(" | ", boxes.Texts));
             Assert.False(edit.IsDisposed);
+            Assert.IsType<PictureBox>(OnUiThread(() => Editor(edit, editor) is var e ? e.GetChildAtPoint(new System.Drawing.Point(e.Width - 4, e.Height / 2)) : null).Result);
             return error;
         }
 
