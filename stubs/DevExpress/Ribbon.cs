@@ -349,6 +349,8 @@ namespace DevExpress.XtraBars.Ribbon
         protected override void OnMdiChildActivate(EventArgs e)
         {
             base.OnMdiChildActivate(e);
+            // Mono raises no MdiChildActivate when a child closes: raised here once it is gone, so the next child's ribbon is merged.
+            if (ActiveMdiChild is Form active) { active.FormClosed -= MdiChildClosed; active.FormClosed += MdiChildClosed; }
             var main = Ribbon;
             if (main == null) return;
             var child = ActiveMdiChild?.Controls.OfType<RibbonControl>().FirstOrDefault();
@@ -356,6 +358,7 @@ namespace DevExpress.XtraBars.Ribbon
             main.UnMergeRibbon();
             if (child != null && main.MdiMergeStyle != RibbonMdiMergeStyle.Never) main.MergeRibbon(child);
         }
+        private void MdiChildClosed(object sender, FormClosedEventArgs e) => BeginInvoke(new MethodInvoker(() => OnMdiChildActivate(EventArgs.Empty)));
     }
 
     public class ApplicationMenu : PopupMenuBase

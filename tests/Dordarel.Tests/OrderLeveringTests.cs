@@ -139,6 +139,27 @@ namespace Dordarel.Tests
             Assert.Contains($"({artikel.Artikelcode} Artikel  2,00 x 10,00 = 20,00", Document(order.OrderTypeId));
         }
 
+        /// <summary>The captions of the items that the main ribbon shows (its selected page), read on the UI thread.</summary>
+        private static string[] RibbonShows(Control ribbon)
+        {
+            static IEnumerable<string> Shown(Control c) => c.Controls.Cast<Control>().Where(x => x.Visible).SelectMany(x => x.Controls.Count == 0 ? new[] { x.Text } : Shown(x));
+            return Ui.OnUiThread(() => Shown(ribbon).ToArray()).Result;
+        }
+
+        [Fact]
+        public async Task ClosedDeliveriesTakeTheirItemsOffTheMainRibbonAndTheOrdersGetTheirsBack()
+        {
+            var ribbon = Ui.Field<Control>(await standIns.MainWindow(), "mainRibbonControl");
+            using var boxes = new MessageBoxes();
+            var (overview, order) = await EnterOrder(await CreateKlant(), (await CreateArtikel(10m), 1m));
+            var edit = await OpenLeveringen(overview, order);
+            Ui.WaitFor(() => RibbonShows(ribbon).Contains("Nieuwe levering") ? "" : null, 30);
+
+            await Ui.OnUiThread(() => { edit.Close(); return 0; });
+            Ui.WaitFor(() => RibbonShows(ribbon) is var items && !items.Contains("Nieuwe levering") && items.Contains("Selecteer afgesloten orders") ? "" : null, 30,
+                () => string.Join("|", RibbonShows(ribbon)));
+        }
+
         [Fact]
         public async Task DeliveriesOfAnOrderEnteredInTheFormRunUpToWhatWasOrdered()
         {
