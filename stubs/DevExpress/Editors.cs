@@ -591,7 +591,13 @@ namespace DevExpress.XtraEditors
         public override string EditorTypeName => "MemoEdit";
         protected override RepositoryItem CreateRepositoryItem() => new RepositoryItemMemoEdit();
         public new RepositoryItemMemoEdit Properties => (RepositoryItemMemoEdit)base.Properties;
-        protected override TextBox CreateTextBox() => new TextBox { Multiline = true, AcceptsReturn = true, ScrollBars = ScrollBars.Vertical };
+        protected override TextBox CreateTextBox()
+        {
+            var box = new TextBox { Multiline = true, AcceptsReturn = true, ScrollBars = ScrollBars.Vertical };
+            // Mono makes a text box one line high once its window is made: the memo fills its editor again.
+            box.SizeChanged += (s, e) => { if (box.Height < ClientSize.Height) BeginInvoke(new MethodInvoker(PerformLayout)); };
+            return box;
+        }
         protected internal override void OnPropertiesChanged()
         {
             if (Box != null) { Box.ScrollBars = Properties.ScrollBars; Box.WordWrap = Properties.WordWrap; Box.AcceptsTab = Properties.AcceptsTab; Box.AcceptsReturn = Properties.AcceptsReturn; }
