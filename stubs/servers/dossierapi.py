@@ -113,7 +113,16 @@ class Dossiers:
             size = int(q["pageinfo.pagesize"])
             page = int(q.get("pageinfo.currentpage") or 1)
             records = records[(page - 1) * size: page * size]
-        return {"Items": records, "ItemCount": count}
+        return {"Items": self.served(store, ctrl, records), "ItemCount": count}
+
+    def served(self, store, ctrl, records):
+        """Records as the server reads them: with the navigation properties that its repository includes (seed "includes",
+        each read by its id from its table) and their descriptions with their language (the repositories include each
+        description's Taal, which the mapping flattens to Taal_Omschrijving)."""
+        talen = {get(t, "TaalId"): get(t, "Omschrijving") for t in store.load("taal", [])}
+        included = lambda r: dict(r, **{n: self.one(store, n.lower(), n + "Id", get(r, n + "Id")) for n in self.seed["includes"].get(ctrl, [])})
+        return [{k: [dict(o, Taal_Omschrijving=talen.get(get(o, "TaalId"))) for o in v] if k.lower().endswith("omschrijving") and isinstance(v, list) else v
+                 for k, v in included(r).items()} for r in records]
 
     def marked_default(self, req, ctrl):
         return next((r for r in self.store(req).load(ctrl, []) if get(r, "IsDefault")), None)
@@ -127,7 +136,7 @@ class Dossiers:
         records = store.load(ctrl, [])
         record = self.find(records, self.key(ctrl, records), rest)
         if record is not None:
-            return record
+            return self.served(store, ctrl, [record])[0]
         sub = f"{ctrl}/{rest.lower()}"
         if store.load(sub) is not None or sub in self.seed["lists"]:
             return store.load(sub, [])

@@ -315,6 +315,51 @@ namespace Dordarel.Tests
             await Ui.OnUiThread(() => { edit.Close(); return 0; });
         }
 
+        /// <summary>The texts that the form's grid shows in the column, a row each, once it has rows.</summary>
+        private static string[] Shown(Form form, string grid, string field)
+        {
+            var view = Ui.Field<DevExpress.XtraGrid.Views.Grid.GridView>(form, grid);
+            Ui.WaitFor(() => view.DataRowCount > 0 ? "" : null, 30);
+            return Ui.OnUiThread(() => Enumerable.Range(0, view.DataRowCount).Select(i => view.GetRowCellDisplayText(i, view.Columns[field])).ToArray()).Result;
+        }
+
+        [Fact]
+        public async Task TheJournalsOverviewShowsEachJournalsAccount()
+        {
+            await standIns.MainWindow();
+            await Click(UtilityPluginController.Instance, "dagboekBarButtonItem");
+            var overview = Ui.OpenForm<DagboekOverview>();
+
+            var rekeningen = Shown(overview, "rxGridView0", "Dagboek1").Zip(Shown(overview, "rxGridView0", "Rekening.Nummer"), (d, r) => (d, r)).ToList();
+
+            Assert.Contains(("AK", "440000"), rekeningen);
+            Assert.Contains(("VK", "400000"), rekeningen);
+        }
+
+        [Fact]
+        public async Task TheSalesVatCodesOverviewShowsEachRatesCode()
+        {
+            await standIns.MainWindow();
+            await Click(UtilityPluginController.Instance, "btwCodesVerkoopBarButtonItem");
+
+            var codes = Shown(Ui.OpenForm<BTWcodeVoetenVerkoopOverview>(), "rxGridView0", "BTWcode.BTWcode1");
+
+            Assert.Contains("V21", codes);
+            Assert.DoesNotContain("", codes);
+        }
+
+        [Fact]
+        public async Task AStoredDocumentTypeShowsTheLanguageOfItsDescription()
+        {
+            await standIns.MainWindow();
+            await Click(UtilityPluginController.Instance, "documentTypeBarButtonItem");
+            var overview = Ui.OpenForm<DocumentTypeOverview>();
+            Shown(overview, "rxGridView0", "Code");
+            await Click(overview, "barButtonItemBewerken");
+
+            Assert.Equal("Nederlands", Shown(Ui.OpenForm<DocumentTypeEdit>(), "rxGridViewEditNew", "Taal_Omschrijving")[0]);
+        }
+
         [Fact]
         public async Task AnEasCodeIsOnlySavedWithADescription()
         {
