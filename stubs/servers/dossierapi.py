@@ -2144,6 +2144,15 @@ class Dossiers:
         vm["DefaultOmschrijving"] = next((get(o, "Omschrijving") for o in lines if get(o, "TaalId") == 1), get(vm, "DefaultOmschrijving"))
         return self.save(req, ctrl, creating)
 
+    def firma_save(self, req, ctrl, creating):
+        """As DossierContext saves a customer or supplier: a new one is numbered after the highest of its kind, and its SortNaam
+        is its name's letters and digits in capitals (StripToSortName)."""
+        vm = req.body or {}
+        vm["SortNaam"] = "".join(c for c in get(vm, "Naam") or "" if c.isalnum()).upper()
+        if creating:
+            vm["Nummer"] = max((get(r, "Nummer") or 0 for r in self.store(req).load(ctrl, [])), default=0) + 1
+        return self.save(req, ctrl, creating)
+
     def btwcodevoeten_save(self, req, creating):
         """A VAT code rate takes its code and journal role from its VAT code."""
         vm = req.body or {}
@@ -2848,6 +2857,8 @@ class Dossiers:
             ("PUT", r"/api/documenttype/?", lambda req: self.save_with_omschrijving(req, "documenttype", "DocumentTypeId", False)),
             ("POST", r"/api/documenttitel/?", lambda req: self.save_with_omschrijving(req, "documenttitel", "DocumentTitel1", True)),
             ("PUT", r"/api/documenttitel/?", lambda req: self.save_with_omschrijving(req, "documenttitel", "DocumentTitel1", False)),
+            ("POST", r"/api/(klant|leverancier)/?", low(lambda req, ctrl: self.firma_save(req, ctrl, True))),
+            ("PUT", r"/api/(klant|leverancier)/?", low(lambda req, ctrl: self.firma_save(req, ctrl, False))),
             ("POST", r"/api/btwcodevoeten/?", lambda req: self.btwcodevoeten_save(req, True)),
             ("PUT", r"/api/btwcodevoeten/?", lambda req: self.btwcodevoeten_save(req, False)),
             ("GET", r"/api/briefhoofding/?", lambda req: {"Items": self.briefhoofding_rows(self.store(req)), "ItemCount": len(self.store(req).load("briefhoofding", []))}),

@@ -41,17 +41,20 @@ namespace Dordarel.Tests
         });
 
         [Fact]
-        public async Task TheCustomerOverviewListsTheCustomers()
+        public async Task TheCustomerOverviewListsTheCustomersNumberedInTurn()
         {
             await standIns.MainWindow();
             var namen = new[] { "K" + Guid.NewGuid().ToString("N").Substring(0, 10), "K" + Guid.NewGuid().ToString("N").Substring(0, 10) };
+            var laatste = (await KlantRequests.Instance.Get(new Dordarel.NET.Dossier.Parameters.FirmaOverviewParameters())).Items.Select(k => k.Nummer).DefaultIfEmpty().Max();
             foreach (var naam in namen) await CreateKlant(naam);
 
             await Click(Plugin, "klantenFormulierBarButtonItem");
             var overview = Ui.OpenForm<FirmaOverview>();
             var grid = Ui.Field<GridView>(overview, "rxGridView0");
-            string[] Listed() => Ui.OnUiThread(() => Enumerable.Range(0, grid.DataRowCount).Select(i => ((FirmaOverviewVM)grid.GetRow(i)).Naam).ToArray()).Result;
-            Ui.WaitFor(() => namen.All(Listed().Contains) ? "" : null, 30, () => string.Join(",", Listed()));
+            (string, int)[] Listed() => Ui.OnUiThread(() => Enumerable.Range(0, grid.DataRowCount).Select(i => (FirmaOverviewVM)grid.GetRow(i)).Select(k => (k.Naam, k.Nummer)).ToArray()).Result;
+            Ui.WaitFor(() => namen.All(Listed().Select(k => k.Item1).Contains) ? "" : null, 30, () => string.Join(",", Listed()));
+
+            Assert.Equal(new[] { (namen[0], laatste + 1), (namen[1], laatste + 2) }, Listed().Where(k => namen.Contains(k.Item1)).OrderBy(k => k.Item2));
         }
 
         [Fact]
