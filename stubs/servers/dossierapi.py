@@ -113,7 +113,16 @@ class Dossiers:
             size = int(q["pageinfo.pagesize"])
             page = int(q.get("pageinfo.currentpage") or 1)
             records = records[(page - 1) * size: page * size]
-        return {"Items": records, "ItemCount": count}
+        return {"Items": self.served(store, ctrl, records), "ItemCount": count}
+
+    def served(self, store, ctrl, records):
+        """Records as the server reads them: with the navigation properties that its repository includes (seed "includes",
+        each read by its id from its table) and their descriptions with their language (the repositories include each
+        description's Taal, which the mapping flattens to Taal_Omschrijving)."""
+        talen = {get(t, "TaalId"): get(t, "Omschrijving") for t in store.load("taal", [])}
+        included = lambda r: dict(r, **{n: self.one(store, n.lower(), n + "Id", get(r, n + "Id")) for n in self.seed["includes"].get(ctrl, [])})
+        return [{k: [dict(o, Taal_Omschrijving=talen.get(get(o, "TaalId"))) for o in v] if k.lower().endswith("omschrijving") and isinstance(v, list) else v
+                 for k, v in included(r).items()} for r in records]
 
     def marked_default(self, req, ctrl):
         return next((r for r in self.store(req).load(ctrl, []) if get(r, "IsDefault")), None)
@@ -127,7 +136,7 @@ class Dossiers:
         records = store.load(ctrl, [])
         record = self.find(records, self.key(ctrl, records), rest)
         if record is not None:
-            return record
+            return self.served(store, ctrl, [record])[0]
         sub = f"{ctrl}/{rest.lower()}"
         if store.load(sub) is not None or sub in self.seed["lists"]:
             return store.load(sub, [])
@@ -2135,6 +2144,15 @@ class Dossiers:
         vm["DefaultOmschrijving"] = next((get(o, "Omschrijving") for o in lines if get(o, "TaalId") == 1), get(vm, "DefaultOmschrijving"))
         return self.save(req, ctrl, creating)
 
+    def firma_save(self, req, ctrl, creating):
+        """As DossierContext saves a customer or supplier: a new one is numbered after the highest of its kind, and its SortNaam
+        is its name's letters and digits in capitals (StripToSortName)."""
+        vm = req.body or {}
+        vm["SortNaam"] = "".join(c for c in get(vm, "Naam") or "" if c.isalnum()).upper()
+        if creating:
+            vm["Nummer"] = max((get(r, "Nummer") or 0 for r in self.store(req).load(ctrl, [])), default=0) + 1
+        return self.save(req, ctrl, creating)
+
     def btwcodevoeten_save(self, req, creating):
         """A VAT code rate takes its code and journal role from its VAT code."""
         vm = req.body or {}
@@ -2839,6 +2857,8 @@ class Dossiers:
             ("PUT", r"/api/documenttype/?", lambda req: self.save_with_omschrijving(req, "documenttype", "DocumentTypeId", False)),
             ("POST", r"/api/documenttitel/?", lambda req: self.save_with_omschrijving(req, "documenttitel", "DocumentTitel1", True)),
             ("PUT", r"/api/documenttitel/?", lambda req: self.save_with_omschrijving(req, "documenttitel", "DocumentTitel1", False)),
+            ("POST", r"/api/(klant|leverancier)/?", low(lambda req, ctrl: self.firma_save(req, ctrl, True))),
+            ("PUT", r"/api/(klant|leverancier)/?", low(lambda req, ctrl: self.firma_save(req, ctrl, False))),
             ("POST", r"/api/btwcodevoeten/?", lambda req: self.btwcodevoeten_save(req, True)),
             ("PUT", r"/api/btwcodevoeten/?", lambda req: self.btwcodevoeten_save(req, False)),
             ("GET", r"/api/briefhoofding/?", lambda req: {"Items": self.briefhoofding_rows(self.store(req)), "ItemCount": len(self.store(req).load("briefhoofding", []))}),
