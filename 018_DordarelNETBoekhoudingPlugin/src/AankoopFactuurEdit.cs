@@ -25,6 +25,8 @@ public partial class AankoopFactuurEdit : BaseEditFormNew0
     {
         await base.InitializeData(editHelper);
         shared.InitializeData(editHelper, factuurBindingSource, grootboekRekeningDetailBindingSource, berichtBindingSource);
+        await shared.SetDataSources(firmaOverviewBindingSource, documentTypeBindingSource, boekmaandOverviewBindingSource, bTWcodeOverviewBindingSource, bTWcodeVoetenOverviewBindingSource,
+            rekeningOverviewBindingSource, kostenplaatsOverviewBindingSource, firmaBindingSource, adresBindingSource, firmaRekeningenBindingSource, kostenplaatsBindingSource);
     }
 
     private async void btnVorigeFacturen_ItemClick(object sender, ItemClickEventArgs e) => await shared.VorigeFacturen(grootboekRekeningDetailBindingSource);

@@ -7,6 +7,7 @@ using Dordarel.NET.BasicForms.Controls;
 using Dordarel.NET.BusinessServices.EditHelper;
 using Dordarel.NET.BusinessServices.EditHelper.Derived;
 using Dordarel.NET.Dossier.Parameters;
+using Dordarel.NET.Dossier.Proxy;
 using Dordarel.NET.Dossier.Proxy.Requests;
 using Dordarel.NET.Dossier.WebApi.ViewModels;
 using Dordarel.NET.Plugin.Command;
@@ -16,7 +17,7 @@ namespace Dordarel.NET.Boekhouding.Plugin;
 
 /// <summary>
 /// What the purchase and sales invoice edit forms share; they differ only in their requests and in
-/// whether they sell (the firm is a customer, previous invoices are sales invoices).
+/// whether they sell (the firm is a customer, its VAT codes are sales codes, previous invoices are sales invoices).
 /// </summary>
 internal class FactuurEditShared(FactuurRequests requests, bool verkoop)
 {
@@ -31,6 +32,37 @@ internal class FactuurEditShared(FactuurRequests requests, bool verkoop)
         factuur.DataSource = EditObject;
         details.DataSource = EditObject.GrootboekRekeningDetail;
         bericht.DataSource = EditObject.Bericht;
+    }
+
+    /// <summary>
+    /// The look-ups' lists, as the other journal forms fill theirs: the firms, the journal's invoice and credit-note types
+    /// (no suspense entry), the booking months, VAT codes and rates, accounts and cost centres; and the chosen firm's data,
+    /// again each time a firm is chosen.
+    /// </summary>
+    internal async Task SetDataSources(BindingSource firmas, BindingSource documentTypes, BindingSource boekmaanden, BindingSource btwCodes, BindingSource btwCodeVoeten,
+        BindingSource rekeningen, BindingSource kostenplaatsen, BindingSource firma, BindingSource adres, BindingSource firmaRekeningen, BindingSource kostenplaats)
+    {
+        firmas.DataSource = verkoop ? await ViewModelStore.GetKlanten() : await ViewModelStore.GetLeveranciers();
+        documentTypes.DataSource = await ViewModelStore.GetDocumentTypes(new DocumentTypeOverviewParameters { DagboekRol = factuurEditHelper.Dagboek.DagboekRol, NotDocumentRol = true, DocumentRol = (byte)DocumentRollen_Factuur.Wachtrekening });
+        boekmaanden.DataSource = await ViewModelStore.GetBoekmaandenDescending();
+        btwCodes.DataSource = verkoop ? await ViewModelStore.GetBTWCodesVerkoop() : await ViewModelStore.GetBTWCodesAankoop();
+        btwCodeVoeten.DataSource = verkoop ? await ViewModelStore.GetBTWcodeVoetenVerkoop() : await ViewModelStore.GetBTWcodeVoetenAankoop();
+        rekeningen.DataSource = await ViewModelStore.GetRekeningen();
+        kostenplaatsen.DataSource = await ViewModelStore.GetKostenplaatsen();
+        async Task ShowFirma()
+        {
+            if (EditObject.Firma == null)
+            {
+                return;
+            }
+            // Without an address or cost centre the fields show nothing, as before a firm was chosen.
+            firma.DataSource = EditObject.Firma;
+            adres.DataSource = (object)EditObject.Firma.Adres ?? typeof(AdresVM);
+            firmaRekeningen.DataSource = EditObject.Firma.FirmaRekeningen;
+            kostenplaats.DataSource = (object)await factuurEditHelper.GetDefaultKostenplaats() ?? typeof(KostenplaatsVM);
+        }
+        factuurEditHelper.FirmaValidated += async (sender, e) => await ShowFirma();
+        await ShowFirma();
     }
 
     internal async Task VorigeFacturen(BindingSource details)

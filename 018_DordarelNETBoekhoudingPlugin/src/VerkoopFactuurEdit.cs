@@ -26,6 +26,8 @@ namespace Dordarel.NET.Boekhouding.Plugin
         {
             await base.InitializeData(editHelper);
             shared.InitializeData(editHelper, factuurBindingSource, grootboekRekeningDetailBindingSource, berichtBindingSource);
+            await shared.SetDataSources(firmaOverviewBindingSource, documentTypeBindingSource, boekmaandOverviewBindingSource, bTWcodeOverviewBindingSource, bTWcodeVoetenOverviewBindingSource,
+                rekeningOverviewBindingSource, kostenplaatsOverviewBindingSource, firmaBindingSource, adresBindingSource, firmaRekeningenBindingSource, kostenplaatsBindingSource);
             // As in the daily receipts and miscellaneous postings, adding or removing a line checks the
             // booking difference again.
             detailRxGridViewEditNew.RowCountChanged += async (sender, e) =>

@@ -3,6 +3,7 @@ using System.Reflection;
 using System.Windows.Forms;
 using DevExpress.XtraBars;
 using DevExpress.XtraEditors;
+using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraGrid.Views.Grid;
 using Dordarel.NET.BasicForms;
 using Dordarel.NET.Boekhouding.Plugin;
@@ -96,6 +97,67 @@ namespace Dordarel.Tests
             Assert.Equal("VK", (await Verkoopfacturen(klant.FirmaId)).Single().Dagboek1);
         }
     
+
+        /// <summary>Opens an editor's drop-down list, clicks the row whose text matches and leaves the editor; returns the list's rows. On the UI thread.</summary>
+        private static string[] PickFromList(Control edit, string editor, Func<string, bool> row)
+        {
+            var e = Ui.Field<PopupBaseEdit>(edit, editor);
+            e.ShowPopup();
+            var list = (ListBox)((ToolStripControlHost)Ui.Field<ToolStripDropDown>(e, "popup").Items[0]).Control;
+            var rows = list.Items.Cast<string>().ToArray();
+            list.SelectedIndex = Array.FindIndex(rows, r => row(r));
+            Ui.Call(list, "OnClick", EventArgs.Empty);
+            Pick(edit, editor, e.EditValue);
+            return rows;
+        }
+
+        /// <summary>
+        /// Verkoopdagboek / Facturen / Nieuw: the customer, document type and booking month are picked from their lists, the
+        /// customer's data shows, and the invoice with its line is stored and listed.
+        /// </summary>
+        [Fact]
+        public async Task ANewSalesInvoiceTakesItsCustomerDocumentTypeAndMonthFromTheirLists()
+        {
+            await standIns.MainWindow();
+            await NewKlant(); // another customer: under Mono a drop-down list one row high fails to select its row
+            var klant = await KlantRequests.Instance.Create(new FirmaVM { IsNew = true, FirmaRol = 1, Naam = "K" + Guid.NewGuid().ToString("N").Substring(0, 8), BTWcodeId = 1, Adres = new AdresVM { Woonplaats = "Gent" } });
+            await ViewModelStore.GetKlanten();
+            ViewModelStore.AddUpdateDeleteKlantOverview(typeof(KlantOverviewVM), klant, klant); // as the customer form does once saved
+            await Click(Controller, "barButtonItemVerkoopFactuur");
+            var overview = Open<VerkoopFactuurOverview>();
+            await Click(overview, "barButtonItemNieuw");
+            var edit = Open<VerkoopFactuurEdit>();
+            var maand = new DateTime(DateTime.Today.Year, 1, 1);
+            var lists = await Ui.OnUiThread(() => new[] { PickFromList(edit, "documentTypeRxGridLookUpEdit", r => r == "Creditnota"),
+                PickFromList(edit, "boekmaandRxGridLookUpEdit", r => r == maand.ToString("MM/yyyy")), PickFromList(edit, "firmaRxGridLookUpEdit", r => r.StartsWith(klant.Naam + " : ")) });
+            Assert.Equal(new[] { "Factuur", "Creditnota" }, lists[0]);
+            Ui.WaitFor(() => Ui.OnUiThread(() => Ui.Field<BaseEdit>(edit, "woonplaatsRxTextEdit").Text == "Gent" && Ui.Field<BaseEdit>(edit, "bTWcodeRxGridLookUpEdit").Text == "V21" ? edit : null).Result, 30);
+
+            using var boxes = new MessageBoxes();
+            await Ui.OnUiThread(async () =>
+            {
+                Pick(edit, "bedragSignedRxSpinEdit", -100m);
+                var lines = Ui.Field<GridView>(edit, "detailRxGridViewEditNew");
+                lines.AddNewRow();
+                var row = lines.GetRow(lines.FocusedRowHandle);
+                var rekening = Ui.Field<RepositoryItemLookUpEditBase>(edit, "rekeningRxRepositoryItemGridLookUpEdit").GetKeyValueByDisplayText("700000 - Verkopen handelsgoederen");
+                foreach (var (field, value) in new (string, object)[] { ("RekeningId", rekening), ("BTWcodeVoetenId", 3), ("BedragSigned", -100m) })
+                {
+                    lines.SetRowCellValue(lines.FocusedRowHandle, field, value);
+                    await edit.ValidateField(lines, field, row, value, null);
+                }
+                lines.UpdateCurrentRow();
+                Ui.Field<SimpleButton>(edit, "acceptButton").PerformClick();
+                return 0;
+            });
+            Ui.WaitFor(() => edit.IsDisposed ? edit : null, 30, () => string.Join("|", boxes.Texts));
+
+            var grid = Ui.Field<GridView>(overview, "rxGridView0");
+            var listed = Ui.WaitFor(() => Ui.OnUiThread(() => Enumerable.Range(0, grid.DataRowCount).Select(i => (FactuurOverviewVM)grid.GetRow(i)).FirstOrDefault(f => f.FirmaId == klant.FirmaId)).Result, 30);
+            var stored = await VerkoopFactuurRequests.Instance.GetByPK(listed.GrootboekRekeningId);
+            Assert.Equal((2, (DateTime?)maand, -100m), (stored.DocumentTypeId, stored.Boekmaand1, stored.BedragSigned));
+            Assert.Equal(new[] { (8, -100m) }, stored.GrootboekRekeningDetail.Select(d => (d.RekeningId ?? 0, d.BedragSigned)));
+        }
 
         [Fact]
         public async Task APurchaseInvoiceEditedFromTheOverviewIsSavedWithItsLinesAndTheirTotal()
