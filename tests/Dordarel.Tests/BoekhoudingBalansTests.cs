@@ -172,7 +172,7 @@ namespace Dordarel.Tests
             Directory.CreateDirectory(map);
             await Export();
             var file = Path.Combine(map, $"Jaarrekening_{DateTime.Today.Year}.csv");
-            Ui.WaitFor(() => File.Exists(file) ? file : null, 30, () => string.Join("|", boxes.Texts));
+            Ui.WaitFor(() => boxes.Texts.FirstOrDefault(t => t.Contains("Export geschreven")), 30, () => string.Join("|", boxes.Texts));
             var lines = File.ReadAllLines(file).Select(l => l.Split(';')).Where(f => f[0].StartsWith(stam))
                 .Select(f => (f[0], decimal.Parse(f[2]), decimal.Parse(f[3]), decimal.Parse(f[4])));
             Assert.Equal(new[] { (a.Nummer, 80m, 30m, 50m), (b.Nummer, 0m, 20m, -20m) }, lines);
