@@ -45,6 +45,7 @@ namespace DevExpress.XtraEditors
             {
                 if (e.Element is not Binding b || e.Action != System.ComponentModel.CollectionChangeAction.Add) return;
                 if (b.DataSourceNullValue == DBNull.Value) b.DataSourceNullValue = null;
+                b.Format += (s2, e2) => bindingValue = true;
                 b.Parse += (s2, e2) =>
                 {
                     if (e2.Value is DBNull) e2.Value = null;
@@ -103,16 +104,22 @@ namespace DevExpress.XtraEditors
             get => editValue;
             set
             {
+                bool bound = bindingValue;
+                bindingValue = false;
                 if (Equals(editValue, value)) { UpdateInner(); return; }
                 var e = new ChangingEventArgs(editValue, value);
                 OnEditValueChanging(e);
                 if (e.Cancel) { UpdateInner(); return; }
                 editValue = e.NewValue;
+                if (bound) OldEditValue = editValue;
                 UpdateInner();
                 OnEditValueChanged();
             }
         }
+        // The value that the data binding gave the editor (its Format runs just before it sets EditValue) or that was last
+        // validated; a value the user picks becomes it once validated.
         public object OldEditValue { get; private set; }
+        private bool bindingValue;
         public bool IsModified { get; set; }
         public bool IsLoading => Properties.IsLoading;
         public bool ReadOnly { get => Properties.ReadOnly; set => Properties.ReadOnly = value; }
@@ -168,7 +175,6 @@ namespace DevExpress.XtraEditors
 
         protected virtual void OnEditValueChanging(ChangingEventArgs e)
         {
-            OldEditValue = editValue;
             EditValueChanging?.Invoke(this, e);
             Properties.RaiseEditValueChanging(this, e);
         }
@@ -185,7 +191,7 @@ namespace DevExpress.XtraEditors
 
         protected override void OnEnter(EventArgs e) { base.OnEnter(e); Properties.RaiseEnter(this, e); inner?.Focus(); }
         protected override void OnLeave(EventArgs e) { base.OnLeave(e); Properties.RaiseLeave(this, e); }
-        protected override void OnValidating(CancelEventArgs e) { base.OnValidating(e); Properties.RaiseValidating(this, e); }
+        protected override void OnValidating(CancelEventArgs e) { base.OnValidating(e); Properties.RaiseValidating(this, e); if (!e.Cancel) OldEditValue = EditValue; }
         protected override void OnKeyDown(KeyEventArgs e)
         {
             base.OnKeyDown(e); Properties.RaiseKeyDown(this, e);

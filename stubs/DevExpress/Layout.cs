@@ -234,7 +234,7 @@ namespace DevExpress.XtraLayout
         public event EventHandler Changed;
 
         public void BeginInit() { initializing = true; }
-        public void EndInit() { initializing = false; RequestLayout(); }
+        public void EndInit() { initializing = false; TabOrder(root, 0); RequestLayout(); }
         public void SaveLayoutToXml(string path) { }
         public void RestoreLayoutFromXml(string path) { }
         public void SaveLayoutToStream(System.IO.Stream s) { }
@@ -267,6 +267,7 @@ namespace DevExpress.XtraLayout
             float sx = design.Width > 0 && ClientSize.Width > design.Width ? (float)ClientSize.Width / design.Width : 1f;
             float sy = design.Height > 0 && ClientSize.Height > design.Height ? (float)ClientSize.Height / design.Height : 1f;
             Place(root, Point.Empty, true, shown, sx, sy);
+            TabOrder(root, 0);
             foreach (var c in Controls.Cast<Control>().ToList())
             {
                 bool managed = captions.ContainsValue(c) || tabHeaders.Values.Contains(c) || Items.OfType<LayoutControlItem>().Any(i => i.Control == c);
@@ -274,6 +275,16 @@ namespace DevExpress.XtraLayout
             }
             ResumeLayout();
             Invalidate();
+        }
+
+        // OptionsFocus.EnableAutoTabOrder: the controls take their tab order from their items, row by row in each group.
+        private int TabOrder(BaseLayoutItem item, int index)
+        {
+            if (!OptionsFocus.EnableAutoTabOrder) return index;
+            if (item is LayoutControlItem { Control: Control c }) c.TabIndex = index++;
+            var items = item is LayoutGroup g ? g.Items : item is TabbedGroup t ? t.TabPages : null;
+            foreach (var i in items?.OrderBy(i => Bounds(i).Y).ThenBy(i => Bounds(i).X) ?? Enumerable.Empty<BaseLayoutItem>()) index = TabOrder(i, index);
+            return index;
         }
 
         private static Point ContentOffset(LayoutGroup g, int minTop)
@@ -370,7 +381,8 @@ namespace DevExpress.XtraLayout
                 {
                     if (li.Control.Parent != this) Controls.Add(li.Control);
                     content.Inflate(-2, -2);
-                    li.Control.Bounds = new Rectangle(content.X, content.Y, Math.Max(0, content.Width), Math.Max(li.Control is DevExpress.XtraEditors.TextEdit && !(li.Control is DevExpress.XtraEditors.MemoEdit) ? Math.Min(content.Height, 22) : content.Height, 0));
+                    // One-line editors (text, look-up, check box) keep their height at the top of a taller item.
+                    li.Control.Bounds = new Rectangle(content.X, content.Y, Math.Max(0, content.Width), Math.Max(li.Control is DevExpress.XtraEditors.TextEdit && !(li.Control is DevExpress.XtraEditors.MemoEdit) || li.Control is DevExpress.XtraEditors.CheckEdit ? Math.Min(content.Height, 22) : content.Height, 0));
                     li.Control.Visible = visible && li.ContentVisible;
                     // An editor on a page not shown is still made with the layout, so its data binding runs (a binding starts once
                     // its control exists): a value set there reaches the record.

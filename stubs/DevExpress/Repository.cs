@@ -321,10 +321,11 @@ namespace DevExpress.XtraEditors.Repository
             if (a == null || b == null) return false;
             try { return a is IConvertible && b is IConvertible && Equals(a, Convert.ChangeType(b, a.GetType())); } catch { return false; }
         }
+        // The display member of the value's row; a value that is not in the list shows the NullText.
         public override string GetDisplayText(FormatInfo format, object editValue)
         {
             var row = editValue == null ? null : GetDataSourceRowByKeyValue(editValue);
-            return row != null ? GetRowDisplayText(row) : base.GetDisplayText(format, editValue);
+            return row != null ? GetRowDisplayText(row) : base.GetDisplayText(format, null);
         }
         public override void Assign(RepositoryItem item)
         {

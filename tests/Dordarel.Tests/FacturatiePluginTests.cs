@@ -176,6 +176,42 @@ namespace Dordarel.Tests
             Assert.Equal((await ViewModelStore.GetInstellingAsync()).RekeningIdAankoop, lijn.RekeningId);
         }
 
+        /// <summary>
+        /// A new invoice's customer field shows nothing for its customer 0; left as it was bound and then given a customer, it is
+        /// validated without a fault: the invoice takes the customer's payment term as its due date and its cash discount, and
+        /// the form shows the customer's address.
+        /// </summary>
+        [Fact]
+        public async Task ANewInvoicesCustomerFieldLeftAndThenPickedLoadsTheCustomersDueDateDiscountAndAddress()
+        {
+            var unobserved = new List<string>();
+            GC.Collect();
+            GC.WaitForPendingFinalizers();
+            EventHandler<UnobservedTaskExceptionEventArgs> seen = (s, e) => { lock (unobserved) unobserved.Add(e.Exception.InnerException?.ToString()); };
+            TaskScheduler.UnobservedTaskException += seen;
+            try
+            {
+                using var boxes = new MessageBoxes();
+                await standIns.MainWindow();
+                var naam = "K" + Guid.NewGuid().ToString("N").Substring(0, 10);
+                var klant = await KlantRequests.Instance.Create(new KlantVM { IsNew = true, Naam = naam, SortNaam = naam, TaalId = 1, Betalingstermijn = 45, FinancieleKortingPercent = 2m, Adres = new AdresVM { Adres1 = "Kerkstraat 1" } });
+                await Click(OpenOverview().GridControl.FindForm(), "barButtonItemNieuw");
+                var edit = Open<FacturatieEditNew>(boxes);
+                var factuur = Ui.WaitFor(() => Ui.Field<BindingSource>(edit, "factuurBindingSource").DataSource as FactuurVM, 30, () => Seen(boxes));
+                var firma = Ui.Field<RxGridLookUpEdit>(edit, "firmaRxGridLookUpEdit");
+                Assert.Equal("", await Ui.OnUiThread(() => firma.Text));
+                await Ui.OnUiThread(() => { Ui.Pick(firma, firma.EditValue); Ui.Pick(firma, klant.FirmaId); return 0; });
+                Ui.WaitFor(() => factuur.Firma != null && factuur.FinancieleKortingPercent == 2m ? "" : null, 30, () => Seen(boxes));
+
+                var adres = await Ui.OnUiThread(() => Ui.Field<BaseEdit>(edit, "adres1TextEdit").EditValue);
+                Assert.Equal((factuur.Datum.AddDays(45), (object)"Kerkstraat 1"), (factuur.Vervaldag, adres));
+                GC.Collect();
+                GC.WaitForPendingFinalizers();
+                Assert.Empty(unobserved);
+            }
+            finally { TaskScheduler.UnobservedTaskException -= seen; }
+        }
+
         private static string Seen(MessageBoxes boxes) => string.Join(" | ", boxes.Texts);
 
         private static T Open<T>(MessageBoxes boxes) where T : Form =>
