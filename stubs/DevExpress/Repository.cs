@@ -292,8 +292,9 @@ namespace DevExpress.XtraEditors.Repository
         {
             if (row == null) return null;
             if (string.IsNullOrEmpty(member)) return row;
-            var pd = TypeDescriptor.GetProperties(row).Find(member, true);
-            return pd?.GetValue(row);
+            // A member may be a path through the row's objects (e.g. "BTWcode.BTWcode1").
+            foreach (var part in member.Split('.')) row = row == null ? null : TypeDescriptor.GetProperties(row).Find(part, true)?.GetValue(row);
+            return row;
         }
         public object GetKeyValue(object row) => GetMemberValue(row, ValueMember);
         public object GetKeyValue(int index) { var rows = GetRows(); return index >= 0 && index < rows.Count ? GetKeyValue(rows[index]) : null; }

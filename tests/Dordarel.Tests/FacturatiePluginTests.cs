@@ -101,9 +101,12 @@ namespace Dordarel.Tests
             var grid = OpenOverview();
             var handle = Ui.WaitFor(() => Ui.OnUiThread(() => Enumerable.Range(0, grid.DataRowCount).Where(i => ((FactuurOverviewVM)grid.GetRow(i)).GrootboekRekeningId == creditnota.GrootboekRekeningId).Cast<object>().FirstOrDefault()).Result, 30);
             await Ui.OnUiThread(() => { grid.FocusedRowHandle = (int)handle; Ui.Field<BarButtonItem>(grid.GridControl.FindForm(), "barButtonItemBewerken").PerformClick(); return 0; });
-            var totaal = Ui.Field<SpinEdit>(Open<FacturatieEditNew>(boxes), "inclusiefSpinEdit");
+            var reopened = Open<FacturatieEditNew>(boxes);
+            var totaal = Ui.Field<SpinEdit>(reopened, "inclusiefSpinEdit");
             var getoond = Ui.WaitFor(() => Ui.OnUiThread(() => totaal.EditValue is decimal t && t != 0m ? (object)t : null).Result, 30);
             Assert.Equal((-24.2m, -24.2m), (Convert.ToDecimal(inclusief), (decimal)getoond));
+            var lijnen = Ui.Field<GridView>(reopened, "detailRxGridViewEditNew");
+            Assert.Equal("V21", await Ui.OnUiThread(() => lijnen.GetRowCellDisplayText(0, lijnen.Columns["BTWcodeVoetenId"])));
 
             var einvoice = (await FacturatieRequests.Instance.GetInvoices()).Single(i => i.InvoiceName == creditnota.Nummer + ".xml");
             var ubl = System.Xml.Linq.XDocument.Parse(System.Text.Encoding.UTF8.GetString(Convert.FromBase64String(Newtonsoft.Json.JsonConvert.DeserializeObject<string>(await FacturatieRequests.Instance.GetInvoiceByInvoiceId(einvoice.Id)))));
