@@ -1790,18 +1790,23 @@ class Dossiers:
     def legs(self, store, f, documents):
         """The ledger lines of a stored document as the data layer centralises them, each (line, account, amount) with the program's
         sign (BedragSigned = Credit - Debet: debit negative): each line on its account, else (a line that settles an invoice) on the
-        account of that invoice's journal; an invoice without lines by its articles (each on its account, else the role's default,
-        and per VAT rate its VAT on the VAT account, in the invoice's sign as signed stores them); and the document's own amount, opposite, on its
-        journal's account. A purchase document keeps its amounts as a sales one does (its costs positive), so its legs are turned round."""
+        account of that invoice's journal; an invoice without lines by its articles (summed per account (else the role's default), VAT
+        code and cost centre, as FactuurDetailFactory groups them, and per VAT rate its VAT on the VAT account, in the invoice's sign as signed
+        stores them); and the document's own amount, opposite, on its journal's account. A purchase document keeps its amounts as a
+        sales one does (its costs positive), so its legs are turned round."""
         rol = self.rol(store, "", f)
         teken, rekening = -1 if rol == 2 else 1, lambda id: self.one(store, "rekening", "RekeningId", id) or {}
         journaal = lambda g: rekening(get(self.one(store, "dagboek", "Dagboek1", get(g, "Dagboek1")) or {}, "RekeningId"))
         lines = get(f, "GrootboekRekeningDetail") or []
         if not lines and get(f, "FactuurArtikels"):
             instelling = (store.load("instelling", []) or [{}])[0]
-            lines = [{"RekeningId": get(a, "RekeningId") or get(instelling, "RekeningIdVerkoop" if rol == 1 else "RekeningIdAankoop"), "KostenplaatsId": get(a, "KostenplaatsId"),
-                      "BTWcodeVoetenId": get(a, "BTWcodeVoetenId"), "Info": get(a, "Omschrijving"), "BedragSigned": num(get(a, "Totaal"))}
-                     for a in get(f, "FactuurArtikels") if get(a, "Totaal")]
+            groepen = {}
+            for a in (a for a in get(f, "FactuurArtikels") if get(a, "Totaal")):
+                d = {"RekeningId": get(a, "RekeningId") or get(instelling, "RekeningIdVerkoop" if rol == 1 else "RekeningIdAankoop"), "BTWcodeVoetenId": get(a, "BTWcodeVoetenId"),
+                     "KostenplaatsId": get(a, "KostenplaatsId")}
+                d = groepen.setdefault(tuple(d.values()), dict(d, BedragSigned=0.0))
+                d["BedragSigned"] = round(d["BedragSigned"] + num(get(a, "Totaal")), 2)
+            lines = list(groepen.values())
             lines += [{"RekeningId": get(self.vat_account(store, rol), "RekeningId"), "BedragSigned": g["BedragBTW"]} for g in self.btw_groups(store, f)[0] if g["BedragBTW"]]
         for d in lines:
             tegen = documents.get(get(d, "TegenboekingGrootboekRekeningId"))
@@ -2030,13 +2035,14 @@ class Dossiers:
         """A booking line's id: its own, else one made from its booking's id and its place (lines stored without one)."""
         return get(d, "GrootboekRekeningDetailId") or get(b, "GrootboekRekeningId") * 1000 + n + 1
 
-    def open_new_lines(self, store, vm):
-        """A booking's lines added by this save are open (BoekingEditController.CheckOpenstaandAlgemeneRekening); each gets its id, past every id in use."""
+    def open_new_lines(self, store, vm, open=True):
+        """A booking's lines added by this save are open (BoekingEditController.CheckOpenstaandAlgemeneRekening), an invoice's not; each gets
+        its id, past every id in use."""
         nieuw = max((self.detail_id(b, n, d) for b in self.bookings(store) for n, d in enumerate(get(b, "GrootboekRekeningDetail"))), default=0)
         for d in get(vm, "GrootboekRekeningDetail") or []:
             if not get(d, "GrootboekRekeningDetailId"):
                 nieuw += 1
-                d.update({field(d, "GrootboekRekeningDetailId") or "GrootboekRekeningDetailId": nieuw, field(d, "Openstaand") or "Openstaand": True})
+                d.update({field(d, "GrootboekRekeningDetailId") or "GrootboekRekeningDetailId": nieuw, field(d, "Openstaand") or "Openstaand": open})
 
     def open_general(self, req, id):
         """The open lines booked on the general account."""
@@ -2311,13 +2317,16 @@ class Dossiers:
         return self.btw_groups(self.store(req), self.signed(self.store(req), req.body or {}))[1]
 
     def save_invoice(self, req, ctrl, creating):
-        """Saves the invoice with its total from its lines in its own sign, its document type's code and its year for the lists, and,
-        when new, the next number of its journal; refused without a stored customer (supplier), which the data layer requires (Factuur.FirmaId)."""
+        """Saves the invoice with its total from its lines in its own sign, its ledger lines made anew from them (as legs derives them, as
+        FacturatieEditController.Opslaan replaces them), its document type's code and its year for the lists, and, when new, the next number
+        of its journal; refused without a stored customer (supplier), which the data layer requires (Factuur.FirmaId)."""
         store, vm, rol = self.store(req), req.body or {}, 2 if ctrl == "aankoopfactuur" else 1
         if self.one(store, "klant" if rol == 1 else "leverancier", "FirmaId", get(vm, "FirmaId")) is None:
             raise self.refused(vm, "FirmaId", "Klant invullen" if rol == 1 else "Leverancier invullen")
         if get(vm, "FactuurArtikels"):
             vm["BedragSigned"] = self.btw_groups(store, self.signed(store, vm))[1]
+            vm["GrootboekRekeningDetail"] = [dict(d, Simulatie=0) for d, _ in self.lines(store, dict(vm, GrootboekRekeningDetail=None))]
+            self.open_new_lines(store, vm, False)
         firma = self.firma(store, vm, rol)
         contact = next((c for c in get(firma, "Contact") or [] if get(c, "IsDefault")), None) or {}
         maand = next((m for m in store.load("boekmaand", []) if (get(m, "Boekmaand1") or "")[:7] == (self.boekmaand(vm) or "-")[:7]), {})

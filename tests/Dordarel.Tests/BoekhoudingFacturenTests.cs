@@ -99,6 +99,31 @@ namespace Dordarel.Tests
         }
 
         /// <summary>
+        /// A Facturatie invoice opened with Bewerken in Boekhouding / Verkoopdagboek / Facturen shows its counter-lines as the server
+        /// stores them: its articles summed per account and VAT code, and the VAT on the VAT account.
+        /// </summary>
+        [Fact]
+        public async Task AnInvoiceMadeInFacturatieShowsItsCounterLinesInTheSalesInvoiceForm()
+        {
+            await standIns.MainWindow();
+            using var boxes = new MessageBoxes();
+            var klant = await FacturatieRapportenTests.Klant("T" + Guid.NewGuid().ToString("N").Substring(0, 8));
+            var (edit, _) = await FacturatieRapportenTests.Enter(klant, boxes, (null, 1m, 50m, 1), (null, 2m, 25m, 1));
+            Ui.WaitFor(() => edit.IsDisposed ? "" : null, 30, () => string.Join("|", boxes.Texts));
+
+            var overview = await OpenVerkoopfacturen();
+            var grid = Ui.Field<GridView>(overview, "rxGridView0");
+            Ui.WaitFor(() => Ui.OnUiThread(() => Enumerable.Range(0, grid.DataRowCount).Where(i => ((FactuurOverviewVM)grid.GetRow(i)).FirmaId == klant.FirmaId)
+                .Select(i => (object)(grid.FocusedRowHandle = i)).FirstOrDefault()).Result, 30);
+            await Ui.Click(overview, "barButtonItemBewerken");
+            var form = Ui.WaitFor(() => Application.OpenForms.OfType<VerkoopFactuurEdit>().LastOrDefault(f => !f.IsDisposed), 30);
+            var lines = Ui.Field<GridView>(form, "detailRxGridViewEditNew");
+            var shown = Ui.WaitFor(() => Ui.OnUiThread(() => Enumerable.Range(0, lines.DataRowCount)
+                .Select(i => (lines.GetRowCellDisplayText(i, lines.Columns["RekeningId"]), lines.GetRowCellValue(i, "BedragSigned"))).ToArray()).Result is { Length: > 0 } r ? r : null, 30);
+            Assert.Equal(new (string, object)[] { ("700000 - Verkopen handelsgoederen", 100m), ("451000 - Te betalen btw", 21m) }, shown);
+        }
+
+        /// <summary>
         /// Boekhouding / Verkoopdagboek / Facturen lists the booking year's invoices (another year's only under all years), each
         /// marked open until its payments make its amount.
         /// </summary>
