@@ -159,6 +159,20 @@ namespace Dordarel.Tests
             Assert.Equal(new[] { (8, -100m) }, stored.GrootboekRekeningDetail.Select(d => (d.RekeningId ?? 0, d.BedragSigned)));
         }
 
+        /// <summary>A blocked booking month picked in a new sales invoice is refused on the month field.</summary>
+        [Fact]
+        public async Task ABlockedMonthPickedInASalesInvoiceIsRefused()
+        {
+            await standIns.MainWindow();
+            var jaar = await UtilityPluginTests.OldYear();
+            await BoekmaandRequests.Instance.Blokkeren(new DateTime(jaar.Boekjaar1, 3, 1));
+            await Click(Controller, "barButtonItemVerkoopFactuur");
+            await Click(Open<VerkoopFactuurOverview>(), "barButtonItemNieuw");
+            var edit = Open<VerkoopFactuurEdit>();
+            await Ui.OnUiThread(() => PickFromList(edit, "boekmaandRxGridLookUpEdit", r => r == $"01/{jaar.Boekjaar1}"));
+            Assert.Equal("Boekmaand reeds afgesloten", Ui.WaitFor(() => Ui.OnUiThread(() => Ui.Field<BaseEdit>(edit, "boekmaandRxGridLookUpEdit").ErrorText).Result is { Length: > 0 } e ? e : null, 30));
+        }
+
         [Fact]
         public async Task APurchaseInvoiceEditedFromTheOverviewIsSavedWithItsLinesAndTheirTotal()
         {

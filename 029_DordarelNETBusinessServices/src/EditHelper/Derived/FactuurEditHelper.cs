@@ -211,9 +211,9 @@ namespace Dordarel.NET.BusinessServices.EditHelper.Derived
                         break;
                     }
                 case nameof(factuur.Boekmaand1):
-                    // Loads the month object only when the date is set but the object is missing,
-                    // so an existing Boekmaand is not replaced here.
-                    if (factuur.Boekmaand is null && factuur.Boekmaand1 is not null)
+                    // Loads the month object of the chosen month, which the closed-month check on
+                    // Boekmaand1 reads.
+                    if (factuur.Boekmaand?.Boekmaand1 != factuur.Boekmaand1 && factuur.Boekmaand1 is not null)
                     {
                         factuur.Boekmaand = await ViewModelStore.GetBoekmaand((DateTime)factuur.Boekmaand1);
                     }
