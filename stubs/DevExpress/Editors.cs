@@ -340,6 +340,8 @@ namespace DevExpress.XtraEditors
         public new RepositoryItemPopupBase Properties => (RepositoryItemPopupBase)base.Properties;
         public bool IsPopupOpen => popup != null && popup.Visible;
         protected virtual Control CreatePopupContent() => null;
+        /// <summary>A drop-down list in the editor's font (not the larger one of the drop-down that hosts it), as high as its rows: under Mono a list lower than its one row fails to select it.</summary>
+        protected T PopupList<T>(T list, int rows) where T : ListBox { list.Font = Font; list.IntegralHeight = false; list.Height = rows * list.ItemHeight + 4; return list; }
         public virtual void ShowPopup()
         {
             if (Properties.ReadOnly || !Properties.RaiseQueryPopUp(this)) return;
@@ -381,7 +383,7 @@ namespace DevExpress.XtraEditors
         protected virtual IList PopupItems => Properties.Items;
         protected override Control CreatePopupContent()
         {
-            var list = new ListBox { IntegralHeight = false, Height = Math.Min(PopupItems.Count, Math.Max(Properties.DropDownRows, 1)) * 16 + 4 };
+            var list = PopupList(new ListBox(), Math.Min(PopupItems.Count, Math.Max(Properties.DropDownRows, 1)));
             foreach (var i in PopupItems) list.Items.Add(i);
             list.SelectedIndex = SelectedIndex;
             list.Click += (s, e) => { if (list.SelectedIndex >= 0) { SelectedIndex = list.SelectedIndex; ClosePopupCore(); } };
@@ -431,7 +433,7 @@ namespace DevExpress.XtraEditors
         protected override Control CreatePopupContent()
         {
             var rows = Properties.GetRows();
-            var list = new ListBox { IntegralHeight = false, Height = Math.Min(Math.Max(rows.Count, 1), Math.Max(Properties.DropDownRows, 7)) * 16 + 4 };
+            var list = PopupList(new ListBox(), Math.Min(Math.Max(rows.Count, 1), Math.Max(Properties.DropDownRows, 7)));
             foreach (var r in rows) list.Items.Add(Properties.GetRowDisplayText(r));
             int sel = -1;
             for (int i = 0; i < rows.Count; i++) if (RepositoryItemLookUpEditBase.KeyEquals(Properties.GetKeyValue(rows[i]), EditValue)) sel = i;
@@ -486,7 +488,7 @@ namespace DevExpress.XtraEditors
         {
             var items = Properties.GetItems().ToList();
             var values = CheckedValues();
-            var list = new CheckedListBox { CheckOnClick = true, IntegralHeight = false, Height = Math.Min(Math.Max(items.Count, 1), Math.Max(Properties.DropDownRows, 7)) * 16 + 4 };
+            var list = PopupList(new CheckedListBox { CheckOnClick = true }, Math.Min(Math.Max(items.Count, 1), Math.Max(Properties.DropDownRows, 7)));
             foreach (var i in items) list.Items.Add(i, values.Contains(i.Value?.ToString()) || i.CheckState == CheckState.Checked);
             list.ItemCheck += (s, e) => BeginInvoke(new MethodInvoker(() =>
             {

@@ -119,7 +119,6 @@ namespace Dordarel.Tests
         public async Task ANewSalesInvoiceTakesItsCustomerDocumentTypeAndMonthFromTheirLists()
         {
             await standIns.MainWindow();
-            await NewKlant(); // another customer: under Mono a drop-down list one row high fails to select its row
             var klant = await KlantRequests.Instance.Create(new FirmaVM { IsNew = true, FirmaRol = 1, Naam = "K" + Guid.NewGuid().ToString("N").Substring(0, 8), BTWcodeId = 1, Adres = new AdresVM { Woonplaats = "Gent" } });
             await ViewModelStore.GetKlanten();
             ViewModelStore.AddUpdateDeleteKlantOverview(typeof(KlantOverviewVM), klant, klant); // as the customer form does once saved
