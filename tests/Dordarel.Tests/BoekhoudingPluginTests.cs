@@ -136,16 +136,8 @@ namespace Dordarel.Tests
             await Ui.OnUiThread(async () =>
             {
                 Pick(edit, "bedragSignedRxSpinEdit", -100m);
-                var lines = Ui.Field<GridView>(edit, "detailRxGridViewEditNew");
-                lines.AddNewRow();
-                var row = lines.GetRow(lines.FocusedRowHandle);
                 var rekening = Ui.Field<RepositoryItemLookUpEditBase>(edit, "rekeningRxRepositoryItemGridLookUpEdit").GetKeyValueByDisplayText("700000 - Verkopen handelsgoederen");
-                foreach (var (field, value) in new (string, object)[] { ("RekeningId", rekening), ("BTWcodeVoetenId", 3), ("BedragSigned", -100m) })
-                {
-                    lines.SetRowCellValue(lines.FocusedRowHandle, field, value);
-                    await edit.ValidateField(lines, field, row, value, null);
-                }
-                lines.UpdateCurrentRow();
+                await AddLine(edit, ("RekeningId", rekening), ("BTWcodeVoetenId", 3), ("BedragSigned", -100m));
                 Ui.Field<SimpleButton>(edit, "acceptButton").PerformClick();
                 return 0;
             });
@@ -156,6 +148,20 @@ namespace Dordarel.Tests
             var stored = await VerkoopFactuurRequests.Instance.GetByPK(listed.GrootboekRekeningId);
             Assert.Equal((2, (DateTime?)maand, -100m), (stored.DocumentTypeId, stored.Boekmaand1, stored.BedragSigned));
             Assert.Equal(new[] { (8, -100m) }, stored.GrootboekRekeningDetail.Select(d => (d.RekeningId ?? 0, d.BedragSigned)));
+        }
+
+        /// <summary>Adds a line to the edit form's lines grid, each field typed and validated as the grid's editor does; on the UI thread.</summary>
+        private static async Task AddLine(BaseEditFormNew0 edit, params (string Field, object Value)[] values)
+        {
+            var lines = Ui.Field<GridView>(edit, "detailRxGridViewEditNew");
+            lines.AddNewRow();
+            var row = lines.GetRow(lines.FocusedRowHandle);
+            foreach (var (field, value) in values)
+            {
+                lines.SetRowCellValue(lines.FocusedRowHandle, field, value);
+                await edit.ValidateField(lines, field, row, value, null);
+            }
+            lines.UpdateCurrentRow();
         }
 
         /// <summary>A blocked booking month picked in a new sales invoice is refused on the month field.</summary>
@@ -189,17 +195,7 @@ namespace Dordarel.Tests
             await Ui.OnUiThread(async () =>
             {
                 foreach (var (aantal, prijs) in new[] { (2m, 50m), (1m, 10m) })
-                {
-                    var lines = Ui.Field<GridView>(edit, "detailRxGridViewEditNew");
-                    lines.AddNewRow();
-                    var row = lines.GetRow(lines.FocusedRowHandle);
-                    foreach (var (field, value) in new (string, object)[] { ("Omschrijving", "Lijn"), ("BTWcodeVoetenId", 4), ("Aantal", aantal), ("Eenheidsprijs", prijs) })
-                    {
-                        lines.SetRowCellValue(lines.FocusedRowHandle, field, value);
-                        await edit.ValidateField(lines, field, row, value, null);
-                    }
-                    lines.UpdateCurrentRow();
-                }
+                    await AddLine(edit, ("Omschrijving", "Lijn"), ("BTWcodeVoetenId", 4), ("Aantal", aantal), ("Eenheidsprijs", prijs));
                 Ui.Field<SimpleButton>(edit, "acceptButton").PerformClick();
                 return 0;
             });
