@@ -5,11 +5,13 @@ cd "$(dirname "$0")/.."
 export MONO_IOMAP=all
 dotnet build Dordarel.sln -nologo -v q || exit 1
 log=$(mktemp)
-xvfb-run -a dotnet test tests/Dordarel.Tests/Dordarel.Tests.csproj -nologo --no-build 2>&1 | tee "$log"
+hang="--blame-hang --blame-hang-timeout 3m --blame-hang-dump-type none"
+xvfb-run -a dotnet test tests/Dordarel.Tests/Dordarel.Tests.csproj -nologo --no-build $hang 2>&1 | tee "$log"
 rc=${PIPESTATUS[0]}
-# Mono's test host now and then dies in native code (a finalizer's free()) before the run ends: the run is then made once more.
+# Mono's test host now and then dies in native code (a finalizer's free()) or hangs before the run ends (a test that takes
+# over 3 minutes is stopped): the run is then made once more.
 if grep -q "Test Run Aborted" "$log"; then
-  xvfb-run -a dotnet test tests/Dordarel.Tests/Dordarel.Tests.csproj -nologo --no-build 2>&1 | tee "$log"
+  xvfb-run -a dotnet test tests/Dordarel.Tests/Dordarel.Tests.csproj -nologo --no-build $hang 2>&1 | tee "$log"
   rc=${PIPESTATUS[0]}
 fi
 line=$(grep -E "Failed: +[0-9]+, Passed: +[0-9]+" "$log" | tail -1)
