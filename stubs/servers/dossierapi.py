@@ -298,6 +298,12 @@ class Dossiers:
     def boekmaand(self, f):
         return get(f, "Boekmaand1") or get(get(f, "Boekmaand") or {}, "Boekmaand1")
 
+    def closed(self, store, vm):
+        """Refuses a document whose stored booking month is blocked or whose year is closed, as GrootboekRekeningVM's validator does on Boekmaand1."""
+        maand = next((m for m in store.load("boekmaand", []) if (get(m, "Boekmaand1") or "")[:7] == (self.boekmaand(vm) or "-")[:7]), {})
+        if get(maand, "Afgesloten") or get(maand, "Boekjaar_Afgesloten"):
+            raise self.refused(vm, "Boekmaand1", "Boekmaand reeds afgesloten" if get(maand, "Afgesloten") else "Boekjaar reeds afgesloten")
+
     def open_items(self, store, rol=None):
         """Each invoice (of the role) with its firm, payments and remaining balance."""
         items = []
@@ -2323,6 +2329,7 @@ class Dossiers:
         store, vm, rol = self.store(req), req.body or {}, 2 if ctrl == "aankoopfactuur" else 1
         if self.one(store, "klant" if rol == 1 else "leverancier", "FirmaId", get(vm, "FirmaId")) is None:
             raise self.refused(vm, "FirmaId", "Klant invullen" if rol == 1 else "Leverancier invullen")
+        self.closed(store, vm)
         if get(vm, "FactuurArtikels"):
             vm["BedragSigned"] = self.btw_groups(store, self.signed(store, vm))[1]
             vm["GrootboekRekeningDetail"] = [dict(d, Simulatie=0) for d, _ in self.lines(store, dict(vm, GrootboekRekeningDetail=None))]
@@ -2571,6 +2578,7 @@ class Dossiers:
     def boeking_save(self, req, creating):
         """Stores the financial booking, when new with the next number of its journal, and updates its statement's balance."""
         store, vm = self.store(req), req.body or {}
+        self.closed(store, vm)
         self.deposits(store, vm)
         if creating:
             vm["Nummer"] = max((get(b, "Nummer") or 0 for b in store.load("financieleboeking", []) if get(b, "Dagboek1") == get(vm, "Dagboek1")), default=0) + 1
@@ -2598,6 +2606,7 @@ class Dossiers:
     def numbered_save(self, req, ctrl, creating):
         """Stores the booking, when new with the next number of its journal among the controller's records; a miscellaneous booking's new lines are open."""
         vm = req.body or {}
+        self.closed(self.store(req), vm)
         self.deposits(self.store(req), vm)
         if creating:
             vm["Nummer"] = max((get(b, "Nummer") or 0 for b in self.store(req).load(ctrl, []) if get(b, "Dagboek1") == get(vm, "Dagboek1")), default=0) + 1

@@ -129,6 +129,34 @@ namespace Dordarel.Tests
                     .Invoke(e, new object[] { method == "OnValidating" ? new System.ComponentModel.CancelEventArgs() : EventArgs.Empty });
         }
 
+        /// <summary>A miscellaneous booking dated in a closed year is refused on its month: the form shows the error and stays open.</summary>
+        [Fact]
+        public async Task AMiscellaneousBookingInAClosedYearIsRefusedOnItsMonth()
+        {
+            await standIns.MainWindow();
+            using var boxes = new MessageBoxes();
+            ViewModelStore.CacheBoekjaar = false;
+            var jaar = DateTime.Today.Year - 19;
+            var boekjaar = await BoekjaarRequests.Instance.Create(new BoekjaarVM { IsNew = true, Boekjaar1 = jaar, StartDatum = new DateTime(jaar, 1, 1), EindDatum = new DateTime(jaar, 12, 31),
+                Boekmaand = Enumerable.Range(1, 12).Select(m => new BoekmaandOverviewVM { Boekmaand1 = new DateTime(jaar, m, 1), Boekjaar1 = jaar }).ToList(), DagboekStartNummer = new() });
+            await BoekjaarRequests.Instance.Afsluiten(boekjaar.BoekjaarId);
+            var voor = (await DiverseBoekingRequests.Instance.Get(new DiverseBoekingOverviewParameters())).Items.Count;
+            await Click(BoekhoudingPluginTests.Controller, "barButtonItemDiverseBoeking");
+            await Click(Open<DiverseBoekingOverView>(), "barButtonItemNieuw");
+            var edit = Open<DiverseBoekingEdit>();
+            await Ui.OnUiThread(async () =>
+            {
+                Pick(edit, "datumRxDateEdit", new DateTime(jaar, 2, 10));
+                await AddLines(edit, "detailRxGridViewEdit", (7, "DebetBedrag", 100m), (6, "CreditBedrag", 100m));
+                Ui.Field<SimpleButton>(edit, "acceptButton").PerformClick();
+                return 0;
+            });
+
+            Assert.Equal("Boekmaand reeds afgesloten", Ui.WaitFor(() => boxes.Texts.LastOrDefault(), 30).Trim());
+            Assert.Equal(("Boekmaand reeds afgesloten", false), await Ui.OnUiThread(() => (((DiverseBoekingVM)Ui.Field<BindingSource>(edit, "diverseBoekingBindingSource").DataSource).ModelErrorInfo["Boekmaand1"].ErrorText, edit.IsDisposed)));
+            Assert.Equal(voor, (await DiverseBoekingRequests.Instance.Get(new DiverseBoekingOverviewParameters())).Items.Count);
+        }
+
         [Fact]
         public async Task BankBookingsOfAStatementAreListedPerBookingWithTheStatementNumberAndAnUnbalancedOneIsRefused()
         {
