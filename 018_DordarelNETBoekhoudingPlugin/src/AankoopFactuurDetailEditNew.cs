@@ -34,7 +34,10 @@ public partial class AankoopFactuurDetailEditNew : BaseEditFormNew0
         var docTypeParameters = new Dossier.Parameters.DocumentTypeOverviewParameters();
         docTypeParameters.DagboekRol = editObject.Dagboek.DagboekRol;
         docTypeParameters.NotDocumentRol = true;
-        docTypeParameters.DocumentRol = (byte)Dossier.Parameters.DocumentRollen_Factuur.Factuur;
+        docTypeParameters.DocumentRol = (byte)Dossier.Parameters.DocumentRollen_Factuur.Wachtrekening;
+        firmaRxGridLookUpEdit.Properties.DataSource = IsAankoopFactuur ? await ViewModelStore.GetLeveranciers() : await ViewModelStore.GetKlanten();
+        documentTypeVMRxGridLookUpEdit.Properties.DataSource = await ViewModelStore.GetDocumentTypes(docTypeParameters);
+        boekmaandRxGridLookUpEdit.Properties.DataSource = await ViewModelStore.GetBoekmaandenDescending();
 
         if (editObject.Firma is not null)
         {

@@ -150,6 +150,29 @@ namespace Dordarel.Tests
             Assert.Equal(new (int?, bool)[] { (nu.Boekjaar1, false), (nu.Boekjaar1, true), (oud.Boekjaar1, true) }, Rows(3));
         }
 
+        /// <summary>A purchase invoice opened with Bewerken in Boekhouding / Aankoopdagboek / Facturen shows its supplier, document type and month.</summary>
+        [Fact]
+        public async Task APurchaseInvoiceOpensWithItsSupplierDocumentTypeAndMonth()
+        {
+            await standIns.MainWindow();
+            var leverancier = await LeverancierRequests.Instance.Create(new FirmaVM { IsNew = true, FirmaRol = 2, Naam = "A" + Guid.NewGuid().ToString("N").Substring(0, 8), Adres = new AdresVM() });
+            ViewModelStore.AddUpdateDeleteLeverancierOverview(typeof(LeverancierOverviewVM), leverancier, leverancier); // as the supplier form does once saved
+            var maand = await ViewModelStore.GetBoekmaand(DateTime.Today);
+            await AankoopFactuurRequests.Instance.Create(new FactuurVM { IsNew = true, Dagboek1 = "AK", FirmaId = leverancier.FirmaId, Datum = DateTime.Today, Boekmaand = maand, Boekmaand1 = maand.Boekmaand1,
+                MuntId = 1, Koers = 1, DocumentTypeId = 3 });
+            var controller = typeof(BoekhoudingPluginController).GetProperty("Instance", BindingFlags.Static | BindingFlags.NonPublic).GetValue(null);
+            await Ui.Click(controller, "barButtonItemAankoopFactuur");
+            var overview = Ui.Open<AankoopFactuurOverviewNew>();
+            var grid = Ui.Field<GridView>(overview, "rxGridView0");
+            Ui.WaitFor(() => Ui.OnUiThread(() => Enumerable.Range(0, grid.DataRowCount).Where(i => ((FactuurOverviewVM)grid.GetRow(i)).FirmaId == leverancier.FirmaId)
+                .Select(i => (object)(grid.FocusedRowHandle = i)).FirstOrDefault()).Result, 30);
+            await Ui.Click(overview, "barButtonItemBewerken");
+            var edit = Ui.Open<AankoopFactuurDetailEditNew>();
+            var shown = Ui.WaitFor(() => Ui.OnUiThread(() => new[] { "firmaRxGridLookUpEdit", "documentTypeVMRxGridLookUpEdit", "boekmaandRxGridLookUpEdit" }
+                .Select(n => Ui.Field<Control>(edit, n).Text).ToArray()).Result is var t && t.All(x => x.Length > 0) ? t : null, 30);
+            Assert.Equal(new[] { $"{leverancier.Naam} : {leverancier.Nummer}", "Aankoopfactuur", maand.BoekmaandString }, shown);
+        }
+
         [Fact]
         public async Task PastTheLicencesExpiryTheSalesOverviewOffersNoUblImport()
         {
