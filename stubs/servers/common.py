@@ -43,7 +43,7 @@ class Store:
             return default
 
     def save(self, key, value):
-        tmp = self.path(key) + ".tmp"
+        tmp = f"{self.path(key)}.{os.getpid()}.{threading.get_ident()}.tmp"  # a file of its own per writing thread
         with open(tmp, "w", encoding="utf-8") as f:
             json.dump(value, f, ensure_ascii=False, indent=1)
         os.replace(tmp, self.path(key))

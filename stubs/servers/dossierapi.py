@@ -41,12 +41,14 @@ class Dossiers:
         self.folder = folder
         with open(seed_file, encoding="utf-8") as f:
             self.seed = json.load(f)
+        self.stores = {}
 
     def store(self, req):
         token = req.headers.get("DossierToken")
         if not token:
             raise error(401, "Geen DossierToken")
-        store = Store(os.path.join(self.folder, re.sub(r"[^A-Za-z0-9_-]", "_", token)))
+        folder = os.path.join(self.folder, re.sub(r"[^A-Za-z0-9_-]", "_", token))
+        store = self.stores.setdefault(folder, Store(folder))  # one store and lock per dossier, shared by its requests
         with store.lock:
             if store.load("_seeded") is None:
                 self.plant(store)
@@ -118,9 +120,10 @@ class Dossiers:
     def served(self, store, ctrl, records):
         """Records as the server reads them: with the navigation properties that its repository includes (seed "includes",
         each read by its id from its table) and their descriptions with their language (the repositories include each
-        description's Taal, which the mapping flattens to Taal_Omschrijving)."""
+        description's Taal, which the mapping flattens to Taal_Omschrijving); an invoice with its customer or supplier (Firma)."""
         talen = {get(t, "TaalId"): get(t, "Omschrijving") for t in store.load("taal", [])}
-        included = lambda r: dict(r, **{n: self.one(store, n.lower(), n + "Id", get(r, n + "Id")) for n in self.seed["includes"].get(ctrl, [])})
+        firma = lambda r: {"Firma": self.firma(store, r, self.rol(store, ctrl, r))} if any(t in ctrl for t in INVOICE_TABLES) and get(r, "FirmaId") else {}
+        included = lambda r: dict(r, **firma(r), **{n: self.one(store, n.lower(), n + "Id", get(r, n + "Id")) for n in self.seed["includes"].get(ctrl, [])})
         return [{k: [dict(o, Taal_Omschrijving=talen.get(get(o, "TaalId"))) for o in v] if k.lower().endswith("omschrijving") and isinstance(v, list) else v
                  for k, v in included(r).items()} for r in records]
 
@@ -759,7 +762,8 @@ class Dossiers:
         found = next((d for d in system.get("Dossiers", []) if same(d.get("Id"), str(dossier_id))), None)
         if found is None:
             raise error(404, f"Dossier {dossier_id} niet gevonden")
-        store = Store(os.path.join(self.folder, re.sub(r"[^A-Za-z0-9_-]", "_", found["Token"])))
+        folder = os.path.join(self.folder, re.sub(r"[^A-Za-z0-9_-]", "_", found["Token"]))
+        store = self.stores.setdefault(folder, Store(folder))
         with store.lock:
             if store.load("_seeded") is None:
                 self.plant(store)
@@ -2539,9 +2543,9 @@ class Dossiers:
         maanden = [(get(m, "Boekmaand1") or "")[:10] for m in store.load("boekmaand", []) if get(m, "Boekjaar1") == get(a, "Boekjaar1")]
         return get(a, "NummerAfschrift") == 0 and (get(a, "DatumAfschrift") or "")[:10] == min(maanden, default=None)
 
-    def afschrift_view(self, store, id):
+    def afschrift_view(self, store, id, keep=False):
         """The stored statement with its bookings; its balance is the previous balance plus the bookings (a begin balance's is the one
-        typed), kept on the record."""
+        typed), kept on the record when a save asks it (a read writes nothing)."""
         with store.lock:
             records = store.load("financieleboekingafschrift", [])
             a = self.find(records, "FinancieleBoekingAfschriftId", str(id))
@@ -2550,7 +2554,8 @@ class Dossiers:
             boekingen = [b for b in store.load("financieleboeking", []) if same(get(b, "FinancieleBoekingAfschriftId"), str(id))]
             if not self.beginsaldo(store, a):
                 a["Saldo"] = round(num(get(a, "VorigSaldo")) + sum(num(get(b, "BedragSigned")) for b in boekingen), 2)
-            store.save("financieleboekingafschrift", records)
+            if keep:
+                store.save("financieleboekingafschrift", records)
         return dict(a, GrootboekRekening=boekingen)
 
     def afschrift_of(self, req, gid):
@@ -2563,7 +2568,7 @@ class Dossiers:
         """Stores the statement without its bookings (they are stored one by one); a new empty one returns its bookings bound to it, still unsaved."""
         boekingen = (req.body or {}).pop("GrootboekRekening", None) or []
         saved = self.save(req, "financieleboekingafschrift", creating)
-        view = self.afschrift_view(self.store(req), saved["FinancieleBoekingAfschriftId"])
+        view = self.afschrift_view(self.store(req), saved["FinancieleBoekingAfschriftId"], True)
         if empty:
             view["GrootboekRekening"] = [dict(b, FinancieleBoekingAfschriftId=saved["FinancieleBoekingAfschriftId"]) for b in boekingen]
         return view
@@ -2577,7 +2582,7 @@ class Dossiers:
         self.open_new_lines(store, vm)
         saved = self.save(req, "financieleboeking", creating)
         if get(saved, "FinancieleBoekingAfschriftId"):
-            self.afschrift_view(store, get(saved, "FinancieleBoekingAfschriftId"))
+            self.afschrift_view(store, get(saved, "FinancieleBoekingAfschriftId"), True)
         return saved
 
     def boekingen_desc(self, req):
@@ -2629,7 +2634,7 @@ class Dossiers:
                     stored = self.find(records, "FinancieleBoekingAfschriftId", str(get(a, "FinancieleBoekingAfschriftId")))
                     stored["VorigSaldo"] = get(stored, "VorigSaldo") if saldo is None else saldo
                     store.save("financieleboekingafschrift", records)
-                saldo = self.afschrift_view(store, get(a, "FinancieleBoekingAfschriftId"))["Saldo"]
+                saldo = self.afschrift_view(store, get(a, "FinancieleBoekingAfschriftId"), True)["Saldo"]
             else:
                 saldo = get(a, "Saldo")
         return True

@@ -175,6 +175,22 @@ namespace Dordarel.Tests
             Assert.Equal(new[] { -30m }, (await FinancieleBoekingRequests.Instance.GetOpenstaandeAlgemeneRekeningen(wacht.RekeningId)).Select(r => r.BedragSigned));
         }
 
+        /// <summary>The ledger list asks for a bank row's statement on each focus; requests that cross each get it, without an error box.</summary>
+        [Fact]
+        public async Task ABankBookingsStatementIsReadByRequestsThatCross()
+        {
+            await standIns.MainWindow();
+            var maand = await ViewModelStore.GetBoekmaand(DateTime.Today);
+            var dagboek = await DagboekRequests.Instance.Create(new DagboekVM { IsNew = true, Dagboek1 = "B" + Guid.NewGuid().ToString("N").Substring(0, 6), Omschrijving = "Bank", DagboekRol = 3, Genummerd = true });
+            var afschrift = await FinancieleBoekingAfschriftRequests.Instance.Create(new FinancieleBoekingAfschriftVM { IsNew = true, Dagboek1 = dagboek.Dagboek1, Boekjaar1 = maand.Boekjaar1, NummerAfschrift = 1, DatumAfschrift = DateTime.Today });
+            var boeking = await FinancieleBoekingRequests.Instance.Create(new FinancieleBoekingVM { IsNew = true, Dagboek1 = dagboek.Dagboek1, DagboekRol = 3, Datum = DateTime.Today, Boekmaand = maand, BedragSigned = -20m,
+                FinancieleBoekingAfschriftId = afschrift.FinancieleBoekingAfschriftId, GrootboekRekeningDetail = { new GrootboekRekeningDetailVM { RekeningId = 7, BedragSigned = -20m } } });
+            using var boxes = new MessageBoxes();
+            var gelezen = await Ui.OnUiThread(() => Task.WhenAll(Enumerable.Range(0, 30).Select(_ => FinancieleBoekingAfschriftRequests.Instance.Get_WhereGrootboekRekeningId(boeking.GrootboekRekeningId))));
+            Assert.All(gelezen, a => Assert.Equal(afschrift.FinancieleBoekingAfschriftId, a.FinancieleBoekingAfschriftId));
+            Assert.Empty(boxes.Texts);
+        }
+
         [Fact]
         public async Task ACreditNoteOfTheQuickEntryIsStoredWithANegativeAmount()
         {

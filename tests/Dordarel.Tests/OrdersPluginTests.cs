@@ -213,9 +213,9 @@ namespace Dordarel.Tests
             Assert.Equal(1, await Invoices());
             Assert.True((await VerkoopOrderRequests.Instance.GetByPK(levering.OrderTypeId)).IsInvoiced);
         }
-        /// <summary>A grouped invoice is stored as Facturatie stores one: Facturatie / Facturen opens it for editing, titled with its year.</summary>
+        /// <summary>A grouped invoice is stored as Facturatie stores one: Facturatie / Facturen opens it for editing, titled with its year, and saves it again.</summary>
         [Fact]
-        public async Task AGroupedInvoiceOpensInFacturatie()
+        public async Task AGroupedInvoiceOpensInFacturatieAndSavesAgain()
         {
             await standIns.MainWindow();
             using var boxes = new MessageBoxes();
@@ -240,6 +240,9 @@ namespace Dordarel.Tests
             var edit = await Opened<NET.Facturatie.Plugin.FacturatieEditNew>(() => Ui.OnUiThread(() => { grid.FocusedRowHandle = (int)handle; Ui.Field<BarButtonItem>(grid.GridControl.FindForm(), "barButtonItemBewerken").PerformClick(); return 0; }));
             Ui.WaitFor(() => edit.Text.Contains(" nr: ") ? "" : null, 30, () => edit.Text + string.Join("|", boxes.Texts));
             Assert.Equal($"Facturatie VK boekjaar: {DateTime.Today.Year} nr: {factuur.Nummer}", edit.Text);
+            await Ui.OnUiThread(() => { Ui.Field<SimpleButton>(edit, "acceptButton").PerformClick(); return 0; });
+            Ui.WaitFor(() => edit.IsDisposed ? "" : null, 30, () => string.Join("|", boxes.Texts));
+            Assert.Empty(boxes.Texts);
         }
         [Fact]
         public async Task TheSalesDocumentTypesAreListedAndANewOneIsSaved()
