@@ -1,5 +1,5 @@
 # Stand-in for the Dossier Web API: each controller's records per dossier (DossierToken header), kept on disk, served by the generic overview routes.
-import base64, datetime, json, os, re, sys, urllib.error, urllib.request
+import base64, datetime, decimal, json, os, re, sys, urllib.error, urllib.request
 from urllib.parse import unquote_plus
 sys.path.insert(0, os.path.dirname(os.path.abspath(__file__)))
 from common import arguments, error, field, get, serve, Reply, Store
@@ -30,6 +30,11 @@ def num(value):
         return float(value or 0)
     except (TypeError, ValueError):
         return 0.0
+
+
+def cents(value):
+    """An amount to cents as decimal.Round rounds a decimal (half to even), from the float without its binary noise (1525.5 * 0.21 -> 320.36)."""
+    return float(decimal.Decimal(value).quantize(decimal.Decimal("1e-9")).quantize(decimal.Decimal("0.01"), decimal.ROUND_HALF_EVEN))
 
 
 def day(text):
@@ -307,7 +312,7 @@ class Dossiers:
                 continue
             firma = self.firma(store, f, r)
             betalingen = self.payments(store, table, f, r)
-            saldo = round(num(get(f, "BedragSigned")) - sum(num(get(b, "BedragSigned")) for b in betalingen), 2)
+            saldo = cents(num(get(f, "BedragSigned")) - sum(num(get(b, "BedragSigned")) for b in betalingen))
             soort = get(f, "DocumentType") or self.one(store, "documenttype", "DocumentTypeId", get(f, "DocumentTypeId")) or {}
             items.append({"table": table, "f": f, "rol": r, "firma": firma, "betalingen": betalingen, "saldo": saldo, "open": abs(saldo) > 0.005,
                           "code": get(f, "DocumentType_Code") or get(soort, "Code"), "naam": get(firma, "Naam") or get(f, "Firma_Naam"),
@@ -446,7 +451,7 @@ class Dossiers:
                                                           **{b: None for _, b in BUCKETS}))
             dagen = (today - (day(get(f, "Vervaldag")) or day(get(f, "Datum")))).days
             bucket = next(b for limit, b in BUCKETS if limit is None or (dagen < 0 if limit == 0 else dagen <= limit))
-            row[bucket] = round((row[bucket] or 0) + i["saldo"], 2)
+            row[bucket] = cents((row[bucket] or 0) + i["saldo"])
         return sorted(rows.values(), key=lambda r: ((r["SortNaam"] or "").lower(), r["Nummer"]))
 
     def btw_groups(self, store, f):
@@ -498,7 +503,7 @@ class Dossiers:
                 continue
             line = lines.setdefault(iso + nummer, {"Naam": i["naam"], "Nummer": i["nummer"] or 0, "VATNumber": iso + nummer, "TurnOver": 0.0, "VATAmount": 0.0})
             omzet, btw = self.amounts(store, i["f"])
-            line["TurnOver"], line["VATAmount"] = round(line["TurnOver"] + omzet, 2), round(line["VATAmount"] + btw, 2)
+            line["TurnOver"], line["VATAmount"] = cents(line["TurnOver"] + omzet), cents(line["VATAmount"] + btw)
         details = [l for l in lines.values() if l["TurnOver"] >= num(get(p, "Omzet")) or (l["TurnOver"] < 0 and get(p, "Negatives"))]
         with store.lock:
             listings = [l for l in store.load("btwlisting", []) if get(l, "Period") != str(get(p, "Jaar"))]
@@ -561,7 +566,7 @@ class Dossiers:
         """Each posting line booked in the month range, as lines gives them: (line, record, role, account, VAT code, is credit note)."""
         van, tot = get(p, "VanBoekmaand")[:7], get(p, "TotBoekmaand")[:7]
         credit = {(get(d, "DagboekRol"), get(d, "DocumentTypeId")) for d in store.load("documenttype", []) if get(d, "DocumentRol") == 2}
-        records = list(self.invoices(store).values()) + [("financieleboeking", b) for b in store.load("financieleboeking", [])]
+        records = list(self.invoices(store).values()) + [(t, b) for t in ("financieleboeking", "dagontvangsten") for b in store.load(t, [])]
         for table, f in records:
             if not van <= (self.boekmaand(f) or "")[:7] <= tot or get(f, "Simulatie"):
                 continue
@@ -621,7 +626,7 @@ class Dossiers:
                      ReplacedVATDeclaration=get(p, "ReplacedVATDeclaration"), Comment=get(p, "Comment"), Restitution=get(p, "Terugbetaling"),
                      Payment=get(p, "Betaalformulieren"), ClientListingNihil=get(p, "Nihillisting"),
                      **{k: get(p, k) for k in ("Decembervoorschot", "Kwartaalvoorschotten", "VerschuldigdSaldoVorigeAangiften", "AftrekbaarSaldoVorigeAangiften")},
-                     BTWaangifteDetail=[{"BTWaangifteDetailID": n, "BTWaangifteID": id, "Grid": g, "Amount": round(v, 2), "NotifyIntra": g in intra}
+                     BTWaangifteDetail=[{"BTWaangifteDetailID": n, "BTWaangifteID": id, "Grid": g, "Amount": cents(v), "NotifyIntra": g in intra}
                                         for n, (g, v) in enumerate(roosters.items(), 1)],
                      BTWaangifteLogboekDetail=[dict(l, BTWaangifteID=id) for l in logboek])
             self.btw_71_72(a)
@@ -636,7 +641,7 @@ class Dossiers:
         """71 (or 72 when negative) = 54+55+56+57+61+63+65 - 59-62-64-66, each grid's first row."""
         details = [d for d in a["BTWaangifteDetail"] if get(d, "Grid") not in ("71", "72")]
         first = lambda g: next((num(get(d, "Amount")) for d in details if get(d, "Grid") == g), 0.0)
-        saldo = round(sum(map(first, ("54", "55", "56", "57", "61", "63", "65"))) - sum(map(first, ("59", "62", "64", "66"))), 2)
+        saldo = cents(sum(map(first, ("54", "55", "56", "57", "61", "63", "65"))) - sum(map(first, ("59", "62", "64", "66"))))
         details.append({"BTWaangifteDetailID": max((get(d, "BTWaangifteDetailID") or 0 for d in a["BTWaangifteDetail"]), default=0) + 1,
                         "BTWaangifteID": a["BTWaangifteID"], "Grid": "71" if saldo >= 0 else "72", "Amount": abs(saldo), "NotifyIntra": False})
         a["BTWaangifteDetail"] = details
@@ -676,7 +681,7 @@ class Dossiers:
         for d in get(self.btw_aangifte_of(self.store(req), id), "BTWaangifteDetail") or []:
             r.setdefault(get(d, "Grid"), num(get(d, "Amount")))
         has, v = (lambda *gs: any(g in r for g in gs)), (lambda g: r.get(g, 0.0))
-        btw = lambda g, pct: round(v(g) * pct, 2)
+        btw = lambda g, pct: cents(v(g) * pct)
         checks = {"A": has("01", "02", "03") and not has("54"), "B": not has("01", "02", "03") and has("54"), "C": has("86", "88") and not has("55"),
                   "D": not has("55", "56", "57") and has("86", "87", "88"), "O": abs(btw("01", .06) + btw("02", .12) + btw("03", .21) - v("54")) > 62,
                   "P": v("55") - (btw("84", .21) + btw("86", .21) + btw("88", .21)) > 62, "Q": v("56") + v("57") - (btw("85", .21) + btw("87", .21)) > 62,
@@ -734,7 +739,7 @@ class Dossiers:
                 code = get(self.one(store, "btwcodevoeten", "BTWcodeVoetenId", get(d, "BTWcodeVoetenId")) or {}, "IntraCode")
                 if code:
                     line = lines.setdefault((iso + nummer, code), {"Naam": i["naam"], "Nummer": i["nummer"] or 0, "VATNumber": iso + nummer, "Code": code, "Amount": 0.0})
-                    line["Amount"] = round(line["Amount"] + num(get(d, "BedragSigned")), 2)
+                    line["Amount"] = cents(line["Amount"] + num(get(d, "BedragSigned")))
         with store.lock:
             records = [l for l in store.load("btwintralisting", []) if get(l, "Period") != period or get(l, "IsXMLgenerated")]
             id = max((get(l, "BTWintralistingID") or 0 for l in store.load("btwintralisting", [])), default=0) + 1
@@ -983,7 +988,7 @@ class Dossiers:
             firma = self.one(store, ctrl, "FirmaId", row["FirmaId"]) or {}
             groep1 = self.one(store, ctrl + "groep1", "FirmaGroep1Id", get(firma, "FirmaGroep1Id")) or get(firma, "FirmaGroep1") or {}
             groep2 = self.one(store, ctrl + "groep2", "FirmaGroep2Id", get(firma, "FirmaGroep2Id")) or get(firma, "FirmaGroep2") or {}
-            bedrag = round(totals.get(row["FirmaId"], 0.0), 2)
+            bedrag = cents(totals.get(row["FirmaId"], 0.0))
             sleutel = {0: row["Naam"] or "", 1: str(row["Nummer"]), 2: row["Woonplaats"] or ""}.get(get(p, "SortMode") or 0, "")
             if row["FirmaId"] not in totals or (get(p, "Van") and sleutel.lower() < get(p, "Van").lower()) or (get(p, "Tot") and sleutel.lower() > get(p, "Tot").lower() + "\uffff") \
                     or (get(p, "VanOmzet") is not None and abs(bedrag) < get(p, "VanOmzet")) or (get(p, "TotOmzet") is not None and abs(bedrag) > get(p, "TotOmzet")) \
@@ -1041,8 +1046,8 @@ class Dossiers:
                             "Korting": get(d, "Korting"), "Totaal": get(d, "Totaal"), "AantalReedsGeleverd": reeds,
                             "PercentGeleverd": round((reeds + geleverd) * 100 / aantal, 2) if aantal else None,
                             "AantalNogTeLeveren": aantal - reeds - geleverd, "RunningTotalAantal": reeds + geleverd,
-                            "TotaalReedsGeleverd": round(prijs * reeds, 2), "TotaalGeleverd": round(prijs * geleverd, 2),
-                            "RunningTotalTotaal": round(prijs * (reeds + geleverd), 2), "Volgorde": get(d, "Volgorde") or 0,
+                            "TotaalReedsGeleverd": cents(prijs * reeds), "TotaalGeleverd": cents(prijs * geleverd),
+                            "RunningTotalTotaal": cents(prijs * (reeds + geleverd)), "Volgorde": get(d, "Volgorde") or 0,
                             "Eenheid": get(d, "Eenheid"), "Aard": get(d, "Aard"), "IsNew": False, "IsDirty": False, "ModelErrorInfo": {},
                             "BTWcodeVoetenId": get(d, "BTWcodeVoetenId"), "BTWcode1": get(d, "BTWcode1")})
         from reportserver import Reports  # imported here: the report server imports this module
@@ -1050,14 +1055,14 @@ class Dossiers:
         herziening = num(get(ot, "Herziening"))
         for g in groups:
             if herziening:
-                g.update(Herziening=herziening, BedragHerziening=round(g["MaatstafVanHeffing"] * herziening, 2))
-                g["MaatstafVanHeffing"] = round(g["MaatstafVanHeffing"] + g["BedragHerziening"], 2)
-                g["BedragBTW"] = round(g["MaatstafVanHeffing"] * g["BTWvoet1"], 2)
+                g.update(Herziening=herziening, BedragHerziening=cents(g["MaatstafVanHeffing"] * herziening))
+                g["MaatstafVanHeffing"] = cents(g["MaatstafVanHeffing"] + g["BedragHerziening"])
+                g["BedragBTW"] = cents(g["MaatstafVanHeffing"] * g["BTWvoet1"])
         for l in details:
             del l["BTWcodeVoetenId"], l["BTWcode1"]
         firma = get(ot, "Firma") or self.one(store, "klant" if ctrl.startswith("verkoop") else "leverancier", "FirmaId", get(ot, "FirmaId"))
         return dict(ot, OrderDetail=lines, LeveringDetail=details, Firma=firma, BTWgroups=groups, OrderRol=get(ot, "OrderRol") or 3,
-                    Totaal=round(sum(l["TotaalGeleverd"] for l in details), 2),
+                    Totaal=cents(sum(l["TotaalGeleverd"] for l in details)),
                     Munt=get(ot, "Munt") or self.one(store, "munt", "MuntId", get(ot, "MuntId")))
 
     def vorderingsstaat(self, req):
@@ -1144,7 +1149,7 @@ class Dossiers:
                             "Datum": datetime.datetime.now().replace(microsecond=0).isoformat(), "DocumentTypeOrderId": get(soort, "DocumentTypeOrderId") or 0,
                             "DocumentType_Code": get(soort, "Code"), "MuntId": get(munt, "MuntId") or 0, "Koers": get(munt, "Koers") or 1.0,
                             "Nummer": max((get(r, "Nummer") or 0 for r in records if get(r, "OrderRol") == 2), default=0) + 1,
-                            "KostenplaatsId": kp, "ProjectId": pr, "Totaal": round(sum(num(l["Totaal"]) for l in lines), 2),
+                            "KostenplaatsId": kp, "ProjectId": pr, "Totaal": cents(sum(num(l["Totaal"]) for l in lines)),
                             "IsAfgesloten": False, "HasBlob": False, "OrderDetail": lines, "IsNew": False, "IsDirty": False, "ModelErrorInfo": {}})
             store.save("verkoopordertype", records)
         return True
@@ -1409,7 +1414,7 @@ class Dossiers:
                 d.update(OrderId=vm["OrderId"], IsNew=False, IsDirty=False, Artikelcode=get(artikel, "Artikelcode") if artikel else get(d, "Artikelcode"))
                 if get(vm, "OrderRol") in (1, 2):
                     d["IsOffered" if get(vm, "OrderRol") == 1 else "IsOrdered"] = True
-            vm["Totaal"] = round(sum(num(get(d, "Totaal")) for d in get(vm, "OrderDetail") or []), 2)
+            vm["Totaal"] = cents(sum(num(get(d, "Totaal")) for d in get(vm, "OrderDetail") or []))
             vm["DocumentTypeOrder"] = self.one(store, ctrl.replace("ordertype", "documenttypeorder"), "DocumentTypeOrderId", get(vm, "DocumentTypeOrderId"))
         return self.save(req, ctrl, creating)
 
@@ -1515,7 +1520,7 @@ class Dossiers:
         for r, view, d in self.order_rows(self.store(req), ctrl, req.body or {}):
             t = totals.setdefault(get(d, "Artikelcode") or get(d, "Omschrijving"), {"ArtikelId": get(d, "ArtikelId"), "Artikelcode": get(d, "Artikelcode"),
                                                                                    "Omschrijving": get(d, "Omschrijving"), "Aantal": 0.0, "Totaal": 0.0})
-            t["Aantal"], t["Totaal"] = t["Aantal"] + num(get(d, "Aantal")), round(t["Totaal"] + num(get(d, "Totaal")), 2)
+            t["Aantal"], t["Totaal"] = t["Aantal"] + num(get(d, "Aantal")), cents(t["Totaal"] + num(get(d, "Totaal")))
         return sorted(totals.values(), key=lambda t: t["Artikelcode"] or "")
 
     def backorders(self, req, ctrl):
@@ -1557,12 +1562,12 @@ class Dossiers:
                     prijs = num(get(af, "Aankoopprijs") or get(a, "Aankoopprijs"))
                     lines.append({"OrderDetailId": first, "OrderId": order_id, "IsOffered": True, "IsOrdered": True, "ArtikelId": get(d, "ArtikelId"),
                                   "Artikelcode": get(af, "Artikelcode") or get(d, "Artikelcode"), "Omschrijving": get(d, "Omschrijving"), "Aantal": get(d, "Aantal"),
-                                  "Aard": get(d, "Aard") or "", "Eenheid": get(d, "Eenheid"), "Eenheidsprijs": prijs, "Totaal": round(num(get(d, "Aantal")) * prijs, 2),
+                                  "Aard": get(d, "Aard") or "", "Eenheid": get(d, "Eenheid"), "Eenheidsprijs": prijs, "Totaal": cents(num(get(d, "Aantal")) * prijs),
                                   "Volgorde": n + 1, "LeveringDetail": [], "OrderDetailTaksen": []})
                 records.append({"OrderTypeId": self.next_id(records, "OrderTypeId"), "OrderId": order_id, "OrderRol": 2, "FirmaId": firma,
                                 "Datum": datetime.datetime.now().replace(microsecond=0).isoformat(),
                                 "Nummer": max((get(r, "Nummer") or 0 for r in records if get(r, "OrderRol") == 2), default=0) + 1,
-                                "DocumentTypeOrderId": get(soort, "DocumentTypeOrderId") or 0, "MuntId": 1, "Koers": 1.0, "Totaal": round(sum(l["Totaal"] for l in lines), 2),
+                                "DocumentTypeOrderId": get(soort, "DocumentTypeOrderId") or 0, "MuntId": 1, "Koers": 1.0, "Totaal": cents(sum(l["Totaal"] for l in lines)),
                                 "IsAfgesloten": False, "HasBlob": False, "OrderDetail": lines, "IsNew": False, "IsDirty": False, "ModelErrorInfo": {}})
             store.save(ctrl, records)
         return True
@@ -1663,7 +1668,7 @@ class Dossiers:
             a = self.one(store, "artikel", "ArtikelId", get(i, "ArtikelId")) or {}
             prijs = get(i, "Aankoopprijs") if get(i, "Aankoopprijs") is not None else get(a, "Aankoopprijs")
             out.append(dict(i, **self.artikel_view(store, a), Boekjaar1=bj, OriginalAantal=num(get(i, "Aantal")), Aankoopprijs=prijs,
-                            Totaal=round(num(get(i, "Aantal")) * num(prijs), 2) if prijs is not None else None, ArtikelGroep=get(a, "ArtikelGroep_Groep"),
+                            Totaal=cents(num(get(i, "Aantal")) * num(prijs)) if prijs is not None else None, ArtikelGroep=get(a, "ArtikelGroep_Groep"),
                             IsNew=False, IsDirty=False, ModelErrorInfo={}))
         return sorted(out, key=lambda r: r["Artikelcode"] or "")
 
@@ -1792,7 +1797,9 @@ class Dossiers:
         sign (BedragSigned = Credit - Debet: debit negative): each line on its account, else (a line that settles an invoice) on the
         account of that invoice's journal; an invoice without lines by its articles (summed per account (else the role's default), VAT
         code and cost centre, as FactuurDetailFactory groups them, and per VAT rate its VAT on the VAT account, in the invoice's sign as signed
-        stores them); and the document's own amount, opposite, on its journal's account. A purchase document keeps its amounts as a
+        stores them); a daily receipt's lines (amounts including VAT) as their base, decimal.Round(amount / (1 + rate), 2), and the rest
+        as VAT on the VAT code's payable VAT account (else the default); and the document's own amount, opposite, on its journal's
+        account. A purchase document keeps its amounts as a
         sales one does (its costs positive), so its legs are turned round."""
         rol = self.rol(store, "", f)
         teken, rekening = -1 if rol == 2 else 1, lambda id: self.one(store, "rekening", "RekeningId", id) or {}
@@ -1805,9 +1812,14 @@ class Dossiers:
                 d = {"RekeningId": get(a, "RekeningId") or get(instelling, "RekeningIdVerkoop" if rol == 1 else "RekeningIdAankoop"), "BTWcodeVoetenId": get(a, "BTWcodeVoetenId"),
                      "KostenplaatsId": get(a, "KostenplaatsId")}
                 d = groepen.setdefault(tuple(d.values()), dict(d, BedragSigned=0.0))
-                d["BedragSigned"] = round(d["BedragSigned"] + num(get(a, "Totaal")), 2)
+                d["BedragSigned"] = cents(d["BedragSigned"] + num(get(a, "Totaal")))
             lines = list(groepen.values())
             lines += [{"RekeningId": get(self.vat_account(store, rol), "RekeningId"), "BedragSigned": g["BedragBTW"]} for g in self.btw_groups(store, f)[0] if g["BedragBTW"]]
+        if str(get(f, "Dagboek1") or "").startswith("DAGONT"):
+            code = lambda d: self.one(store, "btwcodevoeten", "BTWcodeVoetenId", get(d, "BTWcodeVoetenId")) or {}
+            basis = [(d, cents(num(get(d, "BedragSigned")) / (1 + num(get(code(d), "BTWvoet1"))))) for d in lines]
+            lines = [dict(d, BedragSigned=b) for d, b in basis] + [{"RekeningId": get(code(d), "RekeningIdVerschuldigdeBTW") or get(self.vat_account(store, rol), "RekeningId"),
+                                                                   "BedragSigned": cents(num(get(d, "BedragSigned")) - b)} for d, b in basis if num(get(d, "BedragSigned")) != b]
         for d in lines:
             tegen = documents.get(get(d, "TegenboekingGrootboekRekeningId"))
             rek = journaal(tegen) if tegen is not None and not get(d, "RekeningId") else get(d, "Rekening") or rekening(get(d, "RekeningId"))
@@ -1861,7 +1873,7 @@ class Dossiers:
                 continue
             debet, credit = totalen.get(get(rek, "RekeningId"), [0.0, 0.0])
             klasse, groep, subgroep = get(rek, "RekeningKlasse1") or nummer[:1], get(rek, "RekeningGroep1"), get(rek, "RekeningSubgroep1")
-            rows.append({"Debet": round(debet, 2), "Credit": round(credit, 2), "Rekening_Nummer": nummer, "Rekening_Omschrijving": get(rek, "Omschrijving"),
+            rows.append({"Debet": cents(debet), "Credit": cents(credit), "Rekening_Nummer": nummer, "Rekening_Omschrijving": get(rek, "Omschrijving"),
                          "RekeningKlasse": klasse, "RekeningGroep": groep, "RekeningSubgroep": subgroep,
                          "RekeningKlasse_Omschrijving": omschrijving("rekeningklasse", "RekeningKlasse1", klasse),
                          "RekeningGroep_Omschrijving": omschrijving("rekeninggroep", "RekeningGroep1", groep),
@@ -1931,7 +1943,7 @@ class Dossiers:
         for f in self.journal(store, req.body or {}):
             for d, r, bedrag in self.legs(store, f, documents):
                 t, kant = totals.setdefault((str(get(r, "Nummer") or ""), get(r, "Omschrijving")), [None, None]), 0 if bedrag < 0 else 1
-                t[kant] = round((t[kant] or 0.0) + abs(bedrag), 2)
+                t[kant] = cents((t[kant] or 0.0) + abs(bedrag))
         return [{"Rekening_Nummer": n, "Rekening_Omschrijving": o, "Debet": t[0], "Credit": t[1]} for (n, o), t in sorted(totals.items())]
 
     def journal_btw(self, req):
@@ -1989,14 +2001,14 @@ class Dossiers:
         statement, 0 without one) and their total."""
         store = self.store(req)
         items = self.open_items(store)
-        rows = [{"Naam": "Klanten", "Bedrag": round(sum(i["saldo"] for i in items if i["rol"] == 1), 2)},
-                {"Naam": "Leveranciers", "Bedrag": round(-sum(i["saldo"] for i in items if i["rol"] == 2), 2)}]
+        rows = [{"Naam": "Klanten", "Bedrag": cents(sum(i["saldo"] for i in items if i["rol"] == 1))},
+                {"Naam": "Leveranciers", "Bedrag": cents(-sum(i["saldo"] for i in items if i["rol"] == 2))}]
         for dagboek in store.load("dagboek", []):
             if get(dagboek, "DagboekRol") == 3:
                 afschriften = [a for a in store.load("financieleboekingafschrift", []) if (get(a, "Dagboek1") or "").strip() == get(dagboek, "Dagboek1").strip()]
                 laatste = max(afschriften, key=lambda a: (get(a, "DatumAfschrift") or "", get(a, "NummerAfschrift") or 0), default={})
                 rows.append({"Naam": get(dagboek, "Omschrijving") or get(dagboek, "Dagboek1"), "Bedrag": num(get(laatste, "Saldo"))})
-        return rows + [{"Naam": "Totaal", "Bedrag": round(sum(r["Bedrag"] for r in rows), 2)}]
+        return rows + [{"Naam": "Totaal", "Bedrag": cents(sum(r["Bedrag"] for r in rows))}]
 
     def aantallen(self, req, code):
         """Per invoice of the journal in the range its quantity lines (of the quantity code, when one is given) with their totals."""
@@ -2010,7 +2022,7 @@ class Dossiers:
                              "Nummer": get(f, "Nummer"), "Datum": get(f, "Datum"), "Firma_Nummer": get(firma, "Nummer") or 0, "Firma_Naam": get(firma, "Naam"),
                              "Details": [{"ArtikelEenheid": get(self.one(store, "artikeleenheid", "ArtikelEenheidId", get(l, "ArtikelEenheidId")) or {}, "Omschrijving"),
                                           "Aantal1": num(get(l, "Aantal1")), "Eenheidsprijs": get(l, "Eenheidsprijs"),
-                                          "Totaal": round(num(get(l, "Aantal1")) * num(get(l, "Eenheidsprijs")), 2)} for l in lijnen]})
+                                          "Totaal": cents(num(get(l, "Aantal1")) * num(get(l, "Eenheidsprijs")))} for l in lijnen]})
         return rows
 
     def investeringen(self, req):
@@ -2395,7 +2407,7 @@ class Dossiers:
             key = r["Artikelcode"] if per_artikel else f"{r['Firma_Naam'] or ''}{r['Firma_Nummer']}{r['Artikelcode'] or ''}"
             g = groepen.setdefault(key, {"Artikelcode": r["Artikelcode"], "Omschrijving": r["Omschrijving"], "Aantal": 0.0, "Totaal": 0.0,
                                          **({} if per_artikel else {"Firma_Naam": r["Firma_Naam"], "Firma_Nummer": r["Firma_Nummer"]})})
-            g["Aantal"], g["Totaal"] = g["Aantal"] + r["Aantal"], round(g["Totaal"] + r["Totaal"], 2)
+            g["Aantal"], g["Totaal"] = g["Aantal"] + r["Aantal"], cents(g["Totaal"] + r["Totaal"])
         return list(groepen.values())
 
     def facturatie_omzet_per_klant(self, req):
@@ -2414,7 +2426,7 @@ class Dossiers:
                 k["Nettobedrag"] += g["BedragExclusief"]
                 k["Korting"] += g["BedragKorting"]
                 k["Totaal"] += g["MaatstafVanHeffing"] + g["BedragBTW"]
-        return [{n: round(v, 2) if isinstance(v, float) else v for n, v in k.items()} for _, k in sorted(klanten.items())]
+        return [{n: cents(v) if isinstance(v, float) else v for n, v in k.items()} for _, k in sorted(klanten.items())]
 
     def facturatie_artikeltaksen(self, req):
         """The taxes on the lines of the selected sales invoices, per tax role and amount: the summed quantity times the tax."""
@@ -2429,7 +2441,7 @@ class Dossiers:
                         "Omschrijving": get(rol, "Omschrijving"), "RekeningId": get(rol, "RekeningId"), "RekeningNummer": get(rekening, "Nummer"),
                         "RekeningOmschrijving": get(rekening, "Omschrijving"), "Taks": num(get(t, "Taks")), "Aantal": 0.0})
                     row["Aantal"] += num(get(r, "Aantal"))
-        return [dict(row, TaksTotaal=round(row["Aantal"] * row["Taks"], 2)) for row in taksen.values()]
+        return [dict(row, TaksTotaal=cents(row["Aantal"] * row["Taks"])) for row in taksen.values()]
 
     def invoice_response(self, req, ctrl, id, response):
         """Keeps the answer of the last sending of the invoice on it and returns it."""
@@ -2510,8 +2522,8 @@ class Dossiers:
         teken, btw_bedrag, procent = -1 if credit else 1, sum(num(t.text) for t in x.findall("cac:TaxTotal/cbc:TaxAmount", ns)), text("cac:TaxTotal/cac:TaxSubtotal/cac:TaxCategory/cbc:Percent")
         voet = next((v for v in store.load("btwcodevoeten", []) if get(v, "DagboekRol") == rol and procent and abs(100 * num(get(v, "BTWvoet1")) - num(procent)) < 0.001), {})
         lines = [{"RekeningId": get(next(iter(get(firma, "FirmaRekeningen") or []), {}), "RekeningId") or get(instelling, "RekeningIdVerkoop" if rol == 1 else "RekeningIdAankoop"),
-                  "BTWcodeVoetenId": get(voet, "BTWcodeVoetenId"), "BedragSigned": round(teken * (num(text("cac:LegalMonetaryTotal/cbc:PayableAmount")) - btw_bedrag), 2)},
-                 {"RekeningId": get(self.vat_account(store, rol), "RekeningId"), "BedragSigned": round(teken * btw_bedrag, 2)}]
+                  "BTWcodeVoetenId": get(voet, "BTWcodeVoetenId"), "BedragSigned": cents(teken * (num(text("cac:LegalMonetaryTotal/cbc:PayableAmount")) - btw_bedrag))},
+                 {"RekeningId": get(self.vat_account(store, rol), "RekeningId"), "BedragSigned": cents(teken * btw_bedrag)}]
         req.body = {"GrootboekRekeningId": 0, "IsNew": True, "FirmaId": get(firma, "FirmaId"), "Dagboek1": get(dagboek, "Dagboek1"), "DagboekRol": rol,
                     "DocumentTypeId": get(soort, "DocumentTypeId"), "Datum": datum + "T00:00:00", "Boekmaand": maand, "BoekmaandId": get(maand, "BoekmaandId"),
                     "Vervaldag": (text("cac:PaymentMeans/cbc:PaymentDueDate") or datum) + "T00:00:00", "MuntId": 1, "Koers": 1, "Simulatie": 0,
@@ -2549,7 +2561,7 @@ class Dossiers:
                 raise error(404, f"Afschrift {id} niet gevonden")
             boekingen = [b for b in store.load("financieleboeking", []) if same(get(b, "FinancieleBoekingAfschriftId"), str(id))]
             if not self.beginsaldo(store, a):
-                a["Saldo"] = round(num(get(a, "VorigSaldo")) + sum(num(get(b, "BedragSigned")) for b in boekingen), 2)
+                a["Saldo"] = cents(num(get(a, "VorigSaldo")) + sum(num(get(b, "BedragSigned")) for b in boekingen))
             store.save("financieleboekingafschrift", records)
         return dict(a, GrootboekRekening=boekingen)
 
@@ -2732,8 +2744,8 @@ class Dossiers:
                 groep["bedrag"] += num(get(d, "BedragSigned"))
         return (get(vm, "GrootboekRekeningDetail") or []) + [
             {"GrootboekRekeningId": get(vm, "GrootboekRekeningId") or 0, "DagboekRol": get(vm, "DagboekRol") or 1, "RekeningId": get(g["rekening"], "RekeningId"),
-             "Rekening": g["rekening"], "BedragSigned": round(g["bedrag"] * g["voet"], 2), "Info": "", "Reduction_Warrant": False, "Simulatie": 0, "IsNew": True}
-            for g in groepen if round(g["bedrag"] * g["voet"], 2) != 0]
+             "Rekening": g["rekening"], "BedragSigned": cents(g["bedrag"] * g["voet"]), "Info": "", "Reduction_Warrant": False, "Simulatie": 0, "IsNew": True}
+            for g in groepen if cents(g["bedrag"] * g["voet"]) != 0]
 
     # ---- services the program asks the Dossier API for
     def data(self):

@@ -3,7 +3,7 @@ import base64, datetime, os, re, sys
 sys.path.insert(0, os.path.dirname(os.path.abspath(__file__)))
 from common import arguments, error, get, serve, Store
 import blobsas
-from dossierapi import Dossiers, same
+from dossierapi import Dossiers, cents, same
 
 KLANT, LEVERANCIER = 1, 2
 ADDRESS = ("Firma_Aanhef_Naam", "Adres", "Adres2", "Woonplaats", "Land", "BTWnummer")
@@ -151,11 +151,11 @@ class Reports:
             g["BedragExclusief"] += num(get(r, "Totaal"))
         total_excl = sum(g["BedragExclusief"] for g in groups.values())
         for g in groups.values():
-            g["BedragKorting"] = round(num(korting) * g["BedragExclusief"] / total_excl, 2) if total_excl else 0.0
-            g["MaatstafVanHeffing"] = round(g["BedragExclusief"] - g["BedragKorting"], 2)
-            g["BedragExclusief"] = round(g["BedragExclusief"], 2)
-            g["BedragBTW"] = round(g["MaatstafVanHeffing"] * g["BTWvoet1"], 2)
-        return list(groups.values()), round(total_excl + sum(g["BedragBTW"] for g in groups.values()), 2)
+            g["BedragKorting"] = cents(num(korting) * g["BedragExclusief"] / total_excl) if total_excl else 0.0
+            g["MaatstafVanHeffing"] = cents(g["BedragExclusief"] - g["BedragKorting"])
+            g["BedragExclusief"] = cents(g["BedragExclusief"])
+            g["BedragBTW"] = cents(g["MaatstafVanHeffing"] * g["BTWvoet1"])
+        return list(groups.values()), cents(total_excl + sum(g["BedragBTW"] for g in groups.values()))
 
     def omschrijving(self, type_record, list_key, taal):
         return next((get(o, "Omschrijving") for o in get(type_record, list_key) or [] if same(get(o, "TaalId"), str(taal))), None) \
@@ -193,7 +193,7 @@ class Reports:
             by_id = {get(r, "OrderDetailId"): r for r in rows}
             rows = [dict(by_id.get(get(l, "OrderDetailId"), {}), **l) for l in get(o, "LeveringDetail")]
             for r in rows:
-                r["Totaal"] = round(num(get(r, "AantalGeleverd")) * num(get(r, "Eenheidsprijs")) * (1 - num(get(r, "Korting"))), 2)
+                r["Totaal"] = cents(num(get(r, "AantalGeleverd")) * num(get(r, "Eenheidsprijs")) * (1 - num(get(r, "Korting"))))
         dc["BTWgroups"], dc["Totaal"] = self.vat(store, rows, 0)
         levering = get(o, "Adres") or {}
         kp = get(o, "Kostenplaats") or self.one(store, "kostenplaats", "KostenplaatsId", get(o, "KostenplaatsId")) or {}
@@ -397,7 +397,7 @@ class Reports:
             add(line, "cbc:LineExtensionAmount", amount(get(r, "Totaal")), currencyID=munt)
             if get(r, "Korting") is not None:
                 net = sign * num(get(r, "Totaal"))
-                gross = round(net / (1 - num(get(r, "Korting"))), 2)
+                gross = cents(net / (1 - num(get(r, "Korting"))))
                 discount = add(line, "cac:AllowanceCharge")
                 for tag, text in (("cbc:ChargeIndicator", "false"), ("cbc:AllowanceChargeReasonCode", "95"), ("cbc:AllowanceChargeReason", "Discount"),
                                   ("cbc:MultiplierFactorNumeric", "%.2f" % (num(get(r, "Korting")) * 100))):
@@ -434,11 +434,11 @@ class Reports:
                 f = i["f"]
                 bedrag = abs(num(get(f, "BedragSigned")))
                 details.append({"GrootboekRekeningId": get(f, "GrootboekRekeningId"), "DocumentType_Code": i["code"], "Nummer": get(f, "Nummer"), "Bedrag": bedrag,
-                                "Datum": get(f, "Datum"), "Vervaldag": get(f, "Vervaldag") or get(f, "Datum"), "Betaald": round(bedrag - abs(i["saldo"]), 2),
+                                "Datum": get(f, "Datum"), "Vervaldag": get(f, "Vervaldag") or get(f, "Datum"), "Betaald": cents(bedrag - abs(i["saldo"])),
                                 "Saldo": abs(i["saldo"]), "Teller": get(f, "Teller") or 0, "Info": get(f, "Info"), "Referentie": get(f, "Referentie")})
             dc = self.common(store, {"FirmaId": firma_id}, KLANT, get(p, "Dagboek1"))
             kosten = get(p, "Administratiekosten")
-            totaal = round(sum(d["Saldo"] for d in details) + num(kosten), 2)
+            totaal = cents(sum(d["Saldo"] for d in details) + num(kosten))
             teller = max(d["Teller"] for d in details)
             tekst = [get(b, "Tekst") for b in store.load("herinneringsbrief", []) if get(b, "Teller") == teller and same(get(b, "TaalId"), str(dc["TaalId"])) and get(b, "Tekst")]
             lines = self.head(dc) + [f"Herinnering {teller} {today:%d/%m/%Y}", ""] + tekst[:1] + [

@@ -128,8 +128,7 @@ namespace Dordarel.Tests
                 MuntId = 1, Koers = 1, DocumentTypeId = 1, BedragSigned = 121m, GrootboekRekeningDetail = { new GrootboekRekeningDetailVM { RekeningId = 8, BTWcodeVoetenId = 1, BedragSigned = 100m },
                     new GrootboekRekeningDetailVM { RekeningId = 4, BedragSigned = 21m } } });
             var dagontvangst = await DagontvangstenRequests.Instance.Create(new FactuurVM { IsNew = true, Dagboek1 = "DAGONT", DagboekRol = 1, FirmaId = klant.FirmaId, Datum = DateTime.Today,
-                Boekmaand = boekmaand, MuntId = 1, Koers = 1, DocumentTypeId = 1, BedragSigned = 60.5m, GrootboekRekeningDetail = { new GrootboekRekeningDetailVM { RekeningId = 8, BTWcodeVoetenId = 1, BedragSigned = 50m },
-                    new GrootboekRekeningDetailVM { RekeningId = 4, BedragSigned = 10.5m } } });
+                Boekmaand = boekmaand, MuntId = 1, Koers = 1, DocumentTypeId = 1, BedragSigned = 60.5m, GrootboekRekeningDetail = { new GrootboekRekeningDetailVM { RekeningId = 8, BTWcodeVoetenId = 1, BedragSigned = 60.5m } } });
             var afschrift = await FinancieleBoekingRequests.Instance.Create(new FinancieleBoekingVM { IsNew = true, Dagboek1 = "BNK", DagboekRol = 3, Datum = DateTime.Today, Boekmaand = boekmaand,
                 BedragSigned = -121m, GrootboekRekeningDetail = {
                     new GrootboekRekeningDetailVM { TegenboekingGrootboekRekeningId = verkoop.GrootboekRekeningId, TegenboekingDagboekRol = 1, TegenboekingFirmaId = klant.FirmaId, BedragSigned = 121m },

@@ -143,6 +143,44 @@ namespace Dordarel.Tests
                 Source<List<BTWaangifteDetailVM>>(list, "bTWaangifteDetailBindingSource").ToDictionary(d => d.Grid, d => d.Amount));
         }
 
+        /// <summary>A daily receipt of 242 at 21 % entered in its screen is in its month's return as its base on its account (grid 03) and its VAT (grid 54).</summary>
+        [Fact]
+        public async Task ADailyReceiptIsInTheVatReturnByItsBaseAndItsVat()
+        {
+            await standIns.MainWindow();
+            using var boxes = new MessageBoxes();
+            var klant = await KlantRequests.Instance.Create(new FirmaVM { IsNew = true, FirmaRol = 1, Naam = "D" + Guid.NewGuid().ToString("N").Substring(0, 8), Adres = new AdresVM(),
+                FirmaRekeningen = { new FirmaRekeningenVM { IsNew = true, FirmaRol = 1, RekeningId = 8, BTWcodeId = 1 } } });
+            var instelling = await InstellingRequests.Instance.GetByPK(1);
+            instelling.FirmaId_Dagontvangsten = klant.FirmaId;
+            await InstellingRequests.Instance.Update(instelling);
+            await ViewModelStore.ResetInstelling();
+            await Click(BoekhoudingPluginTests.Controller, "dagontvangstenBarButtonItem");
+            var eerder = Application.OpenForms.OfType<DagontvangstenEdit>().ToList();
+            await Ui.OnUiThread(() => { Ui.Field<BarButtonItem>(Open<DagontvangstenOverview>(), "barButtonItemNieuw").PerformClick(); return 0; });
+            var edit = Ui.WaitFor(() => Application.OpenForms.OfType<DagontvangstenEdit>().Except(eerder).FirstOrDefault(), 30, () => string.Join("|", boxes.Texts));
+            var factuur = Source<FactuurVM>(edit, "factuurBindingSource");
+            await Ui.OnUiThread(async () =>
+            {
+                var lines = Ui.Field<DevExpress.XtraGrid.Views.Grid.GridView>(edit, "detailRxGridViewEditNew");
+                lines.SetRowCellValue(0, "BedragSigned", 242m);
+                await edit.ValidateField(lines, "BedragSigned", factuur.GrootboekRekeningDetail[0], 242m, 0m);
+                Ui.Field<BaseEdit>(edit, "bedragSignedRxSpinEdit").EditValue = 242m;
+                Ui.Field<SimpleButton>(edit, "acceptButton").PerformClick();
+                return 0;
+            });
+            Ui.WaitFor(() => edit.IsDisposed ? edit : null, 30, () => string.Join("|", boxes.Texts));
+            var ontvangst = (await DagontvangstenRequests.Instance.Get(new NET.Dossier.Parameters.FactuurOverviewParameters())).Items.Single(f => f.FirmaId == klant.FirmaId);
+
+            await Click(BoekhoudingPluginTests.Controller, "btwAangifteBarButtonItem");
+            var select = Open<BTWaangifteSelectForm>();
+            await Period(select, ontvangst.Boekmaand1.Value, ontvangst.Boekmaand1.Value, () => Ui.Field<SimpleButton>(select, "okButton").PerformClick());
+            var list = Open<BTWaangifteListForm>(f => Source<List<BTWaangifteDetailVM>>(f, "bTWaangifteDetailBindingSource")?.Any() == true);
+            await Click(list, "logboekBarButtonItem");
+            Assert.Equal(new[] { ("03", "700000", 200m), ("54", "451000", 42m) }, Open<BTWaangifteLogboekForm>().LogboekDetails
+                .Where(l => l.Dagboek == "DAGONT" && l.Nummer == ontvangst.Nummer).Select(l => (l.Grid, l.RekeningNummer, l.BedragSigned ?? 0m)));
+        }
+
         [Fact]
         public async Task TheIntraListingSumsTheIntraPostingsPerEuCustomerAndItsIntervatXmlListsThem()
         {
