@@ -266,6 +266,11 @@ namespace DevExpress.XtraLayout
             var design = root.Size;
             float sx = design.Width > 0 && ClientSize.Width > design.Width ? (float)ClientSize.Width / design.Width : 1f;
             float sy = design.Height > 0 && ClientSize.Height > design.Height ? (float)ClientSize.Height / design.Height : 1f;
+            // Given less height than its content, the layout takes it from its grids, the items that grow (down to 40 px), and
+            // from the groups that hold them, so its last rows stay in view.
+            var grids = Items.OfType<LayoutControlItem>().Where(i => i.Control is DevExpress.XtraGrid.GridControl && !i.Size.IsEmpty && !i.IsHidden).ToList();
+            shrink = grids.Count > 0 && design.Height > ClientSize.Height ? Math.Max(0, Math.Min(design.Height - ClientSize.Height, grids.Min(i => i.Height) - 40)) : 0;
+            growing = new HashSet<BaseLayoutItem>(grids.SelectMany(Holders));
             Place(root, Point.Empty, true, shown, sx, sy);
             TabOrder(root, 0);
             foreach (var c in Controls.Cast<Control>().ToList())
@@ -299,9 +304,24 @@ namespace DevExpress.XtraLayout
         // without a size fills its tabbed group under the tabs.
         private Rectangle Bounds(BaseLayoutItem item)
         {
-            if (!item.Size.IsEmpty) return item.Bounds;
+            if (!item.Size.IsEmpty) return Shrunk(item);
             int index = item.Parent?.Items.IndexOf(item) ?? 0;
             return new Rectangle(0, index > 0 ? Bounds(item.Parent.Items[index - 1]).Bottom : 0, Width(item), Height(item));
+        }
+        private HashSet<BaseLayoutItem> growing = new HashSet<BaseLayoutItem>();
+        private int shrink;
+        private static IEnumerable<BaseLayoutItem> Holders(BaseLayoutItem item)
+        {
+            for (; item != null; item = (BaseLayoutItem)item.Parent ?? (item as LayoutControlGroup)?.ParentTabbed) yield return item;
+        }
+        // A growing item loses the height the layout lacks; an item under one in its group moves up by as much.
+        private Rectangle Shrunk(BaseLayoutItem item)
+        {
+            var r = item.Bounds;
+            if (shrink == 0) return r;
+            if (item.Parent?.Items.Any(s => s != item && growing.Contains(s) && !s.Size.IsEmpty && s.Bounds.Bottom <= r.Y) == true) r.Y -= shrink;
+            if (growing.Contains(item)) r.Height -= shrink;
+            return r;
         }
         private int Width(BaseLayoutItem item) => !item.Size.IsEmpty ? item.Size.Width
             : item is LayoutControlGroup { ParentTabbed: TabbedGroup t } ? Width(t) : item.Parent != null ? Width(item.Parent) : ClientSize.Width;
