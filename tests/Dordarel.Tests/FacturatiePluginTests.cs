@@ -150,8 +150,8 @@ namespace Dordarel.Tests
                 Ui.Field<BarButtonItem>(grid.GridControl.FindForm(), "downloadBlobBarButtonItem").PerformClick();
                 return 0;
             });
-            Ui.WaitFor(() => File.Exists(pdf) ? pdf : null, 30);
-            Assert.StartsWith("%PDF", File.ReadAllText(pdf));
+            // read once the download has written it: the file exists before it is filled
+            Ui.WaitFor(() => { try { return File.ReadAllText(pdf).StartsWith("%PDF") ? pdf : null; } catch (IOException) { return null; } }, 30);
             Assert.Contains("application/pdf", File.ReadAllText(Path.Combine(folder, stored.GrootboekRekeningId + ".xml")));
         }
 
