@@ -76,17 +76,24 @@ namespace Dordarel.Tests
             Assert.Equal("Selecteer een boekjaar", Ui.WaitFor(() => boxes.Texts.LastOrDefault(), 30));
         }
 
-        [Fact]
-        public async Task DailyReceiptsOfTheDailyReceiptsCustomerAreStoredInTheirJournalAndAnUnbalancedOneIsRefused()
+        /// <summary>A new customer on account 8 at VAT code 1, made the settings' daily-receipts customer.</summary>
+        internal static async Task<FirmaVM> DailyReceiptsCustomer()
         {
-            await standIns.MainWindow();
-            using var boxes = new MessageBoxes();
             var klant = await KlantRequests.Instance.Create(new FirmaVM { IsNew = true, FirmaRol = 1, Naam = "D" + Guid.NewGuid().ToString("N").Substring(0, 8), Adres = new AdresVM(),
                 FirmaRekeningen = { new FirmaRekeningenVM { IsNew = true, FirmaRol = 1, RekeningId = 8, BTWcodeId = 1 } } });
             var instelling = await InstellingRequests.Instance.GetByPK(1);
             instelling.FirmaId_Dagontvangsten = klant.FirmaId;
             await InstellingRequests.Instance.Update(instelling);
             await ViewModelStore.ResetInstelling();
+            return klant;
+        }
+
+        [Fact]
+        public async Task DailyReceiptsOfTheDailyReceiptsCustomerAreStoredInTheirJournalAndAnUnbalancedOneIsRefused()
+        {
+            await standIns.MainWindow();
+            using var boxes = new MessageBoxes();
+            var klant = await DailyReceiptsCustomer();
             await Click(BoekhoudingPluginTests.Controller, "dagontvangstenBarButtonItem");
             var overview = Open<DagontvangstenOverview>();
             var ribbon = Ui.Field<DevExpress.XtraBars.Ribbon.RibbonControl>(BoekhoudingPluginTests.Controller, "ribbonControl1");

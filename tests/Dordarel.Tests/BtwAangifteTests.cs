@@ -149,12 +149,7 @@ namespace Dordarel.Tests
         {
             await standIns.MainWindow();
             using var boxes = new MessageBoxes();
-            var klant = await KlantRequests.Instance.Create(new FirmaVM { IsNew = true, FirmaRol = 1, Naam = "D" + Guid.NewGuid().ToString("N").Substring(0, 8), Adres = new AdresVM(),
-                FirmaRekeningen = { new FirmaRekeningenVM { IsNew = true, FirmaRol = 1, RekeningId = 8, BTWcodeId = 1 } } });
-            var instelling = await InstellingRequests.Instance.GetByPK(1);
-            instelling.FirmaId_Dagontvangsten = klant.FirmaId;
-            await InstellingRequests.Instance.Update(instelling);
-            await ViewModelStore.ResetInstelling();
+            var klant = await BoekhoudingBoekingenTests.DailyReceiptsCustomer();
             await Click(BoekhoudingPluginTests.Controller, "dagontvangstenBarButtonItem");
             var eerder = Application.OpenForms.OfType<DagontvangstenEdit>().ToList();
             await Ui.OnUiThread(() => { Ui.Field<BarButtonItem>(Open<DagontvangstenOverview>(), "barButtonItemNieuw").PerformClick(); return 0; });
