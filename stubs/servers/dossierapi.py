@@ -52,8 +52,12 @@ class Dossiers:
         token = req.headers.get("DossierToken")
         if not token:
             raise error(401, "Geen DossierToken")
+        return self.token_store(token)
+
+    def token_store(self, token):
+        """The dossier's one store and lock, shared by its requests; a new dossier is planted first."""
         folder = os.path.join(self.folder, re.sub(r"[^A-Za-z0-9_-]", "_", token))
-        store = self.stores.setdefault(folder, Store(folder))  # one store and lock per dossier, shared by its requests
+        store = self.stores.setdefault(folder, Store(folder))
         with store.lock:
             if store.load("_seeded") is None:
                 self.plant(store)
@@ -775,12 +779,7 @@ class Dossiers:
         found = next((d for d in system.get("Dossiers", []) if same(d.get("Id"), str(dossier_id))), None)
         if found is None:
             raise error(404, f"Dossier {dossier_id} niet gevonden")
-        folder = os.path.join(self.folder, re.sub(r"[^A-Za-z0-9_-]", "_", found["Token"]))
-        store = self.stores.setdefault(folder, Store(folder))
-        with store.lock:
-            if store.load("_seeded") is None:
-                self.plant(store)
-        return store
+        return self.token_store(found["Token"])
 
     def open_rows(self, req, ctrl):
         """The open invoices of the role with their reminder counter."""
@@ -1811,8 +1810,7 @@ class Dossiers:
         code and cost centre, as FactuurDetailFactory groups them, and per VAT rate its VAT on the VAT account, in the invoice's sign as signed
         stores them); a daily receipt's lines (amounts including VAT) as their base, decimal.Round(amount / (1 + rate), 2), and the rest
         as VAT on the VAT code's payable VAT account (else the default); and the document's own amount, opposite, on its journal's
-        account. A purchase document keeps its amounts as a
-        sales one does (its costs positive), so its legs are turned round."""
+        account. A purchase document keeps its amounts as a sales one does (its costs positive), so its legs are turned round."""
         rol = self.rol(store, "", f)
         teken, rekening = -1 if rol == 2 else 1, lambda id: self.one(store, "rekening", "RekeningId", id) or {}
         journaal = lambda g: rekening(get(self.one(store, "dagboek", "Dagboek1", get(g, "Dagboek1")) or {}, "RekeningId"))
