@@ -266,11 +266,11 @@ namespace DevExpress.XtraLayout
             var design = root.Size;
             float sx = design.Width > 0 && ClientSize.Width > design.Width ? (float)ClientSize.Width / design.Width : 1f;
             float sy = design.Height > 0 && ClientSize.Height > design.Height ? (float)ClientSize.Height / design.Height : 1f;
-            // Given less height than its content, the layout takes it from its grids, the items that grow (down to 40 px), and
-            // from the groups that hold them, so its last rows stay in view.
-            var grids = Items.OfType<LayoutControlItem>().Where(i => i.Control is DevExpress.XtraGrid.GridControl && !i.Size.IsEmpty && !i.IsHidden).ToList();
-            shrink = grids.Count > 0 && design.Height > ClientSize.Height ? Math.Max(0, Math.Min(design.Height - ClientSize.Height, grids.Min(i => i.Height) - 40)) : 0;
-            growing = new HashSet<BaseLayoutItem>(grids.SelectMany(Holders));
+            // Given less height than its content, the layout takes it from its grids, the items that grow (each keeps room for
+            // its header, footer and four rows; what still doesn't fit scrolls), and from the groups that hold them.
+            shrink = Math.Max(0, design.Height - ClientSize.Height);
+            loss.Clear();
+            moved.Clear();
             Place(root, Point.Empty, true, shown, sx, sy);
             TabOrder(root, 0);
             foreach (var c in Controls.Cast<Control>().ToList())
@@ -308,20 +308,38 @@ namespace DevExpress.XtraLayout
             int index = item.Parent?.Items.IndexOf(item) ?? 0;
             return new Rectangle(0, index > 0 ? Bounds(item.Parent.Items[index - 1]).Bottom : 0, Width(item), Height(item));
         }
-        private HashSet<BaseLayoutItem> growing = new HashSet<BaseLayoutItem>();
+        private readonly Dictionary<BaseLayoutItem, int> loss = new Dictionary<BaseLayoutItem, int>(), moved = new Dictionary<BaseLayoutItem, int>();
         private int shrink;
-        private static IEnumerable<BaseLayoutItem> Holders(BaseLayoutItem item)
-        {
-            for (; item != null; item = (BaseLayoutItem)item.Parent ?? (item as LayoutControlGroup)?.ParentTabbed) yield return item;
-        }
-        // A growing item loses the height the layout lacks; an item under one in its group moves up by as much.
         private Rectangle Shrunk(BaseLayoutItem item)
         {
             var r = item.Bounds;
             if (shrink == 0) return r;
-            if (item.Parent?.Items.Any(s => s != item && growing.Contains(s) && !s.Size.IsEmpty && s.Bounds.Bottom <= r.Y) == true) r.Y -= shrink;
-            if (growing.Contains(item)) r.Height -= shrink;
+            r.Y -= Moved(item);
+            r.Height -= Loss(item);
             return r;
+        }
+        // A grid loses the height the layout lacks, down to 140 px; a group loses what its items free at its bottom, a tabbed
+        // group what all its pages free.
+        private int Loss(BaseLayoutItem item)
+        {
+            if (item.IsHidden) return 0;
+            if (!loss.TryGetValue(item, out int lost))
+                loss[item] = lost = item is LayoutControlItem { Control: DevExpress.XtraGrid.GridControl } ? Math.Max(0, Math.Min(shrink, item.Height - 140))
+                    : item is TabbedGroup t ? t.TabPages.Cast<BaseLayoutItem>().Where(p => !p.IsHidden).Select(Loss).DefaultIfEmpty().Min()
+                    : item is LayoutGroup g && g.Items.Any(i => !i.Size.IsEmpty) ? g.Items.Where(i => !i.Size.IsEmpty).Max(i => i.Bounds.Bottom) - g.Items.Where(i => !i.Size.IsEmpty).Max(i => Shrunk(i).Bottom) : 0;
+            return lost;
+        }
+        // An item moves up as far as the items above it in its own columns leave room, and no further than the most they free.
+        private int Moved(BaseLayoutItem item)
+        {
+            if (item.Parent == null || item.Size.IsEmpty) return 0;
+            if (!moved.TryGetValue(item, out int up))
+            {
+                var r = item.Bounds;
+                var above = item.Parent.Items.Where(s => s != item && !s.Size.IsEmpty && s.Bounds.Bottom <= r.Y && s.Bounds.X < r.Right && r.X < s.Bounds.Right).ToList();
+                moved[item] = up = above.Count == 0 ? 0 : Math.Min(above.Max(s => Moved(s) + Loss(s)), above.Min(s => r.Y - s.Bounds.Bottom + Moved(s) + Loss(s)));
+            }
+            return up;
         }
         private int Width(BaseLayoutItem item) => !item.Size.IsEmpty ? item.Size.Width
             : item is LayoutControlGroup { ParentTabbed: TabbedGroup t } ? Width(t) : item.Parent != null ? Width(item.Parent) : ClientSize.Width;

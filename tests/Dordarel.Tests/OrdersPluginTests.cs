@@ -138,6 +138,29 @@ namespace Dordarel.Tests
             Assert.Equal(40m, order.Totaal);
             Assert.Equal(48.4m, inclusief);
         }
+        /// <summary>The order form, at the size the main window gives it (its lines grid shrunk to fit), takes three lines and shows them.</summary>
+        [Fact]
+        public async Task ASalesOrderTakesThreeLinesInTheMainWindow()
+        {
+            await standIns.MainWindow();
+            using var boxes = new MessageBoxes();
+            var klant = await CreateKlant();
+            var overview = await Opened<VerkoopOrderTypeOverview>(() => Click(VerkoopOrdersPluginController.Instance, "bestellingBarButtonItem"));
+            var edit = await Opened<VerkoopOrderTypeEditNew>(() => Click(overview, "nieuwBarButtonItem"));
+
+            var (lines, shown) = await Ui.OnUiThread(async () =>
+            {
+                await PickFirma(edit, klant.FirmaId);
+                foreach (var prijs in new[] { 10m, 5m, 2m }) await AddLine(edit, (await CreateArtikel(prijs)).ArtikelId, 1m);
+                var grid = Ui.Field<GridView>(edit, "detailRxGridViewEditNew");
+                var rows = (System.Windows.Forms.DataGridView)grid.GridControl.Controls[0];
+                return (Enumerable.Range(0, grid.DataRowCount).Select(i => ((OrderDetailVM)grid.GetRow(i)).Totaal ?? 0).ToArray(), rows.DisplayedRowCount(false));
+            });
+
+            Assert.Equal(new[] { 10m, 5m, 2m }, lines);
+            Assert.True(shown >= 3, $"{shown} rows in view");
+        }
+
         [Fact]
         public async Task APurchaseOrderIsSavedWithItsLinesAndTotal()
         {
