@@ -103,21 +103,41 @@ namespace Dordarel.NET.VerkoopOrders.Plugin
 			parameters.Dagboek1 = (string)this.dagboekRxGridLookUpEdit.EditValue;
 			if (!this.verschillendeCheckEdit.Checked)
 			{
-				// Runs only when "different customers" is unchecked. The cast to int throws if no
+				// Runs only when "different customers" is unchecked. A message is shown if no
 				// customer was picked, since the customer lookup allows null input.
+				if (this.firmaRxGridLookUpEdit.EditValue == null)
+				{
+					XtraMessageBox.Show("Geef klant op");
+					return;
+				}
+
 				parameters.FirmaId = (int)this.firmaRxGridLookUpEdit.EditValue;
 			}
 
 			if (!string.IsNullOrEmpty(this.vanNummerRxTextEdit.Text))
 			{
-				// Non-empty text must be a whole number: int.Parse throws on letters, spaces or
-				// values beyond the int range. Empty text leaves the lower bound unset.
-				parameters.VanOrderNummer = int.Parse(this.vanNummerRxTextEdit.Text);
+				// Non-empty text must be a whole number: letters, spaces or values beyond the int
+				// range show a message. Empty text leaves the lower bound unset.
+				int vanOrderNummer;
+				if (!int.TryParse(this.vanNummerRxTextEdit.Text, out vanOrderNummer))
+				{
+					XtraMessageBox.Show("Ongeldig ordernummer");
+					return;
+				}
+
+				parameters.VanOrderNummer = vanOrderNummer;
 			}
 
 			if (!string.IsNullOrEmpty(this.totNummerRxTextEdit.Text))
 			{
-				parameters.TotOrderNummer = int.Parse(this.totNummerRxTextEdit.Text);
+				int totOrderNummer;
+				if (!int.TryParse(this.totNummerRxTextEdit.Text, out totOrderNummer))
+				{
+					XtraMessageBox.Show("Ongeldig ordernummer");
+					return;
+				}
+
+				parameters.TotOrderNummer = totOrderNummer;
 			}
 
 			// Zero means no minimum, so the parameter stays unset instead of being sent as 0. The
@@ -127,8 +147,14 @@ namespace Dordarel.NET.VerkoopOrders.Plugin
 				parameters.MinimumFacturatieBedrag = (decimal)this.minimumRxSpinEdit.EditValue;
 			}
 
-			// Only the date part is sent, as an ISO 8601 string. The cast assumes the date field
-			// is not empty; Load fills it from the booking date.
+			// Only the date part is sent, as an ISO 8601 string. An empty date field shows a
+			// message instead; Load fills it from the booking date.
+			if (this.factuurDatumRxDateEdit.EditValue == null)
+			{
+				XtraMessageBox.Show("Geef factuurdatum op");
+				return;
+			}
+
 			parameters.Factuurdatum = ((DateTime)this.factuurDatumRxDateEdit.EditValue).Date.ToString(DateTimeExtensions.ISO8601);
 			var facturenIdList = await FacturatieRequests.Instance.GegroepeerdeFacturatie(parameters);
 			// A null result skips the hand-off, so the sending screen opens only when the server
