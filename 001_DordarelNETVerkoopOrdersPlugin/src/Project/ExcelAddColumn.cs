@@ -43,7 +43,7 @@ namespace Dordarel.NET.VerkoopOrders.Plugin.Project
 
 				xlWorkbook.Save();
 
-				for (int i = 2; i < xlWorksheet.UsedRange.Rows.Count; i++)
+				for (int i = 2; i <= xlWorksheet.UsedRange.Rows.Count; i++)
 				{
 					var cell1 = xlWorksheet.Range["A" + i.ToString(), "A" + i.ToString()];
 					var cell2 = xlWorksheet.Range["B" + i.ToString(), "B" + i.ToString()];
