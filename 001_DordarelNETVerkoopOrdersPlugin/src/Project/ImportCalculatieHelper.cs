@@ -139,7 +139,7 @@ namespace Dordarel.NET.VerkoopOrders.Plugin.Project
                             // The invariant culture is tried first, so "12.5" gives 12.5. If that
                             // throws, the value is parsed again with the current culture, so
                             // "12,5" also works under a comma-decimal culture.
-                            outvalue = decimal.Parse(value, System.Globalization.NumberStyles.Any, System.Globalization.CultureInfo.InvariantCulture);
+                            outvalue = decimal.Parse(value, System.Globalization.NumberStyles.Any & ~System.Globalization.NumberStyles.AllowThousands, System.Globalization.CultureInfo.InvariantCulture);
                         }
                         catch (Exception)
                         {
@@ -152,7 +152,7 @@ namespace Dordarel.NET.VerkoopOrders.Plugin.Project
                         decimal outvalue = 0;
                         try
                         {
-                            outvalue = decimal.Parse(value, System.Globalization.NumberStyles.Any, System.Globalization.CultureInfo.InvariantCulture);
+                            outvalue = decimal.Parse(value, System.Globalization.NumberStyles.Any & ~System.Globalization.NumberStyles.AllowThousands, System.Globalization.CultureInfo.InvariantCulture);
                         }
                         catch (Exception)
                         {
@@ -165,7 +165,7 @@ namespace Dordarel.NET.VerkoopOrders.Plugin.Project
                         decimal outvalue = 0;
                         try
                         {
-                            outvalue = decimal.Parse(value, System.Globalization.NumberStyles.Any, System.Globalization.CultureInfo.InvariantCulture);
+                            outvalue = decimal.Parse(value, System.Globalization.NumberStyles.Any & ~System.Globalization.NumberStyles.AllowThousands, System.Globalization.CultureInfo.InvariantCulture);
                         }
                         catch (Exception)
                         {
@@ -178,7 +178,7 @@ namespace Dordarel.NET.VerkoopOrders.Plugin.Project
                         decimal outvalue = 0;
                         try
                         {
-                            outvalue = decimal.Parse(value, System.Globalization.NumberStyles.Any, System.Globalization.CultureInfo.InvariantCulture);
+                            outvalue = decimal.Parse(value, System.Globalization.NumberStyles.Any & ~System.Globalization.NumberStyles.AllowThousands, System.Globalization.CultureInfo.InvariantCulture);
                         }
                         catch (Exception)
                         {
