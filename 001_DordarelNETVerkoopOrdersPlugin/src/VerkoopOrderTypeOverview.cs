@@ -344,6 +344,8 @@ namespace Dordarel.NET.VerkoopOrders.Plugin
         private async void leveringenBarButtonItem_ItemClick(object sender, ItemClickEventArgs e)
         {
             OrderTypeOverviewVM orderVM = (OrderTypeOverviewVM)GetRow();
+            if (orderVM == null)
+                return;
             var leveringenCollection = await VerkoopOrderRequests.Instance.GetLeveringen(orderVM.OrderId);
             VerkoopLeveringEdit detail = new VerkoopLeveringEdit();
 
