@@ -195,7 +195,7 @@ namespace Dordarel.NET.VerkoopOrders.Plugin
                     baseOkForm.layoutControlItem1.Text = "Herziening";
                     baseOkForm.layoutControlItem4.Text = "Datum document";
                     baseOkForm.rxSpinEdit1.Properties.EditMask = "p3";
-                    baseOkForm.rxSpinEdit1.EditValue = 0;
+                    baseOkForm.rxSpinEdit1.EditValue = 0m;
                     // ExecuteDialog is modal, so IsOk and the edit values are read only after the
                     // user closes the dialog.
                     new AddFormCommand(baseOkForm).ExecuteDialog();
@@ -208,11 +208,11 @@ namespace Dordarel.NET.VerkoopOrders.Plugin
                             // unchanged as Herziening.
                             decimal? herziening = (decimal?)baseOkForm.rxSpinEdit1.EditValue;
                             DateTime datum = (DateTime)baseOkForm.rxDateEdit1.EditValue;
-                            int? nieuwOrderId = await VerkoopOrderRequests.Instance.CreateVorderingsstaat(new OrderIdherzieningParameters() { OrderId = orderId, Herziening = herziening, Datum = datum }).ConfigureAwait(false);
+                            int? nieuwOrderId = await VerkoopOrderRequests.Instance.CreateVorderingsstaat(new OrderIdherzieningParameters() { OrderId = orderId, Herziening = herziening, Datum = datum });
                             UseWaitCursor = false;
                             // An id of 0 means no vorderingsstaat was created, so no report is
                             // requested.
-                            if (nieuwOrderId is not 0)
+                            if (nieuwOrderId is not null and not 0)
                             {
                                 // The message closes itself after 3000 ms so that report creation
                                 // can continue without user input.
@@ -227,8 +227,9 @@ namespace Dordarel.NET.VerkoopOrders.Plugin
                             }
 
                         }
-                        catch (Exception)
+                        catch (Exception ex)
                         {
+                            LogHelper.HandleException(ex, true);
                         }
                         finally { UseWaitCursor = false; }
                     }
