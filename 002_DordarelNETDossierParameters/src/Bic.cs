@@ -41,9 +41,13 @@ namespace Dordarel.NET.Dossier.Parameters
             }
             // Takes the two country letters and skips the two check digits, so "BE68539007547034"
             // gives BBAN "539007547034" and code 539.
+            if (iban!.Length < 4)
+            {
+                return false;
+            }
             var landIsoCode = iban?.Substring(0, 2);
-            // An IBAN shorter than four characters makes Substring throw here, because this method
-            // has no catch of its own.
+            // An IBAN shorter than four characters was rejected above, so Substring cannot throw
+            // here.
             var BBAN = iban?.Substring(4);
 
             // A bank code with no mapping derives "", which never equals a non-empty given code,
