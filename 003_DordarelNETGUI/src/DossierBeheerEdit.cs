@@ -104,6 +104,13 @@ namespace Dordarel.NET.GUI
                     gebruikerIdToDelete.Add(deletedItem.OriginalId);
                 }
 
+                //***** Regels waarvan de gebruiker is gewijzigd worden vervangen
+                foreach (DossierGebruikerViewModel dirtyItem in gebruikersController.ViewModel.Children.DirtyItems)
+                {
+                    if (dirtyItem.Id != dirtyItem.OriginalId)
+                        gebruikerIdToDelete.Add(dirtyItem.OriginalId);
+                }
+
                 //*****Verwijder de regels die niet meer nodig zijn
                 await DossierProxy.DeleteGebruikers(dossier.Id, gebruikerIdToDelete);
 
@@ -114,6 +121,9 @@ namespace Dordarel.NET.GUI
                 // the service.
                 foreach (DossierGebruikerViewModel dirtyItem in gebruikersController.ViewModel.Children.DirtyItems)
                 {
+                    if (dirtyItem.Id != dirtyItem.OriginalId)
+                        continue;
+
                     editUsers.Add(new DossierGebruikerDetail()
                     {
                         Id = dirtyItem.Id,
@@ -135,6 +145,19 @@ namespace Dordarel.NET.GUI
                         SecurityRoleId = newItem.SecurityRoleId,
                         IsDefault = newItem.IsDefault
                     });
+                }
+
+                foreach (DossierGebruikerViewModel dirtyItem in gebruikersController.ViewModel.Children.DirtyItems)
+                {
+                    if (dirtyItem.Id != dirtyItem.OriginalId)
+                    {
+                        newUsers.Add(new DossierGebruikerDetail()
+                        {
+                            Id = dirtyItem.Id,
+                            SecurityRoleId = dirtyItem.SecurityRoleId,
+                            IsDefault = dirtyItem.IsDefault
+                        });
+                    }
                 }
 
                 //***** Insert
