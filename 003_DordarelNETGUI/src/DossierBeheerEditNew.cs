@@ -43,9 +43,9 @@ namespace Dordarel.NET.GUI
 
             await SetDataSources();
 
-            editObject.GebruikerDossiers.AddingNew += async (object? sender, AddingNewEventArgs e) =>
+            editObject.GebruikerDossiers.AddingNew += (object? sender, AddingNewEventArgs e) =>
             {
-                await InitializeDetailHelper(null);
+                Task.Run(() => InitializeDetailHelper(null)).GetAwaiter().GetResult();
                 e.NewObject = detailEditHelper.EditObject;
             };
 
@@ -76,7 +76,7 @@ namespace Dordarel.NET.GUI
 
         private void GebruikerDossiersRxGridView_KeyDown(object? sender, KeyEventArgs e)
         {
-            if (e.KeyCode == Keys.Delete)
+            if (e.KeyCode == Keys.Delete && !gebruikerDossiersRxGridView.OptionsBehavior.ReadOnly)
                 gebruikerDossiersRxGridView.DeleteRow(gebruikerDossiersRxGridView.FocusedRowHandle);
         }
 
