@@ -39,7 +39,15 @@ namespace Dordarel.NET.GUI {
     }
 
     private async void InitializeForSuperUserAsync(Business.Edit.ChildrenEditController<ViewModels.BeheerderViewModel, ViewModels.DossierViewModel> ctrl) {
-      var dossiers = await Systeem.Proxy.Requests.DossierProxy.GetDossiers4GebruikerAdmin();
+      Dordarel.NET.SystemDataContracts.DossierSummary[] dossiers;
+      try {
+        dossiers = await Systeem.Proxy.Requests.DossierProxy.GetDossiers4GebruikerAdmin();
+      }
+      catch (Exception ex) {
+        ctrl.NieuwDisable();
+        XtraMessageBox.Show(ex.Message, this.Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
+        return;
+      }
       foreach (var ds in dossiers) {
         ctrl.ViewModel.Children.Add(new ViewModels.DossierViewModel(ds, null));
       }
