@@ -146,7 +146,12 @@ namespace Dordarel.NET.GUI
 
         private bool TokenHasExpired(string accessToken)
         {
-            JwtSecurityToken jwtSecurityToken = new JwtSecurityTokenHandler().ReadJwtToken(accessToken);
+            var handler = new JwtSecurityTokenHandler();
+            // Tokens that are not JWTs cannot be inspected, so they are renewed through MSAL, which
+            // serves them from its cache while valid.
+            if (!handler.CanReadToken(accessToken))
+                return true;
+            JwtSecurityToken jwtSecurityToken = handler.ReadJwtToken(accessToken);
             // The token counts as valid up to ValidTo itself. UtcNow is already UTC, so
             // ToUniversalTime changes nothing.
             return jwtSecurityToken.ValidTo < DateTime.UtcNow.ToUniversalTime();
