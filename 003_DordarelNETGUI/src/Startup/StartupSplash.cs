@@ -232,8 +232,11 @@ namespace Dordarel.NET.GUI.Startup
         private StageContinue ProcessSelectDossier()
         {
             var form = new DossierOpenenForm();
-            // Startup goes on to StartApplication whatever this dialog returns.
-            form.ShowDialog();
+            // Startup goes on to StartApplication only when a dossier was chosen in this dialog.
+            if (form.ShowDialog() != DialogResult.OK)
+            {
+                return StageContinue.No;
+            }
             return StageContinue.Yes;
         }
 
