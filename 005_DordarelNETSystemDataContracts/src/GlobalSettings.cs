@@ -29,19 +29,20 @@ namespace Dordarel.NET.SystemDataContracts
         /// ToDictionary throws when two settings share the same category.
         /// </summary>
         private Dictionary<int, SecuritySettingDetail>? SecuritySettings =>
-            _securitySettings ??= Gebruiker?.SecuritySettings.ToDictionary(ss => ss.SecurityCategory);
+            _securitySettings ??= Gebruiker?.SecuritySettings?.ToDictionary(ss => ss.SecurityCategory);
 
         /// <summary>
         /// Any level other than the four checked here returns true.
         /// </summary>
         public bool HasUserSecurityRights(SecurityCategory securityCategory, SecurityLevel securitylevel)
         {
-            SecuritySettings!.TryGetValue((int)securityCategory, out var securitySetting);
+            SecuritySettingDetail? securitySetting = null;
+            SecuritySettings?.TryGetValue((int)securityCategory, out securitySetting);
             var hasSecurity = true;
-            if (securitylevel == SecurityLevel.Select) hasSecurity &= securitySetting!.Select;
-            if (securitylevel == SecurityLevel.Insert) hasSecurity &= securitySetting!.Insert;
-            if (securitylevel == SecurityLevel.Update) hasSecurity &= securitySetting!.Update;
-            if (securitylevel == SecurityLevel.Delete) hasSecurity &= securitySetting!.Delete;
+            if (securitylevel == SecurityLevel.Select) hasSecurity &= securitySetting?.Select == true;
+            if (securitylevel == SecurityLevel.Insert) hasSecurity &= securitySetting?.Insert == true;
+            if (securitylevel == SecurityLevel.Update) hasSecurity &= securitySetting?.Update == true;
+            if (securitylevel == SecurityLevel.Delete) hasSecurity &= securitySetting?.Delete == true;
             return hasSecurity;
         }
     }
