@@ -97,13 +97,13 @@ namespace Dordarel.NET.DataLayer.Dossier {
                     return null;
                 }
                 if (Period.Length == 6) {
-                    // Built as day/month/year text and parsed with the current culture, so the
-                    // result depends on that culture's date order.
-                    return DateTime.Parse("01/" + Period.Substring(4, 2) + "/" + Period.Substring(0, 4));
+                    // Built from the year and month digits, so the result does not depend on the
+                    // current culture's date order.
+                    return new DateTime(int.Parse(Period.Substring(0, 4)), int.Parse(Period.Substring(4, 2)), 1);
                 }
                 // Quarter q starts in month (q - 1) * 3 + 1, so quarter 3 gives month 7.
                 int maand = (int.Parse(Period.Substring(4, 1)) - 1) * 3 + 1;
-                return DateTime.Parse("01/" + maand.ToString() + "/" + Period.Substring(0, 4));
+                return new DateTime(int.Parse(Period.Substring(0, 4)), maand, 1);
             }
         }
 
@@ -114,10 +114,10 @@ namespace Dordarel.NET.DataLayer.Dossier {
                     return null;
                 }
                 if (Period.Length == 6) {
-                    return DateTime.Parse("01/" + Period.Substring(4, 2) + "/" + Period.Substring(0, 4));
+                    return new DateTime(int.Parse(Period.Substring(0, 4)), int.Parse(Period.Substring(4, 2)), 1);
                 }
                 int maand = int.Parse(Period.Substring(4, 1)) * 3;
-                return DateTime.Parse("01/" + maand.ToString() + "/" + Period.Substring(0, 4));
+                return new DateTime(int.Parse(Period.Substring(0, 4)), maand, 1);
             }
         }
 
