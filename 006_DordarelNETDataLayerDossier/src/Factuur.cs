@@ -209,6 +209,8 @@ namespace Dordarel.NET.DataLayer.Dossier {
         {
             get
             {
+                if (!Vervaldag.HasValue)
+                    return 0;
                 var dt = Vervaldag.Value;
                 return DateTime.Now.Subtract(dt).Days;
             }
