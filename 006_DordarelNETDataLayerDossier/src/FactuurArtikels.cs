@@ -103,7 +103,7 @@ namespace Dordarel.NET.DataLayer.Dossier
 
             foreach (ITaksen taks in taksen)
             {
-                FactuurArtikelsTaksen.Add(new FactuurArtikelsTaksen { FactuurArtikelsId = taks.Id, TaksRolId = taks.TaksRolId, Taks = taks.Taks });
+                FactuurArtikelsTaksen.Add(new FactuurArtikelsTaksen { FactuurArtikelsId = FactuurArtikelsId, TaksRolId = taks.TaksRolId, Taks = taks.Taks });
             }
         }
     }
