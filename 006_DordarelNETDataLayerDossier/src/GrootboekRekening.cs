@@ -125,7 +125,7 @@ namespace Dordarel.NET.DataLayer.Dossier
             { 
 
                 var teVerdelen = GetVerschil();
-                if (verschil != teVerdelen)
+                if (verschil != (IgnoreVerschil ? decimal.Zero : teVerdelen))
                 {
                     //werkelijkeWaarde is niet gelijk aan te verdelen bedrag -> er is een wijziging gebeurd,
                     Verschil = teVerdelen;
