@@ -176,10 +176,10 @@ namespace Dordarel.NET.Invoice.Reports.ReportData
             // The total is taken from the signed amount, so it can be negative.
             report.Totaal = factuur.BedragSigned;
             report.Munt1 = factuur.Munt?.Munt1;
-            // Firma is dereferenced here without a null check, so Get needs a non-null Firma from
-            // this point on. TrimStart drops the separator when Aanhef is null or empty: Aanhef
-            // null with Naam "X" gives " X", which becomes "X".
-            report.Firma_Aanhef_Naam = (factuur.Firma.Aanhef + " " + factuur.Firma.Naam).TrimStart();
+            // Firma may be null here, which gives an empty name. TrimStart drops the separator
+            // when Aanhef is null or empty: Aanhef null with Naam "X" gives " X", which becomes
+            // "X".
+            report.Firma_Aanhef_Naam = (factuur.Firma?.Aanhef + " " + factuur.Firma?.Naam).TrimStart();
             report.Firma_Nummer = factuur.Firma?.Nummer;
             report.Adres = factuur.Firma?.Adres?.Adres1;
             report.Adres2 = factuur.Firma?.Adres?.Adres2;
