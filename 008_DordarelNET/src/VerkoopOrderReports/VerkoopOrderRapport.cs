@@ -24,11 +24,15 @@ namespace Dordarel.NET.VerkoopOrderReports
         {
             try
             {
-                // Only set when the order has a text for its TaalId; otherwise the control keeps
-                // its previous content.
+                // Only set when the order has a text for its TaalId; otherwise the control is
+                // cleared.
                 if (GetCurrentRow() is OrderRapportVM order && order.FactuurTeksten.ContainsKey(order.TaalId))
                 {
                     SetRichText(factuurTekstXrRichText, order.FactuurTeksten[order.TaalId].Tekst);
+                }
+                else
+                {
+                    factuurTekstXrRichText.Text = string.Empty;
                 }
             }
             catch (Exception)
