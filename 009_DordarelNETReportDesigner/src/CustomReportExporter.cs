@@ -31,10 +31,10 @@ namespace Dordarel.NET.ReportDesigner
 
                 Worksheet excelWorkSheet = (Worksheet) excelWorkBook.Worksheets.Add(Type.Missing, Type.Missing, Type.Missing, Type.Missing);
                 int mainColum = 0;
-                // The element type is taken from the collection's first generic argument, so a
-                // non-generic IEnumerable gives null here and the next line throws into the catch
+                // The element type is taken from the IEnumerable<T> the collection implements, so
+                // a non-generic IEnumerable gives null here and the next line throws into the catch
                 // below.
-                Type myType = data2Export.GetType().GetGenericArguments().FirstOrDefault();
+                Type myType = data2Export.GetType().GetInterfaces().Where(i => i.IsGenericType && i.GetGenericTypeDefinition() == typeof(System.Collections.Generic.IEnumerable<>)).Select(i => i.GetGenericArguments()[0]).FirstOrDefault();
                 PropertyInfo[] mainProps = myType.GetProperties(BindingFlags.Public | BindingFlags.Instance);
 
                 // Rows are written only if every header column could be resolved; otherwise the
@@ -173,10 +173,9 @@ namespace Dordarel.NET.ReportDesigner
                         else if (item.PropertyType.IsClass && item.PropertyType != typeof(string))
                         {
                             object value = item.GetValue(myItem, null);
-                            // A null object is wrapped as a one-element array, so GetValue on it
-                            // throws; that exception is not caught here and ends the export via
-                            // the outer catch.
-                            AddRows(excelWorkSheet, ref column, ref row, item.PropertyType, new[] { value });
+                            // A null object is passed as a null collection, so its columns are
+                            // skipped like an empty nested collection.
+                            AddRows(excelWorkSheet, ref column, ref row, item.PropertyType, value == null ? null : new[] { value });
                         }
                         else
                         {
