@@ -51,9 +51,9 @@ namespace Dordarel.NET.ReportDesigner
             }
         }
         /// <summary>
-        /// Loads the stored layout of every RxReport subreport on a worker thread and recurses into
-        /// its own subreports. These tasks are not awaited, so the designer can show before they
-        /// finish, and the ReportSource assignments happen off the UI thread.
+        /// Loads the stored layout of every RxReport subreport asynchronously and recurses into
+        /// its own subreports. These loads are not awaited, so the designer can show before they
+        /// finish; the ReportSource assignments resume on the calling (UI) context.
         /// </summary>
         private void LoadAllSubReports(XtraReport xtraReport)
         {
@@ -65,14 +65,23 @@ namespace Dordarel.NET.ReportDesigner
                     if (subreportInterface.ReportSource is RxReport xtraSubReport)
                     {
                         var subReportHelper = new ReportProvider();
-                        System.Threading.Tasks.Task.Run(async () =>
-                        {
-                            await subReportHelper.SetCustomReport(xtraSubReport);
-                            subreportInterface.ReportSource = subReportHelper.Rapport as RxReport;
-                            LoadAllSubReports(xtraSubReport);
-                        });
+                        LoadSubReportSource(subReportHelper, subreportInterface, xtraSubReport);
                     }
                 }
+            }
+        }
+
+        private async void LoadSubReportSource(ReportProvider subReportHelper, XRSubreport subreport, RxReport rxReport)
+        {
+            try
+            {
+                await subReportHelper.SetCustomReport(rxReport);
+                subreport.ReportSource = subReportHelper.Rapport as RxReport;
+                LoadAllSubReports(rxReport);
+            }
+            catch (Exception ex)
+            {
+                System.Diagnostics.Debug.WriteLine(ex);
             }
         }
 
@@ -89,12 +98,7 @@ namespace Dordarel.NET.ReportDesigner
                     if (xtraSubReport.ReportSource is RxReport rxReport)
                     {
                         var subReportHelper = new ReportProvider();
-                        System.Threading.Tasks.Task.Run(async () =>
-                        {
-                            await subReportHelper.SetCustomReport(rxReport);
-                            xtraSubReport.ReportSource = subReportHelper.Rapport as RxReport;
-                            LoadAllSubReports(rxReport);
-                        });
+                        LoadSubReportSource(subReportHelper, xtraSubReport, rxReport);
                     }
 
             }
