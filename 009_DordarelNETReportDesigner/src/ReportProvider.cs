@@ -77,7 +77,7 @@ namespace Dordarel.NET.ReportDesigner
             Rapport =  rxReport;
             IsSet = true;
             ReportName = !string.IsNullOrEmpty(reportName) ? reportName : rxReport.GetType().Name;
-            Report = new ReportVM { Naam = reportName, ReportSource = GetReportSource(rxReport)};
+            Report = new ReportVM { Naam = ReportName, ReportSource = GetReportSource(rxReport)};
             IsCustom = false;
             Rapport.Name = ReportName;
         }
@@ -157,7 +157,7 @@ namespace Dordarel.NET.ReportDesigner
         {
             // Only layouts already stored in this format are overwritten; anything else returns
             // false without saving.
-            if (!Report.ReportSource.StartsWith("/// <XRTypeInfo>"))
+            if (Report == null || !Report.ReportSource.StartsWith("/// <XRTypeInfo>"))
             {
                 return false;
             }
@@ -179,8 +179,9 @@ namespace Dordarel.NET.ReportDesigner
         
         public static bool Save(ReportVM report)
         {
-            // Not awaited, so the next line checks the record passed in, not the service's reply.
-            Task.Run(async () => report = await ReportRequests.Instance.CreateOrUpdate(report));
+            // Runs the request on the thread pool and blocks for it, so the next line checks the
+            // service's reply.
+            report = Task.Run(() => ReportRequests.Instance.CreateOrUpdate(report)).Result;
 
             return !report.HasErrors();
         }
