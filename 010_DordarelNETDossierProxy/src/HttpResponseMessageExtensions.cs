@@ -38,7 +38,15 @@ namespace Dordarel.NET.Dossier.Proxy
                 // of the exception message.
                 if (response.StatusCode == HttpStatusCode.Forbidden)
                 {
-                    var content = JsonSerializer.Deserialize<HttpError>(responseString);
+                    HttpError content = null;
+                    try
+                    {
+                        content = JsonSerializer.Deserialize<HttpError>(responseString);
+                    }
+                    catch (JsonException)
+                    {
+                        MessageBox.Show(ex.Message);
+                    }
 
                     if (content != null)
                     {
