@@ -89,8 +89,8 @@ namespace Dordarel.NET.Dossier.Proxy
                         }
                         else
                         {
-                            // Other values go in as their ToString() text, unchanged.
-                            query = $"{query}{extName}{prop.Name}={val}";
+                            // Other values go in as their ToString() text, URL-escaped.
+                            query = $"{query}{extName}{prop.Name}={Uri.EscapeDataString(val.ToString())}";
                         }
                     }
                 }
