@@ -17,13 +17,14 @@ namespace Dordarel.NET.Dossier.Proxy
                 try
                 {
                     var token = await AuthenticatorService.GetTokenAsync();
-                    using var client = DossierService.CreateHttpClient(token);
+                    var client = DossierService.CreateHttpClient(token);
                     // The GET is started but never awaited, so its result and any failure from it
                     // are not observed here.
                     var task1 = Task.Run(() =>
                     {
                         return client.GetAsync($"{DossierService.BaseUrl}{controller}/facturenimportmanually"); ;
                     });
+                    _ = task1.ContinueWith(t => client.Dispose());
                     // Blocks the calling thread for 5000 ms before reading the queue; on a UI
                     // thread the form freezes for that time.
                     System.Threading.Thread.Sleep(5000);                    
@@ -45,11 +46,12 @@ namespace Dordarel.NET.Dossier.Proxy
             {
                 try
                 {                    
-                    using var client = DossierService.CreateHttpClient(bearerToken, dossierToken);
+                    var client = DossierService.CreateHttpClient(bearerToken, dossierToken);
                     var task1 = Task.Run(() =>
                     {
                         return client.GetAsync($"{DossierService.BaseUrl}{controller}/facturenimportmanually"); ;
                     });
+                    _ = task1.ContinueWith(t => client.Dispose());
                     System.Threading.Thread.Sleep(5000);
                     return await ConfigurationRequests.ReadQueue();
                 }
