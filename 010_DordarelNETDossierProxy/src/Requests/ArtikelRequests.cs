@@ -27,9 +27,9 @@ namespace Dordarel.NET.Dossier.Proxy.Requests
 		public async Task<ItemsWrapper<ArtikelOverviewVM>> GetArtikelByOmschrijving(string omschrijving)
 		{
 			using var client = DossierService.CreateHttpClient(await AuthenticatorService.GetTokenAsync());
-			// The keyword is upper-cased and not URL-escaped, so "&" or "#" in it would split or
-			// cut off the query string. A null keyword throws here.
-			string byOmschrijving = "?omschrijving=" + omschrijving.ToUpper();
+			// The keyword is upper-cased and URL-escaped, so "&" or "#" in it stays part of the
+			// value. A null keyword throws here.
+			string byOmschrijving = "?omschrijving=" + Uri.EscapeDataString(omschrijving.ToUpper());
 			var response = await client.GetAsync(DossierService.BaseUrl + Instance.Controller + byOmschrijving);
 			return (await response.CastOrShowErrorAsync<ItemsWrapper<ArtikelOverviewVM>>());
 		}
