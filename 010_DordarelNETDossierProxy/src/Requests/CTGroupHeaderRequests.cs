@@ -35,8 +35,7 @@ public class CTGroupHeaderRequests : OverviewModelRequest<CTGroupHeaderVM, CTGro
     }
 
     /// <summary>
-    /// The body is read whatever the status code, so a server error text comes back as if it were
-    /// XML; only exceptions show a message box and return null.
+    /// A non-success status code or an exception shows a message box and returns null.
     /// </summary>
     public async Task<string?> CreateXml(int id)
     {
@@ -44,6 +43,7 @@ public class CTGroupHeaderRequests : OverviewModelRequest<CTGroupHeaderVM, CTGro
         {
             using var client = DossierService.CreateHttpClient(await AuthenticatorService.GetTokenAsync());
             var response = await client.GetAsync(DossierService.BaseUrl + Controller + "/createxml/" + id);
+            response.EnsureSuccessStatusCode();
             return await response.Content.ReadAsStringAsync();
         }
         catch (Exception ex) {
@@ -61,6 +61,7 @@ public class CTGroupHeaderRequests : OverviewModelRequest<CTGroupHeaderVM, CTGro
         {
             using var client = DossierService.CreateHttpClient(await AuthenticatorService.GetTokenAsync());
             var response = await client.GetAsync(DossierService.BaseUrl + Controller + "/createxml/V9/" + id);
+            response.EnsureSuccessStatusCode();
             return await response.Content.ReadAsStringAsync();
         }
         catch (Exception ex)
@@ -71,11 +72,12 @@ public class CTGroupHeaderRequests : OverviewModelRequest<CTGroupHeaderVM, CTGro
     }
 
     /// <summary>
-    /// Sent as a GET, and the response is neither checked nor shown.
+    /// Sent as a GET; a non-success status code throws.
     /// </summary>
     public async Task SetIsFinished(int id)
     {
         using var client = DossierService.CreateHttpClient(await AuthenticatorService.GetTokenAsync());
-        await client.GetAsync(DossierService.BaseUrl + Controller + "/setisfinished/" + id);
+        var response = await client.GetAsync(DossierService.BaseUrl + Controller + "/setisfinished/" + id);
+        response.EnsureSuccessStatusCode();
     }
 }
