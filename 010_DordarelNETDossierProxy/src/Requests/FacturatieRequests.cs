@@ -118,9 +118,9 @@ public class FacturatieRequests  : OverviewModelRequest<FactuurOverviewVM, Factu
     {
       using (var client = DossierService.CreateHttpClient(await AuthenticatorService.GetTokenAsync()))
       {
-        // The reply body is shown as the registration target without a status check, so an error
-        // text can appear in the success message.
-        var response = await client.GetAsync(DossierService.BaseUrl + Instance.Controller + "/register");
+        // The reply body is shown as the registration target; a non-success status throws and is
+        // shown by the catch below.
+        var response = (await client.GetAsync(DossierService.BaseUrl + Instance.Controller + "/register")).EnsureSuccessStatusCode();
         var s = await response.Content.ReadAsStringAsync();
               XtraMessageBox.Show($"U bent Peppol geregistreerd bij {s}.");
       }
