@@ -31,6 +31,7 @@ namespace Dordarel.NET.Dossier.Proxy.Requests
 
                 /// Get server response
                 var response = await client.GetAsync(serverAdres);
+                response.EnsureSuccessStatusCode();
                 /// Get Content from response
                 return await response.Content.ReadAsAsync<ItemsWrapper<FirmaOverviewVM>>();
             }
