@@ -68,11 +68,17 @@ namespace Dordarel.NET.Dossier.Proxy.Requests
                 {
                     // The body of Forbidden and Conflict responses is read as an HttpError. The
                     // method still returns the exception message afterwards.
-                    HttpError error =
-                        JsonSerializer.Deserialize<HttpError>(await response.Content.ReadAsStringAsync());
-                    if (error != null)
+                    try
                     {
-                        MessageBox.Show(error.error);
+                        HttpError error =
+                            JsonSerializer.Deserialize<HttpError>(await response.Content.ReadAsStringAsync());
+                        if (error != null)
+                        {
+                            MessageBox.Show(error.error);
+                        }
+                    }
+                    catch (Exception)
+                    {
                     }
                 }
                 else
