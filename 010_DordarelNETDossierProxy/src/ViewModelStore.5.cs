@@ -400,16 +400,15 @@ namespace Dordarel.NET.Dossier.Proxy
             try
             {
                 IsInitializedGemeente = false;
-                // The postcode and name filters only reach the server when a fetch takes place;
-                // with a filled cache that is not dirty, the whole cached list comes back,
-                // whatever filter was passed.
-                if (!CacheGemeente || !GemeenteOverview.Any() ||
+                // A call with a postcode or name filter always goes to the server; without a
+                // filter, a filled cache that is not dirty is returned as it is.
+                if (!CacheGemeente || postcode != null || gemeente != null || !GemeenteOverview.Any() ||
                     GemeenteRequests.Instance.IsDirty)
                 {
-                    // With caching on, a filtered result replaces the whole cached list, so later
-                    // calls without a filter get only that subset until the data is marked dirty.
+                    // Only an unfiltered result replaces the cached list; a filtered result is
+                    // returned as a new list and leaves the cache untouched.
                     var result = await GemeenteRequests.Instance.Get(new GemeenteOverviewParameters { PostCode = postcode, Gemeente1 = gemeente });
-                    if (CacheGemeente)
+                    if (CacheGemeente && postcode == null && gemeente == null)
                     {
                         GemeenteOverview.Clear();
                         result.Items.ForEach(i => GemeenteOverview.Add(i));
