@@ -227,9 +227,13 @@ public partial class ViewModelStore
         KostenplaatsOverview.Clear();
         LandIsoCodeOverview.Clear();
         LeverancierOverview.Clear();
+        LeverancierGroep1Overview.Clear();
+        LeverancierGroep2Overview.Clear();
+        ProjectOverview.Clear();
         RekeningOverview.Clear();
         TaalOverview.Clear();
         TaksRolOverview.Clear();
+        TemplateOverview.Clear();
         VerkoopDocumentTypeOrderOverview.Clear();
         VoorraadLocatieOverview.Clear();
         // Reloading right after clearing means the views used most often are filled again before
@@ -242,7 +246,7 @@ public partial class ViewModelStore
             // off. That caps the wait at about 12 × 3 s = 36 s before a new load starts.
             while (IsInitializing)
             {
-                global::System.Threading.Thread.Sleep(3000);
+                await Task.Delay(3000);
                 if(count++ > 10)
                 {
                     IsInitializing = false;
