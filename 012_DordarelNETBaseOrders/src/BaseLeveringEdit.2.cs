@@ -173,7 +173,7 @@ namespace Dordarel.NET.BaseOrders
                 item.AantalGeleverd = item.AantalNogTeLeveren;
                 item.AantalNogTeLeveren = 0.00M;
                 // A missing unit price counts as zero here.
-                item.TotaalGeleverd = item.AantalGeleverd * item.Eenheidsprijs.GetValueOrDefault();
+                HerberekenTotaal(item, false);
             }
 
             this.detailRxGridViewEditNew.RefreshData();
