@@ -62,7 +62,7 @@ namespace Dordarel.NET.BaseOrders
                                                 // outstanding, not of the ordered quantity. Example:
                                                 // 40 outstanding at 25% gives 10 delivered and 30
                                                 // outstanding.
-                                                detailVM.AantalGeleverd = detailVM.AantalNogTeLeveren * percentGeleverd / 100;
+                                                detailVM.AantalGeleverd = (detailVM.Aantal.Value - detailVM.AantalReedsGeleverd) * percentGeleverd / 100;
                                                 // Outstanding is rebuilt from ordered minus already
                                                 // delivered minus this delivery, so it no longer
                                                 // feeds back into the next percentage entry.
@@ -71,12 +71,13 @@ namespace Dordarel.NET.BaseOrders
                                             else
                                             {
                                                 // With nothing outstanding, the percentage falls
-                                                // back to the full ordered quantity, unless the line
+                                                // back to the ordered quantity minus what was already
+                                                // delivered, unless the line
                                                 // is already fully delivered; then the line keeps
                                                 // its quantities and only the percentage changes.
                                                 if (detailVM.Aantal != detailVM.AantalReedsGeleverd)
                                                 {
-                                                    detailVM.AantalGeleverd = detailVM.Aantal.Value * percentGeleverd / 100;
+                                                    detailVM.AantalGeleverd = (detailVM.Aantal.Value - detailVM.AantalReedsGeleverd) * percentGeleverd / 100;
                                                     detailVM.AantalNogTeLeveren = (detailVM.Aantal.Value - detailVM.AantalReedsGeleverd) - detailVM.AantalGeleverd;
                                                 }
 
