@@ -343,7 +343,7 @@ public partial class BaseLeveringEdit : BaseEditFormNew01
         }
     }
 
-    private void nieuwBarButtonItem_ItemClick(object sender, ItemClickEventArgs e)
+    private async void nieuwBarButtonItem_ItemClick(object sender, ItemClickEventArgs e)
     {
         // The handler is detached while the new delivery is added, so MoveLast does not trigger a
         // second save through BeforeLeaveRow. Both branches reattach it, which keeps exactly one
@@ -351,7 +351,7 @@ public partial class BaseLeveringEdit : BaseEditFormNew01
         rxGridViewOverview1.BeforeLeaveRow -= RxGridViewOverview1_BeforeLeaveRow;
         // The current delivery is saved first. If that save has errors, no new delivery is created
         // and the user stays on the failing one.
-        if (levering != null && Task.Run(async () => await OpslaanLevering()).Result.HasErrors())
+        if (levering != null && (await OpslaanLevering()).HasErrors())
         {
             rxGridViewOverview1.BeforeLeaveRow += RxGridViewOverview1_BeforeLeaveRow;
         }
@@ -448,6 +448,10 @@ public partial class BaseLeveringEdit : BaseEditFormNew01
 
     private async void verwijderenBarButtonItem_ItemClick(object sender, ItemClickEventArgs e)
     {
+        if (levering == null)
+        {
+            return;
+        }
         if (XtraMessageBox.Show("Zeker ?", "Verwijderen", MessageBoxButtons.YesNo, MessageBoxIcon.Question, MessageBoxDefaultButton.Button2) == DialogResult.Yes)
         {
             // The position is captured before the awaited delete so that the same row is removed
