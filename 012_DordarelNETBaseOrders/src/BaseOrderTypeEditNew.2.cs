@@ -77,7 +77,7 @@ namespace Dordarel.NET.BaseOrders
                         // company's default contact is chosen.
                         if (editObject.Firma.Contact.FirstOrDefault(i => i.ContactId == editObject.ContactId) == null)
                         {
-                            editObject.ContactId = editObject.Firma.Contact.FirstOrDefault(i => i.IsDefault).ContactId;
+                            editObject.ContactId = editObject.Firma.Contact.FirstOrDefault(i => i.IsDefault)?.ContactId;
                             contactOverviewBindingSource.DataSource = editObject.Firma.Contact;
                             orderTypeBindingSource.ResetCurrentItem();
                         }
