@@ -100,7 +100,7 @@ namespace Dordarel.NET.BaseOrders
             else if (e.KeyCode == Keys.F12)
             {
                 // Change to grid in repository if not already done
-                var text = this.detailRxGridViewEditNew.ActiveEditor.EditValue as string;
+                var text = (this.detailRxGridViewEditNew.ActiveEditor?.EditValue ?? this.detailRxGridViewEditNew.GetFocusedRowCellValue(col)) as string;
                 col.ColumnEdit = omschrijvingRxRepositoryItemGridLookUpEdit;
                 // Get editor (ViewBindingSource) from RepositoryitemLookUpGrid
                 var viewBindingSource = this.omschrijvingBindingSource;
