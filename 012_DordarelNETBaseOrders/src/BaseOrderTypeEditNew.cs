@@ -480,7 +480,7 @@ public partial class BaseOrderTypeEditNew : BaseEditFormNew0
 
     #endregion
 
-    private void LaunchMemoEdit()
+    private async void LaunchMemoEdit()
     {
         MemoEdit form = new();
         try
@@ -497,9 +497,9 @@ public partial class BaseOrderTypeEditNew : BaseEditFormNew0
                 selectedOrder.IsNew = true;
             };
 
-            // InitializeData runs on a thread-pool thread and is not awaited, so the dialog below
-            // can open before its data is loaded. Exceptions from that task are not observed here.
-            _ = Task.Run(() => form.InitializeData(detailEditHelper));
+            // InitializeData is awaited on the UI thread, so the dialog below opens only after its
+            // data is loaded.
+            await form.InitializeData(detailEditHelper);
 
             var command = new Plugin.Command.AddFormCommand(form);
 
