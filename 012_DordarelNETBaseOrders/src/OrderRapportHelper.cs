@@ -168,9 +168,9 @@ namespace Dordarel.NET.BaseOrders
             data.IsBriefhoofdingVisible = true;
             if (orderType.Firma?.DocumentDeliveryMethod == 0)
             {
-                // In this branch DocumentTypeOrder is dereferenced without a null check, unlike
-                // the description lookup above.
-                data.IsBriefhoofdingVisible = orderType.DocumentTypeOrder.Briefhoofding ?? true;
+                // In this branch a missing DocumentTypeOrder also means visible, and it is
+                // null-checked like the description lookup above.
+                data.IsBriefhoofdingVisible = orderType.DocumentTypeOrder?.Briefhoofding ?? true;
             }
 
             return data;
