@@ -36,11 +36,11 @@ namespace Dordarel.NET.BaseOrders
 
             // Language 1 is used when the order type has no company.
             var taalId = orderType.Firma?.TaalId ?? 1;
-            var documentTypeOmschrijvingOrder = orderType.DocumentTypeOrder?.DocumentTypeOrderOmschrijving?.FirstOrDefault(i => i.TaalId == taalId).Omschrijving;
+            var documentTypeOmschrijvingOrder = orderType.DocumentTypeOrder?.DocumentTypeOrderOmschrijving?.FirstOrDefault(i => i.TaalId == taalId)?.Omschrijving;
             // Everything but ASCII letters and digits is stripped, so the space replacement after
             // it never finds anything. "Order A-1" with number 7 and a .pdf blob gives
             // "OrderA17.pdf".
-            var omschrijvingOrderStandaard = new Regex("[^a-zA-Z0-9]").Replace(documentTypeOmschrijvingOrder, "");
+            var omschrijvingOrderStandaard = new Regex("[^a-zA-Z0-9]").Replace(documentTypeOmschrijvingOrder ?? "", "");
             omschrijvingOrderStandaard = omschrijvingOrderStandaard.Replace(" ", "_");
 
             var bestandsnaam = System.IO.Path.Combine(subFolder, omschrijvingOrderStandaard + orderType.Nummer + System.IO.Path.GetExtension(bestandsnaamOrigineel));
