@@ -189,8 +189,17 @@ namespace Dordarel.NET.BaseOrders
                     orderTypeBindingSource.DataSource = details;
                 }
             }
-            catch (Exception)
+            catch (Exception ex)
             {
+                var boodschap = "Het laden van de vorige orders is mislukt: " + ex.Message;
+                if (InvokeRequired)
+                {
+                    BeginInvoke(new Action(() => MessageBox.Show(this, boodschap)));
+                }
+                else
+                {
+                    MessageBox.Show(this, boodschap);
+                }
             }
         }
 
