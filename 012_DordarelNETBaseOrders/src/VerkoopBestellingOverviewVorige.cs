@@ -43,6 +43,7 @@ namespace Dordarel.NET.BaseOrders {
 
             orderTypeOverviewVMBindingSource.CurrentChanged += (sender, e) => {
                 orderDetailVMBindingSource.DataSource = null;
+                orderTypeVM = null;
             };
 
             OK = async () => {
