@@ -40,7 +40,7 @@ namespace Dordarel.NET.ReportControllers
         {
             // Both dictionaries are replaced on every call, so results from an earlier run are
             // dropped. A duplicate blob name makes Add throw inside the try, and it is recorded in
-            // Failed; a second failure for the same name would throw out of the loop.
+            // Failed; a missing blob name is recorded under an empty key, the last failure per key.
             FileNames = new Dictionary<string, string>();
             Failed = new Dictionary<string, string>();
             var rapporten = await RapportRequests.CreateHerinneringRapporten(parameters);
@@ -54,7 +54,7 @@ namespace Dordarel.NET.ReportControllers
                 }
                 catch (System.Exception ex)
                 {
-                    Failed.Add(filenames.BlobName, ex.Message);
+                    Failed[filenames.BlobName ?? string.Empty] = ex.Message;
                 }
             }
         }
@@ -240,8 +240,9 @@ namespace Dordarel.NET.ReportControllers
                 // settings, so the letter still gets printed.
                 _pdfViewer.Print();
             }
-            catch (System.Exception)
+            catch (System.Exception ex)
             {
+                LogHelper.HandleException(ex, true);
             }
             finally
             {
