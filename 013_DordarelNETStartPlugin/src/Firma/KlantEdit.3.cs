@@ -64,7 +64,7 @@ namespace Dordarel.NET.Start.Plugin.Firma
                 gemeenteLayoutControlItem.Visibility = DevExpress.XtraLayout.Utils.LayoutVisibility.Never;
 
                 if (gemeenteRxButtonEdit.EditValue != null)
-                    gemeenteRxGridLookUpEdit.EditValue = (ec.Repository as DataLayer.Dossier.CommonRepository).GetGemeente_WhereGemeente(gemeenteRxButtonEdit.EditValue.ToString(), postCodeRxButtonEdit.EditValue.ToString());
+                    gemeenteRxGridLookUpEdit.EditValue = (ec.Repository as DataLayer.Dossier.CommonRepository).GetGemeente_WhereGemeente(gemeenteRxButtonEdit.EditValue.ToString(), postCodeRxButtonEdit.EditValue?.ToString() ?? string.Empty);
 
                 gemeenteRxGridLookUpEdit.Focus();
                 gemeenteRxGridLookUpEdit.ShowPopup();
@@ -130,13 +130,13 @@ namespace Dordarel.NET.Start.Plugin.Firma
         /// </summary>
         public async Task ValidateField(object sender, string bindingField, object current, object editValue, object oldEditValue)
         {
-            // This is read before SetCurrentObject, so it refers to the row that was current
-            // before the switch.
+            // This is read again after SetCurrentObject, so it refers to the edited row.
             var currentObject = firmaRekeningenCtrl.CurrentObjectCasted;
             if (current != null)
             {
                 if (current != firmaRekeningenCtrl.CurrentObjectCasted)
                     firmaRekeningenCtrl.SetCurrentObject(current);
+                currentObject = firmaRekeningenCtrl.CurrentObjectCasted;
 
                 switch (bindingField)
                 {
