@@ -334,7 +334,7 @@ namespace Dordarel.NET.Start.Plugin.Firma
                     var gemeente = gemeenteRxButtonEdit.EditValue.ToString();
                     // This line reads the postcode field next to the municipality name, so the
                     // lookup is narrowed to that postcode.
-                    var postCode = postCodeRxButtonEdit.EditValue.ToString();
+                    var postCode = postCodeRxButtonEdit.EditValue?.ToString() ?? "";
                     gemeenteRxGridLookUpEdit.EditValue = ec.Repository.GetGemeente_WhereGemeente(gemeente, postCode);
                 }
 
@@ -407,6 +407,7 @@ namespace Dordarel.NET.Start.Plugin.Firma
                 // controller concern that row.
                 if (current != firmaRekeningenCtrl.CurrentObjectCasted)
                     firmaRekeningenCtrl.SetCurrentObject(current);
+                firmaRek = firmaRekeningenCtrl.CurrentObjectCasted;
 
                 switch (bindingField)
                 {
