@@ -339,6 +339,7 @@ namespace Dordarel.NET.Start.Plugin.Firma
             this.gridColumn3.VisibleIndex = 6;
             this.gridColumn3.Width = 56;
             this.gridColumn4.Caption = "Info";
+            this.gridColumn4.FieldName = "Info";
             this.gridColumn4.FieldNameSortGroup = "Info";
             this.rsc.SetGuid((Component) this.gridColumn4, new Guid("2e3e56ea-58b5-41d9-af32-df4ef8db97f6"));
             this.gridColumn4.Name = "gridColumn4";
