@@ -27,9 +27,9 @@ namespace Dordarel.NET.Start.Plugin
     public class HerinneringsbriefFilterForm : FilterFormNew
     {
         /// <summary>
-        /// One instance serves every query and the counter update on close. Fields are only
-        /// assigned, never cleared, so a value from an earlier query stays set when its input is
-        /// later left empty.
+        /// The instance serves the latest query and the counter update on close. SetQueryAsync
+        /// replaces it with a new instance, so an input left empty there does not keep a value
+        /// from an earlier query.
         /// </summary>
         HerinneringsbriefParameters herinneringsbriefParameters = new HerinneringsbriefParameters();
         private HerinneringReportController reportController = new HerinneringReportController();
@@ -73,8 +73,7 @@ namespace Dordarel.NET.Start.Plugin
 
         private void SetOtherParamaters()
         {
-            // Unchecked means a single customer. If none is picked, FirmaIds keeps its previous
-            // value.
+            // Unchecked means a single customer. If none is picked, FirmaIds is left unset.
             if (!verschillendeCheckEdit.Checked)
             {
                 var firma = firmaRxGridLookUpEdit.EditValue;
@@ -125,6 +124,7 @@ namespace Dordarel.NET.Start.Plugin
         /// </summary>
         protected override async Task<IEnumerable> SetQueryAsync()
         {
+            herinneringsbriefParameters = new HerinneringsbriefParameters();
             this.SetMutualParameters();
             this.SetOtherParamaters();
             return await GetReportData();
