@@ -36,7 +36,9 @@ public class OpenstaandeFacturenFilterForm : FilterFormNew
         if (enumOfSelection.Count() > 0)
         {
             IEnumerable<OpenstaandeFacturenReportVM> reportRows = (await SetQueryAsync()).Cast<OpenstaandeFacturenReportVM>();
-            return enumOfSelection.Join(reportRows, el2 => el2.FirmaId, el3 => el3.FirmaId, (el2, el3) => el3);
+            var result = enumOfSelection.Join(reportRows, el2 => el2.FirmaId, el3 => el3.FirmaId, (el2, el3) => el3).ToList();
+            saldo = result.Sum(i => i.BedragSigned) - result.SelectMany(r => r.Tegenboekingen).Sum(i => i.BedragSigned);
+            return result;
         }
         return null;
     }
