@@ -12,6 +12,7 @@ namespace Dordarel.NET.Dossier.Reports.Design
     {
         public AankoopOrderRapport()
         {
+            InitializeComponent();
         }
 
         /// <summary>
