@@ -164,7 +164,7 @@ namespace Dordarel.NET.Dossier.Reports.Design  {
             this.GroupFooter1.Dpi = 254F;
             this.GroupFooter1.HeightF = 141.6283F;
             this.GroupFooter1.Name = "GroupFooter1";
-            this.GroupFooter1.PageBreak = DevExpress.XtraReports.UI.PageBreak.BeforeBandExceptFirstEntry;
+            this.GroupFooter1.PageBreak = DevExpress.XtraReports.UI.PageBreak.AfterBandExceptLastEntry;
             // 
             // xrLine2
             // 
