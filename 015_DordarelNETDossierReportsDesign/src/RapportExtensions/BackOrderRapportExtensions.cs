@@ -95,9 +95,8 @@ namespace Dordarel.NET.Dossier.Reports.Design.RapportExtensions
             SetLabelText(r.docTitelAantal3, titels.FirstOrDefault(i => i.DocumentTitel1 == "AANTAL3")?.Omschrijving);
             SetLabelText(r.docTitelEenheidsprijs, titels.FirstOrDefault(i => i.DocumentTitel1 == "BEDRAG")?.Omschrijving);
             SetLabelText(r.docTitelKorting, titels.FirstOrDefault(i => i.DocumentTitel1 == "KOR")?.Omschrijving);
-            // The Totaal column caption uses the BESTELD title, so it always reads the same as
-            // docTitelAantal.
-            SetLabelText(r.docTitelTotaal, titels.FirstOrDefault(i => i.DocumentTitel1 == "BESTELD")?.Omschrijving);
+            // The Totaal column caption uses the TOTAAL title.
+            SetLabelText(r.docTitelTotaal, titels.FirstOrDefault(i => i.DocumentTitel1 == "TOTAAL")?.Omschrijving);
             SetLabelText(r.docTitelBTW, titels.FirstOrDefault(i => i.DocumentTitel1 == "BTW")?.Omschrijving);
             SetLabelText(r.docTitelNummer, titels.FirstOrDefault(i => i.DocumentTitel1 == "ORDERNR")?.Omschrijving);
             SetLabelText(r.docTitelDatum, titels.FirstOrDefault(i => i.DocumentTitel1 == "DATUM")?.Omschrijving);
