@@ -6,6 +6,7 @@ namespace Dordarel.NET.Dossier.Reports.Design
     {
         public VerkoopOrderRapport()
         {
+            InitializeComponent();
         }
 
         /// <summary>
