@@ -65,9 +65,9 @@ public partial class AankoopFactuurDetailEditNew : BaseEditFormNew0
 
         // A new grid row takes its object from a freshly built detail helper, so every added line
         // starts from the helper's initialised edit object rather than a bare FactuurArtikelsVM.
-        editObject.FactuurArtikels.AddingNew += async (sender, e) =>
+        editObject.FactuurArtikels.AddingNew += (sender, e) =>
         {
-            await InitializeDetailHelper(null);
+            Task.Run(() => InitializeDetailHelper(null)).GetAwaiter().GetResult();
             e.NewObject = detailEditHelper.EditObject;
         };
 
