@@ -158,7 +158,7 @@ namespace Dordarel.NET.Boekhouding.Plugin
 
         protected override async Task InitializeDataCore()
         {
-            if (!isInitializing)
+            if (!isInitializing && Dagboek != null)
             {
                 var param = new FactuurOverviewParameters
                 {
