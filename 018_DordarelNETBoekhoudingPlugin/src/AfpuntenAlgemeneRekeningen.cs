@@ -61,6 +61,7 @@ namespace Dordarel.NET.Boekhouding.Plugin
         {
             // Binding to the type instead of a list empties the grid but keeps its columns. Used
             // on load, after saving and on cancel.
+            openstaandeRekeningen = new List<OpenstaandeAlgemeneRekeningDC>();
             grootboekRekeningDetailBindingSource.DataSource = typeof(OpenstaandeAlgemeneRekeningDC);
         }
 
@@ -152,8 +153,15 @@ namespace Dordarel.NET.Boekhouding.Plugin
         {
             // Saving runs before the grid is cleared, because SelecteerItems reads the ticked rows
             // from openstaandeRekeningen.
-            await SelecteerItems();
-            await InitializeRekeningen();
+            try
+            {
+                await SelecteerItems();
+                await InitializeRekeningen();
+            }
+            catch (Exception ex)
+            {
+                XtraMessageBox.Show(ex.Message, "", MessageBoxButtons.OK, MessageBoxIcon.Error);
+            }
         }
 
         private async void cancelButton_Click(object sender, EventArgs e)
