@@ -133,13 +133,8 @@ namespace Dordarel.NET.Boekhouding.Plugin.BTWaangifte
                                 // download button sees it without reloading the list.
                                 this.btwaangiftes.ForEach(i => { if (i.BTWaangifteID == btwaangifte.BTWaangifteID) i.BlobName = btwaangifte.BlobName; });
                             }
-                            else
-                            {
-                                // On a failed upload this stores the text "NULL", not a null
-                                // reference. The local row keeps its previous BlobName, so the
-                                // download button is not refreshed.
-                                await BTWaangifteRequests.SetBlobName(row.BTWaangifteID, "NULL");
-                            }
+                            // On a failed upload the server record and the local row keep
+                            // their previous BlobName, so the download button is not refreshed.
 
                             if (succeeded)
                             {
