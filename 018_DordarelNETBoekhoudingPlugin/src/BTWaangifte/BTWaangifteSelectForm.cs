@@ -42,11 +42,18 @@ namespace Dordarel.NET.Boekhouding.Plugin.BTWaangifte
         private async void okButton_Click(object sender, EventArgs e)
         {
             // Both month fields are parsed with the current culture. Empty or unparsable text
-            // throws here, before any return is created.
+            // stops here with a message, before any return is created.
+            DateTime vanBoekmaand, totBoekmaand;
+            if (!DateTime.TryParse(vanBoekmaandRxMonthEdit.Text, out vanBoekmaand) ||
+                !DateTime.TryParse(totBoekmaandRxMonthEdit.Text, out totBoekmaand))
+            {
+                XtraMessageBox.Show("Vul een geldige van- en totboekmaand in.");
+                return;
+            }
             BTWaangifteParameters btwAangifteParameters = new BTWaangifteParameters()
             {
-                VanBoekmaand = DateTime.Parse(vanBoekmaandRxMonthEdit.Text),
-                TotBoekmaand = DateTime.Parse(totBoekmaandRxMonthEdit.Text),
+                VanBoekmaand = vanBoekmaand,
+                TotBoekmaand = totBoekmaand,
                 ReplacedVATDeclaration = replacedVATDeclarationRxTextEdit.Text,
                 Comment = commentRxMemoEdit.Text,
                 Terugbetaling = terugbetalingCheckEdit.Checked,
