@@ -27,7 +27,7 @@ namespace Dordarel.NET.Boekhouding.Plugin.BTWaangifte
         {
             // Negates the sum of ticked BedragSigned: ticked -500 and -250 give 750; nothing
             // ticked gives 0.
-            BTWvoorschot = -details.Where(el => el.Checked).Sum(el2 => el2.BedragSigned);
+            BTWvoorschot = -(details?.Where(el => el.Checked).Sum(el2 => el2.BedragSigned) ?? 0m);
             Close();
         }
     }
