@@ -171,13 +171,8 @@ namespace Dordarel.NET.Boekhouding.Plugin.BTWintralisting
                                         }
                                     });
                                 }
-                                else
-                                {
-                                    // When the upload fails, the server's blob name for this
-                                    // listing is set to the text "NULL". The local row keeps its
-                                    // old BlobName.
-                                    await Dordarel.NET.Dossier.Proxy.Requests.BTWintralistingRequests.SetBlobName(bTWintralistingVM.BTWintralistingID, "NULL");
-                                }
+                                // When the upload fails, the server's blob name for this
+                                // listing and the local row keep their old BlobName.
                             }
                             // Buttons are refreshed only after a successful upload.
                             if (succeeded)
