@@ -189,7 +189,11 @@ namespace Dordarel.NET.Boekhouding.Plugin
 
         private void dagboekRxGridLookUpEdit_EditValueChanged(object sender, EventArgs e)
         {
-            DagboekOverviewVM selectedDagboek = (DagboekOverviewVM)((RxGridLookUpEdit)sender).EditValue;
+            DagboekOverviewVM selectedDagboek = ((RxGridLookUpEdit)sender).EditValue as DagboekOverviewVM;
+            if (selectedDagboek == null)
+            {
+                return;
+            }
 
             if (selectedDagboek.IBAN != null)
             {
@@ -228,7 +232,7 @@ namespace Dordarel.NET.Boekhouding.Plugin
             var gefilterdeInvoiceBase = new System.Collections.ObjectModel.ObservableCollection<CTPaymentInstructionInformationVM>(editObject.CTPaymentInstructionInformation.Where(el => el.Checked).ToList());
             cTPaymentInstructionInformationBindingSource2.DataSource = gefilterdeInvoiceBase;
 
-            await InitializeDetailHelper();
+            await InitializeDetailHelper2();
         }
 
         private async void xtraTabControl1_SelectedPageChanged(object sender, DevExpress.XtraTab.TabPageChangedEventArgs e)
