@@ -142,7 +142,12 @@ namespace Dordarel.NET.Boekhouding.Plugin
                 await InitializeBoekjaren();
             }
 
-            // Dagboek must be set here. Boekjaar must also be set unless all years are shown.
+            // Without a journal there is nothing to query. Boekjaar must be set unless all years are shown.
+            if (Dagboek == null)
+            {
+                isInitializing = false;
+                return;
+            }
             var p = new FactuurOverviewParameters() { Dagboek1 = Dagboek.Dagboek1 };
             if (!noFilterOnBoekjaar)
                 p.BoekjaarId = Boekjaar.BoekjaarId;
