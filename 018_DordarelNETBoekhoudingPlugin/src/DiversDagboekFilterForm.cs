@@ -54,8 +54,6 @@ namespace Dordarel.NET.Boekhouding.Plugin
                     "  tot: " + totDate.ToString(DateTimeExtensions.MaandMask);
                 parameters.VanBoekmaand = DateTime.Parse(vanBoekmaandRxMonthEdit.Text);
                 parameters.TotBoekmaand = DateTime.Parse(totBoekmaandRxMonthEdit.Text);
-                SubtitleText +=  "   van: " + vanDate.ToString(DateTimeExtensions.MaandMask) +
-                    "  tot: " + totDate.ToString(DateTimeExtensions.MaandMask);
             }
             SubTitle = SubtitleText;
             return await GetData(parameters);
