@@ -429,7 +429,7 @@ namespace Dordarel.NET.Boekhouding.Plugin
                     // Choosing an account on a row with no amount fills that row with the current
                     // difference. Example: a difference of 250.00 on an empty row sets the row to
                     // 250.00. The difference is then validated again.
-                    if (detailEdit.RekeningId != 0 && detailEdit.BedragSigned == 0)
+                    if ((detailEdit.RekeningId ?? 0) != 0 && detailEdit.BedragSigned == 0)
                     {
                         detailEdit.BedragSigned = ((GrootboekRekeningVM)this.editObject).Verschil;
                         await this.ValidateField(this.verschilRxTextEdit, "Verschil", this.editObject.BedragSigned);
