@@ -158,7 +158,7 @@ namespace Dordarel.NET.Boekhouding.Plugin
 
 			if (boekjaren.Any())
 			{
-				boekjaarBarEditItem.EditValue = boekjaren.FirstOrDefault(i => i.BoekjaarId == this.Boekjaar.BoekjaarId);
+				boekjaarBarEditItem.EditValue = boekjaren.FirstOrDefault(i => this.Boekjaar != null && i.BoekjaarId == this.Boekjaar.BoekjaarId);
 			}
 		}
 
