@@ -79,7 +79,7 @@ namespace Dordarel.NET.Boekhouding.Plugin
         if (takeBarEditItem.EditValue != null)
         {
           // Every change of the spin value reloads the list with the new row count.
-          take = int.Parse(takeBarEditItem.EditValue.ToString());
+          take = Convert.ToInt32(takeBarEditItem.EditValue);
           await InitializeDataAsync();
         }
       };
