@@ -283,7 +283,7 @@ namespace Dordarel.NET.Boekhouding.Plugin
       // Only debit balances (Saldo above zero) of accounts under 49 are counted here, and 490 and
       // 491 are left out because a490_491 already holds them. Example: 495 at 100 adds 100, while
       // 496 at -40 adds nothing here.
-      afdruk.a49 = saldibalans.Where(el => el.Rekening_Nummer.StartsWith("49") && !el.Rekening_Nummer.StartsWith("490") && !el.Rekening_Nummer.StartsWith("491") && el.Saldo.Value > 0).Sum(el => el.Saldo.Value);
+      afdruk.a49 = saldibalans.Where(el => el.Rekening_Nummer.StartsWith("49") && !el.Rekening_Nummer.StartsWith("490") && !el.Rekening_Nummer.StartsWith("491") && !el.Rekening_Nummer.StartsWith("492") && !el.Rekening_Nummer.StartsWith("493") && el.Saldo.Value > 0).Sum(el => el.Saldo.Value);
 
       // a290 and a291 lie inside a29, and a30_36 and a37 lie inside a3. Only the parent totals are
       // added here, so nothing is counted twice.
@@ -373,9 +373,9 @@ namespace Dordarel.NET.Boekhouding.Plugin
       afdruk.p492_493 = -saldibalans.Where(el => el.Rekening_Nummer.StartsWith("492")
                                         || el.Rekening_Nummer.StartsWith("493")).Sum(el => el.Saldo.Value);
       // This is the counterpart of a49. Only credit balances (Saldo below zero) of accounts under
-      // 49 count, apart from 492 and 493, and the sum is negated. Example: 496 at -40 gives p49 =
+      // 49 count, apart from 490 to 493, and the sum is negated. Example: 496 at -40 gives p49 =
       // 40.
-      afdruk.p49 = -saldibalans.Where(el => el.Rekening_Nummer.StartsWith("49") && !el.Rekening_Nummer.StartsWith("492") && !el.Rekening_Nummer.StartsWith("493") && el.Saldo.Value < 0).Sum(el => el.Saldo.Value);
+      afdruk.p49 = -saldibalans.Where(el => el.Rekening_Nummer.StartsWith("49") && !el.Rekening_Nummer.StartsWith("490") && !el.Rekening_Nummer.StartsWith("491") && !el.Rekening_Nummer.StartsWith("492") && !el.Rekening_Nummer.StartsWith("493") && el.Saldo.Value < 0).Sum(el => el.Saldo.Value);
 
       // p170_174, p172_173, p174 to p178_179 are detail lines inside p17, and only p17 enters the
       // total. p160_165 and p168 likewise lie inside p16, which is added in passief.
