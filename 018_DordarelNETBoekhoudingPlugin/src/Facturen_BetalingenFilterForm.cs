@@ -131,10 +131,13 @@ namespace Dordarel.NET.Boekhouding.Plugin
             this.sortComboBoxEdit.SelectedIndex = 0;
 
             var boekmaandenVM = await ViewModelStore.GetBoekmaanden_WhereSystemSettingsDate();
-            // The month range defaults to the first and last month returned; FirstOrDefault on an
-            // empty list makes this line throw.
-            this.vanBoekmaandRxMonthEdit.Text = boekmaandenVM.FirstOrDefault().Boekmaand1.ToString(DateTimeExtensions.MaandMask);
-            this.totBoekmaandRxMonthEdit.Text = boekmaandenVM.LastOrDefault().Boekmaand1.ToString(DateTimeExtensions.MaandMask);
+            // The month range defaults to the first and last month returned; with no months it
+            // stays blank.
+            if (boekmaandenVM != null && boekmaandenVM.Any())
+            {
+                this.vanBoekmaandRxMonthEdit.Text = boekmaandenVM.First().Boekmaand1.ToString(DateTimeExtensions.MaandMask);
+                this.totBoekmaandRxMonthEdit.Text = boekmaandenVM.Last().Boekmaand1.ToString(DateTimeExtensions.MaandMask);
+            }
 
             // This runs last so the enabled state and visible group match the default check values
             // set in the designer.
