@@ -47,9 +47,10 @@ namespace Dordarel.NET.Boekhouding.Plugin
         protected override async Task<System.Collections.IEnumerable> SetQueryAsync()
         {
             var parameters = new BoekingReportParameters();
-            // Expects a journal to be selected: the cast result is dereferenced without a null
-            // check.
+            // Expects a journal to be selected; without one no data is returned.
             var dagboek_ = (DagboekOverviewVM)dagboekRxGridLookUpEdit.EditValue;
+            if (dagboek_ == null)
+                return null;
 
             parameters.Dagboek1 = dagboek_.Dagboek1;
             string subtitle = dagboek_.Dagboek1.Trim() + " (" + dagboek_.Omschrijving.Trim() + ")  ";
