@@ -357,14 +357,13 @@ namespace Dordarel.NET.Boekhouding.Plugin
 
         private void nieuwBarButtonItem_ItemClick(object sender, ItemClickEventArgs e)
         {
-            // A fresh posting controller is requested before the focused row is validated. The
-            // built callback therefore rebuilds the detail binding, even when validation then
-            // refuses the new row.
-            editCtrl = ec.InitializeFinancieleBoekingEditController(null, editCtrl_BuiltEditController);
             // A new posting is added only when the current one balances and has detail lines.
             // Otherwise ValidateBoekingRow has already beeped and nothing is added.
             if (ValidateBoekingRow(financieleBoekingRxGridViewEdit.FocusedRowHandle))
             {
+                // The next posting joins the statement of the current one instead of starting a
+                // new statement.
+                editCtrl.IsNieuwAfschrift = false;
                 financieleBoekingRxGridViewEdit.AddNewRow();
                 this.bedragSignedRxSpinEdit.Focus();
                 ribbonButtonClicked = false;
