@@ -31,9 +31,8 @@ public partial class FinancieleBoekingAfschriftEditBeginsaldo : BaseEditForm, IR
             // date editor is hidden so the lookup is the one way to set the date.
             beginSaldoBindingSource.DataSource = ec.Repository.GetFinancieleBoekingAfschriftBeginSaldo_WhereDagboek(ec.Dagboek.Dagboek1);
             layoutControlItem4.Visibility = DevExpress.XtraLayout.Utils.LayoutVisibility.Never;
-            // The picked row only copies its date into the record when focus leaves the lookup, so
-            // a pick that is cleared or never left keeps the earlier date.
-            beginSaldoRxGridLookUpEdit.Leave += beginSaldoRxGridLookUpEdit_Leave;
+            // The picked row copies its date into the record as soon as the lookup value changes.
+            beginSaldoRxGridLookUpEdit.EditValueChanged += beginSaldoRxGridLookUpEdit_Leave;
         }
         else
         {
