@@ -444,6 +444,10 @@ namespace Dordarel.NET.Boekhouding.Plugin
                     }
 
                     financieleBoekingAfschriftEditHelper.MergeChangesIntoEditObject(messages);
+                    if (messages.ModelErrorInfo.Any())
+                    {
+                        return editObject;
+                    }
                 }
                 // Marks the form validated so that FormClosing does not save again.
                 base.IsFormValidated = true;
@@ -460,7 +464,7 @@ namespace Dordarel.NET.Boekhouding.Plugin
         }
 
 
-        private void FinancieleBoekingAfschriftEditNew_FormClosing(object sender, FormClosingEventArgs e)
+        private async void FinancieleBoekingAfschriftEditNew_FormClosing(object sender, FormClosingEventArgs e)
         {
             try
             {
@@ -468,12 +472,17 @@ namespace Dordarel.NET.Boekhouding.Plugin
                 // were not validated yet are saved here.
                 if (!IsFormValidated && !editObject.IsNew)
                 {
-                    // Opslaan is run on a pool thread and waited for, because the closing event is
-                    // synchronous and must know the outcome before deciding e.Cancel.
-                    var financieleBoekingAfschriftVM = Task.Run(async () => await Opslaan()).Result;
+                    // The close is cancelled first because the closing event is synchronous;
+                    // Opslaan runs on the UI thread and the form is closed again afterwards.
+                    e.Cancel = true;
+                    var financieleBoekingAfschriftVM = await Opslaan();
 
                     // Als er errors zijn 
-                    e.Cancel = editObject.HasErrors();
+                    if (!editObject.HasErrors())
+                    {
+                        base.IsFormValidated = true;
+                        Close();
+                    }
                 }
             }
             catch (Exception)
