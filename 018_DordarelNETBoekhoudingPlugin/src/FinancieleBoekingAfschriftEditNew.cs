@@ -302,7 +302,7 @@ public partial class FinancieleBoekingAfschriftEditNew : BaseEditFormNew0
         {
             // The unbox requires the firma role column to hold a byte. Any value other than the
             // customer role is shown as "L".
-            byte firmaRol = (byte)view.GetRowCellValue(view.GetRowHandle(e.ListSourceRowIndex), colFirmaRol);
+            byte firmaRol = (byte)view.GetListSourceRowCellValue(e.ListSourceRowIndex, colFirmaRol);
 
             e.Value = firmaRol == klantFirmaRol
                 ? "K"
@@ -357,8 +357,8 @@ public partial class FinancieleBoekingAfschriftEditNew : BaseEditFormNew0
         financieleBoekingDetailBindingSource.DataSource = financieleBoeking.GrootboekRekeningDetail;
         // A handler is added every time a posting is initialised. Returning to the same posting
         // adds another one, so AddingNew runs more than one handler.
-        financieleBoeking.GrootboekRekeningDetail.AddingNew += async (sender, e)
-            => e.NewObject = await financieleBoekingEditHelper.NewGrootboekRekeningDetail();
+        financieleBoeking.GrootboekRekeningDetail.AddingNew += (sender, e)
+            => e.NewObject = Task.Run(() => financieleBoekingEditHelper.NewGrootboekRekeningDetail()).GetAwaiter().GetResult();
 
         ShowErrorIconsOnControlsOfFinancieleBoeking(financieleBoeking);
     }

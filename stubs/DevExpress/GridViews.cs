@@ -307,6 +307,7 @@ namespace DevExpress.XtraGrid.Views.Base
 
         public object GetRowCellValue(int rowHandle, GridColumn column) => GetValue(GetRow(rowHandle), column);
         public object GetRowCellValue(int rowHandle, string fieldName) => GetRowCellValue(rowHandle, Columns[fieldName] ?? new GridColumn { FieldName = fieldName });
+        public object GetListSourceRowCellValue(int listSourceRowIndex, GridColumn column) => GetValue(list != null && listSourceRowIndex >= 0 && listSourceRowIndex < list.Count ? list[listSourceRowIndex] : null, column);
         public object GetFocusedRowCellValue(GridColumn column) => GetRowCellValue(focusedRowHandle, column);
         public object GetFocusedRowCellValue(string fieldName) => GetRowCellValue(focusedRowHandle, fieldName);
         public string GetRowCellDisplayText(int rowHandle, GridColumn column)
