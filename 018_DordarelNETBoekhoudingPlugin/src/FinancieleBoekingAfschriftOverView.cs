@@ -396,6 +396,11 @@ namespace Dordarel.NET.Boekhouding.Plugin
                 XtraMessageBox.Show("Maak eerst een boekjaar aan", "Beginsaldo", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 return;
             }
+            if (this.Dagboek == null)
+            {
+                XtraMessageBox.Show("Selecteer een dagboek", "Beginsaldo", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                return;
+            }
 
             FinancieleBoekingBeginsaldo editForm = new FinancieleBoekingBeginsaldo();
 
