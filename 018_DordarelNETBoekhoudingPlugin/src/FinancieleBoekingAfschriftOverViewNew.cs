@@ -228,6 +228,12 @@ namespace Dordarel.NET.Boekhouding.Plugin
 				return;
 			}
 
+			if (Dagboek == null)
+			{
+				XtraMessageBox.Show("Maak eerst een dagboek aan en/of zet het dagboek als voorkeur", "Beginsaldo", MessageBoxButtons.OK, MessageBoxIcon.Error);
+				return;
+			}
+
 			var form = new FinancieleBoekingBeginsaldo();
 
 			var editHelper = new BaseEditHelper<FinancieleBoekingAfschriftVM, FinancieleBoekingAfschriftOverviewVM>();
@@ -412,25 +418,30 @@ namespace Dordarel.NET.Boekhouding.Plugin
 
 		private void saldiBarButtonItem_ItemClick(object sender, ItemClickEventArgs e)
 		{
+			if (Boekjaar == null)
+			{
+				XtraMessageBox.Show("Selecteer een boekjaar", "Saldi herrekenen", MessageBoxButtons.OK, MessageBoxIcon.Error);
+				return;
+			}
 			this.Enabled = false;
 
 
 			// The UI context is captured here so both continuations can post back to the UI
 			// thread. The form stays disabled until one of them runs and turns it back on.
 			var context = SynchronizationContext.Current;			// Get UI context
-			Task.Run(async () => 
+			var task = Task.Run(async () => 
 			{																// Call service for heavy task
-				// Boekjaar and Dagboek are read on the worker thread when the task starts. With
-				// "Alle boekjaren" active, Boekjaar is null at this point.
+				// Boekjaar and Dagboek are read on the worker thread when the task starts. A null
+				// Boekjaar, as with "Alle boekjaren" active, is rejected before the task starts.
 				await FinancieleBoekingAfschriftRequests.Instance.HerberekenSaldi(Boekjaar.BoekjaarId, Dagboek.Dagboek1);
-			})
-			.ContinueWith(result => context.Post(async _ =>
+			});
+			task.ContinueWith(result => context.Post(async _ =>
 			{
 				this.Enabled = true;																// Set UI properties
 				await InitializeData();
 				_ = MessageBox.Show("Saldi herberekeningen zijn klaar");
-			}, null), TaskContinuationOptions.OnlyOnRanToCompletion)
-			.ContinueWith(result => context.Post(_ =>
+			}, null), TaskContinuationOptions.OnlyOnRanToCompletion);
+			task.ContinueWith(result => context.Post(_ =>
 			{
 				_ = MessageBox.Show("Saldi herberekeningen zijn gestopt met een fout");
 				this.Enabled = true;
