@@ -146,14 +146,20 @@ namespace Dordarel.NET.Boekhouding.Plugin
             }
         }
 
-        private void boekjaarAllBarButtonItem_ItemClick(object sender, ItemClickEventArgs e)
+        private async void boekjaarAllBarButtonItem_ItemClick(object sender, ItemClickEventArgs e)
         {
             Boekjaar = null;
             // Must be set before EditValue is cleared: clearing fires
             // boekjaarBarEditItem_EditValueChanged, which reloads, and without this flag the
             // reload would stop at the missing-boekjaar warning.
             noFilterOnBoekjaar = true;
+            var wasEmpty = boekjaarBarEditItem.EditValue == null;
             boekjaarBarEditItem.EditValue = null;
+            // An already empty lookup raises no change event, so reload here instead.
+            if (wasEmpty)
+            {
+                await InitializeData();
+            }
         }
 
         private async void dagboekBarEditItem_EditValueChanged(object sender, EventArgs e)
