@@ -31,9 +31,12 @@ namespace Dordarel.NET.Boekhouding.Plugin
     {
       var d = await ViewModelStore.GetBoekmaanden_WhereSystemSettingsDate();
 
-      vanBoekmaandRxMonthEdit.Text = d.FirstOrDefault().Boekmaand1.ToString(DateTimeExtensions.MaandMask);
+      if (d.Any())
+      {
+        vanBoekmaandRxMonthEdit.Text = d.FirstOrDefault().Boekmaand1.ToString(DateTimeExtensions.MaandMask);
 
-      totBoekmaandRxMonthEdit.Text = d.LastOrDefault().Boekmaand1.ToString(DateTimeExtensions.MaandMask);
+        totBoekmaandRxMonthEdit.Text = d.LastOrDefault().Boekmaand1.ToString(DateTimeExtensions.MaandMask);
+      }
 
       SetListButtonDisabled();
     }
