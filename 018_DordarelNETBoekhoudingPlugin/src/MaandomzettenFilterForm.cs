@@ -39,10 +39,10 @@ namespace Dordarel.NET.Boekhouding.Plugin
       };
 
       TimeSpan ts = totBoekmaand.Subtract(vanBoekmaand);
-      // This gives the length of the range in months, counting 30 days as a month. For example,
-      // 01-2024 to 03-2024 spans 60 days, so 60 / 30 + 1 = 3, and the comparison period becomes
+      // This gives the length of the range in calendar months. For example,
+      // 01-2024 to 03-2024 spans 3 months, and the comparison period becomes
       // 10-2023 to 12-2023.
-      int monthDifference = ts.Days / 30 + 1;
+      int monthDifference = (totBoekmaand.Year - vanBoekmaand.Year) * 12 + totBoekmaand.Month - vanBoekmaand.Month + 1;
       parameters.VanBoekmaand = vanBoekmaand.AddMonths(-monthDifference).ToString(DateTimeExtensions.ISO8601);
       parameters.TotBoekmaand = totBoekmaand.AddMonths(-monthDifference).ToString(DateTimeExtensions.ISO8601);
 
