@@ -247,7 +247,7 @@ namespace Dordarel.NET.Boekhouding.Plugin
             this.xrLabel5.Padding = new PaddingInfo(5, 5, 0, 0, 254F);
             this.xrLabel5.SizeF = new System.Drawing.SizeF(312.2084F, 58.42F);
             this.xrLabel5.StylePriority.UseTextAlignment = false;
-            c.Running = SummaryRunning.Page;
+            c.Running = SummaryRunning.Report;
             this.xrLabel5.Summary = c;
             this.xrLabel5.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
             this.xrLabel5.TextFormatString = "{0:###,###,###,##0.00}";
