@@ -89,7 +89,7 @@ namespace Dordarel.NET.Boekhouding.Plugin
       if (String.IsNullOrEmpty(DagboekRol) || DagboekRol == ((int)Dordarel.NET.Dossier.Parameters.DagboekRollen.VerkoopDagboek).ToString())
       {
         van7 = Const7;
-        tot7 = Const7;
+        tot7 = Const7.PadRight(6, '9');
         if (van7rekeningRxTextEdit.Text != "")
         {
           // Lower bounds are padded with 0 and upper bounds with 9 to six characters, and longer
@@ -105,10 +105,10 @@ namespace Dordarel.NET.Boekhouding.Plugin
       if (String.IsNullOrEmpty(DagboekRol) || DagboekRol == ((int)Dordarel.NET.Dossier.Parameters.DagboekRollen.AankoopDagboek).ToString())
       {
         van60 = Const60;
-        tot60 = Const60;
+        tot60 = Const60.PadRight(6, '9');
 
         van61 = Const6 + "1";
-        tot69 = Const6 + "9";
+        tot69 = (Const6 + "9").PadRight(6, '9');
         if (van60rekeningRxTextEdit.Text != "")
         {
           van60 = van60rekeningRxTextEdit.Text.PadRight(6, '0').Substring(0, 6);
@@ -158,8 +158,8 @@ namespace Dordarel.NET.Boekhouding.Plugin
     {
       var allBoekmaanden = await ViewModelStore.GetBoekmaanden_WhereSystemSettingsDate();
       // The range starts as the first and last booking month returned.
-      vanBoekmaandRxMonthEdit.Text = allBoekmaanden.FirstOrDefault().Boekmaand1.ToString(Dordarel.NET.Common.DateTimeExtensions.MaandMask);
-      totBoekmaandRxMonthEdit.Text = allBoekmaanden.LastOrDefault().Boekmaand1.ToString(Dordarel.NET.Common.DateTimeExtensions.MaandMask);
+      vanBoekmaandRxMonthEdit.Text = allBoekmaanden.FirstOrDefault()?.Boekmaand1.ToString(Dordarel.NET.Common.DateTimeExtensions.MaandMask) ?? "";
+      totBoekmaandRxMonthEdit.Text = allBoekmaanden.LastOrDefault()?.Boekmaand1.ToString(Dordarel.NET.Common.DateTimeExtensions.MaandMask) ?? "";
 
       van7rekeningRxTextEdit.Text = Const7;
       tot7rekeningRxTextEdit.Text = Const7;
