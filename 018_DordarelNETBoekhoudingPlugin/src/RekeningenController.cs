@@ -302,6 +302,11 @@ namespace Dordarel.NET.Boekhouding.Plugin
 
             var result = new List<vw_GrootboekRekening_Klanten_Leveranciers>();
 
+            if (q1 == null || d == null)
+            {
+                return result;
+            }
+
             foreach (var r1 in q1)
             {
                 foreach (var r in d)
