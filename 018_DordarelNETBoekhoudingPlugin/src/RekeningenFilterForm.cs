@@ -311,7 +311,7 @@ namespace Dordarel.NET.Boekhouding.Plugin
                     firmaId = enumOfSelection.FirstOrDefault().FirmaId;
                 }
 
-                var list = (await GetDataAsync()).Cast<vw_GrootboekRekening_Klanten_Leveranciers1>();
+                var list = (await GetDataAsync() ?? new List<vw_GrootboekRekening_Klanten_Leveranciers1>()).Cast<vw_GrootboekRekening_Klanten_Leveranciers1>();
                 // Inner join on FirmaId keeps only transactions of firms in the selection. A firm
                 // listed twice would duplicate its rows.
                 return enumOfSelection.Join(list, el2 => el2.FirmaId, el3 => el3.FirmaId, (el2, el3) => el3).ToList<vw_GrootboekRekening_Klanten_Leveranciers1>();
@@ -427,7 +427,7 @@ namespace Dordarel.NET.Boekhouding.Plugin
             if (enumOfSelection.Any())
             {
                 //enkel de transacties tonen van binnen het firmaselectie
-                var list = (await GetDataAsync()).Cast<vw_GrootboekRekening_Klanten_Leveranciers1>();
+                var list = (await GetDataAsync() ?? new List<vw_GrootboekRekening_Klanten_Leveranciers1>()).Cast<vw_GrootboekRekening_Klanten_Leveranciers1>();
                 // Same inner join as in SetQueryResultRowsAsync: transactions of firms outside the
                 // filter drop out.
                 return enumOfSelection.Join(list, el2 => el2.FirmaId, el3 => el3.FirmaId, (el2, el3) => el3).ToList<vw_GrootboekRekening_Klanten_Leveranciers1>();
