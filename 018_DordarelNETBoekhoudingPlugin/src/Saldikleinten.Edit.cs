@@ -81,7 +81,7 @@ namespace Dordarel.NET.Boekhouding.Plugin
 				case "DocumentType":
 					ActualiseerDocumentType(refresh);
 					break;
-				case "Leverancier":
+				case "Klant":
 					ActualiseerFirma(refresh);
 					break;
 				default:
