@@ -225,9 +225,16 @@ namespace Dordarel.NET.Boekhouding.Plugin
 					factuurBindingSource.DataSource = typeof(Factuur);
 					factuurBindingSource.DataSource = selecteerFacturen.ToList().Cast<Factuur>();
 				}
+				else
+				{
+					factuurBindingSource.DataSource = typeof(Factuur);
+					factuurBindingSource.DataSource = new List<Factuur>();
+				}
 			}
-			catch (Exception)
+			catch (Exception ex)
 			{
+				ok = false;
+				XtraMessageBox.Show(ex.Message);
 			}
 			UIhost.Cursor = Cursors.Default;
 			return ok;
@@ -327,8 +334,11 @@ namespace Dordarel.NET.Boekhouding.Plugin
 				}
 				// The current row gets whatever makes the ticked total equal bedrag, and is ticked
 				// even if it was not.
-				selected.SaldoEdit = d;
-				selected.Checked = true;
+				if (selected != null)
+				{
+					selected.SaldoEdit = d;
+					selected.Checked = true;
+				}
 			}
 			SelecteerItems();
 			Close();
