@@ -185,6 +185,11 @@ namespace Dordarel.NET.Boekhouding.Plugin
         private void CheckedSaldoRepositoryItemCheckEdit_EditValueChanged(object sender, EventArgs e)
         {
             var openstaandeFactuurOverview = factuurBindingSource.Current as OpenstaandeFactuurOverviewVM;
+            if (sender is CheckEdit checkEdit && !checkEdit.Checked)
+            {
+                openstaandeFactuurOverview.Checked = false;
+                return;
+            }
             if (this.Bedrag != default(decimal))
             {
                 // The remainder is taken before this row is set to Checked below, so an unticked
