@@ -154,7 +154,7 @@ namespace Dordarel.NET.Boekhouding.Plugin
             boekjaarBindingSource.DataSource = boekjaren;
             // FirstOrDefault yields null when the booking-date year is absent from the list, so
             // the lookup then starts empty.
-            if (boekjaren.Any()) boekjaarBarEditItem.EditValue = boekjaren.FirstOrDefault(i => i.BoekjaarId == Boekjaar.BoekjaarId);
+            if (boekjaren.Any()) boekjaarBarEditItem.EditValue = boekjaren.FirstOrDefault(i => i.BoekjaarId == Boekjaar?.BoekjaarId);
         }
 
         /// <summary>
