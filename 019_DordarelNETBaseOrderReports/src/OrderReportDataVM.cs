@@ -107,9 +107,8 @@ namespace Dordarel.NET.BaseOrderReports
             List<DocumentTitelVM> documentTitels,
             Dictionary<int, IFactuurTekst> factuurTeksten)
         {
-            // Any exception is swallowed, so a failing step leaves every later property at its
-            // default. For example, a null taalId leaves everything but OrderType unset, with
-            // TaalId at 0.
+            // Any exception is passed on to the caller, so no half-filled report is returned.
+            // For example, a null taalId throws before any other field is set.
             try
             {
                 this.OrderType = orderType;
@@ -119,8 +118,7 @@ namespace Dordarel.NET.BaseOrderReports
                 // DocumentTypeOrder is null, it stays null.
                 this.DocumentTypeOrderOmschrijving = orderType.DocumentTypeOrder?.DocumentTypeOrderOmschrijving?.FirstOrDefault(i => i.TaalId == TaalId)?.Omschrijving;
 
-                // The cast throws if Nummer is null, and the catch then leaves the remaining
-                // fields unset.
+                // The cast throws if Nummer is null, and the catch passes the exception on.
                 this.Nummer = (int)orderType.Nummer;
                 this.Datum = orderType.Datum;
                 this.Info = orderType.Info;
@@ -155,13 +153,12 @@ namespace Dordarel.NET.BaseOrderReports
 
                 // The letterhead shows by default. It can only be hidden when
                 // Firma.DocumentDeliveryMethod is 0 and DocumentTypeOrder.Briefhoofding is false.
-                // A null DocumentTypeOrder here throws and is swallowed, which leaves the value
-                // true.
+                // A null DocumentTypeOrder here throws, and the exception is passed on.
                 this.IsBriefhoofdingVisible = true;
                 if (orderType.Firma?.DocumentDeliveryMethod == 0)
                     this.IsBriefhoofdingVisible = orderType.DocumentTypeOrder.Briefhoofding.HasValue ? orderType.DocumentTypeOrder.Briefhoofding.Value : true;
             }
-            catch (Exception) { }
+            catch (Exception) { throw; }
         }
     }
 }
