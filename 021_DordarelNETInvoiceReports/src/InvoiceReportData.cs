@@ -277,6 +277,7 @@ namespace Dordarel.NET.Invoice.Reports
             }
             catch (Exception)
             {
+                throw;
             }
         }
 
