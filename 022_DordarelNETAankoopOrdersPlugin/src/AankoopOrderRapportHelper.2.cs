@@ -83,7 +83,14 @@ namespace Dordarel.NET.AankoopOrders.Plugin
         private static async void OrderRapportHelper_OrderCreated(OrderCreatedEventArgs e)
         {
             OrderTypeOverviewVM.BlobName = e.BlobName;
-            await AankoopOrderRequests.Instance.UploadBlobFromDiskFile(e.OrderTypeId, e.PathAndFileName);
+            try
+            {
+                await AankoopOrderRequests.Instance.UploadBlobFromDiskFile(e.OrderTypeId, e.PathAndFileName);
+            }
+            catch (Exception ex)
+            {
+                LogHelper.HandleException(ex, true);
+            }
         }
     }
 }
