@@ -335,6 +335,10 @@ namespace Dordarel.NET.AankoopOrders.Plugin.Bestelling
         private async void leveringenButtonItem_ItemClick(object sender, ItemClickEventArgs e)
         {
             var orderType = (OrderTypeOverviewVM)GetRow();
+            if (orderType == null)
+            {
+                return;
+            }
             var result = await AankoopOrderRequests.Instance.GetLeveringen(orderType.OrderId);
 
             var detail = new AankoopLeveringEdit
