@@ -71,7 +71,7 @@ namespace Dordarel.NET.AankoopOrders.Plugin.Bestelling
 		protected async Task CreateReport(OrderTypeVM orderType)
 		{
 			ReportCreated? report = await RapportRequests.CreateOrderRapport(orderType.OrderTypeId);
-			if (!string.IsNullOrEmpty(report.Base64Report))
+			if (!string.IsNullOrEmpty(report?.Base64Report))
 			{
 				orderType.HasBlob = true;
 			}
