@@ -133,6 +133,12 @@ public partial class CreatieBestelBonLeverancierSelectForm : BaseSelectFormNew
 
     private async void barButtonItemSelect_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
     {
+        if (!this.IsInputValid())
+        {
+            this.DisplayErrorMessageOnInput();
+            return;
+        }
+
         await this.SetQueryAsync();
 
     }
