@@ -74,7 +74,7 @@ namespace Dordarel.NET.Systeem.Proxy
                 return _authenticationContext.AcquireTokenAsync(
                         ApiAuthenticationParameters.WebApiParameters.AppIdUri.ToString(),
                         ApiAuthenticationParameters.ClientParameters.ClientId,
-                        userCredential).Result.AccessToken;
+                        userCredential).GetAwaiter().GetResult().AccessToken;
             }
             catch(AdalSilentTokenAcquisitionException ex)
             {
