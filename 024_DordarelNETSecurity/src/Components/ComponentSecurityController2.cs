@@ -188,16 +188,13 @@ namespace Dordarel.NET.Security.Components
                 return;
             }
 
-            // When categories exist, only pages reached through them are processed. Pages is used
-            // only for a ribbon without categories.
+            // Pages holds the default category's pages and is always processed. Pages of custom
+            // categories are reached through the categories.
             if (control.PageCategories.Count > 0)
             {
                 ApplySecurityToRibbonPageCategories(control.PageCategories, controlState);
             }
-            else
-            {
-                ApplySecurityToRibbonPages(control.Pages, controlState);
-            }
+            ApplySecurityToRibbonPages(control.Pages, controlState);
         }
 
         private void ApplySecurityToRibbonPageCategories(RibbonPageCategoryCollection ribbonPageCategoryCollection, ControlState controlStateSender)
@@ -569,8 +566,8 @@ namespace Dordarel.NET.Security.Components
                     securityLevel = securityLevel - 1;
                 }
 
-                // A highest held level of 0 hides the element, whatever level it requires.
-                if (securityLevel == 0)
+                // A highest held level of 0, or no level at all, hides the element, whatever level it requires.
+                if (securityLevel <= 0)
                 {
                     return ControlState.Invisible;
                 }
