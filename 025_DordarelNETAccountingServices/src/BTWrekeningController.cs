@@ -135,7 +135,7 @@ namespace Dordarel.NET.AccountingServices
                         if (RekeningVerschuldigdeBTW != null)
                         {
                             var el = BTWrekeningen
-                                .Find(el => (el.RekeningVerschuldigdeBTW.Nummer == RekeningVerschuldigdeBTW.Nummer
+                                .Find(el => (el.RekeningVerschuldigdeBTW?.Nummer == RekeningVerschuldigdeBTW.Nummer
                                            && el.BTWcodeVoeten.BTWvoet1 == item.BTWcodeVoeten.BTWvoet1
                                            && el.RekeningAftrekbareBTW == null
                                            && el.BTWAftrekbaarPercent == item.BTWAftrekbaarPercent
