@@ -376,7 +376,7 @@ public abstract class FactuurDetailHelper<TEntity>(FactuurRepository<TEntity> re
 
 						if (FinancieleKortingTypeRol == FinancieleKortingTypeRol.KortingKontant)
 						{
-							basis = exclusief * (1 - FinancieleKortingPercent) + bedragVasteKostenInclusief;
+							basis = exclusief * (1 - FinancieleKortingPercent);
 						}
 						else
 						{
@@ -413,6 +413,10 @@ public abstract class FactuurDetailHelper<TEntity>(FactuurRepository<TEntity> re
 					// derived.
 					return (0, 0);
 				}
+			}
+			else
+			{
+				firmaRekeningen = Firma.FirmaRekeningen.FirstOrDefault(i => i.Vast == false) ?? Firma.FirmaRekeningen.FirstOrDefault();
 			}
 		}
 		else
