@@ -52,10 +52,10 @@ namespace Dordarel.NET.AccountingServices
             }
             catch (Exception)
             {
-
+                throw;
             }
 
-            // Runs even when a query throws, so VAT is computed on whatever groups were built.
+            // VAT is computed on the groups built above.
             groepen.ForEach(i =>
             {
                 // The rate is applied as a fraction: 1000 at 0.21 gives 210. The discount group
