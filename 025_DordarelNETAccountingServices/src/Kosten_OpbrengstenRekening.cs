@@ -93,15 +93,15 @@ namespace Dordarel.NET.AccountingServices
             {
                 if (privePercent.HasValue)
                 {
-                    // Skipped for a zero percentage or a zero amount, so that branch never divides
-                    // by zero.
-                    if (privePercent != 0)
+                    // Skipped for a zero amount and for a zero or a full percentage, so that branch
+                    // never divides by zero.
+                    if (privePercent != 0 && privePercent != x)
                     {
                         if (bedragSigned != 0)
                         {
-                            // With privePercent 0.25 and amount 100: (1 - 0.25) * 10000 / 100 =
-                            // 75. The amount becomes 75 and the private share -25.
-                            decimal nieuwbedrag = decimal.Round((((x - privePercent) * y) / bedragSigned).Value, 2);
+                            // The amount is the business share: with privePercent 0.25 and amount 75:
+                            // 75 / (1 - 0.25) = 100. The amount becomes 100 and the private share 25.
+                            decimal nieuwbedrag = decimal.Round((bedragSigned / (x - privePercent)).Value, 2);
                             PriveBedragExclusief = nieuwbedrag - bedragSigned;
                             BedragSigned = nieuwbedrag;
                         }
