@@ -160,17 +160,17 @@ public static class OrderTypeExtensions
                 ;
                 result.AddRange(taksResult);
 
-                // Merges line and levy entries that share a VAT code, keeping the id, rate and
+                // Merges line and levy entries that share a VAT code and rate, keeping the id and
                 // description of the first entry in each group; entries with the same code but
-                // different rates are merged as well.
+                // different rates stay separate.
                 result = result
-                    .GroupBy(i => i.BTWcode1)
+                    .GroupBy(i => new { i.BTWcode1, i.BTWvoet1 })
                     .Select(el => new BtwData()
                     {
                         BTWcodeVoetenId = el.FirstOrDefault().BTWcodeVoetenId,
                         BedragExclusief = el.Sum(b => b.BedragExclusief),
                         MaatstafVanHeffing = el.Sum(b => b.MaatstafVanHeffing),
-                        BTWcode1 = el.Key,
+                        BTWcode1 = el.Key.BTWcode1,
                         BTWvoet1 = el.FirstOrDefault().BTWvoet1,
                         Omschrijving = el.FirstOrDefault().Omschrijving,
                     })
