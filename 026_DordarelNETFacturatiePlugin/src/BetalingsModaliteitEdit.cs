@@ -82,11 +82,15 @@ namespace Dordarel.NET.Facturatie.Plugin
                 await InitializeDetailHelper(detailVM);
             };
 
-            // With no description rows the handler never runs, so detailEditHelper stays null and
-            // ValidateField would then throw a NullReferenceException.
+            // With no description rows the handler never runs, so the helper is set up here for
+            // null, as the handler does when the grid has no row.
             if (editObject.BetalingsModaliteitOmschrijving.Any())
             {
                 await InitializeDetailHelper(editObject.BetalingsModaliteitOmschrijving.ElementAt(0));
+            }
+            else
+            {
+                await InitializeDetailHelper(null);
             }
 
             // The journal list loads last, so until it arrives the lookup has no rows and shows
