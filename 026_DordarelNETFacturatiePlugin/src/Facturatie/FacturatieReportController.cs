@@ -63,9 +63,12 @@ namespace Dordarel.NET.Facturatie.Plugin.Facturatie
                     documentDeliveryMethod == DocumentDeliveryMethodEnum.Mail))
                 {
                     // Replace only changes the name when the path holds ".xml"; otherwise source
-                    // and target are the same file.
+                    // and target are the same file and the copy is skipped.
                     string facturaPath = pathAndFileName.Replace(".xml", ".pdf");
-                    File.Copy(pathAndFileName, facturaPath, true);
+                    if (facturaPath != pathAndFileName)
+                    {
+                        File.Copy(pathAndFileName, facturaPath, true);
+                    }
                     documentDeliveryMethod = DocumentDeliveryMethodEnum.Afdrukken;
                     pathAndFileName = facturaPath;
                 }
