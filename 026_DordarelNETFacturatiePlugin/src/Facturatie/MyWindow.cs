@@ -15,9 +15,9 @@ namespace Dordarel.NET.Facturatie.Plugin.Facturatie
         /// </summary>
         public void ShowFile(string pathAndFileName)
         {
-            WebBrowser browser = new WebBrowser();
+            System.Windows.Controls.WebBrowser browser = new System.Windows.Controls.WebBrowser();
             browser.Navigate(pathAndFileName);
-            browser.Show();
+            browser.Visibility = System.Windows.Visibility.Visible;
             this.Content = browser;
         }
     }
