@@ -34,8 +34,13 @@ public class FacturatieEditFormFactory
         var command = new AddFormCommand(editForm);
         // The handler is async void: SendReport runs after the form has closed, and ShowDialog may
         // return before the report is sent. Exceptions from it are not observed by the caller.
+        var saved = false;
+        editForm.AddedSuccessfully += (sender, e) => saved = true;
+        editForm.UpdatedSuccessfully += (sender, e) => saved = true;
         editForm.FormClosed += async (sender, e) =>
         {
+            if (!saved)
+                return;
             await SendReport();
         };
 
@@ -50,8 +55,13 @@ public class FacturatieEditFormFactory
         await editForm.InitializeData(EditHelper);
 
         var command = new AddFormCommand(editForm);
+        var saved = false;
+        editForm.AddedSuccessfully += (sender, e) => saved = true;
+        editForm.UpdatedSuccessfully += (sender, e) => saved = true;
         editForm.FormClosed += async (sender, e) =>
         {
+            if (!saved)
+                return;
             await SendReport();
         };
 
