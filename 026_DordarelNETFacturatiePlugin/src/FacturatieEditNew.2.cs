@@ -464,9 +464,9 @@ public partial class FacturatieEditNew
                 {
                     contactOverviewBindingSource.DataSource = editObject.Firma.Contact;
                     // The default contact is chosen; if the party has contacts but none marked
-                    // default, Contact is null and reading ContactId throws.
+                    // default, Contact and ContactId are left empty.
                     editObject.Contact = editObject.Firma.Contact.FirstOrDefault(i => i.IsDefault);
-                    editObject.ContactId = editObject.Contact.ContactId;
+                    editObject.ContactId = editObject.Contact?.ContactId;
                     factuurBindingSource.ResetCurrentItem();
                 }
                 else
