@@ -234,15 +234,15 @@ namespace Dordarel.NET.Facturatie.Plugin
         /// <summary>
         /// Before the picker opens, isCopying is set and the detail counter is raised. The counter
         /// must be nonzero so CalculateTotal asks the server for the inclusive amount and does not
-        /// use the stored BedragSigned. The flag stays set until InvoiceCopied fires, so totals are
-        /// not recomputed against a half-filled detail list.
+        /// use the stored BedragSigned. The flag stays set until InvoiceCopied fires or the picker
+        /// closes, so totals are not recomputed against a half-filled detail list.
         /// </summary>
         private async void btnVorigeFacturen_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
             if (editObject.Firma != null)
             {
-                // isCopying makes CalculateTotal a no-op. If the picker closes without raising
-                // InvoiceCopied, the flag stays true and totals stop updating on this form.
+                // isCopying makes CalculateTotal a no-op. Closing the picker clears the flag, also
+                // when InvoiceCopied was not raised.
                 isCopying = true;
                 countDetailRxGridViewEditNew++;
                     FactuurOverviewVorige form = new FactuurOverviewVorige(IsSales);
@@ -256,6 +256,7 @@ namespace Dordarel.NET.Facturatie.Plugin
                         isCopying = false;
                         await CalculateTotal();
                     };
+                form.FormClosed += (object sender3, FormClosedEventArgs e3) => isCopying = false;
                 AddFormCommand command = new AddFormCommand(form);
                     command.Execute();
             } 
@@ -281,6 +282,7 @@ namespace Dordarel.NET.Facturatie.Plugin
                     isCopying = false;
                     await CalculateTotal();
                 };
+                form.FormClosed += (object sender3, FormClosedEventArgs e3) => isCopying = false;
                 AddFormCommand command = new AddFormCommand(form);
                 command.Execute();
             }
