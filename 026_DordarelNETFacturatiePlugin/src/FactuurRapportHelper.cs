@@ -55,14 +55,14 @@ namespace Dordarel.NET.Facturatie.Plugin
             // last time.
             if (baseFactuurRapportHelper == null || ActiefDossier_Id != SettingsController.Instance.Properties.Dossier.Id || ((GrootboekRekeningVM)FactuurVM).Dagboek1 != dagboek1)
             {
-                // The cache keys are stored before the awaits below, so later calls compare
-                // against this dossier and journal.
-                ActiefDossier_Id = SettingsController.Instance.Properties.Dossier.Id;
-                dagboek1 = ((GrootboekRekeningVM)FactuurVM).Dagboek1;
+                // The cache keys and the helper are stored only after the data below has loaded,
+                // so later calls compare against this dossier and journal.
+                var nieuwDossier_Id = SettingsController.Instance.Properties.Dossier.Id;
+                var nieuwDagboek1 = ((GrootboekRekeningVM)FactuurVM).Dagboek1;
                 var blobstorage = new BlobStorage.BlobStorage(BlobContainers.ReportsOutputContainer, SettingsController.Instance.Properties);
                 var errorLogService = new LogService();
                 var reportProvider = new ReportProvider();
-                baseFactuurRapportHelper = new BaseFactuurRapportHelper(blobstorage, errorLogService, reportProvider, SettingsController.Instance.Properties);
+                var nieuweHelper = new BaseFactuurRapportHelper(blobstorage, errorLogService, reportProvider, SettingsController.Instance.Properties);
 
                 // Letterheads are loaded for this journal, which is why Dagboek1 is part of the
                 // cache key.
@@ -79,13 +79,17 @@ namespace Dordarel.NET.Facturatie.Plugin
                 // This is null when no invoice journal is marked as default.
                 var dagboeklijstheader = dagboeklijstheaders.FirstOrDefault(i=>i.IsDefault);
 
-                baseFactuurRapportHelper.InitializeCommonData(briefhoofdingenList,
+                nieuweHelper.InitializeCommonData(briefhoofdingenList,
                     documentTitelOmschrijvingSequence,
                     factuurTekstenSequence,
                     instellingen,
                     betalingsVoorwaardeOmschrijvingSequence,
                     btwcodeVoetenVM,
                     dagboeklijstheader);
+
+                baseFactuurRapportHelper = nieuweHelper;
+                ActiefDossier_Id = nieuwDossier_Id;
+                dagboek1 = nieuwDagboek1;
             }
 
             // This looks up the default sales-invoice document type for the journal's role.
@@ -98,6 +102,7 @@ namespace Dordarel.NET.Facturatie.Plugin
             {
                 // The handler is attached before creating, so the upload runs once the helper
                 // raises InvoiceCreated.
+                baseFactuurRapportHelper.InvoiceCreated -= FactuurRapportHelper_InvoiceCreated;
                 baseFactuurRapportHelper.InvoiceCreated += FactuurRapportHelper_InvoiceCreated;
                 await baseFactuurRapportHelper.CreateReportOnDisk(FactuurVM, includeSig);
             }
