@@ -68,10 +68,10 @@ namespace Dordarel.NET.Facturatie.Plugin
                                             }
                                             else if (type == 1)
                                             {
-                                                // This total is parsed without the dot-to-comma swap
-                                                // used for prices and quantities, so it depends on
-                                                // the current culture reading the value as written.
-                                                totaal = !String.IsNullOrEmpty(item.Value) ? Decimal.Parse(item.Value) : 0;
+                                                // This total gets the same dot-to-comma swap used
+                                                // for prices and quantities, so it relies on the
+                                                // same comma-decimal culture.
+                                                totaal = !String.IsNullOrEmpty(item.Value) ? Decimal.Parse(item.Value.Replace(".", ",")) : 0;
                                             }
                                             else if (type == 2)
                                             {
