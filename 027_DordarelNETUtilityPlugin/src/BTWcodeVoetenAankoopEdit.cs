@@ -127,7 +127,9 @@ namespace Dordarel.NET.Utility.Plugin {
 
         public override async Task ValidateField(object sender, string bindingField, object detail, object editValue, object oldEditValue) {
             // Field changes go to the helper of the currently selected description row.
-            await this.detailEditHelper.OnPropertyChanged(sender, bindingField, oldEditValue);
+            if (this.detailEditHelper != null) {
+                await this.detailEditHelper.OnPropertyChanged(sender, bindingField, oldEditValue);
+            }
         }
 
         protected override async Task<IModelErrorInfo> Opslaan() {
