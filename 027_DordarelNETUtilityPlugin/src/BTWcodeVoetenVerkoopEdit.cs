@@ -166,8 +166,8 @@ namespace Dordarel.NET.Utility.Plugin
 
             // Only the first description row gets a detail helper up front; selecting another row
             // rebuilds it via the CurrentChanged handler. With no description rows,
-            // detailEditHelper stays null until a row becomes current, so ValidateField would fail
-            // on a null helper.
+            // detailEditHelper stays null until a row becomes current, so ValidateField skips
+            // validation until then.
             if (editObject.BTWcodeVoetenOmschrijving.Any())
             {
                 // This call is not awaited, so InitializeData can return before the detail helper
@@ -198,7 +198,10 @@ namespace Dordarel.NET.Utility.Plugin
         /// </summary>
         public override async Task ValidateField(object sender, string bindingField, object detail, object editValue, object oldEditValue)
         {
-            await detailEditHelper.OnPropertyChanged(sender, bindingField, oldEditValue);
+            if (detailEditHelper != null)
+            {
+                await detailEditHelper.OnPropertyChanged(sender, bindingField, oldEditValue);
+            }
         }
 
         /// <summary>
