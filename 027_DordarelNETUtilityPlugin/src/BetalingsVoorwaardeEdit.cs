@@ -79,9 +79,10 @@ namespace Dordarel.NET.Utility.Plugin
 
         public async override Task ValidateField(object sender, string bindingField, object detail, object editValue, object oldEditValue)
         {
-           // Field changes go to the detail helper, not the base edit helper, and need
-           // InitializeDetailHelper to have run first.
-           await detailEditHelper.OnPropertyChanged(sender, bindingField, oldEditValue);
+           // Field changes go to the detail helper, not the base edit helper, and are
+           // skipped until InitializeDetailHelper has run.
+           if (detailEditHelper != null)
+               await detailEditHelper.OnPropertyChanged(sender, bindingField, oldEditValue);
         }
 
         protected override async Task<IModelErrorInfo> Opslaan()
