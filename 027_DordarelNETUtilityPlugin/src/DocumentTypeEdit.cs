@@ -85,7 +85,7 @@ namespace Dordarel.NET.Utility.Plugin
 
             // The CurrentChanged handler only fires when the current row changes, so the first
             // description is loaded here by hand; with an empty list no detail helper is created
-            // and ValidateField would then have no helper to call.
+            // and ValidateField skips validation until a row becomes current.
             if (this.editObject.DocumentTypeOmschrijving.Any())
                 await InitializeDetailHelper(this.editObject.DocumentTypeOmschrijving.ElementAt(0));
         }
@@ -111,7 +111,8 @@ namespace Dordarel.NET.Utility.Plugin
         /// </summary>
         public override async Task ValidateField(object sender, string bindingField, object detail, object editValue, object oldEditValue)
         {
-            await detailEditHelper.OnPropertyChanged(sender, bindingField, oldEditValue);
+            if (detailEditHelper != null)
+                await detailEditHelper.OnPropertyChanged(sender, bindingField, oldEditValue);
         }
 
 
