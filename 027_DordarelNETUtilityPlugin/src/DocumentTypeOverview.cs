@@ -30,10 +30,12 @@ public partial class DocumentTypeOverview : BaseOverviewFormNew0
     }
     private void DocumentTypeOverview_FormClosing(object sender, FormClosingEventArgs e)
     {
-        // DataSource is cast to BindingList<DocumentTypeVM> and each item to
-        // DocumentTypeOverviewVM, so closing throws if the list was never loaded or holds another
-        // item type.
-        var groups = from i in ((BindingList<DocumentTypeVM>)bindingSource0.DataSource).GroupBy(i => ((DocumentTypeOverviewVM)i).DocumentRol)
+        // DataSource is read as BindingList<DocumentTypeVM> and each item cast to
+        // DocumentTypeOverviewVM; the form closes freely if the list was never loaded, and closing
+        // throws if it holds another item type.
+        if (bindingSource0.DataSource is not BindingList<DocumentTypeVM> list)
+            return;
+        var groups = from i in list.GroupBy(i => ((DocumentTypeOverviewVM)i).DocumentRol)
                      select i;
 
         bool defaultsOk = true;
