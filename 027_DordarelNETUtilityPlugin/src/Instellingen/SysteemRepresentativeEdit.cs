@@ -52,7 +52,7 @@ public partial class SysteemRepresentativeEdit : BaseEditFormNew0
     {
         if (!await BeheerderProxy.Update((BeheerderSummary)editObject))
         {
-            MessageBox.Show("Niet gelukt");
+            return null;
         }
 
         SettingsController.Instance.Properties.Beheerder.BeheerderIdentification = (BeheerderSummary)editObject;
