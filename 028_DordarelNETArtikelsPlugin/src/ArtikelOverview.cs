@@ -70,7 +70,7 @@ public class ArtikelOverview : BaseOverviewFormNew0
 
 
     /// <summary>
-    /// The handler is async void because it must match the event signature. Only IOException is
+    /// The handler is async void because it must match the event signature. Every exception is
     /// caught below.
     /// </summary>
     private async void importJsonBarButtonItem_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
@@ -95,7 +95,7 @@ public class ArtikelOverview : BaseOverviewFormNew0
                 List<ArtikelExportVM> results = JsonSerializer.Deserialize<List<ArtikelExportVM>>(stream);
                 await ArtikelRequests.Instance.InsertOrUpdate(results);
             }
-            catch (IOException ex)
+            catch (Exception ex)
             {
                 XtraMessageBox.Show("Error reading file: " + ex.Message);
             }
