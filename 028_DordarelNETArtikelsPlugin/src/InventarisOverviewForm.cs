@@ -451,11 +451,17 @@ public class InventarisOverviewForm : RootForm
             }
         }
 
-        // The list is reloaded only when both calls succeeded. After a failure the grid keeps the
-        // user's unsaved rows and edits, so a second save can retry them.
-        if (newSucceeded && updateSucceeded)
+        // The list is reloaded when both calls succeeded, or when new lines were created. After a
+        // failure the grid keeps the user's unsaved rows and edits, so a second save can retry them.
+        if (newSucceeded && (updateSucceeded || newRecords.Length > 0))
         {
             await GetInventaris4Boekjaar();
+            for (int i = 0; !updateSucceeded && i < originalList.Count; i++)
+            {
+                var edited = modified.FirstOrDefault(m => m.InventarisId == originalList[i].InventarisId);
+                if (edited != null) originalList[i] = edited;
+            }
+            inventarisVMBindingSource.ResetBindings(false);
         }
     }
 
