@@ -293,13 +293,22 @@ namespace Dordarel.NET.Artikels.Plugin.Reports
 
         private async void jsonExportBarButtonItem_ItemClick(object sender, ItemClickEventArgs e)
         {
-            // This changes ReportName for the rest of the form's life, so later queries on this
-            // form also go through GetExportList.
+            // ReportName is switched to the export list for this query only and restored
+            // afterwards, so later queries on this form use the form's own report.
+            var reportName = ReportInfo.ReportName;
             ReportInfo.ReportName = "ExportList";
 
             // The as cast yields null for any other result type, and serializing null writes the
             // text "null".
-            var data = await SelectDataAsync() as List<ArtikelExportVM>;
+            List<ArtikelExportVM> data;
+            try
+            {
+                data = await SelectDataAsync() as List<ArtikelExportVM>;
+            }
+            finally
+            {
+                ReportInfo.ReportName = reportName;
+            }
 
             var jsonString = JsonSerializer.Serialize(data);
             var exportPath = System.IO.Path.Combine(ApplicationDataFolder.GetDossierDataPath(SettingsController.Instance.Properties.Dossier.Naam), "ArtikelExport.json");
