@@ -86,9 +86,14 @@ namespace Dordarel.NET.Artikels.Plugin.Reports
 
             ArtikelReportParameters parameters = new ArtikelReportParameters();
 
-            // SetQueryAsync needs a selected year. If EditValue is null, reading BoekjaarId
-            // throws.
+            // SetQueryAsync needs a selected year. If EditValue is null, the user is asked to
+            // select one and no query is run.
             BoekjaarOverviewVM boekjaarVM = (BoekjaarOverviewVM)boekjaarRxGridLookUpEdit.EditValue;
+            if (boekjaarVM == null)
+            {
+                XtraMessageBox.Show("Gelieve een boekjaar te selecteren.");
+                return null;
+            }
             parameters.BoekjaarId = boekjaarVM.BoekjaarId;
             parameters.SortMode = 0;
             // Either bound may be left empty. For example, "A100" and "B200" give "Van
