@@ -106,6 +106,11 @@ namespace Dordarel.NET.Artikels.Plugin.Reports
 			string subTitle = "";
 			ArtikelReportParameters parameters = new ArtikelReportParameters();
 			BoekjaarOverviewVM boekjaar=(BoekjaarOverviewVM)boekjaarRxGridLookUpEdit.EditValue;
+			if (boekjaar == null)
+			{
+				XtraMessageBox.Show("Gelieve een boekjaar te selecteren.");
+				return null;
+			}
 			parameters.Boekjaar1 = boekjaar.Boekjaar1;
 			// The combo index is sent as the sort mode: 0 item code, 1 group, 2 stock location.
 			// This matches the item order added in OnLoadForm.
