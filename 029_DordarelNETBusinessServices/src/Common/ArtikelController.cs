@@ -31,7 +31,7 @@ namespace Dordarel.NET.BusinessServices.Common
 
             omschrijving = artikelVM.ArtikelOmschrijving.FirstOrDefault(i => i.TaalId == taalId)?.Omschrijving;
             if (omschrijving == null || String.IsNullOrEmpty(omschrijving))
-                omschrijving = artikelVM.ArtikelOmschrijving.FirstOrDefault(i => i.TaalId == 1).Omschrijving;
+                omschrijving = artikelVM.ArtikelOmschrijving.FirstOrDefault(i => i.TaalId == 1)?.Omschrijving;
 
             memo = null;
             List<string> memoRegelList = new List<string>();
@@ -41,10 +41,10 @@ namespace Dordarel.NET.BusinessServices.Common
                 // Unlike the description, an empty memo in the requested language is kept and does
                 // not fall back.
                 if (memo == null)
-                    memo = artikelVM.ArtikelOmschrijving.FirstOrDefault(i => i.TaalId == 1).Memo;
+                    memo = artikelVM.ArtikelOmschrijving.FirstOrDefault(i => i.TaalId == 1)?.Memo;
 
                 // Line endings are normalised first so splitting on '\n' leaves no stray '\r'.
-                var memoRegels = HtmlStripper.Convert2PlainText(memo).Replace("\r\n", "\n").Split('\n');
+                var memoRegels = (HtmlStripper.Convert2PlainText(memo) ?? String.Empty).Replace("\r\n", "\n").Split('\n');
                 foreach (var memoRegel in memoRegels)
                 {
                     var innieMemoRegel = memoRegel;
