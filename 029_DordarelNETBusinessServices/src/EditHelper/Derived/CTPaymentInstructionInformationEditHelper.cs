@@ -28,9 +28,9 @@ namespace Dordarel.NET.BusinessServices.EditHelper.Derived
                 if (!string.IsNullOrEmpty(editObject.IBAN))
                 {
                     // The first two IBAN characters are taken as the country code; the BIC is only
-                    // checked for countries reported as national. An IBAN of one character makes
-                    // Substring throw.
-                    if (ViewModelStore.IsLandIsoCodeNational(editObject.IBAN.Substring(0, 2)))
+                    // checked for countries reported as national. An IBAN of one character is
+                    // not checked.
+                    if (editObject.IBAN.Length >= 2 && ViewModelStore.IsLandIsoCodeNational(editObject.IBAN.Substring(0, 2)))
                     {
                         if (!Bic.ValidateBIC(editObject.BIC, editObject.IBAN, true))
                         {
