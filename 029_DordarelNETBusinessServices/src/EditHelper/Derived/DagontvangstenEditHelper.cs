@@ -146,6 +146,10 @@ namespace Dordarel.NET.BusinessServices.EditHelper.Derived
                     // The due date follows the entry date. Both this and the booking month are
                     // recalculated on every valid date change.
                     var boekmaandTemp = await ViewModelStore.GetBoekmaand(editObject.Datum.Date);
+                    if (boekmaandTemp is null)
+                    {
+                        return new RxErrorInfo("Geen boekmaand voor deze datum", RxErrorType.Rule);
+                    }
                     editObject.Boekmaand1 = boekmaandTemp.Boekmaand1;
                     editObject.Vervaldag = editObject.Datum;
                     await SetDetailsForNew();
