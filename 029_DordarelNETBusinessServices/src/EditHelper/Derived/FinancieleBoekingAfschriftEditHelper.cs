@@ -175,6 +175,7 @@ namespace Dordarel.NET.BusinessServices.EditHelper.Derived
                         boeking.Datum = datum;
                         boeking.Boekmaand = boekmaand;
                         boeking.Boekmaand1 = boekmaand?.Boekmaand1;
+                        boeking.Boekjaar1 = boekmaand?.Boekjaar1;
                     }
                 }
             }
