@@ -245,6 +245,7 @@ namespace Dordarel.NET.BusinessServices.EditHelper.Derived
                                 }
                             }
                             item.Boekjaar = boekjaar;
+                            boekmaand += 1;
                         }
                         teller += 1;
                     }
