@@ -107,7 +107,7 @@ namespace Dordarel.NET.BusinessServices.EditHelper.Derived
         OrderDetailVM lijn = orderType.OrderDetail.AddNew() as OrderDetailVM;
         // EndNew commits the pending AddNew row; it is called before the order is set, so the
         // order is written on a row the list already holds.
-        orderType.OrderDetail.EndNew(volgorde);
+        orderType.OrderDetail.EndNew(orderType.OrderDetail.IndexOf(lijn));
         lijn.Volgorde = volgorde;
         return lijn;
       }
@@ -231,8 +231,8 @@ namespace Dordarel.NET.BusinessServices.EditHelper.Derived
       OverviewObject.DocumentDeliveryMethod = orderType.DocumentDeliveryMethod;
       OverviewObject.Contact = orderType.Contact;
       OverviewObject.Email = orderType.Email;
-      // Language 1 is used when the firm has no language set; the description lookup expects a
-      // text in that language.
+      // Language 1 is used when the firm has no language set; the description stays empty when no
+      // text in that language exists.
       var taalId = 1;
       if (orderType.Firma?.TaalId != null)
         taalId = orderType.Firma.TaalId.Value;
@@ -240,7 +240,7 @@ namespace Dordarel.NET.BusinessServices.EditHelper.Derived
       if (orderType.DocumentTypeOrder != null)
       {
         OverviewObject.DocumentType_Code = orderType.DocumentTypeOrder.Code;
-        OverviewObject.DocumentType_Omschrijving = orderType.DocumentTypeOrder.DocumentTypeOrderOmschrijving.FirstOrDefault(i => i.TaalId == taalId).Omschrijving;
+        OverviewObject.DocumentType_Omschrijving = orderType.DocumentTypeOrder.DocumentTypeOrderOmschrijving.FirstOrDefault(i => i.TaalId == taalId)?.Omschrijving;
       }
     }
 
