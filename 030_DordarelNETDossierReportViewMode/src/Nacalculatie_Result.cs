@@ -30,9 +30,8 @@ namespace Dordarel.NET.Dossier.ReportViewModels
             RekeningSubgroep = el.RekeningSubgroep;
             RekeningSubgroep_Omschrijving = el.RekeningSubgroep_Omschrijving;
             Simulatie = el.Simulatie;
-            // Credit minus debit, so credit 100 and debit 30 give 70. Both values must be set, or
-            // .Value throws InvalidOperationException.
-            Saldo = el.Credit.Value - el.Debet.Value;
+            // Credit minus debit, so credit 100 and debit 30 give 70. A missing value counts as 0.
+            Saldo = el.Credit.GetValueOrDefault() - el.Debet.GetValueOrDefault();
             KostenplaatsId = el.KostenplaatsId;
             Kostenplaats_Code = el.Kostenplaats_Code;
             Kostenplaats_Omschrijving = el.Kostenplaats_Omschrijving;
