@@ -7,9 +7,12 @@ namespace Dordarel.NET.VerkoopOrderReports
 {
 	public partial class VerkoopOrderRapport : OrderRapport
 	{
+		private readonly string designerFactuurTekstHtml;
+
 		public VerkoopOrderRapport()
 		{
 			InitializeComponent();
+			designerFactuurTekstHtml = factuurTekstXrRichText.Html;
 		}
 
 		private void GroupHeader1_BeforePrint(object sender, PrintEventArgs e)
@@ -20,11 +23,15 @@ namespace Dordarel.NET.VerkoopOrderReports
 				var rd = GetCurrentRow() as OrderRapportReportData;
 				if (rd != null)
 				{
-					// Without a text for the order's language, the rich text keeps what the
+					// Without a text for the order's language, the rich text shows what the
 					// designer set.
 					if (rd.FactuurTeksten.ContainsKey(rd.TaalId))
 					{
 						factuurTekstXrRichText.Html = rd.FactuurTeksten[rd.TaalId].Tekst;
+					}
+					else
+					{
+						factuurTekstXrRichText.Html = designerFactuurTekstHtml;
 					}
 				}
 			}
