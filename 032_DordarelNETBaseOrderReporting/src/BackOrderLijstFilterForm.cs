@@ -116,6 +116,7 @@ namespace Dordarel.NET.BaseOrderReporting
                 // EditValue holds the FirmaId, because that is the lookup's ValueMember.
                 parameters.FirmaId = int.Parse(firmaRxGridLookUpEdit.EditValue.ToString());
             }
+            SubTitle = subTitel;
             return await SetQuery2Async(parameters, subTitel);
 
         }
