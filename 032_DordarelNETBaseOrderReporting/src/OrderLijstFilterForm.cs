@@ -244,6 +244,21 @@ namespace Dordarel.NET.BaseOrderReporting
             }
         }
 
+        /// <summary>
+        /// An order number bound must be empty or a whole number; any other text is refused
+        /// before the query runs.
+        /// </summary>
+        protected override bool IsInputValid()
+        {
+            return (string.IsNullOrEmpty(this.vanNummerRxTextEdit.Text) || int.TryParse(this.vanNummerRxTextEdit.Text, out _))
+                && (string.IsNullOrEmpty(this.totNummerRxTextEdit.Text) || int.TryParse(this.totNummerRxTextEdit.Text, out _));
+        }
+
+        protected override void DisplayErrorMessageOnInput()
+        {
+            XtraMessageBox.Show("Geef een geldig ordernummer op");
+        }
+
         protected override void OnReportBuilt(IRxReport rxReport)
         {
             base.OnReportBuilt(rxReport);
