@@ -207,6 +207,7 @@ namespace Dordarel.NET.BaseOrderReporting
 			}
 			catch (Exception e)
 			{
+				throw;
 			}
 			finally
 			{
@@ -220,8 +221,8 @@ namespace Dordarel.NET.BaseOrderReporting
 				}
 			}
 
-			// The print result is recorded with "Printer" as recipient even when a print call
-			// threw and was caught above.
+			// The print result is recorded with "Printer" as recipient, also when the printer
+			// was not found and the default printer was used above.
 			if (IsSales)
 				OrderType.WebApiResponse = await VerkoopOrderRequests.Instance.SaveResponse(OrderType.OrderTypeId, "Printer");
 			else
