@@ -46,7 +46,7 @@ namespace Dordarel.NET.BaseOrderReporting
 			string blobName = orderType.BlobName;
 			// The folder mirrors the blob's directory under the dossier data path. For example,
 			// BlobName "master/42.pdf" becomes <dossier>/master/VerkoopOrder.
-			string location = Path.Combine(ApplicationDataFolder.GetDossierDataPath(actiefDossier_Naam), Path.GetDirectoryName(blobName)); ;
+			string location = Path.Combine(ApplicationDataFolder.GetDossierDataPath(actiefDossier_Naam), Path.GetDirectoryName(blobName) ?? string.Empty); ;
 			#region Uitgaven-Ontvangsten-Vervangen
 
 			location = Path.Combine(location, isSales ? "VerkoopOrder" : "AankoopOrder");
