@@ -72,13 +72,13 @@ namespace Dordarel.NET.Dossier.WebApi.ViewModels
                 // A six-character Period is a month as yyyyMM; any other length is read as a
                 // quarter, with the quarter digit at index 4.
                 if (this.Period.Length == 6)
-                    return DateTime.Parse("01/" + this.Period.Substring(4, 2) + "/" + this.Period.Substring(0, 4));
+                    return new DateTime(int.Parse(this.Period.Substring(0, 4)), int.Parse(this.Period.Substring(4, 2)), 1);
                 else
                 {
                     // Gives the first month of the quarter, e.g. "20243" gives (3-1)*3+1 = month
                     // 7.
                     int maand = ((int.Parse(this.Period.Substring(4, 1)) - 1) * 3) + 1;
-                    return DateTime.Parse("01/" + maand.ToString() + "/" + this.Period.Substring(0, 4));
+                    return new DateTime(int.Parse(this.Period.Substring(0, 4)), maand, 1);
                 }
             }
         }
@@ -93,13 +93,13 @@ namespace Dordarel.NET.Dossier.WebApi.ViewModels
 
                 // For a month period, the start and end month are the same date.
                 if (this.Period.Length == 6)
-                    return DateTime.Parse("01/" + this.Period.Substring(4, 2) + "/" + this.Period.Substring(0, 4));
+                    return new DateTime(int.Parse(this.Period.Substring(0, 4)), int.Parse(this.Period.Substring(4, 2)), 1);
                 else
                 {
                     // Gives the last month of the quarter, e.g. "20243" gives 3*3 = month 9, as
                     // the first of that month.
                     int maand = (int.Parse(this.Period.Substring(4, 1)) * 3);
-                    return DateTime.Parse("01/" + maand.ToString() + "/" + this.Period.Substring(0, 4));
+                    return new DateTime(int.Parse(this.Period.Substring(0, 4)), maand, 1);
                 }
             }
         }
