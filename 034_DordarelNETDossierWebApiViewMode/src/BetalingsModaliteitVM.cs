@@ -42,7 +42,11 @@ namespace Dordarel.NET.Dossier.WebApi.ViewModels
                     // Validates every description first, then reports one summary message if any
                     // has errors.
                     case nameof(BetalingsModaliteitVM.BetalingsModaliteitOmschrijving):
-                        // Throws if the description list is null.
+                        // A null description list has nothing to validate here.
+                        if (instance.BetalingsModaliteitOmschrijving == null)
+                        {
+                            break;
+                        }
                         instance.BetalingsModaliteitOmschrijving.Validate();
                         if(instance.BetalingsModaliteitOmschrijving.HasErrors())
                         {
