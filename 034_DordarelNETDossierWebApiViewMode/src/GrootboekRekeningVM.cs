@@ -45,11 +45,12 @@ namespace Dordarel.NET.Dossier.WebApi.ViewModels
             set
             {
                 datum = value;
+                base.Datum = value;
                 OnPropertyChanged("Datum");
             }
         }
         
-        public int? Nummer { get; set; }
+        public int? Nummer { get { return base.Nummer; } set { base.Nummer = value; } }
 
         private decimal bedragSigned;
         public decimal BedragSigned
@@ -68,7 +69,7 @@ namespace Dordarel.NET.Dossier.WebApi.ViewModels
         }
         public BindingList<BerichtVM> Bericht { get; set; } = new BindingList<BerichtVM>();
         public BindingList<GrootboekRekeningDetailVM> GrootboekRekeningDetail { get; set; } = new BindingList<GrootboekRekeningDetailVM>();
-        public int? Simulatie { get; set; }
+        public int? Simulatie { get { return base.Simulatie; } set { base.Simulatie = value; } }
         public bool HasBlob { get; set; }
         public string BlobName { get; set; }
         public bool Openstaand { get; set; }
