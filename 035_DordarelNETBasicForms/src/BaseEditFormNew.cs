@@ -250,6 +250,7 @@ public partial class BaseEditFormNew : RootForm, IEditFormValidation
         // 
         // popupMenuNieuwBewerken
         // 
+        popupMenuNieuwBewerken.ItemLinks.Add(barButtonItemNieuw);
         popupMenuNieuwBewerken.ItemLinks.Add(barButtonItemBewerken);
         popupMenuNieuwBewerken.Name = "popupMenuNieuwBewerken";
         popupMenuNieuwBewerken.Ribbon = ribbonControl1;
@@ -449,7 +450,7 @@ public partial class BaseEditFormNew : RootForm, IEditFormValidation
         barManager.DockControls.Add(barDockControlLeft);
         barManager.DockControls.Add(barDockControlRight);
         barManager.Form = this;
-        barManager.Items.AddRange(new DevExpress.XtraBars.BarItem[] { barButtonItemBewerken });
+        barManager.Items.AddRange(new DevExpress.XtraBars.BarItem[] { barButtonItemNieuw, barButtonItemBewerken });
         barManager.MaxItemId = 2;
         // 
         // barDockControlTop
