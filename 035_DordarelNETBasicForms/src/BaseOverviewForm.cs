@@ -376,9 +376,8 @@ namespace Dordarel.NET.BasicForms
                 GetPageGridControl().Select();
 
                 GridView gridView = GetActiveView();
-                // Puts back the filter state saved by btnAdd_ItemClick. Closing an edit form that
-                // was not opened through Add writes back whatever state was saved last, which is
-                // false until Add has been used once.
+                // Puts back the filter state saved by btnAdd_ItemClick, or by BewerkenItem when it
+                // opened an edit form while no other edit form was open.
                 gridView.ActiveFilterEnabled = activeFilterEnabled;
             }
             catch (Exception)
@@ -420,6 +419,10 @@ namespace Dordarel.NET.BasicForms
 		protected void BewerkenItem()
 		{
             // Bewerken
+            if (IsFirstEditForm())
+            {
+                activeFilterEnabled = GetActiveView().ActiveFilterEnabled;
+            }
             BaseEditForm editForm      = CreateEditForm();
             IEditController dataController = GetEditController();
             editForm.ReadOnly          = !dataController.BewerkenEnabled;
