@@ -260,7 +260,15 @@ namespace Dordarel.NET.BasicForms
             // it. Detail_FormClosed restores the saved state.
             activeFilterEnabled = rxGridView0.ActiveFilterEnabled;
             rxGridView0.ActiveFilterEnabled = false;
-            await NieuwItem();
+            try
+            {
+                await NieuwItem();
+            }
+            catch (Exception exception)
+            {
+                rxGridView0.ActiveFilterEnabled = activeFilterEnabled;
+                LogHelper.HandleException(exception, true);
+            }
         }
 
         private async void btnEdit_ItemClick(object sender, ItemClickEventArgs e)
