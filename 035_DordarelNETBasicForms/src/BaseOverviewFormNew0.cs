@@ -304,11 +304,11 @@ public partial class BaseOverviewFormNew0 : RootForm
         }
         var rows = new List<object>();
 
-        // With one selected row the focused row is used, so that row is the one sent to
+        // With one selected row that selected row is used, so that row is the one sent to
         // VerwijderenItem.
         if (selRows.Length == 1)
         {
-            var row = GetRow();
+            var row = rxGridView0.GetRow(selRows[0]);
             rows.Add(row);
         }
         else
