@@ -262,6 +262,10 @@ namespace Dordarel.NET.BasicForms.Controllers
 		/// <param name="info">La Información de validación de la grilla</param>
 		void iRxGrid_RxValidated(ErrorInfo info)
 		{
+			if (this.ErrorProviderGridViews == null)
+			{
+				return;
+			}
 			// An ErrorInfo left at its defaults, with Default type and empty text, is ignored.
 			if (info.ErrorType != DevExpress.XtraEditors.DXErrorProvider.ErrorType.Default || info.ErrorText != "")
 			{
@@ -297,22 +301,22 @@ namespace Dordarel.NET.BasicForms.Controllers
 				foreach (GridView gridview in this.gridViews)
 				{
 					GridViewInfo viewinfo = (GridViewInfo)gridview.GetViewInfo();
-					// Only the RowCount rows the view reports are scanned. Cells without view
-					// info, such as rows not drawn, are not found, so their errors stay unseen.
-					for (int i = 0; i < gridview.RowCount; i++)
+					// Every data row is scanned through its row object, whether it is drawn or not.
+					for (int i = 0; i < gridview.DataRowCount; i++)
 					{
+						IDXDataErrorInfo rowinfo = gridview.GetRow(i) as IDXDataErrorInfo;
 						foreach (GridColumn column in gridview.Columns)
 						{
-							GridCellInfo cellinfo = viewinfo.GetGridCellInfo(i, column);
-							if (cellinfo != null && cellinfo.ViewInfo != null && cellinfo.ViewInfo.Editable)
+							if (rowinfo != null && column.Visible && column.OptionsColumn.AllowEdit)
 							{
-								TextEditViewInfo textviewinfo = cellinfo.ViewInfo as TextEditViewInfo;
-								if (textviewinfo != null && textviewinfo.ErrorIcon != null && textviewinfo.ErrorIconText != string.Empty)
+								ErrorInfo cellerror = new ErrorInfo();
+								rowinfo.GetPropertyError(column.FieldName, cellerror);
+								if (cellerror.ErrorType != ErrorType.None && cellerror.ErrorText != string.Empty)
 								{
 									// Every cell error goes to the same control, so the last one
 									// found wins the text, but any single one makes the grids
 									// Critical.
-									this.ErrorProviderGridViews.SetError(this.errorIconControl, cellinfo.ViewInfo.ErrorIconText, ErrorType.Critical);
+									this.ErrorProviderGridViews.SetError(this.errorIconControl, cellerror.ErrorText, ErrorType.Critical);
 								}
 							}
 						}
