@@ -56,10 +56,10 @@ namespace Dordarel.NET.BasicForms.Controls
         public override bool ShowAutoFilterRow { get => base.ShowAutoFilterRow; set => base.ShowAutoFilterRow = value; }
 
         /// <summary>
-        /// This attribute says false although the constructor sets true, so the designer compares
-        /// against false when deciding what to write.
+        /// This attribute says true, matching the constructor, so the designer compares against
+        /// true when deciding what to write.
         /// </summary>
-        [DefaultValue(false)]
+        [DefaultValue(true)]
         public override bool ColumnAutoWidth { get => base.ColumnAutoWidth; set => base.ColumnAutoWidth = value; }
 
         [DefaultValue(NewItemRowPosition.Bottom)]
