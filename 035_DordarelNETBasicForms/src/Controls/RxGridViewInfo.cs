@@ -67,7 +67,7 @@ namespace Dordarel.NET.BasicForms.Controls
             int oldRectX = rect.X;
             rect.X = padding + View.IndicatorWidth;
             // The width shrinks by what the x offset grew, so the right edge stays where it was.
-            rect.Width = rect.Width - (padding - oldRectX);
+            rect.Width = rect.Width - (rect.X - oldRectX);
             if (ShowDetailsOnSameRow)
             {
                 // Lifts the detail by one row height less one pixel so it starts on the master
