@@ -44,7 +44,7 @@ namespace Dordarel.NET.BasicForms.Controls
 
         public LookUpEditViewInfo GetViewInfo() => ViewInfo;
 
-        protected void OnLeave(EventArgs e)
+        protected override void OnLeave(EventArgs e)
         {
             var editValue = EditValue;
             var editOldValue = OldEditValue;
