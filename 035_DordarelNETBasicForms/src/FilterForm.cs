@@ -225,8 +225,9 @@ namespace Dordarel.NET.BasicForms
                         return Rows;
                 }
             }
-            catch (Exception)
+            catch (Exception exception)
             {
+                LogHelper.HandleException(exception, true);
             }
             finally
             {
@@ -307,9 +308,9 @@ namespace Dordarel.NET.BasicForms
         private async Task<ReportProvider> CreateReport()
         {
             XtraReport rxReport = ReportInfo.NewReport();
-            // ConfigureAwait(false) lets the rest of this method continue off the UI thread, so
-            // code after this await, including OnReportBuilt overrides, must not touch controls.
-            var reportHelper = await ReportInfo.NewReportHelper(rxReport).ConfigureAwait(false);
+            // The rest of this method continues on the UI thread, so code after this await,
+            // including OnReportBuilt overrides, may touch controls.
+            var reportHelper = await ReportInfo.NewReportHelper(rxReport);
             // Only reports that implement IRxReport receive data, title and subtitle; any other
             // report is returned as built by ReportInfo, without rows.
             if (rxReport is IRxReport)
