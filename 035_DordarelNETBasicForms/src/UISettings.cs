@@ -91,7 +91,10 @@ namespace Dordarel.NET.BasicForms
             RxUI = rxUI;
             // FontEmSize must be greater than zero or the Font constructor throws. The font and
             // skin are process-wide and affect every window using the defaults.
-            AppearanceObject.DefaultFont = new System.Drawing.Font(rxUI.FontFamilyName, rxUI.FontEmSize);
+            if (rxUI.FontEmSize > 0 && rxUI.FontFamilyName != null)
+            {
+                AppearanceObject.DefaultFont = new System.Drawing.Font(rxUI.FontFamilyName, rxUI.FontEmSize);
+            }
             UserLookAndFeel.Default.SkinName = rxUI.SkinName;
             if (Refresh != null)
             {
