@@ -86,7 +86,7 @@ namespace Dordarel.NET.Settings
             get 
             {
                 int p = DossierDatabase.ToLower().IndexOf("dossier");
-                return DossierDatabase.Substring(p + 7).PadLeft(8, '0');
+                return (p < 0 ? DossierDatabase : DossierDatabase.Substring(p + 7)).PadLeft(8, '0');
             }
         }
 
