@@ -70,7 +70,7 @@ namespace Dordarel.NET.Settings
 			selectedDossier.DatabaseVersion = productVersion;
 			// The name comes from the entry in the cached file list whose Id matches the
 			// configured DossierId.
-			selectedDossier.Naam = SystemSettings.GebruikerDossiers.FirstOrDefault(el => el.Id == ApplicationSettings.Instance.DossierId).Naam;
+			selectedDossier.Naam = SystemSettings.GebruikerDossiers.FirstOrDefault(el => el.Id == ApplicationSettings.Instance.DossierId)?.Naam ?? localsettings.Database;
 			selectedDossier.Id = localsettings.DossierId;
 			selectedDossier.Status = (int)DossierStatus.Active;
 			selectedDossier.IsDefault = true;
