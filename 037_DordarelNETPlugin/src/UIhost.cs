@@ -95,7 +95,7 @@ namespace Dordarel.NET.Plugin
             {
                 if (doc.Control.GetType() == tForm)
                 {
-                    MainDocumentManager.View.ActivateDocument(form);
+                    MainDocumentManager.View.ActivateDocument(doc.Control);
                     formFound = true;
                 }
             }
@@ -133,7 +133,11 @@ namespace Dordarel.NET.Plugin
                 {
                     MainDocumentManager.View = MainDocumentManager.ViewCollection[0];
                     //en be layout terug aanmaken op basis van normaal te gebruiken layout
-                    MainDocumentManager.View.RestoreLayoutFromXml("layout.xml");
+                    try
+                    {
+                        MainDocumentManager.View.RestoreLayoutFromXml("layout.xml");
+                    }
+                    catch (Exception) { }
                 }
                 else if (switchAlways)
                 {
