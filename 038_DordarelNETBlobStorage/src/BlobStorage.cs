@@ -305,7 +305,7 @@ namespace Dordarel.NET.BlobStorage
         }
 
         public const BlobPermissions DownloadAndDelete =
-            BlobPermissions.Delete;
+            BlobPermissions.Download | BlobPermissions.Delete;
     }
 
     [Flags]
@@ -314,7 +314,7 @@ namespace Dordarel.NET.BlobStorage
         None = 0,
         Upload = 1,
         Download = 2,
-        Delete = 3
+        Delete = 4
     }
 
     /// <summary>
