@@ -194,8 +194,11 @@ namespace Dordarel.NET.GUI.Startup
         {
             await Task.CompletedTask;
 
-            // Modal. The result is ignored, so startup always moves on to the license check.
-            new DossierOpenenForm().ShowDialog();
+            // Modal. Startup moves on to the license check only when a dossier was chosen.
+            if (new DossierOpenenForm().ShowDialog() != DialogResult.OK)
+            {
+                return StageContinue.No;
+            }
 
             return StageContinue.Yes;
         }
