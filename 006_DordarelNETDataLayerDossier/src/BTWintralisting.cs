@@ -45,7 +45,7 @@ namespace Dordarel.NET.DataLayer.Dossier {
 
         /// <summary>
         /// Same rules as the VAT return: "yyyyMM" gives that month, "yyyy" plus quarter digit q
-        /// gives month (q - 1) * 3 + 1, parsed with the current culture.
+        /// gives month (q - 1) * 3 + 1, on the first day.
         /// </summary>
         [System.ComponentModel.DataAnnotations.Schema.NotMapped]
         public DateTime? VanBoekmaand {
@@ -54,10 +54,10 @@ namespace Dordarel.NET.DataLayer.Dossier {
                     return null;
                 }
                 if (Period.Length == 6) {
-                    return DateTime.Parse("01/" + Period.Substring(4, 2) + "/" + Period.Substring(0, 4));
+                    return new DateTime(int.Parse(Period.Substring(0, 4)), int.Parse(Period.Substring(4, 2)), 1);
                 }
                 int maand = (int.Parse(Period.Substring(4, 1)) - 1) * 3 + 1;
-                return DateTime.Parse("01/" + maand.ToString() + "/" + Period.Substring(0, 4));
+                return new DateTime(int.Parse(Period.Substring(0, 4)), maand, 1);
             }
         }
 
@@ -71,10 +71,10 @@ namespace Dordarel.NET.DataLayer.Dossier {
                     return null;
                 }
                 if (Period.Length == 6) {
-                    return DateTime.Parse("01/" + Period.Substring(4, 2) + "/" + Period.Substring(0, 4));
+                    return new DateTime(int.Parse(Period.Substring(0, 4)), int.Parse(Period.Substring(4, 2)), 1);
                 }
                 int maand = int.Parse(Period.Substring(4, 1)) * 3;
-                return DateTime.Parse("01/" + maand.ToString() + "/" + Period.Substring(0, 4));
+                return new DateTime(int.Parse(Period.Substring(0, 4)), maand, 1);
             }
         }
     }
