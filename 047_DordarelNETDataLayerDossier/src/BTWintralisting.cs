@@ -37,8 +37,8 @@ namespace Dordarel.NET.DataLayer.Dossier
         public string EntityConnectionString { get; set; }
 
         /// <summary>
-        /// Period is "yyyyMM" or year plus a quarter digit at index 4. The string is parsed day
-        /// first under the current culture. For quarter 2, the start month is (2-1)*3+1 = 4.
+        /// Period is "yyyyMM" or year plus a quarter digit at index 4. The date is built from the
+        /// year and month digits. For quarter 2, the start month is (2-1)*3+1 = 4.
         /// </summary>
         [NotMapped]
         public DateTime? VanBoekmaand
@@ -49,11 +49,11 @@ namespace Dordarel.NET.DataLayer.Dossier
                     return null;
 
                 if (Period.Length == 6)
-                    return DateTime.Parse("01/" + Period.Substring(4, 2) + "/" + Period.Substring(0, 4));
+                    return new DateTime(int.Parse(Period.Substring(0, 4)), int.Parse(Period.Substring(4, 2)), 1);
 
                 var kwartaalNummer = int.Parse(Period.Substring(4, 1));
                 var maand = ((kwartaalNummer - 1) * 3) + 1;
-                return DateTime.Parse("01/" + maand + "/" + Period.Substring(0, 4));
+                return new DateTime(int.Parse(Period.Substring(0, 4)), maand, 1);
             }
         }
 
@@ -69,11 +69,11 @@ namespace Dordarel.NET.DataLayer.Dossier
                     return null;
 
                 if (Period.Length == 6)
-                    return DateTime.Parse("01/" + Period.Substring(4, 2) + "/" + Period.Substring(0, 4));
+                    return new DateTime(int.Parse(Period.Substring(0, 4)), int.Parse(Period.Substring(4, 2)), 1);
 
                 var kwartaalNummer = int.Parse(Period.Substring(4, 1));
                 var maand = kwartaalNummer * 3;
-                return DateTime.Parse("01/" + maand + "/" + Period.Substring(0, 4));
+                return new DateTime(int.Parse(Period.Substring(0, 4)), maand, 1);
             }
         }
     }
