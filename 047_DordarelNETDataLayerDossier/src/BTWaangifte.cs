@@ -55,8 +55,7 @@ namespace Dordarel.NET.DataLayer.Dossier
 
         /// <summary>
         /// Period is "yyyyMM" for a month, or year plus one quarter digit at index 4 for a quarter.
-        /// The date string is built day first, so parsing relies on the current culture reading it
-        /// as dd/MM/yyyy.
+        /// The date is built from the year and month digits, whatever the current culture.
         /// </summary>
         [NotMapped]
         public DateTime? VanBoekmaand
@@ -67,13 +66,13 @@ namespace Dordarel.NET.DataLayer.Dossier
 			        return null;
 
 		        if (Period.Length == 6)
-			        return DateTime.Parse("01/" + Period.Substring(4, 2) + "/" + Period.Substring(0, 4));
+			        return new DateTime(int.Parse(Period.Substring(0, 4)), int.Parse(Period.Substring(4, 2)), 1);
 
 		        // Only the character at index 4 is read. For "20233", quarter 3 gives month
 		        // (3-1)*3+1 = 7, so the result is 1 July 2023.
 		        var kwartaalNummer = int.Parse(Period.Substring(4, 1));
 		        var maand = ((kwartaalNummer - 1) * 3) + 1;
-		        return DateTime.Parse("01/" + maand + "/" + Period.Substring(0, 4));
+		        return new DateTime(int.Parse(Period.Substring(0, 4)), maand, 1);
 	        }
         }
 
@@ -90,11 +89,11 @@ namespace Dordarel.NET.DataLayer.Dossier
 			        return null;
 
 		        if (Period.Length == 6)
-			        return DateTime.Parse("01/" + Period.Substring(4, 2) + "/" + Period.Substring(0, 4));
+			        return new DateTime(int.Parse(Period.Substring(0, 4)), int.Parse(Period.Substring(4, 2)), 1);
 
 		        var kwartaalNummer = int.Parse(Period.Substring(4, 1));
 		        var maand = kwartaalNummer * 3;
-		        return DateTime.Parse("01/" + maand + "/" + Period.Substring(0, 4));
+		        return new DateTime(int.Parse(Period.Substring(0, 4)), maand, 1);
 	        }
         }
         
