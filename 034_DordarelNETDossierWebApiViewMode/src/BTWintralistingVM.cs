@@ -64,12 +64,12 @@ namespace Dordarel.NET.Dossier.WebApi.ViewModels
                 // A six-character Period is a month as yyyyMM; any other length is read as a
                 // quarter digit at index 4.
                 if (this.Period.Length == 6)
-                    return DateTime.Parse("01/" + this.Period.Substring(4, 2) + "/" + this.Period.Substring(0, 4));
+                    return new DateTime(int.Parse(this.Period.Substring(0, 4)), int.Parse(this.Period.Substring(4, 2)), 1);
                 else
                 {
                     // The first month of the quarter, e.g. quarter 2 gives month 4.
                     int maand = ((int.Parse(this.Period.Substring(4, 1)) - 1) * 3) + 1;
-                    return DateTime.Parse("01/" + maand.ToString() + "/" + this.Period.Substring(0, 4));
+                    return new DateTime(int.Parse(this.Period.Substring(0, 4)), maand, 1);
                 }
             }
         }
@@ -84,12 +84,12 @@ namespace Dordarel.NET.Dossier.WebApi.ViewModels
 
                 // A month period has the same start and end date.
                 if (this.Period.Length == 6)
-                    return DateTime.Parse("01/" + this.Period.Substring(4, 2) + "/" + this.Period.Substring(0, 4));
+                    return new DateTime(int.Parse(this.Period.Substring(0, 4)), int.Parse(this.Period.Substring(4, 2)), 1);
                 else
                 {
                     // The last month of the quarter, e.g. quarter 2 gives month 6.
                     int maand = (int.Parse(this.Period.Substring(4, 1)) * 3);
-                    return DateTime.Parse("01/" + maand.ToString() + "/" + this.Period.Substring(0, 4));
+                    return new DateTime(int.Parse(this.Period.Substring(0, 4)), maand, 1);
                 }
             }
         }
