@@ -104,11 +104,11 @@ public class OrderDetail : IOrderInvoiceDetail
 
         foreach (ITaksen taks in taksen)
         {
-            // The levy is keyed on the source levy's Id, not on this line's OrderDetailId;
-            // duplicate TaksRolIds give duplicate key pairs.
+            // The levy is keyed on this line's OrderDetailId; duplicate TaksRolIds give duplicate
+            // key pairs.
             OrderDetailTaksen.Add(new OrderDetailTaksen
             {
-                OrderDetailId = taks.Id,
+                OrderDetailId = OrderDetailId,
                 TaksRolId = taks.TaksRolId,
                 Taks = taks.Taks
             });
