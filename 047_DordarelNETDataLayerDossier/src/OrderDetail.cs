@@ -74,9 +74,7 @@ namespace Dordarel.NET.DataLayer.Dossier {
         public void AddTaksen(List<ITaksen> taksen) {
             if (OrderDetailTaksen == null) OrderDetailTaksen = new System.Collections.ObjectModel.Collection<OrderDetailTaksen>();
             foreach (ITaksen item in taksen) {
-                // OrderDetailId is taken from the source item's Id, not from this line, so the
-                // source must already carry this line's id.
-                OrderDetailTaksen.Add(new OrderDetailTaksen() { OrderDetailId = item.Id, TaksRolId = item.TaksRolId, Taks = item.Taks });
+                OrderDetailTaksen.Add(new OrderDetailTaksen() { OrderDetailId = OrderDetailId, TaksRolId = item.TaksRolId, Taks = item.Taks });
             }
         }
 
