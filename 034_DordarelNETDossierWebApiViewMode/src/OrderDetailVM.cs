@@ -68,13 +68,13 @@ namespace Dordarel.NET.Dossier.WebApi.ViewModels
                 OrderDetailTaksen = new BindingList<OrderDetailTaksenVM>();
             }
             // Appends without checking for duplicates; calling twice with the same levies adds
-            // them twice. Each incoming Id becomes the OrderDetailId.
+            // them twice.
             foreach (var taks in taksen)
             {
                 OrderDetailTaksen.Add(
                     new OrderDetailTaksenVM
                     {
-                        OrderDetailId = taks.Id,
+                        OrderDetailId = OrderDetailId,
                         TaksRolId = taks.TaksRolId,
                         Taks = taks.Taks
                     }
