@@ -69,8 +69,7 @@ namespace Dordarel.NET.Dossier.WebApi.ViewModels
 
 			foreach (var item in taksen)
 			{
-				// The source levy's Id is stored as the line id of the new entry.
-				FactuurArtikelsTaksen.Add(new FactuurArtikelsTaksenVM() { FactuurArtikelsId= item.Id, TaksRolId = item.TaksRolId, Taks = item.Taks });    
+				FactuurArtikelsTaksen.Add(new FactuurArtikelsTaksenVM() { FactuurArtikelsId= FactuurArtikelsId, TaksRolId = item.TaksRolId, Taks = item.Taks });    
 			}
 		}
 
