@@ -36,6 +36,10 @@ public partial class AankoopOrderRapport : OrderRapport
                     {
                         SetRichText(factuurTekstXrRichText, reportData.FactuurTeksten[reportData.TaalId].Tekst);
                     }
+                    else
+                    {
+                        factuurTekstXrRichText.Text = string.Empty;
+                    }
                 }
 
                 // Overrides the designer borders: xrLabel41 and xrLabel43 lose their bottom edge
