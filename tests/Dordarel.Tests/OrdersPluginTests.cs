@@ -236,6 +236,22 @@ namespace Dordarel.Tests
             Assert.Equal(1, await Invoices());
             Assert.True((await VerkoopOrderRequests.Instance.GetByPK(levering.OrderTypeId)).IsInvoiced);
         }
+        [Fact]
+        public async Task GroupedInvoicingForOneCustomerWithoutACustomerAsksForOne()
+        {
+            await standIns.MainWindow();
+            using var boxes = new MessageBoxes();
+            var form = await Opened<FacturatieFilterForm>(() => Click(VerkoopOrdersPluginController.Instance, "facturatieBarButtonItem"));
+            Ui.WaitFor(() => Ui.Field<System.Windows.Forms.BindingSource>(form, "firmaBindingSource").Count > 0 ? "" : null);
+            await Ui.OnUiThread(async () =>
+            {
+                Ui.Field<CheckEdit>(form, "verschillendeCheckEdit").Checked = false;
+                await (Task)form.GetType().GetMethod("ExecuteTask", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, null);
+                return 0;
+            });
+
+            Assert.Contains("Geef klant op", boxes.Texts);
+        }
         /// <summary>A grouped invoice is stored as Facturatie stores one: Facturatie / Facturen opens it for editing, titled with its year, and saves it again.</summary>
         [Fact]
         public async Task AGroupedInvoiceOpensInFacturatieAndSavesAgain()
