@@ -379,6 +379,37 @@ namespace Dordarel.Tests
             Assert.Contains("De calculatie werd geïmporteerd.", boxes.Texts);
         }
         [Fact]
+        public async Task ACalculationWithDecimalCommasImportsItsQuantityAsTyped()
+        {
+            await standIns.MainWindow();
+            using var boxes = new MessageBoxes();
+            var klant = await CreateKlant();
+            var kostenplaats = await KostenplaatsRequests.Instance.Create(new KostenplaatsVM { IsNew = true, Code = "K" + Code() });
+            var project = await ProjectRequests.Instance.Create(new ProjectVM { IsNew = true, Code = "P" + Code() });
+            var bestand = Calculatie(new object[] { "C" + Code(), "Voegen", "W", "m", "2,5", "10", "25" });
+            var form = await Opened<Dordarel.NET.VerkoopOrders.Plugin.Project.ImportCalculatieForm>(() => Click(VerkoopOrdersPluginController.Instance, "importCalculatieBarButtonItem"));
+            Ui.WaitFor(() => Ui.Field<LookUpEditBase>(form, "projectRxLookUpEdit").Properties.DataSource is System.Collections.IList { Count: > 0 } ? "" : null);
+
+            await Ui.OnUiThread(async () =>
+            {
+                var cultuur = System.Threading.Thread.CurrentThread.CurrentCulture;
+                System.Threading.Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo("nl-BE");
+                try
+                {
+                    Ui.Field<BaseEdit>(form, "bestandRxButtonEdit").EditValue = bestand;
+                    Ui.Field<BaseEdit>(form, "klantRxLookUpEdit").EditValue = klant.FirmaId;
+                    Ui.Field<BaseEdit>(form, "kostenplaatsRxLookUpEdit").EditValue = kostenplaats.KostenplaatsId;
+                    Ui.Field<BaseEdit>(form, "projectRxLookUpEdit").EditValue = project.ProjectId;
+                    await form.OnAccept();
+                }
+                finally { System.Threading.Thread.CurrentThread.CurrentCulture = cultuur; }
+                return 0;
+            });
+
+            var order = (await OrdersRequests.Instance.Get(new OrdersOverviewParameters { Rol = 2 })).Items.Single(o => o.FirmaId == klant.FirmaId);
+            Assert.Equal(new[] { 2.5m }, (await VerkoopOrderRequests.Instance.GetByPK(order.OrderTypeId)).OrderDetail.Select(d => d.Aantal ?? 0));
+        }
+        [Fact]
         public async Task AnOrderDocumentIsPrintedOrMailedByTheServerToItsContact()
         {
             await standIns.MainWindow();
