@@ -72,27 +72,26 @@ namespace SystemWebApi.DataContracts
 
         public bool HasUserSecurityRights(SecurityCategory securityCategory, SecurityLevel securitylevel)
         {
-            // An unknown category leaves sst as its default; for a reference type, reading a flag
-            // on it then throws.
+            // An unknown category leaves sst null, which denies each of the four levels.
             this.SecuritySettings.TryGetValue((int) securityCategory, out var sst);
 
             // Starts as true, so a level other than the four checked grants rights.
             bool hasRights = true;
             if (securitylevel == SecurityLevel.Select)
             {
-                hasRights = hasRights && sst.Select;
+                hasRights = hasRights && sst?.Select == true;
             }
             if (securitylevel == SecurityLevel.Insert)
             {
-                hasRights = hasRights && sst.Insert;
+                hasRights = hasRights && sst?.Insert == true;
             }
             if (securitylevel == SecurityLevel.Update)
             {
-                hasRights = hasRights && sst.Update;
+                hasRights = hasRights && sst?.Update == true;
             }
             if (securitylevel == SecurityLevel.Delete)
             {
-                hasRights = hasRights && sst.Delete;
+                hasRights = hasRights && sst?.Delete == true;
             }
             return hasRights;
         }
