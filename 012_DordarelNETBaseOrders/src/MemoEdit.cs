@@ -41,8 +41,8 @@ namespace Dordarel.NET.BaseOrders
         protected abstract string Memo { get; set; }
 
         /// <summary>
-        /// May run off the UI thread (callers start it with Task.Run), so the text is shown
-        /// through the form's own thread.
+        /// Callers await it on the UI thread; the text is still shown through the form's own
+        /// thread, so it may also run off that thread.
         /// </summary>
         public Task InitializeData(IEditHelper editHelper)
         {

@@ -80,7 +80,7 @@ namespace Dordarel.NET.Facturatie.Plugin
             }
         }
 
-        private void LaunchMemoEdit()
+        private async void LaunchMemoEdit()
         {
             MemoEditNew form = new MemoEditNew();
             try
@@ -88,9 +88,8 @@ namespace Dordarel.NET.Facturatie.Plugin
                 FactuurArtikelsVM detail = detailEditHelper.EditObject as FactuurArtikelsVM;
                 // The detail is marked new only when the memo form reports a successful add.
                 form.AddedSuccessfully += (object sender, EventArgs e) => detail.IsNew = true;
-                // The memo data is loaded on a background task while the dialog opens, and it is
-                // not awaited.
-                Task.Run(() => form.InitializeData(detailEditHelper));
+                // The memo data is loaded on the UI thread before the dialog opens.
+                await form.InitializeData(detailEditHelper);
 
                 new AddFormCommand(form).ExecuteDialog();
             }
