@@ -118,11 +118,15 @@ namespace Dordarel.NET.Dossier.Proxy.Requests
                 // box and the method still returns the exception message.
                 if (response != null && (response.StatusCode == HttpStatusCode.Forbidden || response.StatusCode == HttpStatusCode.Conflict))
                 {
-                    var error = JsonSerializer.Deserialize<HttpError>(await response.Content.ReadAsStringAsync());
-                    if (error != null)
+                    try
                     {
-                        MessageBox.Show(error.error);
+                        var error = JsonSerializer.Deserialize<HttpError>(await response.Content.ReadAsStringAsync());
+                        if (error != null)
+                        {
+                            MessageBox.Show(error.error);
+                        }
                     }
+                    catch (Exception) { }
                 }
                 else
                 {
