@@ -115,8 +115,15 @@ namespace Dordarel.NET.AankoopOrders.Plugin
         private static async void OrderRapportHelper_OrderCreated(OrderCreatedEventArgs e)
         {
             OrderTypeOverviewVM.BlobName = e.BlobName;
-            await AankoopOrderRequests.Instance.UploadBlobFromDiskFile(e.OrderTypeId, e.PathAndFileName);
-            ReportCreated?.Invoke("AankoopOrderRapportHelper", new());
+            try
+            {
+                await AankoopOrderRequests.Instance.UploadBlobFromDiskFile(e.OrderTypeId, e.PathAndFileName);
+                ReportCreated?.Invoke("AankoopOrderRapportHelper", new());
+            }
+            catch (Exception ex)
+            {
+                LogHelper.HandleException(ex, true);
+            }
         }
 
         #endregion methods
