@@ -121,9 +121,16 @@ namespace Dordarel.NET.VerkoopOrders.Plugin
 			// since the fields are static and shared by all calls for this report type.
 			OrderTypeOverviewVM.BlobName = e.BlobName;
 
-			await VerkoopOrderRequests.Instance.UploadBlobFromDiskFile(e.OrderTypeId, e.PathAndFileName);
+			try
+			{
+				await VerkoopOrderRequests.Instance.UploadBlobFromDiskFile(e.OrderTypeId, e.PathAndFileName);
 
-            ReportCreated?.Invoke("VerkoopOrderRapportHelper", new EventArgs());
+				ReportCreated?.Invoke("VerkoopOrderRapportHelper", new EventArgs());
+			}
+			catch (Exception ex)
+			{
+				LogHelper.HandleException(ex, true);
+			}
 		}
 	}
 }
