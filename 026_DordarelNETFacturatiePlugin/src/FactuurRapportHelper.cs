@@ -126,7 +126,14 @@ namespace Dordarel.NET.Facturatie.Plugin
             ((GrootboekRekeningVM)FactuurVM).BlobName = e.BlobName;
             // The file on disk is uploaded for the ledger account id carried in the event args,
             // with the format those args give.
-            await FacturatieRequests.Instance.UploadBlobFromDiskFile(e.GrootboekRekeningId, e.PathAndFileName, e.ExportAsPdf);
+            try
+            {
+                await FacturatieRequests.Instance.UploadBlobFromDiskFile(e.GrootboekRekeningId, e.PathAndFileName, e.ExportAsPdf);
+            }
+            catch (Exception ex)
+            {
+                LogHelper.HandleException(ex, true);
+            }
         }
         /// <summary>
         /// Bepaalt of de print-in-queue de print "to printer" moet doen,
