@@ -123,7 +123,7 @@ namespace Dordarel.NET.VerkoopOrders.Plugin
 
             // HasBlob is set only on the returned order object and only when the generated report
             // content is non-empty; it is never reset to false here.
-            if (!string.IsNullOrEmpty(fileInfo.Base64Report))
+            if (!string.IsNullOrEmpty(fileInfo?.Base64Report))
             {
                 orderType.HasBlob = true;
             }
