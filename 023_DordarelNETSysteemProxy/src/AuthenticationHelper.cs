@@ -33,14 +33,14 @@ namespace Dordarel.NET.Systeem.Proxy
                 // The prompt behavior decides whether the user sees a sign-in window; the default
                 // Auto prompts only when no usable cached token exists.
                 IPlatformParameters platformParameters = new PlatformParameters(promptBehavior);
-                // Result blocks the calling thread until the token arrives, and a failure surfaces
-                // wrapped in an AggregateException rather than as an AdalException.
+                // GetResult blocks the calling thread until the token arrives, and a failure surfaces
+                // as the AdalException itself.
                 return _authenticationContext.AcquireTokenAsync(
                         ApiAuthenticationParameters.WebApiParameters.AppIdUri.ToString(),
                         ApiAuthenticationParameters.ClientParameters.ClientId,
                         ApiAuthenticationParameters.ClientParameters.RedirectUri,
                         platformParameters)
-                    .Result.AccessToken;
+                    .GetAwaiter().GetResult().AccessToken;
             }
             catch(AdalException ex)
             {
