@@ -28,13 +28,15 @@ namespace Dordarel.NET.Boekhouding.Plugin
             // With no partners chosen this returns null rather than an empty sequence.
             if (enumOfSelection.Count() > 0)
             {
-                // The query also recomputes saldo over all open invoices of the journal role, not
-                // only those of the chosen partners.
+                // The query computes saldo over all open invoices of the journal role; it is
+                // computed again below over those of the chosen partners.
                 var enumOfFacturen = (await SetQueryAsync()).Cast<Dossier.ReportViewModels.OpenstaandeFacturenReportVM>();
 
                 // Keeps only invoices whose FirmaId matches a chosen partner; a partner listed
                 // twice yields its invoices twice.
-                return enumOfSelection.Join(enumOfFacturen, el2 => el2.FirmaId, el3 => el3.FirmaId, (el2, el3) => el3);
+                var result = enumOfSelection.Join(enumOfFacturen, el2 => el2.FirmaId, el3 => el3.FirmaId, (el2, el3) => el3).ToList();
+                saldo = result.Sum(i => i.BedragSigned) - result.SelectMany(r => r.Tegenboekingen).Sum(i => i.BedragSigned);
+                return result;
             }
             return null;
         }
