@@ -38,11 +38,13 @@ namespace Dordarel.NET.Boekhouding.Plugin
 
                 // The inner join keeps only result rows whose FirmaId matches a selected firm, and
                 // repeats a row once for each selected firm that has that FirmaId.
-                return enumOfSelection.Join(
+                var result = enumOfSelection.Join(
                     enumOfResult,
                     el2 => el2.FirmaId,
                     el3 => el3.FirmaId,
-                    (el2, el3) => el3);
+                    (el2, el3) => el3).ToList();
+                this.saldo = result.Sum(i => i.BedragSigned) - result.SelectMany(t => t.Tegenboekingen).Sum(i => i.BedragSigned);
+                return result;
             }
             else
             {
