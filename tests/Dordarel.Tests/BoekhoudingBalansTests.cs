@@ -151,6 +151,33 @@ namespace Dordarel.Tests
         }
 
         [Fact]
+        public async Task TheOpenInvoicesOfSelectedCustomersShowTheBalanceOfThoseCustomersOnly()
+        {
+            await standIns.MainWindow();
+            var klanten = new List<FirmaVM>();
+            foreach (var bedrag in new[] { 120m, 80m })
+            {
+                klanten.Add(await KlantRequests.Instance.Create(new FirmaVM { IsNew = true, FirmaRol = 1, Naam = "S" + Guid.NewGuid().ToString("N").Substring(0, 8), Adres = new AdresVM() }));
+                await VerkoopFactuurRequests.Instance.Create(new FactuurVM { IsNew = true, Dagboek1 = "VK", DagboekRol = 1, FirmaId = klanten.Last().FirmaId,
+                    Nummer = new Random().Next(1000, 100000), Datum = DateTime.Today.AddDays(-20), Vervaldag = DateTime.Today.AddDays(10), BedragSigned = bedrag });
+            }
+            using var boxes = new MessageBoxes();
+            var menu = Ui.Field<PopupMenu>(typeof(Dordarel.NET.Start.Plugin.StartPluginController).GetProperty("Instance", BindingFlags.Static | BindingFlags.NonPublic).GetValue(null), "klantenRapportenPopupMenu");
+            await Ui.OnUiThread(() => { menu.ItemLinks.Cast<BarItemLink>().Last(l => l.Item.Caption == "Openstaande facturen").Item.PerformClick(); return 0; });
+            var filter = Ui.WaitFor(() => Application.OpenForms.OfType<Dordarel.NET.FrontEnd.Reports.OpenstaandeFacturenFilterForm>().LastOrDefault(f => !f.IsDisposed));
+            await Ui.OnUiThread(() =>
+            {
+                filter.SetRows(new[] { klanten[0] }, Dordarel.NET.BasicForms.RowsSetEnum.ParentRows);
+                Ui.Field<BarButtonItem>(filter, "printPreviewButton").PerformClick();
+                return 0;
+            });
+            var preview = Ui.WaitFor(() => Application.OpenForms.OfType<Dordarel.NET.BasicForms.BasePrintPreview>().LastOrDefault(f => !f.IsDisposed), 30, () => string.Join("|", boxes.Texts));
+            var rapport = (Dordarel.NET.FrontEnd.Reports.FacturenBetalingenRapport)Ui.Field<Dordarel.NET.ReportDesigner.ReportProvider>(preview, "reportProvider").Rapport;
+            await Ui.OnUiThread(() => { preview.Dispose(); filter.Dispose(); return 0; });
+            Assert.Equal(120m, rapport.CalculatedSaldo);
+        }
+
+        [Fact]
         public async Task TheAnnualAccountsExportWritesTheYearsBalancesOfTheAccountsOnlyIntoAnExistingFolder()
         {
             await standIns.MainWindow();
