@@ -167,6 +167,34 @@ namespace Dordarel.Tests
         }
 
         [Fact]
+        public async Task RemindersForAllCustomersAfterOneCustomerReachTheOtherCustomersToo()
+        {
+            await standIns.MainWindow();
+            using var boxes = new MessageBoxes();
+            var (naamA, naamB) = ("H" + Guid.NewGuid().ToString("N").Substring(0, 10), "H" + Guid.NewGuid().ToString("N").Substring(0, 10));
+            var (a, b) = (await CustomerWithOverdueInvoice(naamA), await CustomerWithOverdueInvoice(naamB));
+
+            await ClickReport("klantenRapportenPopupMenu", "Herinneringsbrieven");
+            var form = Ui.OpenForm<HerinneringsbriefFilterForm>();
+            Ui.WaitFor(() => (Ui.Field<System.Windows.Forms.BindingSource>(form, "firmaBindingSource").DataSource as System.Collections.IEnumerable)?.Cast<FirmaOverviewVM>().FirstOrDefault(k => k.FirmaId == a.FirmaId));
+            string Mailed(string naam) => Directory.GetFiles(Path.Combine(standIns.DataDir, "dossiers"), "_outbox.json", SearchOption.AllDirectories).Select(File.ReadAllText).FirstOrDefault(t => t.Contains(naam + "@example.com"));
+            Task Mail(bool alle) => Ui.OnUiThread(() =>
+            {
+                Ui.Field<CheckEdit>(form, "verschillendeCheckEdit").Checked = alle;
+                Ui.Field<RxGridLookUpEdit>(form, "firmaRxGridLookUpEdit").EditValue = ((System.Collections.IEnumerable)Ui.Field<System.Windows.Forms.BindingSource>(form, "firmaBindingSource").DataSource).Cast<FirmaOverviewVM>().Single(k => k.FirmaId == a.FirmaId);
+                Ui.Field<BarEditItem>(form, "useMailServerBarEditItem").EditValue = true;
+                Ui.Field<BarButtonItem>(form, "mailBarButtonItem").PerformClick();
+                return 0;
+            });
+
+            await Mail(false);
+            Ui.WaitFor(() => Mailed(naamA), 30, () => string.Join(" | ", boxes.Texts));
+            Assert.Null(Mailed(naamB));
+            await Mail(true);
+            Assert.Contains("_" + b.FirmaId + "_" + naamB + ".pdf", Ui.WaitFor(() => Mailed(naamB), 30, () => string.Join(" | ", boxes.Texts)));
+        }
+
+        [Fact]
         public async Task TheCustomerListingIsWrittenAsXmlAndMarkedAsSent()
         {
             await standIns.MainWindow();
