@@ -101,7 +101,7 @@ namespace Dordarel.NET.Boekhouding.Plugin
             if (boekjaren.Any())
             {
                 // Yields null when the list has no matching BoekjaarId.
-                boekjaarBarEditItem.EditValue = boekjaren.FirstOrDefault(i => i.BoekjaarId == Boekjaar.BoekjaarId);
+                boekjaarBarEditItem.EditValue = boekjaren.FirstOrDefault(i => i.BoekjaarId == Boekjaar?.BoekjaarId);
             }
         }
 
@@ -142,7 +142,7 @@ namespace Dordarel.NET.Boekhouding.Plugin
                 await InitializeBoekjaren();
             }
 
-            // Without a journal there is nothing to query. Boekjaar must be set unless all years are shown.
+            // Without a journal there is nothing to query. Without a Boekjaar no year filter is set.
             if (Dagboek == null)
             {
                 isInitializing = false;
@@ -150,7 +150,7 @@ namespace Dordarel.NET.Boekhouding.Plugin
             }
             var p = new FactuurOverviewParameters() { Dagboek1 = Dagboek.Dagboek1 };
             if (!noFilterOnBoekjaar)
-                p.BoekjaarId = Boekjaar.BoekjaarId;
+                p.BoekjaarId = Boekjaar?.BoekjaarId;
 
             bindingSource0.DataSource = await ViewModelStore.GetDagontvangsten(p);
             // Cleared only after the first query, so the selectors react only once the lists and
