@@ -129,7 +129,7 @@ namespace Dordarel.NET.Boekhouding.Plugin
             boekjaarBindingSource.DataSource = boekjaren;
 
             if (boekjaren.Any())
-                boekjaarBarEditItem.EditValue = boekjaren.FirstOrDefault(i => i.BoekjaarId == Boekjaar.BoekjaarId);
+                boekjaarBarEditItem.EditValue = boekjaren.FirstOrDefault(i => i.BoekjaarId == Boekjaar?.BoekjaarId);
         }
 
         private async void boekjaarBarEditItem_EditValueChanged(object sender, EventArgs e)
@@ -165,7 +165,7 @@ namespace Dordarel.NET.Boekhouding.Plugin
                     Dagboek1 = Dagboek.Dagboek1
                 };
                 if (!noFilterOnBoekjaar)
-                    param.BoekjaarId = Boekjaar.BoekjaarId;
+                    param.BoekjaarId = Boekjaar?.BoekjaarId;
                 bindingSource0.DataSource = await ViewModelStore.GetAankoopFacturen(param);
             }
         }
