@@ -167,7 +167,7 @@ namespace Dordarel.NET.Facturatie.Plugin
             boekjaarBindingSource.DataSource = boekjaren;
             if (boekjaren.Any())
             {
-                boekjaarBarEditItem.EditValue = boekjaren.FirstOrDefault(i => i.BoekjaarId == Boekjaar.BoekjaarId);
+                boekjaarBarEditItem.EditValue = boekjaren.FirstOrDefault(i => i.BoekjaarId == Boekjaar?.BoekjaarId);
             }
         }
 
@@ -228,7 +228,7 @@ namespace Dordarel.NET.Facturatie.Plugin
             // branch.
             if (!noFilterOnBoekjaar)
             {
-                filter.BoekjaarId = Boekjaar.BoekjaarId;
+                filter.BoekjaarId = Boekjaar?.BoekjaarId;
             }
 
             bindingSource0.DataSource = IsSales ? await ViewModelStore.GetFacturatie(filter) : await ViewModelStore.GetSelfBilling(filter);
