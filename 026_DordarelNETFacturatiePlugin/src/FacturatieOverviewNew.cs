@@ -214,6 +214,12 @@ namespace Dordarel.NET.Facturatie.Plugin
                 await this.InitializeBoekjaren();
             }
 
+            if (Dagboek == null)
+            {
+                this.isInitializing = false;
+                return;
+            }
+
             FactuurOverviewParameters filter = new FactuurOverviewParameters
             {
                 Dagboek1 = Dagboek.Dagboek1,
