@@ -53,10 +53,13 @@ namespace Dordarel.NET.Start.Plugin
             sortComboBoxEdit.SelectedIndex = 0;
 
             var boekmaanden = await ViewModelStore.GetBoekmaanden_WhereSystemSettingsDate();
-            // Expects at least one booking month; the first and last entries fill the default
-            // range.
-            vanBoekmaandRxMonthEdit.Text = boekmaanden.FirstOrDefault().Boekmaand1.ToString(DateTimeExtensions.MaandMask);
-            totBoekmaandRxMonthEdit.Text = boekmaanden.LastOrDefault().Boekmaand1.ToString(DateTimeExtensions.MaandMask);
+            // The first and last booking months fill the default range; with none it stays
+            // blank.
+            if (boekmaanden.Any())
+            {
+                vanBoekmaandRxMonthEdit.Text = boekmaanden.FirstOrDefault().Boekmaand1.ToString(DateTimeExtensions.MaandMask);
+                totBoekmaandRxMonthEdit.Text = boekmaanden.LastOrDefault().Boekmaand1.ToString(DateTimeExtensions.MaandMask);
+            }
 
             landIsoCodeBindingSource.DataSource = await ViewModelStore.GetLandIsoCodes();
 
