@@ -70,11 +70,14 @@ namespace Dordarel.NET.Boekhouding.Plugin
             var defaultDagboek = dagboekenList.Where(el => el.IsDefault).FirstOrDefault();
             dagboekRxGridLookUpEdit.EditValue = defaultDagboek;
 
-            // Expects at least one month. The range defaults to the first and last months
-            // returned.
+            // The range defaults to the first and last months returned; with none it stays
+            // blank.
             var checkedBoekmaanden = await ViewModelStore.GetBoekmaanden_WhereSystemSettingsDate();
-            vanBoekmaandRxMonthEdit.Text = checkedBoekmaanden.FirstOrDefault().Boekmaand1.ToString(DateTimeExtensions.MaandMask);
-            totBoekmaandRxMonthEdit.Text = checkedBoekmaanden.LastOrDefault().Boekmaand1.ToString(DateTimeExtensions.MaandMask);
+            if (checkedBoekmaanden.Any())
+            {
+                vanBoekmaandRxMonthEdit.Text = checkedBoekmaanden.FirstOrDefault().Boekmaand1.ToString(DateTimeExtensions.MaandMask);
+                totBoekmaandRxMonthEdit.Text = checkedBoekmaanden.LastOrDefault().Boekmaand1.ToString(DateTimeExtensions.MaandMask);
+            }
             
             SetListButtonDisabled();
         }
