@@ -37,11 +37,13 @@ namespace Dordarel.NET.Boekhouding.Plugin
     {
       List<BoekmaandOverviewVM> boekmaanden = await ViewModelStore.GetBoekmaanden_WhereSystemSettingsDate();
 
-      // The list must hold at least one month. On an empty list FirstOrDefault yields null and the
-      // Boekmaand1 access throws. The first and last entries, in the order returned, become the
-      // default range.
-      vanBoekmaandRxMonthEdit.Text = boekmaanden.FirstOrDefault().Boekmaand1.ToString(DateTimeExtensions.MaandMask);
-      totBoekmaandRxMonthEdit.Text = boekmaanden.LastOrDefault().Boekmaand1.ToString(DateTimeExtensions.MaandMask);
+      // The first and last entries, in the order returned, become the default range; an empty
+      // list leaves it blank.
+      if (boekmaanden.Any())
+      {
+        vanBoekmaandRxMonthEdit.Text = boekmaanden.FirstOrDefault().Boekmaand1.ToString(DateTimeExtensions.MaandMask);
+        totBoekmaandRxMonthEdit.Text = boekmaanden.LastOrDefault().Boekmaand1.ToString(DateTimeExtensions.MaandMask);
+      }
 
       base.SetListButtonDisabled();
     }
