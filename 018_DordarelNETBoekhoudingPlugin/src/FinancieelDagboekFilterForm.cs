@@ -96,9 +96,13 @@ namespace Dordarel.NET.Boekhouding.Plugin
             this.dagboekRxGridLookUpEdit.EditValue = dagboek_;
 
             var boekmaanden_ = await ViewModelStore.GetBoekmaanden_WhereSystemSettingsDate();
-            // The first and last booking months of the returned list become the default range.
-            this.vanBoekmaandRxMonthEdit.Text = boekmaanden_.FirstOrDefault().Boekmaand1.ToString(DateTimeExtensions.MaandMask);
-            this.totBoekmaandRxMonthEdit.Text = boekmaanden_.LastOrDefault().Boekmaand1.ToString(DateTimeExtensions.MaandMask);
+            // The first and last booking months of the returned list become the default range;
+            // with none it stays blank.
+            if (boekmaanden_.Any())
+            {
+                this.vanBoekmaandRxMonthEdit.Text = boekmaanden_.FirstOrDefault().Boekmaand1.ToString(DateTimeExtensions.MaandMask);
+                this.totBoekmaandRxMonthEdit.Text = boekmaanden_.LastOrDefault().Boekmaand1.ToString(DateTimeExtensions.MaandMask);
+            }
 
             SetListButtonDisabled();
         }
