@@ -87,8 +87,11 @@ namespace Dordarel.NET.Boekhouding.Plugin
 
             // The first and last booking months of the system-settings range prefill the from and
             // to months.
-            this.vanBoekmaandRxMonthEdit.Text = dates.FirstOrDefault().Boekmaand1.ToString(DateTimeExtensions.MaandMask);
-            this.totBoekmaandRxMonthEdit.Text = dates.LastOrDefault().Boekmaand1.ToString(DateTimeExtensions.MaandMask); 
+            if (dates.Any())
+            {
+                this.vanBoekmaandRxMonthEdit.Text = dates.FirstOrDefault().Boekmaand1.ToString(DateTimeExtensions.MaandMask);
+                this.totBoekmaandRxMonthEdit.Text = dates.LastOrDefault().Boekmaand1.ToString(DateTimeExtensions.MaandMask);
+            }
 
             aantalBindingSource.DataSource = await ViewModelStore.GetAantal();
             SetListButtonDisabled();
