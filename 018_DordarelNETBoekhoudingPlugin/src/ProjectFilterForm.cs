@@ -56,8 +56,11 @@ namespace Dordarel.NET.Boekhouding.Plugin
             // Both month editors default to the first and last booking month of the fiscal year
             // that contains the booking date of the settings.
             var boekmaanden_ = await ViewModelStore.GetBoekmaanden_WhereSystemSettingsDate();
-            vanBoekmaandRxMonthEdit.Text = boekmaanden_.FirstOrDefault().Boekmaand1.ToString(DateTimeExtensions.MaandMask);
-            totBoekmaandRxMonthEdit.Text = boekmaanden_.LastOrDefault().Boekmaand1.ToString(DateTimeExtensions.MaandMask);
+            if (boekmaanden_.Any())
+            {
+                vanBoekmaandRxMonthEdit.Text = boekmaanden_.FirstOrDefault().Boekmaand1.ToString(DateTimeExtensions.MaandMask);
+                totBoekmaandRxMonthEdit.Text = boekmaanden_.LastOrDefault().Boekmaand1.ToString(DateTimeExtensions.MaandMask);
+            }
 
             if (RowsSet != RowsSetEnum.NoRows)
                 pnlDetail.Visible = false;
