@@ -123,8 +123,11 @@ namespace Dordarel.NET.Boekhouding.Plugin
 
             var maanden = await ViewModelStore.GetBoekmaanden_WhereSystemSettingsDate();
             // The first and last booking months returned become the default range.
-            this.vanBoekmaandRxMonthEdit.Text = maanden.FirstOrDefault().Boekmaand1.ToString(DateTimeExtensions.MaandMask);
-            this.totBoekmaandRxMonthEdit.Text = maanden.LastOrDefault().Boekmaand1.ToString(DateTimeExtensions.MaandMask);
+            if (maanden.Any())
+            {
+                this.vanBoekmaandRxMonthEdit.Text = maanden.FirstOrDefault().Boekmaand1.ToString(DateTimeExtensions.MaandMask);
+                this.totBoekmaandRxMonthEdit.Text = maanden.LastOrDefault().Boekmaand1.ToString(DateTimeExtensions.MaandMask);
+            }
 
             this.sortComboBoxEdit.Properties.Items.AddRange(
                 new object[] {
