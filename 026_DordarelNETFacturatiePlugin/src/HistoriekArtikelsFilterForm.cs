@@ -157,12 +157,15 @@ namespace Dordarel.NET.Facturatie.Plugin
             // month group.
             this.rangeComboBoxEdit.SelectedIndex = 0;
 
-            // This list must be non-empty. Its first and last months become the default from and
-            // to months.
+            // Its first and last months become the default from and to months; with none they
+            // stay blank.
             List<BoekmaandOverviewVM> boekMaandVMs = await ViewModelStore.GetBoekmaanden_WhereSystemSettingsDate();
 
-            vanBoekmaandRxMonthEdit.Text = boekMaandVMs.FirstOrDefault().Boekmaand1.ToString(DateTimeExtensions.MaandMask);
-            totBoekmaandRxMonthEdit.Text = boekMaandVMs.LastOrDefault().Boekmaand1.ToString(DateTimeExtensions.MaandMask);
+            if (boekMaandVMs.Any())
+            {
+                vanBoekmaandRxMonthEdit.Text = boekMaandVMs.FirstOrDefault().Boekmaand1.ToString(DateTimeExtensions.MaandMask);
+                totBoekmaandRxMonthEdit.Text = boekMaandVMs.LastOrDefault().Boekmaand1.ToString(DateTimeExtensions.MaandMask);
+            }
 
             SetListButtonDisabled();
         }
