@@ -186,9 +186,12 @@ namespace Dordarel.NET.Facturatie.Plugin
 
             List<BoekmaandOverviewVM> list = await ViewModelStore.GetBoekmaanden_WhereSystemSettingsDate();
             // The range defaults to the first and last month returned for the system settings
-            // date; an empty list makes these lines throw.
-            this.vanBoekmaandRxMonthEdit.Text = list.FirstOrDefault().Boekmaand1.ToString(DateTimeExtensions.MaandMask);
-            this.totBoekmaandRxMonthEdit.Text = list.LastOrDefault().Boekmaand1.ToString(DateTimeExtensions.MaandMask);
+            // date; an empty list leaves them blank.
+            if (list.Any())
+            {
+                this.vanBoekmaandRxMonthEdit.Text = list.FirstOrDefault().Boekmaand1.ToString(DateTimeExtensions.MaandMask);
+                this.totBoekmaandRxMonthEdit.Text = list.LastOrDefault().Boekmaand1.ToString(DateTimeExtensions.MaandMask);
+            }
 
             this.firmaGroep1BindingSource.DataSource = await ViewModelStore.GetKlantGroep1();
             this.firmaGroep2BindingSource.DataSource = await ViewModelStore.GetKlantGroep2();
