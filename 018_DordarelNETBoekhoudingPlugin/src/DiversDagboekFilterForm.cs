@@ -31,9 +31,11 @@ namespace Dordarel.NET.Boekhouding.Plugin
         protected override async Task<IEnumerable> SetQueryAsync()
         {
             var parameters = new BoekingReportParameters();
-            // EditValue holds the DagboekOverviewVM itself, as OnLoadForm assigns it, so a journal
-            // must be selected before the query runs.
+            // EditValue holds the DagboekOverviewVM itself, as OnLoadForm assigns it; without a
+            // journal no data is returned.
             var dagboek = (DagboekOverviewVM)dagboekRxGridLookUpEdit.EditValue;
+            if (dagboek == null)
+                return null;
             parameters.Dagboek1 = dagboek.Dagboek1;
 
             var SubtitleText = dagboek.Dagboek1.Trim() + " (" + dagboek.Omschrijving.Trim() + ")  ";
