@@ -44,6 +44,8 @@ namespace Dordarel.NET.Boekhouding.Plugin
             FactuurReportParameters parameters = new FactuurReportParameters();
 
             DagboekOverviewVM Dagboek = (DagboekOverviewVM)this.dagboekRxGridLookUpEdit.EditValue;
+            if (Dagboek == null)
+                return null;
             parameters.Dagboek1 = Dagboek.Dagboek1;
 
             string subTitle = $"{Dagboek.Dagboek1.Trim()} ({Dagboek.Omschrijving.Trim()})  ";
