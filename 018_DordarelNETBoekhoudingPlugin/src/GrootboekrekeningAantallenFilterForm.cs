@@ -33,6 +33,8 @@ namespace Dordarel.NET.Boekhouding.Plugin
         {
             FactuurReportParameters factuurReportParameters = new FactuurReportParameters();
             var dagboekovm = (DagboekOverviewVM)dagboekRxGridLookUpEdit.EditValue;
+            if (dagboekovm == null)
+                return null;
             factuurReportParameters.Dagboek1 = dagboekovm.Dagboek1;
 
 
