@@ -73,8 +73,6 @@ namespace Dordarel.NET.Boekhouding.Plugin
 
                 parameters.VanBoekmaand = DateTime.Parse(vanBoekmaandRxMonthEdit.Text);
                 parameters.TotBoekmaand = DateTime.Parse(totBoekmaandRxMonthEdit.Text);
-
-                subtitle += "   van: " + van_.ToString(DateTimeExtensions.MaandMask) + "  tot: " + tot_.ToString(DateTimeExtensions.MaandMask);
             }
 
             SubTitle = subtitle;
