@@ -121,6 +121,26 @@ namespace Dordarel.Tests
         }
 
         [Fact]
+        public async Task TheClosingBalanceCountsADebitBalanceOnA492AccountOnlyOnItsLiabilityLine()
+        {
+            await standIns.MainWindow();
+            var (teOntvangen, kapitaal) = (await NewRekening(NewStam("492")), await NewRekening(NewStam("10") + "0"));
+            using var boxes = new MessageBoxes();
+            var filter = await OpenReport<EindbalansFilterForm>("Eindbalans");
+            var data = typeof(Dordarel.NET.BasicForms.FilterForm).GetProperty("ReportData", BindingFlags.NonPublic | BindingFlags.Instance);
+            async Task<EindbalansAfdruk> Preview(object before)
+            {
+                await Ui.OnUiThread(() => { Ui.Field<BarButtonItem>(filter, "printPreviewButton").PerformClick(); return 0; });
+                return Ui.WaitFor(() => data.GetValue(filter) is IEnumerable<EindbalansAfdruk> rows && rows != before ? rows : null, 30, () => string.Join("|", boxes.Texts)).Single();
+            }
+            var voor = await Preview(null);
+            await Boek((teOntvangen, -100m), (kapitaal, 100m));
+
+            var na = await Preview(data.GetValue(filter));
+            Assert.Equal((0m, -100m, 0m, 0m), (na.a49 - voor.a49, na.p492_493 - voor.p492_493, na.actief - voor.actief, na.passief - voor.passief));
+        }
+
+        [Fact]
         public async Task TheAgedBalanceAndTheOpenInvoicesOfCustomersListTheirInvoicesByDueDate()
         {
             await standIns.MainWindow();
