@@ -79,9 +79,9 @@ namespace Dordarel.NET.Boekhouding.Plugin
 
             this.datumRxDateEdit.Leave += this.datumRxDateEdit_Leave;
 
-            ((Dordarel.NET.Dossier.WebApi.ViewModels.GrootboekRekeningVM)editObject).GrootboekRekeningDetail.AddingNew += new AddingNewEventHandler(async (sender, e) =>
+            ((Dordarel.NET.Dossier.WebApi.ViewModels.GrootboekRekeningVM)editObject).GrootboekRekeningDetail.AddingNew += new AddingNewEventHandler((sender, e) =>
             {
-                e.NewObject = await this.editHelper.NewGrootboekRekeningDetail();
+                e.NewObject = Task.Run(() => this.editHelper.NewGrootboekRekeningDetail()).GetAwaiter().GetResult();
             });
 
             // Adding or removing detail rows changes the difference. It is not validated while the
