@@ -44,9 +44,9 @@ namespace Dordarel.NET.Boekhouding.Plugin.Template
 
             // A grid row added to FirmaRekeningen gets the helper's fresh edit object instead of a
             // default-constructed one, so the new row is initialised by the helper.
-            editObject.FirmaRekeningen.AddingNew += async (sender, e) =>
+            editObject.FirmaRekeningen.AddingNew += (sender, e) =>
             {
-                await InitializeDetailHelper(null);
+                Task.Run(() => InitializeDetailHelper(null)).GetAwaiter().GetResult();
                 e.NewObject = detailEditHelper?.EditObject;
             };
 
