@@ -101,9 +101,9 @@ public partial class FacturatieEditNew
 
         // New grid rows are the detail helper's edit object, so the helper and the row it edits
         // start out as the same instance.
-        editObject.FactuurArtikels.AddingNew += async (sender, e) =>
+        editObject.FactuurArtikels.AddingNew += (sender, e) =>
                                                 {
-                                                    await InitializeDetailHelper(null);
+                                                    Task.Run(() => InitializeDetailHelper(null)).GetAwaiter().GetResult();
                                                     e.NewObject = detailEditHelper.EditObject;
                                                 };
 
