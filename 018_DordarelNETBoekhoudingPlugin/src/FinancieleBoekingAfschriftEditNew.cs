@@ -454,7 +454,7 @@ public partial class FinancieleBoekingAfschriftEditNew : BaseEditFormNew0
             case "RekeningId":
                 // Automatic entry of bedrag
 
-                if (detailObject.RekeningId != 0 && detailObject.BedragSigned == 0M)
+                if ((detailObject.RekeningId ?? 0) != 0 && detailObject.BedragSigned == 0M)
                 {
                     detailObject.BedragSigned = financieleBoeking.Verschil;
                     await ValidateField(bedragSignedRxSpinEdit, "BedragSigned", financieleBoeking.BedragSigned);
