@@ -48,10 +48,17 @@ namespace Dordarel.NET.Boekhouding.Plugin.BTWintralisting
 
         protected override async Task DoSomething()
         {
+            DateTime vanBoekmaand, totBoekmaand;
+            if (!DateTime.TryParse(vanBoekmaandRxMonthEdit.Text, out vanBoekmaand) ||
+                !DateTime.TryParse(totBoekmaandRxMonthEdit.Text, out totBoekmaand))
+            {
+                DevExpress.XtraEditors.XtraMessageBox.Show("Vul een geldige van- en totboekmaand in.");
+                return;
+            }
             var parameters = new BTWintralistingParameters
             {
-                VanBoekmaand = DateTime.Parse(vanBoekmaandRxMonthEdit.Text),
-                TotBoekmaand = DateTime.Parse(totBoekmaandRxMonthEdit.Text),
+                VanBoekmaand = vanBoekmaand,
+                TotBoekmaand = totBoekmaand,
                 ReplacedIntraListing = replacedIntraListingRxTextEdit.Text,
                 Comment = commentRxMemoEdit.Text
             };
