@@ -160,7 +160,7 @@ namespace Dordarel.NET.Boekhouding.Plugin
             {
                 // The unboxing cast needs FirmaRol to be a boxed byte, or it throws. Rol 1 is
                 // shown as "K" and every other value as "L".
-                byte firmaRol = (byte)grid.GetRowCellValue(grid.GetRowHandle(e.ListSourceRowIndex), this.colFirmaRol1);
+                byte firmaRol = (byte)grid.GetListSourceRowCellValue(e.ListSourceRowIndex, this.colFirmaRol1);
                 e.Value = firmaRol == 1 ? "K" : "L";
             }
         }
