@@ -179,14 +179,20 @@ namespace Dordarel.NET.Boekhouding.Plugin
             }
         }
 
-        private void boekjaarAllBarButtonItem_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
+        private async void boekjaarAllBarButtonItem_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
             // Order matters. Setting EditValue to null fires boekjaarBarEditItem_EditValueChanged,
             // which reloads straight away. Boekjaar and noFilterOnBoekjaar must already be set, or
             // InitializeDataCore stops with the "Maak eerst een boekjaar aan" message.
             Boekjaar = null;
             noFilterOnBoekjaar = true;
+            var wasEmpty = boekjaarBarEditItem.EditValue == null;
             boekjaarBarEditItem.EditValue = null;
+            // An already empty lookup raises no change event, so reload here instead.
+            if (wasEmpty)
+            {
+                await base.InitializeData();
+            }
         }
 
         /// <summary>
