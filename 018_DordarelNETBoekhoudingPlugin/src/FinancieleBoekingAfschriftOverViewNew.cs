@@ -270,13 +270,19 @@ namespace Dordarel.NET.Boekhouding.Plugin
 			}
 		}
 
-		private void boekjaarAllBarButtonItem_ItemClick(object sender, ItemClickEventArgs e)
+		private async void boekjaarAllBarButtonItem_ItemClick(object sender, ItemClickEventArgs e)
 		{
 			// Setting EditValue to null raises EditValueChanged. Because the value is null, the
 			// handler keeps Boekjaar null and reloads without a fiscal-year filter.
 			Boekjaar = null;
 			noFilterOnBoekjaar = true;
+			var wasEmpty = boekjaarBarEditItem.EditValue == null;
 			boekjaarBarEditItem.EditValue = null;
+			// An already empty lookup raises no change event, so reload here instead.
+			if (wasEmpty)
+			{
+				await InitializeData();
+			}
 		}
 
 		private async void dagboekBarEditItem_EditValueChanged(object sender, EventArgs e)
