@@ -123,13 +123,19 @@ namespace Dordarel.NET.Boekhouding.Plugin
             }
         }
 
-        private void boekjaarAllBarButtonItem_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
+        private async void boekjaarAllBarButtonItem_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
             Boekjaar = null;
             noFilterOnBoekjaar = true;
             // Both fields must be set before this line. Setting EditValue to null runs the
             // handler's null branch, which reloads the data without a year filter.
+            var wasEmpty = boekjaarBarEditItem.EditValue == null;
             boekjaarBarEditItem.EditValue = null;
+            // An already empty lookup raises no change event, so reload here instead.
+            if (wasEmpty)
+            {
+                await InitializeData();
+            }
         }
 
         protected override async Task InitializeDataCore()
