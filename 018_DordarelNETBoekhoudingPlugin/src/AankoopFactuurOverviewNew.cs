@@ -147,13 +147,19 @@ namespace Dordarel.NET.Boekhouding.Plugin
             else await InitializeData();
         }
 
-        private void boekjaarAllBarButtonItem_ItemClick(object sender, ItemClickEventArgs e)
+        private async void boekjaarAllBarButtonItem_ItemClick(object sender, ItemClickEventArgs e)
         {
             // Both fields are set before EditValue, because clearing it raises EditValueChanged,
             // which reloads.
             Boekjaar = null;
             noFilterOnBoekjaar = true;
+            var wasEmpty = boekjaarBarEditItem.EditValue == null;
             boekjaarBarEditItem.EditValue = null;
+            // An already empty lookup raises no change event, so reload here instead.
+            if (wasEmpty)
+            {
+                await InitializeData();
+            }
         }
 
         protected override async Task InitializeDataCore()
