@@ -195,11 +195,17 @@ namespace Dordarel.NET.Facturatie.Plugin
         /// handler's else branch, which reloads right away, and that reload must already see the
         /// all-years state.
         /// </summary>
-        private void boekjaarAllBarButtonItem_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
+        private async void boekjaarAllBarButtonItem_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
             Boekjaar = null;
             noFilterOnBoekjaar = true;
+            var wasEmpty = boekjaarBarEditItem.EditValue == null;
             boekjaarBarEditItem.EditValue = null;
+            // An already empty lookup raises no change event, so reload here instead.
+            if (wasEmpty)
+            {
+                await InitializeData();
+            }
         }
 
         /// <summary>
