@@ -184,11 +184,17 @@ namespace Dordarel.NET.Boekhouding.Plugin
 		/// noFilterOnBoekjaar must be set before EditValue is cleared, because the change handler
 		/// reloads as soon as the value becomes null.
 		/// </summary>
-		private void boekjaarAllBarButtonItem_ItemClick(object sender, ItemClickEventArgs e)
+		private async void boekjaarAllBarButtonItem_ItemClick(object sender, ItemClickEventArgs e)
 		{
 			Boekjaar = null;
 			noFilterOnBoekjaar = true;
+			var wasEmpty = boekjaarBarEditItem.EditValue == null;
 			boekjaarBarEditItem.EditValue = null;
+			// An already empty lookup raises no change event, so reload here instead.
+			if (wasEmpty)
+			{
+				await this.InitializeData();
+			}
 		}
 
 		protected override async Task InitializeDataCore()
