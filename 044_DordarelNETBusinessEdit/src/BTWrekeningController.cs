@@ -120,7 +120,7 @@ namespace Dordarel.NET.Business.Edit
                 if ((RekeningAftrekbareBTW != null) && (RekeningVerschuldigdeBTW != null))
                 {
                     BTWrekening exist = BTWrekeningen.Find(el => el.BTWcodeVoeten.BTWvoet1 == item.BTWcodeVoeten.BTWvoet1 &&
-                                                                 el.RekeningVerschuldigdeBTW.Nummer == RekeningVerschuldigdeBTW.Nummer &&
+                                                                 el.RekeningVerschuldigdeBTW?.Nummer == RekeningVerschuldigdeBTW.Nummer &&
                                                                  el.RekeningAftrekbareBTW.Nummer == RekeningAftrekbareBTW.Nummer &&
                                                                  el.BTWAftrekbaarPercent == item.BTWAftrekbaarPercent &&
                                                                  el.PrivePercent == item.PrivePercent);
@@ -156,7 +156,7 @@ namespace Dordarel.NET.Business.Edit
                 }
                 else if (RekeningVerschuldigdeBTW != null)
                 {
-                    BTWrekening exist = BTWrekeningen.Find(el => el.RekeningVerschuldigdeBTW.Nummer == RekeningVerschuldigdeBTW.Nummer &&
+                    BTWrekening exist = BTWrekeningen.Find(el => el.RekeningVerschuldigdeBTW?.Nummer == RekeningVerschuldigdeBTW.Nummer &&
                                                                  el.BTWcodeVoeten.BTWvoet1 == item.BTWcodeVoeten.BTWvoet1 &&
                                                                  el.RekeningAftrekbareBTW == null &&
                                                                  el.BTWAftrekbaarPercent == item.BTWAftrekbaarPercent &&
