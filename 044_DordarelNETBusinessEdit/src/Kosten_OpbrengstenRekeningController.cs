@@ -180,7 +180,7 @@ namespace Dordarel.NET.Business.Edit
 
                     decimal percent = (base100 - (privePercent ?? 1)) * base10000;
 
-                    decimal bedragInklPer = decimal.Round(percent / bedragSigned, 2);
+                    decimal bedragInklPer = decimal.Round(bedragSigned * base10000 / percent, 2);
 
                     PriveBedragExclusief = bedragInklPer - bedragSigned;
                     BedragSigned = bedragInklPer;
