@@ -48,5 +48,23 @@ namespace Dordarel.Tests
                 r => Assert.Equal((btw21, 150.40m, 31.58m, verschuldigdeBTW), (r.BTWcodeVoeten, r.Bedrag, r.BedragVerschuldigdeBTW, r.RekeningVerschuldigdeBTW)),
                 r => Assert.Equal((btw6, 80m, 4.80m, verschuldigdeBTW), (r.BTWcodeVoeten, r.Bedrag, r.BedragVerschuldigdeBTW, r.RekeningVerschuldigdeBTW)));
         }
+
+        [Fact]
+        public void AStoredPurchaseLineOnAnAccountWithAPrivateShareIsTakenAsItsBusinessShareForTheVat()
+        {
+            var kosten = new Rekening { Nummer = "610000", PrivePercent = 0.25m, BTWAftrekbaarPercent = 1m };
+            var dossier = new DossierContext
+            {
+                Rekening = new Rows<Rekening>(kosten, new Rekening { Nummer = "411000" }),
+                Instelling = new Rows<Instelling>(new Instelling { BTWberekening1 = BTWberekeningRol.Exclusief }),
+                TaksRol = new Rows<TaksRol>(),
+            };
+            var factuur = new AankoopFactuur { Dagboek = new Dagboek { DagboekRol = (byte)DagboekRollen.AankoopDagboek } };
+            factuur.GrootboekRekeningDetail.Add(new AankoopFactuurDetail { Rekening = kosten, BedragSigned = 150m, BTWcodeVoeten = new BTWcodeVoeten { BTWcodeVoetenId = 1, BTWvoet1 = 0.21m } });
+
+            var btw = new FactuurDetailFactory(new CommonRepository(dossier), false, kosten, null).BerekenBTW(factuur, false, false, out _);
+
+            Assert.Equal((200m, 31.50m), (btw.Single().Bedrag, btw.Single().BedragAftrekbareBTW));
+        }
     }
 }
