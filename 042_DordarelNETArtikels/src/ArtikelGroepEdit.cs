@@ -74,7 +74,8 @@ namespace Dordarel.NET.Artikels
         {
             // Every field change is routed to the helper of the currently selected description
             // row.
-            await this.detailEditHelper.OnPropertyChanged(sender, bindingField, oldEditValue);
+            if (this.detailEditHelper != null)
+                await this.detailEditHelper.OnPropertyChanged(sender, bindingField, oldEditValue);
         }
 
         protected override async Task<IModelErrorInfo> Opslaan()
