@@ -150,6 +150,7 @@ namespace Dordarel.NET.BaseOrders
                     isCopying = false;
                     await CalculateTotal();
                 };
+                form.FormClosed += (sender3, e3) => isCopying = false;
                 AddFormCommand addFormCommand = new AddFormCommand(form);
                 addFormCommand.Execute();
             }
@@ -175,6 +176,7 @@ namespace Dordarel.NET.BaseOrders
                     isCopying = false;
                     await CalculateTotal();
                 };
+                form.FormClosed += (sender3, e3) => isCopying = false;
                 AddFormCommand addFormCommand = new AddFormCommand(form);
                 addFormCommand.Execute();
             }
