@@ -230,5 +230,57 @@ namespace Dordarel.Tests
             var stored = (await FacturatieRequests.Instance.Get(new FactuurOverviewParameters { Dagboek1 = "VK" })).Items.Where(f => f.FirmaId == klant.FirmaId);
             Assert.Equal(new[] { 24.2m, 121m }, stored.Select(f => f.BedragSigned).OrderBy(x => x));
         }
+
+        /// <summary>Under the program's culture (nl-BE) a Wellezo file's total written with a decimal dot, like its prices, is read as such: 2.5 makes a 2.5% financial discount.</summary>
+        [Fact]
+        public async Task TheWellezoImportReadsTheTotalsDecimalDot()
+        {
+            using var boxes = new MessageBoxes();
+            await standIns.MainWindow();
+            var btwnummer = "0" + new Random().Next(100000000, 999999999);
+            var klant = await Klant("K" + NewCode(), btwnummer);
+            await ViewModelStore.GetKlanten();
+            ViewModelStore.AddUpdateDeleteKlantOverview(typeof(KlantOverviewVM), klant, klant);
+            var folder = Path.Combine(Path.GetTempPath(), "wellezo-" + NewCode());
+            Directory.CreateDirectory(folder);
+            string Veld(string waarde) => "<Veld><Waarde>" + waarde + "</Waarde></Veld>";
+            File.WriteAllText(Path.Combine(folder, "a.xml"), "<Wellezo><Factuur><Velden>" + Veld("BE" + btwnummer) + Veld("2.5") + Veld("Wellezo a.xml")
+                + Veld("1x") + Veld("sessie") + Veld("Consult") + Veld("100") + Veld("1") + "</Velden></Factuur></Wellezo>");
+
+            var instelling = (await InstellingRequests.Instance.Get(new BaseOverviewParameters())).Items.Single();
+            var setting = await InstellingRequests.Instance.GetByPK(instelling.InstellingId);
+            var eigen = setting.BTWnummer;
+            var cultuur = await Ui.OnUiThread(() => System.Threading.Thread.CurrentThread.CurrentCulture);
+            var button = Ui.Field<BarButtonItem>(FacturatiePluginController.Instance, "wellezoBarButtonItem");
+            try
+            {
+                setting.BTWnummer = "0471579356";
+                await InstellingRequests.Instance.Update(setting);
+                await ViewModelStore.ResetInstelling();
+                await Ui.OnUiThread(() => { FacturatiePluginController.Instance.InitMenus(); return 0; });
+                var importing = Ui.OnUiThread(() => { System.Threading.Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo("nl-BE"); button.PerformClick(); return 0; });
+                var dialog = Ui.WaitFor(() => Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.GetType().Name == "DialogForm"), 30, () => Seen(boxes));
+                await Ui.OnUiThread(() =>
+                {
+                    var fbd = (FolderBrowserDialog)dialog.GetType().GetField("owner", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(dialog);
+                    fbd.SelectedPath = folder;
+                    Ui.Field<Button>(fbd, "okButton").PerformClick();
+                    return 0;
+                });
+                Ui.WaitFor(() => boxes.Texts.FirstOrDefault(t => t.StartsWith("Facturen zijn aangemaakt")), 60, () => Seen(boxes));
+                await importing;
+            }
+            finally
+            {
+                setting.BTWnummer = eigen;
+                await InstellingRequests.Instance.Update(setting);
+                await ViewModelStore.ResetInstelling();
+                await Ui.OnUiThread(() => { System.Threading.Thread.CurrentThread.CurrentCulture = cultuur; button.Visibility = BarItemVisibility.Never; return 0; });
+                Directory.Delete(folder, true);
+            }
+
+            var stored = (await FacturatieRequests.Instance.Get(new FactuurOverviewParameters { Dagboek1 = "VK" })).Items.Single(f => f.FirmaId == klant.FirmaId);
+            Assert.Equal(0.025m, (await FacturatieRequests.Instance.Get4ReportBis(stored.GrootboekRekeningId)).FinancieleKortingPercent);
+        }
     }
 }
