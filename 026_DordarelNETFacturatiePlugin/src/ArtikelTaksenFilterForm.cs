@@ -53,6 +53,11 @@ public partial class ArtikelTaksenFilterForm : FilterFormNew
                 // The cast needs the lookup's edit value to be the row object itself, as
                 // OnLoadForm sets it.
                 var item = (BoekjaarOverviewVM)boekjaarRxGridLookUpEdit.EditValue;
+                if (item == null)
+                {
+                    DevExpress.XtraEditors.XtraMessageBox.Show("Gelieve een boekjaar te selecteren.");
+                    return null;
+                }
                 parameters.BoekjaarId = item.BoekjaarId;
 
                 // The defaults 1 and int.MaxValue only feed the subtitle; an empty field leaves
