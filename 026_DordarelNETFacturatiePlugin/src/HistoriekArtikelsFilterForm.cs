@@ -102,6 +102,11 @@ namespace Dordarel.NET.Facturatie.Plugin
                 // No ValueMember is set on this lookup, so EditValue is the whole
                 // BoekjaarOverviewVM row, not a key.
                 BoekjaarOverviewVM boekjaarVM = (BoekjaarOverviewVM)boekjaarRxGridLookUpEdit.EditValue;
+                if (boekjaarVM == null)
+                {
+                    XtraMessageBox.Show("Gelieve een boekjaar te selecteren.");
+                    return null;
+                }
 
                 parameters.BoekjaarId = boekjaarVM.BoekjaarId;
 
