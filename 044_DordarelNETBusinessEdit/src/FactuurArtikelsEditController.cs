@@ -247,7 +247,7 @@ namespace Dordarel.NET.Business.Edit
 			// is null.
 			if (omschrijving is null || System.String.IsNullOrEmpty(omschrijving))
 			{
-				omschrijving = artikel.ArtikelOmschrijving.FirstOrDefault(i => i.TaalId == 1).Omschrijving;
+				omschrijving = artikel.ArtikelOmschrijving.FirstOrDefault(i => i.TaalId == 1)?.Omschrijving;
 			}
 
 			List<string> result = new();
@@ -257,11 +257,11 @@ namespace Dordarel.NET.Business.Edit
 				memo = artikel.ArtikelOmschrijving.FirstOrDefault(i => i.TaalId == taalId)?.Memo;
 				if (memo is null)
 				{
-					memo = artikel.ArtikelOmschrijving.FirstOrDefault(i => i.TaalId == 1).Memo;
+					memo = artikel.ArtikelOmschrijving.FirstOrDefault(i => i.TaalId == 1)?.Memo;
 				}
 
 				memo = Rtf_HtmlConverter.ConvertRtf2Html(memo);
-				var memoPlain = Rtf_HtmlConverter.Convert2PlainText(memo);
+				var memoPlain = Rtf_HtmlConverter.Convert2PlainText(memo) ?? "";
 				memoPlain = memoPlain.Replace("\r\n", "\n");
 				var memoRegels = memoPlain.Split('\n');
 				foreach (var memoRegel in memoRegels)
