@@ -314,6 +314,7 @@ namespace Dordarel.NET.Business.Edit
                             }
 
                             am.Boekjaar = boekjaarX;
+                            boekmaandX++;
                         }
 
                         i++;
