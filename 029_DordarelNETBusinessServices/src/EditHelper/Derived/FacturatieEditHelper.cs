@@ -103,7 +103,7 @@ namespace Dordarel.NET.BusinessServices.EditHelper.Derived
 				FactuurArtikelsVM newItem = factuur.FactuurArtikels.AddNew();
 				// The new line is committed at once, so it is part of the list before its Volgorde
 				// is set.
-				factuur.FactuurArtikels.EndNew(volgorde);
+				factuur.FactuurArtikels.EndNew(factuur.FactuurArtikels.IndexOf(newItem));
 				newItem.Volgorde = volgorde;
 
 				return newItem;
