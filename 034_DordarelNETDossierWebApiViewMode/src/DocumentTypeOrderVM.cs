@@ -20,7 +20,7 @@ namespace Dordarel.NET.Dossier.WebApi.ViewModels
 					if (string.IsNullOrEmpty(instance.Code))
 						return "Code invullen".ToInformationError();
 				}
-				else if (propertyName == nameof(DocumentTypeOrderOmschrijving))
+				else if (propertyName == nameof(DocumentTypeOrderOmschrijving) && instance.DocumentTypeOrderOmschrijving != null)
 				{
 					// Every description line is validated first, so HasErrors reflects their
 					// current state. Their errors are then reported here as one summary message.
