@@ -295,6 +295,7 @@ namespace Dordarel.NET.ReportControllers
             // on the copy printer.
             pds.Copies = printerOriginalName == printerCopyName || (aantal == 1) ? aantal : (short)1;
             PdfPrinterSettings s = new PdfPrinterSettings(pds);
+            bool afgedrukt = true;
             try
             {
                 pdf.Print(s);
@@ -319,20 +320,22 @@ namespace Dordarel.NET.ReportControllers
             {
                 pdf.Print();
             }
-            catch (Exception)
+            catch (Exception ex)
             {
+                afgedrukt = false;
+                LogHelper.HandleException(ex, true);
             }
             finally
             {
-                // This runs even when printing failed, so a "Printer" response is recorded with
-                // the back end whether or not anything was printed.
+                // A "Printer" response is recorded with the back end only when printing did not
+                // fail.
                 string apiResult;
-                if (isSales)
+                if (afgedrukt && isSales)
                 {
                     apiResult = await VerkoopOrderRequests.Instance.SaveResponse(orderType.OrderTypeId, "Printer");
                     orderType.WebApiResponse = apiResult;
                 }
-                else
+                else if (afgedrukt)
                 {
                     apiResult = await AankoopOrderRequests.Instance.SaveResponse(orderType.OrderTypeId, "Printer");
                     orderType.WebApiResponse = apiResult;
