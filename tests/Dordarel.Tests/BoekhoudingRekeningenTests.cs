@@ -197,6 +197,30 @@ namespace Dordarel.Tests
         }
 
         [Fact]
+        public async Task AYearlyDepreciationScheduleOutsideTheBookYearsGivesEachYearTwelveMonths()
+        {
+            await standIns.MainWindow();
+            await Click(BoekhoudingPluginTests.Controller, "investeringBarButtonItem");
+            var overview = Open<InvesteringOverview>();
+            await Click(overview, "barButtonItemNieuw");
+            var edit = Open<InvesteringEdit>();
+            var investering = await Ui.OnUiThread(() =>
+            {
+                foreach (var (editor, value) in new (string, object)[] { ("aanschafdatumRxDateEdit", new DateTime(2080, 1, 1)), ("aanschafwaardeRxSpinEdit", 3650m), ("percentageRxSpinEdit", 20m) })
+                    Pick(Named<BaseEdit>(edit, editor), value);
+                Ui.Field<CheckEdit>(edit, "jaarlijksRxCheckEdit").Checked = true;
+                Named<SimpleButton>(edit, "berekenenButton").PerformClick();
+                return (InvesteringVM)Ui.Field<BindingSource>(edit, "investeringBindingSource").DataSource;
+            });
+            Ui.WaitFor(() => investering.Afschrijving.Count > 0 ? edit : null, 30);
+            await Ui.OnUiThread(() => { edit.Close(); return 0; });
+
+            // 2080 is a leap year: 366 days at 2.00 a day, and 2081 starts in January.
+            Assert.Equal(new[] { (new DateTime(2080, 1, 1), 732m), (new DateTime(2081, 1, 1), 730m) },
+                investering.Afschrijving.OrderBy(a => a.Boekmaand).Take(2).Select(a => (a.Boekmaand, a.Afschrijvingswaarde)));
+        }
+
+        [Fact]
         public async Task ProjectsMadeInTheOverviewAreStoredAndListed()
         {
             await standIns.MainWindow();
