@@ -152,7 +152,7 @@ namespace Dordarel.NET.Business.Edit
                     firma.bicHasError = false;
                     // The BIC is checked only when the IBAN's first two characters match the
                     // national country code.
-                    if (!string.IsNullOrEmpty(firma.IBAN))
+                    if (firma.IBAN?.Length >= 2)
                     {
                         string landIsoCode2 = firma.IBAN.Substring(0, 2);
                         LandIsoCode landIsoCode = Repository.GetLandIsoCode_WhereNational();
