@@ -14,8 +14,7 @@ using Dordarel.NET.Systeem.Proxy;
 namespace Dordarel.NET.DataLayer.BlobStorage
 {
     /// <summary>
-    /// Combined values are read with bitwise tests, so Delete (3) overlaps Upload (1) and Download
-    /// (2); testing for Upload or Download also matches Delete.
+    /// Combined values are read with bitwise tests, so each permission has a bit of its own.
     /// </summary>
     [Flags]
     public enum BlobPermissions
@@ -23,11 +22,7 @@ namespace Dordarel.NET.DataLayer.BlobStorage
         None = 0,
         Upload = 1,
         Download = 2,
-        /// <summary>
-        /// Delete shares bits 1 and 2 with Upload and Download, so DownloadAndDelete below equals
-        /// Delete.
-        /// </summary>
-        Delete = 3
+        Delete = 4
     }
 
     /// <summary>
@@ -336,9 +331,6 @@ namespace Dordarel.NET.DataLayer.BlobStorage
             return true;
         }
 
-        /// <summary>
-        /// Evaluates to 3, the same value as Delete.
-        /// </summary>
         public const BlobPermissions DownloadAndDelete = BlobPermissions.Download | BlobPermissions.Delete;
     }
 }
