@@ -101,10 +101,9 @@ namespace SystemWebApi.DataContracts
             get 
             {
                 // Takes everything after "dossier" and left-pads it to eight digits, e.g.
-                // "Dossier123" gives "00000123". Without "dossier", index is -1 and the name from
-                // its seventh character on is used.
+                // "Dossier123" gives "00000123". Without "dossier", the whole name is used.
                 int index = this.DossierDatabase.ToLower().IndexOf("dossier");
-                return this.DossierDatabase.Substring(index + 7).PadLeft(8, '0');
+                return (index < 0 ? this.DossierDatabase : this.DossierDatabase.Substring(index + 7)).PadLeft(8, '0');
             }
         }
 
