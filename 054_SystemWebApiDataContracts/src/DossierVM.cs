@@ -36,9 +36,8 @@ namespace SystemWebApi.DataContracts
                     // The number is the text after "dossier" in the database name, zero-padded to
                     // 8 characters, e.g. "Dossier42" gives "00000042".
                     var i = Database.ToLower().IndexOf("dossier");
-                    // If "dossier" is absent, IndexOf returns -1 and the whole name from its sixth
-                    // character on is used.
-                    nr = Database.Substring(i +7);
+                    // If "dossier" is absent, the whole name is used.
+                    nr = i < 0 ? Database : Database.Substring(i +7);
 
                     nr = nr.PadLeft(8,'0');
                     DossierNummer = nr; 
