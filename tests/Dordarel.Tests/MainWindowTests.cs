@@ -254,6 +254,43 @@ namespace Dordarel.Tests
         }
 
         [Fact]
+        public async Task RapportbeheerDeletesTheOneSelectedLayoutNotTheFocusedOne()
+        {
+            var main = await standIns.MainWindow();
+            await CloseDocuments();
+            using var boxes = new YesBoxes();
+            var namen = new[] { "Rapport" + Guid.NewGuid().ToString("N").Substring(0, 10), "Rapport" + Guid.NewGuid().ToString("N").Substring(0, 10) };
+            foreach (var naam in namen)
+            {
+                using var layout = new MemoryStream();
+                new RxReport { Name = naam }.SaveLayoutToXml(layout);
+                await ReportRequests.Instance.CreateOrUpdate(new ReportVM { Naam = naam, ReportSource = System.Text.Encoding.UTF8.GetString(layout.ToArray()), Datum = DateTime.Now });
+            }
+            try
+            {
+                await Click(main, "rapportenBeheerBarButtonItem");
+                var overview = Ui.OpenForm<ReportOverview>();
+                var grid = Ui.Field<GridView>(overview, "rxGridView0");
+                string[] Listed() => Enumerable.Range(0, grid.DataRowCount).Select(i => ((ReportOverviewVM)grid.GetRow(i)).Naam).ToArray();
+                Ui.WaitFor(() => namen.All(Listed().Contains) ? "" : null, 30);
+                // The first layout keeps the focus, the second is the one row selected (a ctrl-click takes the focused row out of the selection).
+                await Ui.OnUiThread(() =>
+                {
+                    grid.FocusedRowHandle = Array.IndexOf(Listed(), namen[0]);
+                    var rows = grid.GridControl.Controls.OfType<DataGridView>().Single();
+                    rows.ClearSelection();
+                    rows.Rows[Array.IndexOf(Listed(), namen[1])].Selected = true;
+                    Ui.Field<BarItem>(overview, "barButtonItemVerwijderen").PerformClick();
+                    return 0;
+                });
+                Ui.WaitFor(() => namen.All(Listed().Contains) ? null : "", 30);
+                Assert.Contains(namen[0], Listed());
+                Assert.DoesNotContain(namen[1], Listed());
+            }
+            finally { await CloseDocuments(); }
+        }
+
+        [Fact]
         public async Task FontClearCacheAndTabbedViewChangeTheMainWindowAndAreRestored()
         {
             var main = await standIns.MainWindow();
