@@ -29,8 +29,8 @@ namespace Dordarel.NET.Boekhouding.Plugin.Template
             TemplateEditHelper irh = (TemplateEditHelper)editHelper;
             editObject = (TemplateVM)irh.EditObject;
 
-            // The sequence number is editable only while the template is new; existing templates
-            // keep their number.
+            // A new template's sequence number is locked, as saving gives it the next number; an
+            // existing template's number can be changed.
             nummerRxSpinEdit.Properties.ReadOnly = editObject.IsNew;
 
             if (editObject.IsNew == false)
