@@ -100,6 +100,15 @@ namespace Dordarel.Tests
                 na.BBedrijfsResultaat - voor.BBedrijfsResultaat, na.BEindResultaat - voor.BEindResultaat));
         }
 
+        private static readonly PropertyInfo ReportData = typeof(Dordarel.NET.BasicForms.FilterForm).GetProperty("ReportData", BindingFlags.NonPublic | BindingFlags.Instance);
+
+        /// <summary>Previews the closing balance and gives its one row, once the filter form holds data other than <paramref name="before"/>.</summary>
+        private static async Task<EindbalansAfdruk> EindbalansPreview(EindbalansFilterForm filter, MessageBoxes boxes, object before)
+        {
+            await Ui.OnUiThread(() => { Ui.Field<BarButtonItem>(filter, "printPreviewButton").PerformClick(); return 0; });
+            return Ui.WaitFor(() => ReportData.GetValue(filter) is IEnumerable<EindbalansAfdruk> rows && rows != before ? rows : null, 30, () => string.Join("|", boxes.Texts)).Single();
+        }
+
         [Fact]
         public async Task TheClosingBalancePreviewAddsNewPostingsToItsAssetAndLiabilityLines()
         {
@@ -107,16 +116,10 @@ namespace Dordarel.Tests
             var (gebouw, bank, kapitaal) = (await NewRekening(NewStam("22") + "0"), await NewRekening(NewStam("55") + "0"), await NewRekening(NewStam("10") + "0"));
             using var boxes = new MessageBoxes();
             var filter = await OpenReport<EindbalansFilterForm>("Eindbalans");
-            var data = typeof(Dordarel.NET.BasicForms.FilterForm).GetProperty("ReportData", BindingFlags.NonPublic | BindingFlags.Instance);
-            async Task<EindbalansAfdruk> Preview(object before)
-            {
-                await Ui.OnUiThread(() => { Ui.Field<BarButtonItem>(filter, "printPreviewButton").PerformClick(); return 0; });
-                return Ui.WaitFor(() => data.GetValue(filter) is IEnumerable<EindbalansAfdruk> rows && rows != before ? rows : null, 30, () => string.Join("|", boxes.Texts)).Single();
-            }
-            var voor = await Preview(null);
+            var voor = await EindbalansPreview(filter, boxes, null);
             await Boek((gebouw, -700m), (bank, -300m), (kapitaal, 1000m));
 
-            var na = await Preview(data.GetValue(filter));
+            var na = await EindbalansPreview(filter, boxes, ReportData.GetValue(filter));
             Assert.Equal((700m, 300m, 1000m, 1000m, 1000m), (na.a22 - voor.a22, na.a54_58 - voor.a54_58, na.actief - voor.actief, na.p10 - voor.p10, na.passief - voor.passief));
         }
 
@@ -127,16 +130,10 @@ namespace Dordarel.Tests
             var (teOntvangen, kapitaal) = (await NewRekening(NewStam("492")), await NewRekening(NewStam("10") + "0"));
             using var boxes = new MessageBoxes();
             var filter = await OpenReport<EindbalansFilterForm>("Eindbalans");
-            var data = typeof(Dordarel.NET.BasicForms.FilterForm).GetProperty("ReportData", BindingFlags.NonPublic | BindingFlags.Instance);
-            async Task<EindbalansAfdruk> Preview(object before)
-            {
-                await Ui.OnUiThread(() => { Ui.Field<BarButtonItem>(filter, "printPreviewButton").PerformClick(); return 0; });
-                return Ui.WaitFor(() => data.GetValue(filter) is IEnumerable<EindbalansAfdruk> rows && rows != before ? rows : null, 30, () => string.Join("|", boxes.Texts)).Single();
-            }
-            var voor = await Preview(null);
+            var voor = await EindbalansPreview(filter, boxes, null);
             await Boek((teOntvangen, -100m), (kapitaal, 100m));
 
-            var na = await Preview(data.GetValue(filter));
+            var na = await EindbalansPreview(filter, boxes, ReportData.GetValue(filter));
             Assert.Equal((0m, -100m, 0m, 0m), (na.a49 - voor.a49, na.p492_493 - voor.p492_493, na.actief - voor.actief, na.passief - voor.passief));
         }
 

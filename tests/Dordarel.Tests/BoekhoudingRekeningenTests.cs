@@ -74,39 +74,9 @@ namespace Dordarel.Tests
             Assert.True(await Ui.OnUiThread(() => Tick(80m, -80m)));
             await Ui.OnUiThread(() => { accept.PerformClick(); return 0; });
             Ui.WaitFor(() => grid.DataRowCount == 0 ? grid : null, 30);
+            Assert.False(await Ui.OnUiThread(() => { grid.RefreshData(); return accept.Enabled; }));
 
             Assert.Equal(new[] { 30m }, (await FinancieleBoekingRequests.Instance.GetOpenstaandeAlgemeneRekeningen(rekening.RekeningId)).Select(r => r.BedragSigned));
-        }
-
-        [Fact]
-        public async Task AfterSettlingGeneralAccountLinesTheSaveButtonStaysOff()
-        {
-            await standIns.MainWindow();
-            var rekening = await RekeningRequests.Instance.Create(new RekeningVM { IsNew = true, Nummer = "49" + new Random().Next(1000, 9999), Omschrijving = "Af te punten", RekeningKlasse1 = "4" });
-            (await ViewModelStore.GetRekeningen()).Add(rekening);
-            foreach (var bedrag in new[] { 50m, -50m })
-                await FinancieleBoekingRequests.Instance.Create(new FinancieleBoekingVM { IsNew = true, Dagboek1 = "BNK", DagboekRol = 3, Datum = DateTime.Today,
-                    Boekmaand = await ViewModelStore.GetBoekmaand(DateTime.Today), BedragSigned = -bedrag,
-                    GrootboekRekeningDetail = { new GrootboekRekeningDetailVM { RekeningId = rekening.RekeningId, BedragSigned = bedrag, Openstaand = true } } });
-
-            using var boxes = new MessageBoxes();
-            await Click(BoekhoudingPluginTests.Controller, "afpuntenAlgemeneRekeningenBarButtonItem");
-            var form = Open<AfpuntenAlgemeneRekeningen>();
-            var lookup = Ui.Field<Control>(form, "rekeningRxGridLookUpEdit");
-            Ui.WaitFor(() => Ui.Field<BindingSource>(form, "rekeningBindingSource").List.OfType<RekeningOverviewVM>().FirstOrDefault(r => r.RekeningId == rekening.RekeningId), 30);
-            await Ui.OnUiThread(() =>
-            {
-                ((BaseEdit)lookup).EditValue = rekening.RekeningId;
-                typeof(Control).GetMethod("OnLostFocus", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(lookup, new object[] { EventArgs.Empty });
-                return 0;
-            });
-            var grid = Ui.Field<GridView>(form, "rxGridView1");
-            Ui.WaitFor(() => grid.DataRowCount == 2 ? grid : null, 30, () => string.Join("|", boxes.Texts));
-            var accept = Ui.Field<SimpleButton>(form, "acceptButton");
-            await Ui.OnUiThread(() => { grid.SetRowCellValue(0, "Checked", true); grid.SetRowCellValue(1, "Checked", true); accept.PerformClick(); return 0; });
-            Ui.WaitFor(() => grid.DataRowCount == 0 ? grid : null, 30);
-
-            Assert.False(await Ui.OnUiThread(() => { grid.RefreshData(); return accept.Enabled; }));
         }
 
         [Fact]

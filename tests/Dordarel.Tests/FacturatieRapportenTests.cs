@@ -191,38 +191,7 @@ namespace Dordarel.Tests
             Write("b.xml", "BE" + btwnummer, ("Consult", "20", "1"));
             Write("c.xml", "BE0999999999", ("Consult", "20", "1"));
 
-            var instelling = (await InstellingRequests.Instance.Get(new BaseOverviewParameters())).Items.Single();
-            var setting = await InstellingRequests.Instance.GetByPK(instelling.InstellingId);
-            var eigen = setting.BTWnummer;
-            var button = Ui.Field<BarButtonItem>(FacturatiePluginController.Instance, "wellezoBarButtonItem");
-            Assert.Equal(BarItemVisibility.Never, button.Visibility);
-            try
-            {
-                setting.BTWnummer = "0471579356";
-                await InstellingRequests.Instance.Update(setting);
-                await ViewModelStore.ResetInstelling();
-                await Ui.OnUiThread(() => { FacturatiePluginController.Instance.InitMenus(); return 0; });
-                Assert.Equal(BarItemVisibility.Always, button.Visibility);
-                var importing = Ui.OnUiThread(() => { button.PerformClick(); return 0; });
-                var dialog = Ui.WaitFor(() => Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.GetType().Name == "DialogForm"), 30, () => Seen(boxes));
-                await Ui.OnUiThread(() =>
-                {
-                    var fbd = (FolderBrowserDialog)dialog.GetType().GetField("owner", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(dialog);
-                    fbd.SelectedPath = folder;
-                    Ui.Field<Button>(fbd, "okButton").PerformClick();
-                    return 0;
-                });
-                Ui.WaitFor(() => boxes.Texts.FirstOrDefault(t => t.StartsWith("Facturen zijn aangemaakt")), 60, () => Seen(boxes));
-                await importing;
-            }
-            finally
-            {
-                setting.BTWnummer = eigen;
-                await InstellingRequests.Instance.Update(setting);
-                await ViewModelStore.ResetInstelling();
-                await Ui.OnUiThread(() => button.Visibility = BarItemVisibility.Never);
-                Directory.Delete(folder, true);
-            }
+            await ImportWellezo(boxes, folder);
 
             var fout = Assert.Single(boxes.Texts, t => !t.StartsWith("Facturen zijn aangemaakt"));
             Assert.StartsWith("Klant met btw-nummer BE0999999999 kan niet teruggevonden worden op de VIES-website.", fout);
@@ -247,18 +216,32 @@ namespace Dordarel.Tests
             File.WriteAllText(Path.Combine(folder, "a.xml"), "<Wellezo><Factuur><Velden>" + Veld("BE" + btwnummer) + Veld("2.5") + Veld("Wellezo a.xml")
                 + Veld("1x") + Veld("sessie") + Veld("Consult") + Veld("100") + Veld("1") + "</Velden></Factuur></Wellezo>");
 
+            await ImportWellezo(boxes, folder, new System.Globalization.CultureInfo("nl-BE"));
+
+            var stored = (await FacturatieRequests.Instance.Get(new FactuurOverviewParameters { Dagboek1 = "VK" })).Items.Single(f => f.FirmaId == klant.FirmaId);
+            Assert.Equal(0.025m, (await FacturatieRequests.Instance.Get4ReportBis(stored.GrootboekRekeningId)).FinancieleKortingPercent);
+        }
+        /// <summary>
+        /// Sets the dossier's VAT number to the one the Wellezo import names, so its button shows, and imports the folder
+        /// through it (under the given culture on the UI thread, if one is given) until the import reports; then puts the
+        /// VAT number and the culture back and deletes the folder.
+        /// </summary>
+        private static async Task ImportWellezo(MessageBoxes boxes, string folder, System.Globalization.CultureInfo? importCultuur = null)
+        {
             var instelling = (await InstellingRequests.Instance.Get(new BaseOverviewParameters())).Items.Single();
             var setting = await InstellingRequests.Instance.GetByPK(instelling.InstellingId);
             var eigen = setting.BTWnummer;
             var cultuur = await Ui.OnUiThread(() => System.Threading.Thread.CurrentThread.CurrentCulture);
             var button = Ui.Field<BarButtonItem>(FacturatiePluginController.Instance, "wellezoBarButtonItem");
+            Assert.Equal(BarItemVisibility.Never, button.Visibility);
             try
             {
                 setting.BTWnummer = "0471579356";
                 await InstellingRequests.Instance.Update(setting);
                 await ViewModelStore.ResetInstelling();
                 await Ui.OnUiThread(() => { FacturatiePluginController.Instance.InitMenus(); return 0; });
-                var importing = Ui.OnUiThread(() => { System.Threading.Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo("nl-BE"); button.PerformClick(); return 0; });
+                Assert.Equal(BarItemVisibility.Always, button.Visibility);
+                var importing = Ui.OnUiThread(() => { System.Threading.Thread.CurrentThread.CurrentCulture = importCultuur ?? cultuur; button.PerformClick(); return 0; });
                 var dialog = Ui.WaitFor(() => Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.GetType().Name == "DialogForm"), 30, () => Seen(boxes));
                 await Ui.OnUiThread(() =>
                 {
@@ -278,9 +261,6 @@ namespace Dordarel.Tests
                 await Ui.OnUiThread(() => { System.Threading.Thread.CurrentThread.CurrentCulture = cultuur; button.Visibility = BarItemVisibility.Never; return 0; });
                 Directory.Delete(folder, true);
             }
-
-            var stored = (await FacturatieRequests.Instance.Get(new FactuurOverviewParameters { Dagboek1 = "VK" })).Items.Single(f => f.FirmaId == klant.FirmaId);
-            Assert.Equal(0.025m, (await FacturatieRequests.Instance.Get4ReportBis(stored.GrootboekRekeningId)).FinancieleKortingPercent);
         }
     }
 }

@@ -208,20 +208,29 @@ namespace Dordarel.Tests
             }
         }
 
-        [Fact]
-        public async Task RapportbeheerListsTheKeptLayoutsAndADeletedLayoutFallsBackToTheDefault()
+        /// <summary>
+        /// Keeps two new report layouts, each with its name as its script, through ReportRequests.CreateOrUpdate, as the
+        /// designer's save (SaveReportLayoutToDatabase) sends them; gives their names.
+        /// </summary>
+        private static async Task<string[]> KeepTwoLayouts()
         {
-            var main = await standIns.MainWindow();
-            await CloseDocuments();
-            using var boxes = new YesBoxes();
             var namen = new[] { "Rapport" + Guid.NewGuid().ToString("N").Substring(0, 10), "Rapport" + Guid.NewGuid().ToString("N").Substring(0, 10) };
-            // The designer's save keeps a layout through ReportRequests.CreateOrUpdate, as SaveReportLayoutToDatabase sends it.
             foreach (var naam in namen)
             {
                 using var layout = new MemoryStream();
                 new RxReport { Name = naam, ScriptsSource = "// " + naam }.SaveLayoutToXml(layout);
                 Assert.Equal(naam, (await ReportRequests.Instance.CreateOrUpdate(new ReportVM { Naam = naam, ReportSource = System.Text.Encoding.UTF8.GetString(layout.ToArray()), Datum = DateTime.Now })).Naam);
             }
+            return namen;
+        }
+
+        [Fact]
+        public async Task RapportbeheerListsTheKeptLayoutsAndADeletedLayoutFallsBackToTheDefault()
+        {
+            var main = await standIns.MainWindow();
+            await CloseDocuments();
+            using var boxes = new YesBoxes();
+            var namen = await KeepTwoLayouts();
             try
             {
                 await Click(main, "rapportenBeheerBarButtonItem");
@@ -259,13 +268,7 @@ namespace Dordarel.Tests
             var main = await standIns.MainWindow();
             await CloseDocuments();
             using var boxes = new YesBoxes();
-            var namen = new[] { "Rapport" + Guid.NewGuid().ToString("N").Substring(0, 10), "Rapport" + Guid.NewGuid().ToString("N").Substring(0, 10) };
-            foreach (var naam in namen)
-            {
-                using var layout = new MemoryStream();
-                new RxReport { Name = naam }.SaveLayoutToXml(layout);
-                await ReportRequests.Instance.CreateOrUpdate(new ReportVM { Naam = naam, ReportSource = System.Text.Encoding.UTF8.GetString(layout.ToArray()), Datum = DateTime.Now });
-            }
+            var namen = await KeepTwoLayouts();
             try
             {
                 await Click(main, "rapportenBeheerBarButtonItem");
