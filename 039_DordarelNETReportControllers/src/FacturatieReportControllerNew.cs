@@ -55,7 +55,7 @@ public class FacturatieReportControllerNew
         {
             stream.Position = 0;
 
-            string pathAndFileName = Path.Combine(ApplicationDataFolder.GetDossierDataPath(SettingsController.Instance.Properties.Dossier.Naam), BlobContainers.Dossier.GetDescription());
+            string pathAndFileName = Path.Combine(ApplicationDataFolder.GetDossierDataPath(SettingsController.Instance.Properties.Dossier.Naam), BlobContainers.Dossier.GetDescription(), blobName);
 
             // The data path may hold a "{0}" placeholder. Filling it with a random number
             // 0..999999 gives each save its own file name.
@@ -380,6 +380,11 @@ public class FacturatieReportControllerNew
             if (blobName.EndsWith(".xml"))
             {
                 MemoryStream memoryStreamWithPdf = ExtractPdfFromXml(stream);
+
+                if (memoryStreamWithPdf == null)
+                {
+                    return;
+                }
 
                 await Print(memoryStreamWithPdf, sendCopyOfInvoice2Account);
 
