@@ -245,7 +245,7 @@ namespace Dordarel.NET.Artikels
             artikel.VerkoopprijsExclusief = decimal.Round(verkoopprijs, 4);
         }
 
-        private void BarButtonItemNieuw_ItemClick(object sender, ItemClickEventArgs e)
+        private async void BarButtonItemNieuw_ItemClick(object sender, ItemClickEventArgs e)
         {
             // The popup menu is shared by three lookups; the control that opened it picks which
             // editor to start.
@@ -255,15 +255,15 @@ namespace Dordarel.NET.Artikels
                 EditRekening(true);
                 break;
                 case nameof(artikelGroepRxGridLookUpEdit):
-                EditArtikelGroep(true);
+                await EditArtikelGroep(true);
                 break;
                 case nameof(artikelEenheidRxGridLookUpEdit):
-                EditArtikelEenheid(true);
+                await EditArtikelEenheid(true);
                 break;
             }
         }
 
-        private void BarButtonItemBewerken_ItemClick(object sender, ItemClickEventArgs e)
+        private async void BarButtonItemBewerken_ItemClick(object sender, ItemClickEventArgs e)
         {
             switch (PopupMenuActivator.Name)
             {
@@ -271,10 +271,10 @@ namespace Dordarel.NET.Artikels
                 EditRekening(false);
                 break;
                 case nameof(artikelGroepRxGridLookUpEdit):
-                EditArtikelGroep(false);
+                await EditArtikelGroep(false);
                 break;
                 case nameof(artikelEenheidRxGridLookUpEdit):
-                EditArtikelEenheid(false);
+                await EditArtikelEenheid(false);
                 break;
             }
         }
@@ -309,7 +309,7 @@ namespace Dordarel.NET.Artikels
             {
                 // The current group is taken from the article's navigation property, not from the
                 // lookup's edit value.
-                row = (await ViewModelStore.GetArtikelGroepen()).FirstOrDefault(i => i.ArtikelGroepId == artikel.ArtikelGroep.ArtikelGroepId);
+                row = (await ViewModelStore.GetArtikelGroepen()).FirstOrDefault(i => i.ArtikelGroepId == artikel.ArtikelGroep?.ArtikelGroepId);
             }
 
             var factory = new ArtikelGroepEditFormFactory(row);
@@ -323,7 +323,7 @@ namespace Dordarel.NET.Artikels
             ArtikelEenheidOverviewVM row = null;
             if (!addNew)
             {
-                row = (await ViewModelStore.GetArtikelEenheden()).FirstOrDefault(i => i.ArtikelEenheidId == artikel.ArtikelEenheid.ArtikelEenheidId);
+                row = (await ViewModelStore.GetArtikelEenheden()).FirstOrDefault(i => i.ArtikelEenheidId == artikel.ArtikelEenheid?.ArtikelEenheidId);
             }
 
             var factory = new ArtikelEenheidEditFormFactory(row);
