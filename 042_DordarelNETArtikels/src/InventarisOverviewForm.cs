@@ -168,6 +168,7 @@ namespace Dordarel.NET.Artikels
               return;
             }
             inventarisVM.ArtikelId = artikelVM.ArtikelId;
+            inventarisVM.IsDirty = true;
             inventarisVM.Artikelcode = artikelVM.Artikelcode;
             inventarisVM.Omschrijving = artikelVM.DefaultOmschrijving;
             // If the article has no purchase price, the line keeps its current price.
