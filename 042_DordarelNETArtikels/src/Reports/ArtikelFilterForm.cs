@@ -93,10 +93,14 @@ namespace Dordarel.NET.Artikels.Reports
 
         protected List<ArtikelPrijslijstVM> SetQuery2(ArtikelReportParameters parameters, string subTitel)
         {
-            // An empty subtitle leaves the form's earlier SubTitle unchanged.
+            // An empty subtitle clears the form's earlier SubTitle.
             if (!string.IsNullOrEmpty(subTitel))
             {
                 this.SubTitle = subTitel;
+            }
+            else
+            {
+                this.SubTitle = string.Empty;
             }
 
             // This expects a language row to be selected. OnLoadForm selects the first one.
