@@ -31,6 +31,11 @@ namespace Dordarel.NET.Business.Edit
                     bTWcode.bTWcodeHasError = true;
                     bTWcode.bTWcodeErrorInfo = new DevExpress.XtraEditors.DXErrorProvider.ErrorInfo("BTW-code bestaat reeds", DevExpress.XtraEditors.DXErrorProvider.ErrorType.Critical);
                 }
+                else
+                {
+                    bTWcode.bTWcodeHasError = false;
+                    bTWcode.bTWcodeErrorInfo = null;
+                }
             }
         }
 
