@@ -760,22 +760,29 @@ namespace Dordarel.NET.Business.Edit
 
         public async void UploadBlob(GrootboekRekeningDetail boekingDetail, string fileName)
         {
-            // The blob name is derived from the detail id and the file extension. For example,
-            // detail 42 with "scan.pdf" becomes "detail/42.pdf". For an unsaved line the id is 0.
-            string blobName = "detail/" + boekingDetail.GrootboekRekeningDetailId.ToString();
-            blobName += System.IO.Path.GetExtension(fileName);
+            try
+            {
+                // The blob name is derived from the detail id and the file extension. For example,
+                // detail 42 with "scan.pdf" becomes "detail/42.pdf". For an unsaved line the id is 0.
+                string blobName = "detail/" + boekingDetail.GrootboekRekeningDetailId.ToString();
+                blobName += System.IO.Path.GetExtension(fileName);
 
-            if (await blobStorage.UploadBlob(fileName, blobName))
-            {
-                boekingDetail.BlobName = blobName;
-                Repository.SaveChanges();
+                if (await blobStorage.UploadBlob(fileName, blobName))
+                {
+                    boekingDetail.BlobName = blobName;
+                    Repository.SaveChanges();
+                }
+                else
+                {
+                    // A failed upload clears the blob name, so the line does not point to a missing
+                    // blob.
+                    boekingDetail.BlobName = null;
+                    Repository.SaveChanges(false);
+                }
             }
-            else
+            catch (Exception ex)
             {
-                // A failed upload clears the blob name, so the line does not point to a missing
-                // blob.
-                boekingDetail.BlobName = null;
-                Repository.SaveChanges(false);
+                LogHelper.HandleException(ex, true);
             }
         }
 
