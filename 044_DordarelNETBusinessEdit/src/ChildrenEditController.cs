@@ -209,7 +209,7 @@ namespace Dordarel.NET.Business.Edit
 
         public void Annuleren()
         {
-            CancelledChanges?.Invoke(IsNieuw);
+            CancelledChanges?.Invoke(CurrentObject?.IsNew ?? false);
         }
 
         public void VerwijderenDisable()
