@@ -141,9 +141,10 @@ namespace Dordarel.NET.Business.Edit
             verkoopFactuur.Koers = munt.Koers;
             verkoopFactuur.Munt = munt;
 
-            // Counter-entries need Firma set above; if no receipt firm is configured, Firma stays
-            // null and this call fails.
-            CreateTegenboekingen();
+            // Counter-entries need Firma set above; they are only created when a receipt firm
+            // is configured.
+            if (verkoopFactuur.Firma != null)
+                CreateTegenboekingen();
         }
         #endregion
 
