@@ -31,9 +31,8 @@ namespace Dordarel.NET.Business.Edit
             if (grootboekRekening != null)
                 property.GrootboekRekening = grootboekRekening;
             property.Simulatie = 0;
-            // grootboekRekening is dereferenced here even when the null check above skipped the
-            // assignment, so a null account throws.
-            if (this.Nummer == grootboekRekening.Nummer)
+            // grootboekRekening is only compared when an account is set.
+            if (grootboekRekening != null && this.Nummer == grootboekRekening.Nummer)
                 property.Info = Info;
             ValidateAllowBalanceBooking(property);
         }
@@ -69,7 +68,7 @@ namespace Dordarel.NET.Business.Edit
                     // Remembers the info with the account it was typed on, so a following line on
                     // the same account gets it by default.
                     Info = detail.Info;
-                    Nummer = grootboekRekening.Nummer;
+                    Nummer = grootboekRekening != null ? grootboekRekening.Nummer : (int?)null;
                     break;
             }
         }
