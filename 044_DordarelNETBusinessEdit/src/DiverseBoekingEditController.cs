@@ -207,7 +207,7 @@ namespace Dordarel.NET.Business.Edit
                 // skipped.
                 if (!IsDeleting)
                 {
-                    diverseBoeking.Omschrijving = diverseBoeking.GrootboekRekeningDetail.FirstOrDefault().Info;
+                    diverseBoeking.Omschrijving = diverseBoeking.GrootboekRekeningDetail.FirstOrDefault()?.Info;
                     CheckConsistencies();
                     // Detach alle boekingdetails waarvoor er niets ingevoerd is
                     foreach (System.Data.Entity.Infrastructure.DbEntityEntry objectStateEntry in Repository.GetObjectStateEntries(EntityState.Added))
@@ -261,6 +261,7 @@ namespace Dordarel.NET.Business.Edit
             }
             catch (Exception)
             {
+                throw;
             }
         }
 
