@@ -167,6 +167,7 @@ namespace Dordarel.NET.Business.Edit {
                 CurrentObject = entityObject;
                 IsNieuw = IsNieuw || originalObject == null;
                 _originalObject = originalObject;
+                this.originalObject = originalObject;
             }
         }
 
@@ -526,11 +527,15 @@ namespace Dordarel.NET.Business.Edit {
             if (!BindingSource.AllowNew) {
                 BindingSource.AllowNew = true;
             }
+            BindingSource.ListChanged -= new System.ComponentModel.ListChangedEventHandler(this.BindingSource_ListChanged);
             BindingSource.ListChanged += new System.ComponentModel.ListChangedEventHandler(this.BindingSource_ListChanged);
             // Wiring happens on every fill, and FillStatic on an ObservableCollection builds a new
             // BindingSource, so the new source starts with no handlers of its own. The non-null
-            // branches reuse the source, and each call adds these three handlers once more.
+            // branches reuse the source; each handler is removed before it is added, so it stays
+            // subscribed once.
+            BindingSource.CurrentChanged -= new EventHandler(this.BindingSource_CurrentChanged);
             BindingSource.CurrentChanged += new EventHandler(this.BindingSource_CurrentChanged);
+            BindingSource.AddingNew -= new System.ComponentModel.AddingNewEventHandler(BindingSource_AddingNew);
             BindingSource.AddingNew += new System.ComponentModel.AddingNewEventHandler(BindingSource_AddingNew);
 
             SetBindingSource_Count();
@@ -702,6 +707,7 @@ namespace Dordarel.NET.Business.Edit {
                 this.ObjectToDelete = entityObject;
                 RxMethodInfo rxResult = Verwijderen();
                 if (save) {
+                    IsDeleting = true;
                     Opslaan();
                 } else {
                     BindingSource_CurrentChanged(this, new EventArgs());
@@ -764,14 +770,16 @@ namespace Dordarel.NET.Business.Edit {
         private bool disposedValue = false; // Pour détecter les appels redondants
 
         /// <summary>
-        /// The repository is disposed with the controller, including one shared from a master
+        /// The repository is disposed with the controller, except one shared from a master
         /// controller.
         /// </summary>
         protected virtual void Dispose(bool disposing) {
             if (!disposedValue) {
                 if (disposing) {
                     this.BindingSource?.Dispose();
-                    this.Repository.Dispose();
+                    if (MasterEditController == null || MasterEditController == this) {
+                        this.Repository.Dispose();
+                    }
                 }
 
                 disposedValue = true;
