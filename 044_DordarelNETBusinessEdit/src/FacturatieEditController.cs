@@ -531,8 +531,8 @@ namespace Dordarel.NET.Business.Edit
             var dd = documentTitels.FirstOrDefault(i => i.DocumentTitel1 == "DD");
             var ddOmschrijving = "";
             var ddArtikel = "";
-            if (orderVolgensNr != null) { ddOmschrijving = orderVolgensNr.DocumentTitelOmschrijving.FirstOrDefault(i => i.TaalId == verkoopfactuur.Firma.TaalId).Omschrijving.Trim(); }
-            if (dd != null) { ddArtikel = dd.DocumentTitelOmschrijving.FirstOrDefault(i => i.TaalId == verkoopfactuur.Firma.TaalId).Omschrijving.Trim(); }
+            if (orderVolgensNr != null) { ddOmschrijving = orderVolgensNr.DocumentTitelOmschrijving.FirstOrDefault(i => i.TaalId == verkoopfactuur.Firma.TaalId)?.Omschrijving.Trim(); }
+            if (dd != null) { ddArtikel = dd.DocumentTitelOmschrijving.FirstOrDefault(i => i.TaalId == verkoopfactuur.Firma.TaalId)?.Omschrijving.Trim(); }
 
             FactuurArtikels factuurArtikels = null;
 
