@@ -18,6 +18,7 @@ using System.Data.Entity;
 using System.Diagnostics;
 using System.IO;
 using System.Linq;
+using System.Threading;
 using System.Threading.Tasks;
 using System.Windows.Forms;
 using ReferentieTypeRol = Dordarel.NET.Dossier.Parameters.ReferentieTypeRol;
@@ -776,7 +777,17 @@ namespace Dordarel.NET.Business.Edit
                     // means the stored file is already current.
                     if (OTD.BlobName != null && blobNameTOD != OTD.BlobName)
                     {
-                        UploadBlob(OTD.BlobName);
+                        string bestand = OTD.BlobName;
+                        UploadBlob(bestand).ContinueWith(t =>
+                        {
+                            LogHelper.HandleException(t.Exception.GetBaseException(), true);
+                            if (OTD.BlobName == bestand)
+                            {
+                                OTD.BlobName = null;
+                                Repository.SaveChanges(false, false);
+                            }
+                        }, CancellationToken.None, TaskContinuationOptions.OnlyOnFaulted,
+                            SynchronizationContext.Current != null ? TaskScheduler.FromCurrentSynchronizationContext() : TaskScheduler.Default);
                     }
                     else if (!bNieuw && OTD.BlobName == null)
                     {
