@@ -265,6 +265,7 @@ namespace Dordarel.NET.Business.Edit
 			}
 			catch (Exception)
 			{
+				throw;
 			}
 			finally
 			{
