@@ -791,7 +791,8 @@ namespace Dordarel.NET.Business.Edit
         }
 
         /// <summary>
-        /// The blob name comes from the statement id plus the file's extension, so a new upload
+        /// The blob name comes from the statement id (a new unique id while the statement is
+        /// unsaved) plus the file's extension, so a new upload
         /// replaces the earlier one with the same extension. Example: id 57 with "scan.pdf" becomes
         /// "afschrift/57.pdf". Being async void, the caller cannot await the upload or see its
         /// exceptions.
@@ -800,7 +801,7 @@ namespace Dordarel.NET.Business.Edit
         {
             FinancieleBoekingAfschrift afschrift = CurrentObjectCasted.FinancieleBoekingAfschrift;
 
-            string blobName = "afschrift/" + afschrift.FinancieleBoekingAfschriftId.ToString();
+            string blobName = "afschrift/" + (afschrift.FinancieleBoekingAfschriftId != 0 ? afschrift.FinancieleBoekingAfschriftId.ToString() : Guid.NewGuid().ToString());
 
             blobName += Path.GetExtension(fileName);
 
@@ -812,7 +813,10 @@ namespace Dordarel.NET.Business.Edit
             }
             else
             {
-                afschrift.BlobName = null;
+                if (GetBlobStatusAfschrift() != BlobStatus.ToSave)
+                {
+                    afschrift.BlobName = null;
+                }
                 Repository.SaveChanges(false, false);
             }
         }
@@ -926,8 +930,8 @@ namespace Dordarel.NET.Business.Edit
         /// <summary>
         /// Main save. Empty added detail lines are dropped, details are snapshotted before and
         /// after for blob syncing, the header amount is realigned with its details, balances are
-        /// recalculated and a new original is cloned. Every exception is swallowed, so a failed
-        /// save reports nothing to the caller.
+        /// recalculated and a new original is cloned. Exceptions are passed on to the caller after
+        /// the binding handler is reattached.
         /// </summary>
         public override void Opslaan()
         {
@@ -1025,6 +1029,7 @@ namespace Dordarel.NET.Business.Edit
             }
             catch (Exception)
             {
+                throw;
             }
             finally
             {
