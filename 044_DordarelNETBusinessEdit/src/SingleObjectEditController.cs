@@ -106,12 +106,13 @@ namespace Dordarel.NET.Business.Edit
 				var e = new AsyncRequestEventArgs();
 				handler(this, e);
 				var task = e.Completion;
-				// Waits even if the save task fails; its exception is not observed here.
+				// Waits even if the save task fails; its exception is rethrown once it completes.
 				while (!task.IsCompleted)
 				{
 					System.Threading.Thread.Sleep(1);
 					Application.DoEvents();
 				}
+				task.GetAwaiter().GetResult();
 				SavedChanges?.Invoke(this);
 			}
 		}
