@@ -85,8 +85,8 @@ namespace Dordarel.NET.DataLayer.Dossier
             catch (Exception)
             {
                 // Any exception ends up here, including a null Boekmaand or Boekjaar on the
-                // argument, so the caller then sees 0 other entries.
-                return 0;
+                // argument, and is passed on to the caller.
+                throw;
             }
         }
 
