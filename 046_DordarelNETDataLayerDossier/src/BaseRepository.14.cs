@@ -63,7 +63,7 @@ namespace Dordarel.NET.DataLayer.Dossier
                 .Select(el => new Afschrift { FinancieleBoekingAfschriftId = el.FinancieleBoekingAfschriftId, Nummer = el.Nummer.HasValue ? el.Nummer.Value : 0, DatumAfschrift = el.DatumAfschrift })
                 .ToList();
 
-            // The casts of Nummer, Openstaand and Betalingstermijn throw when the value is null,
+            // The casts of Openstaand throw when the value is null,
             // for the invoice as well as for each counter-posting.
             var masters = facturenGrouped.Select(el =>
             new vw_GrootboekRekening_Klanten_Leveranciers1
@@ -75,7 +75,7 @@ namespace Dordarel.NET.DataLayer.Dossier
                 Boekmaand = el.Boekmaand,
                 Boekjaar = el.Boekjaar,
                 Datum = el.Datum,
-                Nummer = (int)el.Nummer, //geeft probleem als het null
+                Nummer = (int)el.Nummer.GetValueOrDefault(),
                 BedragSigned = el.BedragSigned,
                 FirmaId = el.FirmaId,
                 Firma_Naam = el.Firma.Naam,
@@ -86,7 +86,7 @@ namespace Dordarel.NET.DataLayer.Dossier
                 Openstaand = (bool)el.Openstaand, //geeft probleem als het null
                 Referentie = el.Referentie,
                 ReferentieType = el.ReferentieType,
-                Betalingstermijn = (int)el.Betalingstermijn, //geeft probleem als het null
+                Betalingstermijn = (int)el.Betalingstermijn.GetValueOrDefault(),
                 BetalingsVoorwaarde = el.BetalingsVoorwaarde,
                 Info = el.Info,
                 IBAN = el.IBAN,
@@ -103,7 +103,7 @@ namespace Dordarel.NET.DataLayer.Dossier
                      Boekmaand = t.GrootboekRekening.Boekmaand,
                      Boekjaar = t.GrootboekRekening.Boekmaand.Boekjaar,
                      Datum = t.GrootboekRekening.Datum,
-                     Nummer = (int)t.GrootboekRekening.Nummer, //geeft probleem als het null
+                     Nummer = (int)t.GrootboekRekening.Nummer.GetValueOrDefault(),
                      BedragSigned = t.BedragSigned,
                      FirmaId = t.GrootboekRekening.FirmaId,
                      Firma_Naam = t.GrootboekRekening.Firma.Naam,
@@ -114,7 +114,7 @@ namespace Dordarel.NET.DataLayer.Dossier
                      Openstaand = (bool)t.GrootboekRekening.Openstaand, //geeft probleem als het null
                      Referentie = t.GrootboekRekening.Referentie,
                      ReferentieType = t.GrootboekRekening.ReferentieType,
-                     Betalingstermijn = (int)t.GrootboekRekening.Betalingstermijn, //geeft probleem als het null
+                     Betalingstermijn = (int)t.GrootboekRekening.Betalingstermijn.GetValueOrDefault(),
                      BetalingsVoorwaarde = t.GrootboekRekening.BetalingsVoorwaarde,
                      Info = t.GrootboekRekening.Info,
                      IBAN = t.GrootboekRekening.IBAN
