@@ -22,9 +22,9 @@ namespace Dordarel.NET.DataLayer.Dossier
                 .Include(i => i.Boekmaand.Boekjaar)
                 .Where(el => el.Dagboek1 == dagboek && el.Boekmaand.Boekjaar.Boekjaar1 == boekjaar && el.Simulatie == 0)
                 .Select(el => el.FinancieleBoekingAfschrift)
+                .Distinct()
                 .OrderByDescending(el2 => el2.DatumAfschrift)
-                .ThenByDescending(el2 => el2.Nummer)
-                .Distinct();
+                .ThenByDescending(el2 => el2.Nummer);
         }
 
         /// <summary>
