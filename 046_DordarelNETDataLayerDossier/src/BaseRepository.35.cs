@@ -27,8 +27,9 @@ namespace Dordarel.NET.DataLayer.Dossier
         {
             return DossierContext.DocumentTypeOmschrijving
                                 .Include(i => i.Taal)
-                                .FirstOrDefault(i => i.TaalId == taalId && i.DocumentTypeId == documentTypeId)
-                                .Omschrijving;
+                                .Where(i => i.TaalId == taalId && i.DocumentTypeId == documentTypeId)
+                                .Select(i => i.Omschrijving)
+                                .FirstOrDefault();
         }
 
         public DocumentType GetDocumentType_WhereId(int id)
