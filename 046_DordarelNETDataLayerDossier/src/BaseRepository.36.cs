@@ -139,7 +139,7 @@ namespace Dordarel.NET.DataLayer.Dossier
         }
         public IQueryable<Rekening> GetRekening_PreferenceVerkoopboek()
         {
-            var query = this.DossierContext.Rekening.Where(el => el.Nummer.CompareTo(RekeningDefinition.VerkopenOmzet.Substring(0, 6)) >= 0 && el.Nummer.CompareTo(RekeningDefinition.VerkopenAndereBedrijfsOpbrengsten.Substring(0, 6)) >= 0).OrderBy(el => el.Nummer);
+            var query = this.DossierContext.Rekening.Where(el => el.Nummer.CompareTo(RekeningDefinition.VerkopenOmzet.Substring(0, 6)) >= 0 && el.Nummer.CompareTo(RekeningDefinition.VerkopenAndereBedrijfsOpbrengsten.Substring(0, 6)) <= 0).OrderBy(el => el.Nummer);
             return query;
         }
 
