@@ -69,7 +69,7 @@ namespace Dordarel.NET.DataLayer.Dossier
             var wachtrekening = await GetDocumentTypeIdWachtRekeningAsync(dagboekrol);
             IQueryable<T> ret = DossierContext.GrootboekRekening.OfType<T>().IncludeBasic<T>()
                                 .Include(i => i.Bericht)
-                                .Where(el => el.Dagboek1 == dagboek && el.Boekmaand.Boekjaar.Boekjaar1 == boekjaarId && el.DocumentTypeId != wachtrekening && el.Simulatie == 0);
+                                .Where(el => el.Dagboek1 == dagboek && el.Boekmaand.BoekjaarId == boekjaarId && el.DocumentTypeId != wachtrekening && el.Simulatie == 0);
             return ret.OrderByDescending(el => el.Boekmaand.Boekmaand1).ThenByDescending(el => el.Nummer);
         }
 
