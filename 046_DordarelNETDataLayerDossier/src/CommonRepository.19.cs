@@ -386,7 +386,7 @@ namespace Dordarel.NET.DataLayer.Dossier
         {
 
             var list = IncludeFactuur.IncludeBasic(DossierContext.GrootboekRekening.OfType<Factuur>())
-                                     .Include(i => ((Factuur)i).TegenboekingGrootboekRekeningDetail).Include(i => (((Factuur)i).GrootboekRekeningDetail)).Where(el => el.Openstaand == true && el.Boekmaand.Boekjaar.Afgesloten == false).OrderBy(el => (el.Boekmaand1)).ThenBy(el => (el.Nummer));
+                                     .Include(i => ((Factuur)i).TegenboekingGrootboekRekeningDetail).Include(i => (((Factuur)i).GrootboekRekeningDetail)).Where(el => el.Openstaand == true && el.Boekmaand.Boekjaar.Afgesloten == false && el.Dagboek1 != "SALDIK          " && el.Dagboek1 != "SALDIL          ").OrderBy(el => (el.Boekmaand1)).ThenBy(el => (el.Nummer));
 
             // Only open items in journals "SALDIK" or "SALDIL" are taken here, with no fiscal-year
             // filter, so they are listed even when their year is closed. The journal codes are
@@ -401,8 +401,8 @@ namespace Dordarel.NET.DataLayer.Dossier
                                                 && ((((Factuur)el).Dagboek1 == "SALDIK          ") || (((Factuur)el).Dagboek1 == "SALDIL          "))).OrderBy(el => (el.Nummer));
 
             // The SALDIK/SALDIL rows come first, then all other open items in years that are not
-            // closed. Concat keeps duplicates, so an open SALDIK/SALDIL invoice in an open year
-            // appears twice.
+            // closed. The first query leaves out SALDIK/SALDIL, so each open invoice appears
+            // once.
             var list1 = list2.Concat(list);
             return list1;
         }
