@@ -44,13 +44,13 @@ namespace Dordarel.NET.DataLayer.Dossier
         {
             // Matches invoices of the same firm in the same calendar year whose amount is strictly
             // within 0.1 of bedrag. For example, 100.09 matches 100.00, but 100.10 does not.
-            var factuurNummers = await DossierContext.FactuurNummeringView.Where(f => f.FirmaId == firmaId && f.Datum.Year == datum.Year && (f.Datum - datum).Days >= -400 && (f.Datum - datum).Days <= 400 && Math.Abs(f.TotaalNieuweRegel - bedrag) < 0.1m).Select(i=>i.FactuurNummer).ToListAsync();
+            var factuurNummers = await DossierContext.FactuurNummeringView.Where(f => f.FirmaId == firmaId && f.Datum.Year == datum.Year && DbFunctions.DiffDays(datum, f.Datum) >= -400 && DbFunctions.DiffDays(datum, f.Datum) <= 400 && Math.Abs(f.TotaalNieuweRegel - bedrag) < 0.1m).Select(i=>i.FactuurNummer).ToListAsync();
 
             var regelFrequency = (await DossierContext.Factuur.Where(f => factuurNummers.Contains(f.FactuurNummer)).Select(f => f.FactuurNummer).ToListAsync()).Count();
 
             var nieuweRegelFrequency = (await DossierContext.Set<T>().Where(p => factuurNummers.Contains(p.FactuurNummer)).Select(f => f.FactuurNummer).ToListAsync()).Count();
 
-            var regelsAllInfo = DossierContext.FactuurNummeringView.Where(f => f.FirmaId == firmaId && f.Datum.Year == datum.Year && (f.Datum - datum).Days >= -400 && (f.Datum - datum).Days <= 400 && Math.Abs(f.TotaalNieuweRegel - bedrag) < 0.1m).ToList().Count;
+            var regelsAllInfo = DossierContext.FactuurNummeringView.Where(f => f.FirmaId == firmaId && f.Datum.Year == datum.Year && DbFunctions.DiffDays(datum, f.Datum) >= -400 && DbFunctions.DiffDays(datum, f.Datum) <= 400 && Math.Abs(f.TotaalNieuweRegel - bedrag) < 0.1m).ToList().Count;
 
             // Counts view rows with exactly the same info text among the matched invoice numbers.
             var regelInfo = (await DossierContext.FactuurNummeringView.Where(p => factuurNummers.Contains(p.FactuurNummer) && p.FactuurInfo == info ).ToListAsync()).Count();
