@@ -217,7 +217,7 @@ namespace Dordarel.NET.DataLayer.Dossier
                 .Include(i => i.Boekjaar)
                 .OrderBy(el => el.Boekmaand1)
                 .GroupBy(el => el.Boekjaar.Boekjaar1)
-                .Select(el => el.FirstOrDefault());
+                .Select(el => el.OrderBy(m => m.Boekmaand1).FirstOrDefault());
             return boekmaand;
         }
 
