@@ -57,7 +57,7 @@ namespace Dordarel.NET.DataLayer.Dossier
             return this.DossierContext.GrootboekRekening.OfType<FinancieleBoeking>().Include(i => i.FinancieleBoekingAfschrift)
                 .Include(i => i.Dagboek).Include(i => i.Boekmaand).Include(i => i.Boekmaand.Boekjaar)
                 .Where(el => el.Dagboek1 == dagboek && el.Boekmaand.Boekjaar.Boekjaar1 == boekjaar && el.Simulatie == 0).Select(el => el.FinancieleBoekingAfschrift)
-                .OrderByDescending(el => el.DatumAfschrift).ThenByDescending(el => el.Nummer).Distinct();
+                .Distinct().OrderByDescending(el => el.DatumAfschrift).ThenByDescending(el => el.Nummer);
         }
 
         /// <summary>
