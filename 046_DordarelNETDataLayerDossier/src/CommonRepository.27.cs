@@ -347,10 +347,8 @@ namespace Dordarel.NET.DataLayer.Dossier
         public string GetDocumentTypeOmschrijving_WhereTaalIdAndDocumentTypeId(int taalId, int documentTypeId)
         {
 
-             // FirstOrDefault yields null when no description exists for this language and
-             // document type, so reading Omschrijving then throws NullReferenceException; callers
-             // must only pass pairs that have a description row.
-             return DossierContext.DocumentTypeOmschrijving.Include(i => i.Taal).Where(i => i.TaalId == taalId && i.DocumentTypeId == documentTypeId).FirstOrDefault().Omschrijving;
+             // Returns null when no description exists for this language and document type.
+             return DossierContext.DocumentTypeOmschrijving.Include(i => i.Taal).Where(i => i.TaalId == taalId && i.DocumentTypeId == documentTypeId).Select(i => i.Omschrijving).FirstOrDefault();
 
         }
         public DocumentType GetDocumentType_WhereId(int id)
