@@ -107,11 +107,11 @@ namespace Dordarel.NET.DataLayer.Dossier
 
         public IQueryable<Rekening> GetRekening_PreferenceVerkoopboek()
         {
-            // Both bounds use >= against the first six characters, so this returns every account
-            // from the higher of the two prefixes upward; the result has no upper limit.
+            // The bounds use the first six characters, so this returns every account from the
+            // revenue prefix up to and including the other operating income prefix.
             return DossierContext.Rekening
                 .Where(el => el.Nummer.CompareTo(RekeningDefinition.VerkopenOmzet.Substring(0, 6)) >= 0 &&
-                        el.Nummer.CompareTo(RekeningDefinition.VerkopenAndereBedrijfsOpbrengsten.Substring(0, 6)) >= 0)
+                        el.Nummer.CompareTo(RekeningDefinition.VerkopenAndereBedrijfsOpbrengsten.Substring(0, 6)) <= 0)
                 .OrderBy(el => el.Nummer);
         }
 
