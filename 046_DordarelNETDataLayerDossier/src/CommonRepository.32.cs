@@ -89,6 +89,7 @@ namespace Dordarel.NET.DataLayer.Dossier
                     Firma_Info = master.Firma?.Info,
 
                     Vervaldag = master.Vervaldag,
+                    Openstaand = master.Openstaand,
                     Referentie = master.Referentie,
                     ReferentieType = master.ReferentieType ?? 0,
                     Betalingstermijn = master.Firma?.Betalingstermijn ?? 0,
