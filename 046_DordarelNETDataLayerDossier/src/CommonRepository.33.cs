@@ -106,7 +106,7 @@ namespace Dordarel.NET.DataLayer.Dossier
             {
                 var totBoekmaand = dossierEntities.Set<Boekmaand>()
                     .SingleOrDefault(el => el.Nummer == parameters.TotBoekmaandnummer);
-                totBoekmaandnummer = totBoekmaand == null ? 0 : totBoekmaand.Nummer;
+                totBoekmaandnummer = totBoekmaand == null ? int.MaxValue : totBoekmaand.Nummer;
             }
 
             // The month filter is added only when at least one bound is given. Otherwise invoices
