@@ -78,7 +78,7 @@ namespace Dordarel.NET.DataLayer.Dossier
             var datumMinus120 = DateTime.Now.AddDays(-120);
             var datumMinus180 = DateTime.Now.AddDays(-180);
 
-            var query = ((IQueryable<T>)DossierContext.Factuur)
+            var query = DossierContext.Factuur.OfType<T>()
                         .Include(i => i.Order)
                         .Include(i => i.Klant)
                         .Where(i => i.Verzonden == false
