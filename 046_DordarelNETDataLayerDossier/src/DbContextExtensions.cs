@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Data;
 using System.Data.Entity;
 using System.Data.Entity.Core.Objects;
+using System.Data.Entity.Core.Objects.DataClasses;
 using System.Data.Entity.Infrastructure;
 using System.Linq;
 using System.Runtime.CompilerServices;
@@ -143,7 +144,34 @@ namespace Dordarel.NET.DataLayer.Dossier
             ObjectContext oc = ((IObjectContextAdapter)context).ObjectContext;
 
             // Goes through ObjectContext because DbEntityEntry detach affects only the one entity.
-            oc.Detach(obj); //this detachs the object and any related children
+            List<object> children = new List<object>();
+            ObjectStateEntry stateEntry;
+            if (oc.ObjectStateManager.TryGetObjectStateEntry(obj, out stateEntry))
+            {
+                foreach (IRelatedEnd end in stateEntry.RelationshipManager.GetAllRelatedEnds())
+                {
+                    if (end is EntityReference)
+                    {
+                        continue;
+                    }
+
+                    foreach (object child in end)
+                    {
+                        children.Add(child);
+                    }
+                }
+            }
+
+            oc.Detach(obj); //this detachs the object
+
+            foreach (object child in children)
+            {
+                ObjectStateEntry childEntry;
+                if (oc.ObjectStateManager.TryGetObjectStateEntry(child, out childEntry) && childEntry.State != EntityState.Detached)
+                {
+                    oc.Detach(child); //and any related children
+                }
+            }
         }
 
         /// <summary>
