@@ -47,7 +47,7 @@ namespace Dordarel.NET.DataLayer.Dossier
                     // A description search matches a type when any of its translations contains
                     // the text, whatever the language. Intersect also removes duplicates when
                     // several translations of one type match.
-                    result = result.Intersect(matches.Select(i => i.DocumentType) as IQueryable<TEntity>);
+                    result = result.Intersect(matches.Select(i => i.DocumentType).OfType<TEntity>());
                 }
                 // The count is taken after filtering but before paging. The caller gets the total
                 // number of matches, not the size of the page.
