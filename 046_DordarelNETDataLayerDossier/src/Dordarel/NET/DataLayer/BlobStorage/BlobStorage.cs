@@ -184,9 +184,8 @@ namespace Dordarel.NET.DataLayer.BlobStorage
 
                 // haal de blob op uit de storage server en sla deze op onder een andere naam
                 var blob = new CloudBlockBlob(new Uri(saStoken));
-                // OpenWrite does not truncate, so a shorter blob over an older, longer file leaves
-                // trailing bytes.
-                using (var fileStream = File.OpenWrite(fileName))
+                // Create truncates an existing file, so no bytes of an older, longer file remain.
+                using (var fileStream = File.Create(fileName))
                 {
                     await blob.DownloadToStreamAsync(fileStream);
                 }
@@ -224,7 +223,7 @@ namespace Dordarel.NET.DataLayer.BlobStorage
 
             // haal de blob op uit de storage server en sla deze op onder een andere naam
             var blob = new CloudBlockBlob(new Uri(sasToken));
-            using (var fileStream = File.OpenWrite(fileName))
+            using (var fileStream = File.Create(fileName))
             {
                 await blob.DownloadToStreamAsync(fileStream);
             }
