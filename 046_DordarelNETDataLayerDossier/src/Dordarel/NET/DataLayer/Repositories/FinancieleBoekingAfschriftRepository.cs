@@ -81,12 +81,14 @@ namespace Dordarel.NET.DataLayer.Repositories
         {
             // A duplicate has the same Nummer on the same day, time of day ignored. Id 0 is a new
             // statement, so any match counts; otherwise the statement itself is excluded.
+            var dag = entity.DatumAfschrift.Date;
+            var volgendeDag = dag.AddDays(1);
             if (entity.FinancieleBoekingAfschriftId == 0)
             {
-                return Task.Run(() => DossierContext.FinancieleBoekingAfschrift.Any(el => el.DatumAfschrift.Date == entity.DatumAfschrift.Date && el.Nummer == entity.Nummer));
+                return Task.Run(() => DossierContext.FinancieleBoekingAfschrift.Any(el => el.DatumAfschrift >= dag && el.DatumAfschrift < volgendeDag && el.Nummer == entity.Nummer));
             }
 
-            return Task.Run(() => DossierContext.FinancieleBoekingAfschrift.Any(el => el.DatumAfschrift.Date == entity.DatumAfschrift.Date && el.Nummer == entity.Nummer && el.FinancieleBoekingAfschriftId != entity.FinancieleBoekingAfschriftId));
+            return Task.Run(() => DossierContext.FinancieleBoekingAfschrift.Any(el => el.DatumAfschrift >= dag && el.DatumAfschrift < volgendeDag && el.Nummer == entity.Nummer && el.FinancieleBoekingAfschriftId != entity.FinancieleBoekingAfschriftId));
         }
     }
 }
