@@ -10,6 +10,7 @@ namespace Dordarel.NET.DataLayer
         /// the text just loaded.
         /// </summary>
         private static RichEditDocumentServer richEditDocumentServer;
+        private static readonly object serverLock = new object();
 
 
         static Rtf_HtmlConverter()
@@ -22,8 +23,11 @@ namespace Dordarel.NET.DataLayer
         {
             if (rtfText != null && rtfText.StartsWith("{\\rtf"))
             {
-                richEditDocumentServer.RtfText = rtfText;
-                return richEditDocumentServer.HtmlText;
+                lock (serverLock)
+                {
+                    richEditDocumentServer.RtfText = rtfText;
+                    return richEditDocumentServer.HtmlText;
+                }
             }
 
             return rtfText;
@@ -38,8 +42,11 @@ namespace Dordarel.NET.DataLayer
                 // null or non-HTML text.
                 if (text != null && text.StartsWith("<!DOCTYPE html"))
                 {
-                    richEditDocumentServer.HtmlText = text;
-                    return richEditDocumentServer.Text;
+                    lock (serverLock)
+                    {
+                        richEditDocumentServer.HtmlText = text;
+                        return richEditDocumentServer.Text;
+                    }
                 }
             }
             catch (Exception)
