@@ -29,12 +29,14 @@ namespace Dordarel.NET.DataLayer.Dossier
 
         /// <summary>
         /// Highest Nummer stored for orders of type O, or 0 when there are none, so the first order
-        /// gets 1. Orders added but not yet saved are not counted.
+        /// gets 1. Orders added but not yet saved in this context are counted too.
         /// </summary>
         internal int GetOrderNummer_Max<O>() where O : Order
         {
             var i = Order.OfType<O>();
-            return i.OrderByDescending(el => el.Nummer).FirstOrDefault()?.Nummer ?? 0;
+            var opgeslagen = i.OrderByDescending(el => el.Nummer).FirstOrDefault()?.Nummer ?? 0;
+            var lokaal = Order.Local.OfType<O>().Max(el => (int?)el.Nummer) ?? 0;
+            return Math.Max(opgeslagen, lokaal);
         }
 
         public BTWaangifte GetBTWaangifteByID(int bTWaangifteID)
@@ -271,23 +273,33 @@ namespace Dordarel.NET.DataLayer.Dossier
 
         /// <summary>
         /// Highest number in this journal and fiscal year, matched on Dagboek1 and Boekjaar1; null
-        /// when there is none.
+        /// when there is none. Entries added in this context count too, except the one being numbered.
         /// </summary>
-        internal System.Nullable<int> GetNummer_Max(Dagboek dagboek, Boekjaar boekjaar)
+        internal System.Nullable<int> GetNummer_Max(Dagboek dagboek, Boekjaar boekjaar, GrootboekRekening teNummeren = null)
         {
-            return GrootboekRekening
+            var opgeslagen = GrootboekRekening
                 .Where(el => el.Boekmaand.Boekjaar.Boekjaar1 == boekjaar.Boekjaar1 &&
                     el.Dagboek.Dagboek1 == dagboek.Dagboek1)
                     .OrderByDescending(el => el.Nummer)
                     .Select(el => el.Nummer)
                     .FirstOrDefault();
+            var lokaal = GrootboekRekening.Local
+                .Where(el => el != teNummeren && el.Boekmaand?.Boekjaar?.Boekjaar1 == boekjaar.Boekjaar1 &&
+                    el.Dagboek?.Dagboek1 == dagboek.Dagboek1)
+                    .Max(el => (int?)el.Nummer);
+            if (lokaal != null && (opgeslagen == null || lokaal > opgeslagen))
+                return lokaal;
+            return opgeslagen;
         }
 
         /// <summary>
-        /// Cache for GetNummer_Max(Dagboek), keyed by Dagboek1. It is static, so all DossierContext
-        /// instances share it, and every constructor replaces it with an empty dictionary.
+        /// Cache for GetNummer_Max(Dagboek), keyed by context scope and Dagboek1. It is static, so all
+        /// DossierContext instances share it; each context uses its own keys and removes them on dispose.
         /// </summary>
         internal static Dictionary<string, int> NummersMax { get; set; }
+
+        private static readonly object NummersMaxLock = new object();
+        private readonly string nummersMaxScope = Guid.NewGuid().ToString();
 
         /// <summary>
         /// Hands out the next number for an unnumbered journal. The first call for a Dagboek1 reads
@@ -300,20 +312,24 @@ namespace Dordarel.NET.DataLayer.Dossier
         {
             try
             {
-                if (NummersMax.TryGetValue(dagboek.Dagboek1, out var nummer))
+                var sleutel = nummersMaxScope + dagboek.Dagboek1;
+                lock (NummersMaxLock)
                 {
+                    if (NummersMax.TryGetValue(sleutel, out var nummer))
+                    {
+                        nummer++;
+                        NummersMax[sleutel] = nummer;
+                        return nummer;
+                    }
+                    nummer = this.GrootboekRekening
+                        .Where(el => el.Dagboek.Dagboek1 == dagboek.Dagboek1)
+                        .OrderByDescending(el => el.Nummer)
+                        .Select(el => el.Nummer)
+                        .FirstOrDefault().GetValueOrDefault();
                     nummer++;
-                    NummersMax[dagboek.Dagboek1] = nummer;
+                    NummersMax.Add(sleutel, nummer);
                     return nummer;
                 }
-                nummer = this.GrootboekRekening
-                    .Where(el => el.Dagboek.Dagboek1 == dagboek.Dagboek1)
-                    .OrderByDescending(el => el.Nummer)
-                    .Select(el => el.Nummer)
-                    .FirstOrDefault().GetValueOrDefault();
-                nummer++;
-                NummersMax.Add(dagboek.Dagboek1, nummer);
-                return nummer;
             }
             catch (Exception)
             {
@@ -498,15 +514,17 @@ namespace Dordarel.NET.DataLayer.Dossier
         }
 
         /// <summary>
-        /// Highest Nummer stored for firms of type T, or 0 when there are none. Only rows already
-        /// in the database count, not firms added in this context.
+        /// Highest Nummer for firms of type T, or 0 when there are none. Rows already in the
+        /// database and firms added in this context both count.
         /// </summary>
         internal int GetFirma_MaxNummer<T>() where T : Firma
         {
             var f = Firma.OfType<T>();
-            return f.OrderByDescending(el => el.Nummer)
+            var opgeslagen = f.OrderByDescending(el => el.Nummer)
                 .Select(el => el.Nummer)
                 .FirstOrDefault();
+            var lokaal = Firma.Local.OfType<T>().Max(el => (int?)el.Nummer) ?? 0;
+            return Math.Max(opgeslagen, lokaal);
         }
 
         #region SaveChanges
@@ -514,13 +532,13 @@ namespace Dordarel.NET.DataLayer.Dossier
 
         public DossierContext()
         {
-            NummersMax = new Dictionary<string, int>();
+            lock (NummersMaxLock) NummersMax = NummersMax ?? new Dictionary<string, int>();
             ScopeGuid = Guid.NewGuid().ToString();
         }
 
         public DossierContext(string connectionString) : base(connectionString, 0)
         {
-            NummersMax = new Dictionary<string, int>();
+            lock (NummersMaxLock) NummersMax = NummersMax ?? new Dictionary<string, int>();
             ConnectionString = connectionString;
             // Each context gets its own ScopeGuid.
             ScopeGuid = Guid.NewGuid().ToString();
@@ -528,7 +546,7 @@ namespace Dordarel.NET.DataLayer.Dossier
 
         public DossierContext(string connectionString, Guid gebruikerId, Guid? dossierId = null) : base(connectionString, 0)
         {
-            NummersMax = new Dictionary<string, int>();
+            lock (NummersMaxLock) NummersMax = NummersMax ?? new Dictionary<string, int>();
             ConnectionString = connectionString;
             this.GebruikerId = gebruikerId;
             this.dossierId = dossierId;
@@ -545,12 +563,17 @@ namespace Dordarel.NET.DataLayer.Dossier
         {
             if (dossierId != null)
             {
-                if (!Dossiers.ContainsKey((Guid)dossierId))
+                object dossierLock;
+                lock (Dossiers)
                 {
-                    Dossiers.Add((Guid)dossierId, new object());
+                    if (!Dossiers.ContainsKey((Guid)dossierId))
+                    {
+                        Dossiers.Add((Guid)dossierId, new object());
+                    }
+                    dossierLock = Dossiers[(Guid)dossierId];
                 }
 
-                lock (Dossiers[(Guid)dossierId])
+                lock (dossierLock)
                 {
                     Prepare4Save();
                     try
@@ -577,10 +600,13 @@ namespace Dordarel.NET.DataLayer.Dossier
         private static Dictionary<Guid, object> Dossiers = new Dictionary<Guid, object>();
 
         /// <summary>
-        /// Takes no lock, even when a dossierId is set.
+        /// With a dossierId set, this saves synchronously under the dossier lock, as RxSaveChanges.
         /// </summary>
         public async Task<int> RxSaveChangesAsync()
         {
+            if (dossierId != null)
+                return RxSaveChanges();
+
             Prepare4Save();
             try
             {
@@ -657,11 +683,21 @@ namespace Dordarel.NET.DataLayer.Dossier
         public override Task<int> SaveChangesAsync()
         {
             SaveDeletedRows();
-            return base.SaveChangesAsync();
+            return base.SaveChangesAsync(CancellationToken.None);
         }
 
         private readonly Guid GebruikerId;
         private readonly Guid? dossierId;
+
+        protected override void Dispose(bool disposing)
+        {
+            lock (NummersMaxLock)
+            {
+                foreach (var sleutel in NummersMax.Keys.Where(k => k.StartsWith(nummersMaxScope, StringComparison.Ordinal)).ToList())
+                    NummersMax.Remove(sleutel);
+            }
+            base.Dispose(disposing);
+        }
 
         /// <summary>
         /// Adds one DeletedRows per entity marked Deleted, holding the entity set name and the key
@@ -722,7 +758,7 @@ namespace Dordarel.NET.DataLayer.Dossier
         #region Visitor
 
         /// <summary>
-        /// New customers get the stored maximum plus one. SortNaam is recomputed from Naam on add
+        /// New customers get the highest stored or pending number plus one. SortNaam is recomputed from Naam on add
         /// and on every change.
         /// </summary>
         public void Visit(Klant poco, EntryStatus entryStatus)
@@ -947,7 +983,7 @@ namespace Dordarel.NET.DataLayer.Dossier
                             // Same rule as for numbered invoices: the highest in journal and
                             // fiscal year plus one, otherwise the start number as is. Any
                             // exception gives 1.
-                            var nummer = GetNummer_Max(poco.Dagboek, poco.Boekmaand.Boekjaar);
+                            var nummer = GetNummer_Max(poco.Dagboek, poco.Boekmaand.Boekjaar, poco);
                             if (nummer != 0 && nummer != null)
                             {
                                 poco.Nummer = nummer + 1;
@@ -974,7 +1010,7 @@ namespace Dordarel.NET.DataLayer.Dossier
         }
 
         /// <summary>
-        /// Only a Nummer of 0 is replaced: by the stored maximum plus one, or by 1 if the lookup
+        /// Only a Nummer of 0 is replaced: by the highest stored or pending number plus one, or by 1 if the lookup
         /// throws.
         /// </summary>
         public void Visit(AankoopOrder poco, EntryStatus entryStatus)
