@@ -21,7 +21,7 @@ namespace Dordarel.NET.DataLayer.Dossier
         IEnumerable<IRelatedEnd> relatedEnds = ((IEntityWithRelationships)obj).RelationshipManager.GetAllRelatedEnds();
         foreach (IRelatedEnd ri in relatedEnds)
         {
-          RelationshipEndMember rem = ri.RelationshipSet.ElementType.RelationshipEndMembers[ri.SourceRoleName];
+          RelationshipEndMember rem = ri.RelationshipSet.ElementType.RelationshipEndMembers[ri.TargetRoleName];
           if ((rem.RelationshipMultiplicity == RelationshipMultiplicity.One || rem.RelationshipMultiplicity == RelationshipMultiplicity.ZeroOrOne) || ManyIncluded)
           {
             IEnumerable rel = ri.CreateSourceQuery();
