@@ -130,13 +130,13 @@ namespace Dordarel.NET.DataLayer.Dossier
             entity = (TEntity)(OrderType)q.FirstOrDefault();
 
             // extra
-            if (loadRelatedOrders != 0 && orderIncludes != null)
+            if (loadRelatedOrders != 0 && orderIncludes != null && entity != null)
                 DossierContext.Entry(entity.Order).Collection(o => o.OrderDetail).Load();
             // Article data is loaded only from level 2 upward. Users of the article are loaded
             // only when loadRelatedProducts is exactly 1.
             if (loadRelatedOrders > 1 && orderIncludes != null)
             {
-                if (entity.Order != null && entity.Order.OrderDetail != null)
+                if (entity != null && entity.Order != null && entity.Order.OrderDetail != null)
                 {
                     foreach (OrderDetail or in entity.Order.OrderDetail)
                     {
@@ -200,7 +200,7 @@ namespace Dordarel.NET.DataLayer.Dossier
 
             // zonder korting
 
-            TotEx = Order.OrderDetail.Sum(od => od.Aantal == null ? 0 : od.Aantal.ToDecimal() * od.Artikel.Verkoopprijs.ToDecimal());
+            TotEx = Order.OrderDetail.Sum(od => od.Aantal == null || od.Artikel == null ? 0 : od.Aantal.ToDecimal() * od.Artikel.Verkoopprijs.ToDecimal());
 
             // met korting
             if (Order.Korting.ToDecimal() != 0)
