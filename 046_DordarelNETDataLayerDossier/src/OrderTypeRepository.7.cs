@@ -11,7 +11,7 @@ namespace Dordarel.NET.DataLayer.Dossier
     /// Repository for order types within a business case file; only entity types deriving from
     /// OrderType are accepted.
     /// </summary>
-    public class OrderTypeRepository<TEntity> : DossierRepository<TEntity, int> where TEntity : OrderType, new()
+    public partial class OrderTypeRepository<TEntity> : DossierRepository<TEntity, int> where TEntity : OrderType, new()
     {
         public async Task<bool> isCombinable(TEntity entity)
         {
