@@ -253,6 +253,9 @@ namespace Dordarel.NET.DataLayer.Dossier
                 query.ForEach(i => i.Order.OrderDetail.RemoveAll(d => d.Artikel == null || d.Artikel.Artikelcode.CompareTo(parameters.TotArtikelcode) > 0));
 
                 query = query.Where(i => i.Order.OrderDetail.Count > 0);
+                var vanArtikelcode = parameters.VanArtikelcode;
+                var totArtikelcode = parameters.TotArtikelcode;
+                query = query.Where(i => i.Order.OrderDetail.Any(d => d.Artikel != null && d.Artikel.Artikelcode.CompareTo(vanArtikelcode) >= 0 && d.Artikel.Artikelcode.CompareTo(totArtikelcode) <= 0));
             }
             if (!string.IsNullOrEmpty(parameters.VanLeverancier) && !string.IsNullOrEmpty(parameters.TotLeverancier) )
             {
