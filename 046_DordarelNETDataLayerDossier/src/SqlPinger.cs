@@ -46,6 +46,22 @@ namespace Dordarel.NET.DataLayer.Dossier
 
             try
             {
+                // A protocol prefix such as "tcp:" and a "\instance" name are not part of the host,
+                // and the local aliases "." and "(local)" stand for this machine.
+                foreach (var prefix in new[] { "tcp:", "lpc:", "admin:" })
+                {
+                    if (server.StartsWith(prefix, StringComparison.OrdinalIgnoreCase))
+                    {
+                        server = server.Substring(prefix.Length);
+                        break;
+                    }
+                }
+                server = server.Split('\\')[0];
+                if (server == "." || server.Equals("(local)", StringComparison.OrdinalIgnoreCase))
+                {
+                    server = "localhost";
+                }
+
                 var targetHost = System.Net.Dns.GetHostEntry(server);
 
                 // Only the first IPv4 address is tried, and its result is returned directly.
