@@ -161,11 +161,11 @@ namespace Dordarel.NET.DataLayer.Dossier
 			{
 				this.ToTable("Dagboek", schema);
 				this.HasKey(x => x.Dagboek1);
-				// Dagboek is the key and is supplied by the caller, never generated. No length is
-				// set here, while DagboekStartNummer maps its Dagboek column as char(16). The two
+				// Dagboek is the key and is supplied by the caller, never generated. It is
+				// char(16), as DagboekStartNummer maps its Dagboek column. The two
 				// must describe the same column for the foreign key from DagboekStartNummer to
 				// hold.
-				this.Property(x => x.Dagboek1).HasColumnName("Dagboek").IsRequired().IsFixedLength().IsUnicode(false).HasColumnType("char")
+				this.Property(x => x.Dagboek1).HasColumnName("Dagboek").IsRequired().IsFixedLength().IsUnicode(false).HasColumnType("char").HasMaxLength(16)
 					.HasDatabaseGeneratedOption(DatabaseGeneratedOption.None);
 				// DagboekRol is stored as tinyint, 0 to 255, to match the DagboekRol table key.
 				this.Property(x => x.DagboekRol).HasColumnName("DagboekRol").IsRequired().HasColumnType("tinyint");
