@@ -138,10 +138,10 @@ namespace Dordarel.NET.DataLayer.Dossier
 
                 HasOptional(a => a.FinancieleBoekingAfschrift).WithMany(b => b.GrootboekRekening).HasForeignKey(c => c.FinancieleBoekingAfschriftId).WillCascadeOnDelete(false);
                 HasRequired(a => a.Dagboek).WithMany().HasForeignKey(c => c.Dagboek1).WillCascadeOnDelete(false);
-                // Boekmaand is mapped as required although the column Boekmaand1 is optional, so
-                // the relation and the column nullability disagree; loading or saving a row
-                // without a month depends on how EF reconciles the two.
-                HasRequired(a => a.Boekmaand).WithMany().HasForeignKey(c => c.Boekmaand1).WillCascadeOnDelete(false);
+                // Boekmaand is mapped as optional, matching the optional column Boekmaand1, so
+                // the relation and the column nullability agree; a row without a month loads
+                // and saves without a related month.
+                HasOptional(a => a.Boekmaand).WithMany().HasForeignKey(c => c.Boekmaand1).WillCascadeOnDelete(false);
                 HasRequired(a => a.DocumentType).WithMany().HasForeignKey(c => c.DocumentTypeId).WillCascadeOnDelete(false);
             }
         }
