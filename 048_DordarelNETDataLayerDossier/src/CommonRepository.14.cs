@@ -22,7 +22,7 @@ namespace Dordarel.NET.DataLayer.Dossier
         {
             // Simulated bookings (Simulatie not 0) are left out; Distinct is needed because one
             // statement has several bookings and would otherwise appear once per booking.
-            return DossierContext.GrootboekRekening.OfType<FinancieleBoeking>().Include(i => i.FinancieleBoekingAfschrift).Include(i => i.Dagboek).Include(i => i.Boekmaand).Include(i => i.Boekmaand.Boekjaar).Where(el => el.Dagboek1 == dagboek && el.Boekmaand.Boekjaar.Boekjaar1 == boekjaar && el.Simulatie == 0).Select(el => el.FinancieleBoekingAfschrift).OrderByDescending(el2 => el2.DatumAfschrift).ThenByDescending(el2 => el2.Nummer).Distinct();
+            return DossierContext.GrootboekRekening.OfType<FinancieleBoeking>().Include(i => i.FinancieleBoekingAfschrift).Include(i => i.Dagboek).Include(i => i.Boekmaand).Include(i => i.Boekmaand.Boekjaar).Where(el => el.Dagboek1 == dagboek && el.Boekmaand.Boekjaar.Boekjaar1 == boekjaar && el.Simulatie == 0).Select(el => el.FinancieleBoekingAfschrift).Distinct().OrderByDescending(el2 => el2.DatumAfschrift).ThenByDescending(el2 => el2.Nummer);
         }
 
         public IEnumerable<BeginSaldo> GetFinancieleBoekingAfschriftBeginSaldo_WhereDagboek(string dagboek)
