@@ -113,7 +113,7 @@ namespace Dordarel.NET.DataLayer.Dossier
                     && !(el.Firma.BTWisoCode != null && el.Firma.BTWisoCode.BTWisoCode1 == nationaalBtw)
                     && (el.Firma.BTWisoCode == null || el.Firma.BTWisoCode.BTWisoCode1 == "  " || el.Firma.BTWnummer == null || el.Firma.BTWnummer == ""))
                 .Select(el2 => new Dordarel.NET.Dossier.ReportViewModels.IntraListingAfdruk() { Naam = el2.Firma.Naam, Nummer = el2.Firma.Nummer }
-                        );
+                        ).Distinct();
 
             return ft.ToList();
         }
