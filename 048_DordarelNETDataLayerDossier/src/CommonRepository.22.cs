@@ -89,6 +89,10 @@ namespace Dordarel.NET.DataLayer.Dossier
                     .Include(i => i.TegenboekingGrootboekRekeningDetail.Select(d => d.GrootboekRekening.Dagboek))
                         .Where(el => el.Simulatie == 0 && el.FirmaId == firmaId)
                         .OrderBy(el => el.Boekmaand1);
+            if (vanBoekmaand1.HasValue)
+                query = query.Where(el => el.Boekmaand1 >= vanBoekmaand1);
+            if (totBoekmaand1.HasValue)
+                query = query.Where(el => el.Boekmaand1 < totBoekmaand1);
             //---> Opvragen factuurhistoriek
             var listFactuur = query.ToList();
             // Holds the last looked-up Boekmaand so consecutive invoices in the same month reuse
