@@ -180,7 +180,7 @@ namespace Dordarel.NET.DataLayer.Dossier
 						.Include(i => i.Boekjaar)
 						.OrderBy(el => el.Boekmaand1)
 						.GroupBy(el => el.Boekjaar.Boekjaar1)
-						.Select(el => el.FirstOrDefault());
+						.Select(el => el.OrderBy(m => m.Boekmaand1).FirstOrDefault());
 		}
 
 		/// <summary>
@@ -287,6 +287,11 @@ namespace Dordarel.NET.DataLayer.Dossier
 			var dagboek = await GetDagboek_Default_WhereDagboekRolAsync(DagboekRollen.VerkoopDagboek);
 
 			var briefhoofding = await GetBriefhoofding_WhereDagboek1AndTaalIdAsync(dagboek.Dagboek1, taalId);
+
+			if (briefhoofding == null)
+			{
+				return null;
+			}
 
 			//retrieve first url from the briefhoofding text properties by reflection
 			foreach (var item in typeof(Briefhoofding).GetProperties(BindingFlags.Instance | BindingFlags.Public).ToList())
