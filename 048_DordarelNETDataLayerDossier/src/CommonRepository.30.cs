@@ -99,6 +99,7 @@ namespace Dordarel.NET.DataLayer.Dossier
                     Firma_Nummer = (int)master.Firma?.Nummer,
                     Firma_Info = master.Firma?.Info,
                     Vervaldag = master.Vervaldag,
+                    Openstaand = master.Openstaand,
                     Referentie = master.Referentie,
                     ReferentieType = master.ReferentieType ?? 0,
                     Betalingstermijn = master.Firma?.Betalingstermijn ?? 0,
