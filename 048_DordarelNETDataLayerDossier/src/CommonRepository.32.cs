@@ -22,7 +22,7 @@ namespace Dordarel.NET.DataLayer.Dossier
             var query = IncludeFactuur.IncludeBasic(DossierContext.GrootboekRekening
                 .OfType<T>())
                 .Include(i=>i.Bericht)
-               .Where(el=> (el.Dagboek1==dagboek) && (el.DocumentTypeId!=wachtrekening) && (el.Simulatie==0));
+               .Where(el=> (el.Dagboek1==dagboek) && (el.DocumentTypeId==wachtrekening) && (el.Simulatie==0));
             // Include must be applied before ordering, since the ordered result is no longer the
             // same query type.
             if(includeFactuurArtikels)
