@@ -59,8 +59,7 @@ namespace Dordarel.NET.DataLayer.Dossier
 		}
 
 		/// <summary>
-		/// A null btwCodeId returns a null Task, not a Task holding null, so awaiting the result
-		/// throws.
+		/// A null btwCodeId returns a completed Task holding null, without a query.
 		/// </summary>
 		public Task<BTWcodeVoeten> GetActiveBTWcodeVoetenAsync(int? btwCodeId, DateTime geldigheidsdatum)
 		{
@@ -69,7 +68,7 @@ namespace Dordarel.NET.DataLayer.Dossier
 				var shortdatum = geldigheidsdatum.Date;
 				return GetBTWcodeVoeten_All().OrderByDescending(el => el.Geldigheidsdatum).FirstOrDefaultAsync(el => el.BTWcodeId == btwCodeId && el.Geldigheidsdatum <= shortdatum);
 			}
-			return null;
+			return Task.FromResult<BTWcodeVoeten>(null!);
 		}
 
 		public BTWcodeVoeten GetBTWcodeVoeten_ExemptFromVat(DagboekRollen dagboekRollen, DateTime datum)
