@@ -44,8 +44,8 @@ namespace Dordarel.NET.DataLayer.Dossier
             catch (Exception)
             {
                 // Any failure, whether a database error or a missing navigation on the argument,
-                // gives 0. Callers cannot tell this apart from "no other entry has this number".
-                return 0;
+                // is passed on to the caller, so it is never taken for "no other entry has this number".
+                throw;
             }
         }
 
