@@ -44,10 +44,10 @@ namespace Dordarel.NET.DataLayer.Dossier
 
         public string GetDocumentTypeOmschrijving_WhereTaalIdAndDocumentTypeId(int taalId, int documentTypeId)
         {
-            // FirstOrDefault yields null when no description exists for this language, so reading
-            // Omschrijving then throws NullReferenceException; the Taal include adds nothing to
+            // FirstOrDefault yields null when no description exists for this language, so the
+            // null-conditional then returns null; the Taal include adds nothing to
             // the returned string.
-            return DossierContext.DocumentTypeOmschrijving.Include(i => i.Taal).FirstOrDefault(i => i.TaalId == taalId && i.DocumentTypeId == documentTypeId).Omschrijving;
+            return DossierContext.DocumentTypeOmschrijving.Include(i => i.Taal).FirstOrDefault(i => i.TaalId == taalId && i.DocumentTypeId == documentTypeId)?.Omschrijving;
         }
 
         public DocumentType GetDocumentType_WhereId(int id)
@@ -130,7 +130,7 @@ namespace Dordarel.NET.DataLayer.Dossier
 
         public string GeDocumentTypeOrderOmschrijving_WhereTaalIdAndDocumentTypeId(int documentTypeOrderId, int? taalId = 1)
         {
-            // Unlike the journal variant, a missing description returns null through the
+            // Like the journal variant, a missing description returns null through the
             // null-conditional. The default taalId is 1, and an explicit null matches no row
             // because TaalId == null is never true in SQL.
             return DossierContext.DocumentTypeOrderOmschrijving.Include(i => i.Taal).FirstOrDefault(i => i.TaalId == taalId && i.DocumentTypeOrderId == documentTypeOrderId)?.Omschrijving;
