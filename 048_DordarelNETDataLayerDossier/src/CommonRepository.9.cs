@@ -312,7 +312,9 @@ namespace Dordarel.NET.DataLayer.Dossier
                                                                  .Include(i => i.GrootboekRekeningDetail)
                                                                  .Where(el => el.Openstaand == true
                                                                            && el.Simulatie == 0
-                                                                           && el.Boekmaand.Boekjaar.Afgesloten == false)
+                                                                           && el.Boekmaand.Boekjaar.Afgesloten == false
+                                                                           && el.Dagboek1 != "SALDIK          "
+                                                                           && el.Dagboek1 != "SALDIL          ")
                                                                  .OrderBy(el => el.Boekmaand1)
                                                                  .ThenBy(el => el.Nummer);
 
@@ -331,7 +333,10 @@ namespace Dordarel.NET.DataLayer.Dossier
             // journal codes are padded with trailing spaces to match the stored column value
             // exactly, so trimming them would drop every row. This set is not limited by Simulatie
             // or by fiscal year, unlike the second set.
-            return query2.Concat(query1);
+            return query2.Concat(query1)
+                         .OrderBy(el => (el.Dagboek1 == "SALDIK          " || el.Dagboek1 == "SALDIL          ") ? 0 : 1)
+                         .ThenBy(el => (el.Dagboek1 == "SALDIK          " || el.Dagboek1 == "SALDIL          ") ? null : el.Boekmaand1)
+                         .ThenBy(el => el.Nummer);
         }
 
 
