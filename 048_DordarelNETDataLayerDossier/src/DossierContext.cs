@@ -22,10 +22,12 @@ namespace Dordarel.NET.DataLayer.Dossier
         private readonly Guid GebruikerId;
         private readonly Guid? dossierId;
         /// <summary>
-        /// Static but replaced by every constructor, so creating a new context clears the
-        /// per-journal counters that any other live context is still using.
+        /// Static, so all contexts share it; each context uses its own keys, under a lock, and
+        /// removes them on dispose.
         /// </summary>
         internal static Dictionary<string, int> NummersMax { get; set; }
+        private static readonly Object NummersMaxLock = new Object();
+        private readonly string nummersMaxScope = Guid.NewGuid().ToString();
         public string ScopeGuid { get; set; }
 
         /// <summary>
@@ -67,7 +69,7 @@ namespace Dordarel.NET.DataLayer.Dossier
         /// </summary>
         public DossierContext(string connectionString) : base(connectionString, 0)
         {
-            NummersMax = new Dictionary<string, int>();
+            lock (NummersMaxLock) NummersMax = NummersMax ?? new Dictionary<string, int>();
 
             ConnectionString = connectionString;
             ScopeGuid = Guid.NewGuid().ToString();
@@ -75,12 +77,22 @@ namespace Dordarel.NET.DataLayer.Dossier
 
         public DossierContext(string connectionString, Guid gebruikerId, Guid? dossierId = default(Guid?)) : base(connectionString, CommandTimeout: 0)
         {
-            NummersMax = new Dictionary<string, int>();
+            lock (NummersMaxLock) NummersMax = NummersMax ?? new Dictionary<string, int>();
 
             ConnectionString = connectionString;
             this.GebruikerId = gebruikerId;
             this.dossierId = dossierId;
             ScopeGuid = Guid.NewGuid().ToString();
+        }
+
+        protected override void Dispose(bool disposing)
+        {
+            lock (NummersMaxLock)
+            {
+                foreach (string sleutel in NummersMax.Keys.Where(k => k.StartsWith(nummersMaxScope, StringComparison.Ordinal)).ToList())
+                    NummersMax.Remove(sleutel);
+            }
+            base.Dispose(disposing);
         }
 
         /// <summary>
@@ -162,10 +174,13 @@ namespace Dordarel.NET.DataLayer.Dossier
         }
 
         /// <summary>
-        /// This path never takes the dossier lock, even when a dossier id is set.
+        /// With a dossier id set, this path saves synchronously under the dossier lock.
         /// </summary>
         public async Task<int> RxSaveChangesAsync()
         {
+            if (dossierId.HasValue)
+                return RxSaveChanges();
+
             Prepare4Save();
 
             try
@@ -198,7 +213,7 @@ namespace Dordarel.NET.DataLayer.Dossier
         public override Task<int> SaveChangesAsync()
         {
             SaveDeletedRows();
-            return base.SaveChangesAsync();
+            return base.SaveChangesAsync(CancellationToken.None);
         }
 
         /// <summary>
@@ -428,7 +443,7 @@ namespace Dordarel.NET.DataLayer.Dossier
                             ((GrootboekRekening)poco).Nummer = 0;
                         else
                         {
-                            Int32? nummer = GetNummer_Max(((GrootboekRekening)poco).Dagboek, ((GrootboekRekening)poco).Boekmaand.Boekjaar);
+                            Int32? nummer = GetNummer_Max(((GrootboekRekening)poco).Dagboek, ((GrootboekRekening)poco).Boekmaand.Boekjaar, poco);
                             if (nummer != 0 && nummer.HasValue)
                                 ((GrootboekRekening)poco).Nummer = ((Int32)nummer) + 1;
                             else
@@ -718,47 +733,61 @@ namespace Dordarel.NET.DataLayer.Dossier
         /// </summary>
         internal Int32 GetFirma_MaxNummer<T>() where T : Firma
         {
-            return this.Firma.OfType<T>().OrderByDescending(el => el.Nummer).Select(el => el.Nummer).FirstOrDefault();
+            Int32 lokaal = this.Firma.Local.OfType<T>().Select(el => el.Nummer).DefaultIfEmpty(0).Max();
+            return Math.Max(lokaal, this.Firma.OfType<T>().OrderByDescending(el => el.Nummer).Select(el => el.Nummer).FirstOrDefault());
         }
 
-        internal Int32? GetNummer_Max(Dagboek dagboek, Boekjaar boekjaar)
+        /// <summary>
+        /// Entries added in this context count too, except the one being numbered.
+        /// </summary>
+        internal Int32? GetNummer_Max(Dagboek dagboek, Boekjaar boekjaar, GrootboekRekening teNummeren = null)
         {
-            return this.GrootboekRekening
+            Int32? lokaal = this.GrootboekRekening.Local
+                                .Where(el => el != teNummeren && el.Boekmaand?.Boekjaar?.Boekjaar1 == boekjaar.Boekjaar1
+                                        && el.Dagboek?.Dagboek1 == dagboek.Dagboek1
+                                        )
+                                .Max(el => el.Nummer);
+            Int32? opgeslagen = this.GrootboekRekening
                                 .Where(el => el.Boekmaand.Boekjaar.Boekjaar1 == boekjaar.Boekjaar1
                                         && el.Dagboek.Dagboek1 == dagboek.Dagboek1
                                         )
                                 .OrderByDescending(el => el.Nummer)
                                 .Select(el => el.Nummer)
                                 .FirstOrDefault();
+            return lokaal > opgeslagen ? lokaal : opgeslagen ?? lokaal;
         }
 
         /// <summary>
-        /// After the first database read, later numbers for the same journal come from NummersMax,
-        /// so numbers stay unique across several unsaved additions in one save. Any exception
-        /// returns 0.
+        /// After the first database read, later numbers for the same journal come from this
+        /// context's keys in NummersMax, so numbers stay unique across several unsaved additions
+        /// in one save. Any exception returns 0.
         /// </summary>
         internal Int32 GetNummer_Max(Dagboek dagboek)
         {
             try
             {
-                if (NummersMax.TryGetValue(dagboek.Dagboek1, out Int32 Value))
+                string sleutel = nummersMaxScope + dagboek.Dagboek1;
+                lock (NummersMaxLock)
                 {
+                    if (NummersMax.TryGetValue(sleutel, out Int32 Value))
+                    {
+                        Value++;
+                        NummersMax[sleutel] = Value;
+                        return Value;
+                    }
+
+                    // A journal with no numbered rows gives null, which becomes 0, so the first number
+                    // is 1.
+                    Value = this.GrootboekRekening
+                                        .Where(el => el.Dagboek.Dagboek1 == dagboek.Dagboek1)
+                                        .OrderByDescending(el => el.Nummer)
+                                        .Select(el => el.Nummer)
+                                        .FirstOrDefault().GetValueOrDefault();
                     Value++;
-                    NummersMax[dagboek.Dagboek1] = Value;
+                    NummersMax.Add(sleutel, Value);
+
                     return Value;
                 }
-
-                // A journal with no numbered rows gives null, which becomes 0, so the first number
-                // is 1.
-                Value = this.GrootboekRekening
-                                    .Where(el => el.Dagboek.Dagboek1 == dagboek.Dagboek1)
-                                    .OrderByDescending(el => el.Nummer)
-                                    .Select(el => el.Nummer)
-                                    .FirstOrDefault().GetValueOrDefault();
-                Value++;
-                NummersMax.Add(dagboek.Dagboek1, Value);
-
-                return Value;
             }
             catch (Exception)
             {
@@ -847,7 +876,8 @@ namespace Dordarel.NET.DataLayer.Dossier
                 .OrderByDescending(i => i.Nummer)
                 .FirstOrDefault();
 
-            return order?.Nummer ?? 0;
+            int lokaal = this.Order.Local.OfType<O>().Select(i => i.Nummer).DefaultIfEmpty(0).Max();
+            return Math.Max(order?.Nummer ?? 0, lokaal);
         }
 
         /// <summary>
