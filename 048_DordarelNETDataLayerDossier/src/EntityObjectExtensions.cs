@@ -31,9 +31,9 @@ namespace Dordarel.NET.DataLayer.Dossier
                 var keys = ((IEntityWithRelationships)obj).RelationshipManager.GetAllRelatedEnds();
                 foreach (var end in keys)
                 {
-                    RelationshipEndMember endMember = end.RelationshipSet.ElementType.RelationshipEndMembers[end.SourceRoleName];
-                    // Multiplicity is read for the source role, the end this entity sits on, not
-                    // the related side.
+                    RelationshipEndMember endMember = end.RelationshipSet.ElementType.RelationshipEndMembers[end.TargetRoleName];
+                    // Multiplicity is read for the target role, the related side, not the end
+                    // this entity sits on.
                     if ((endMember.RelationshipMultiplicity == RelationshipMultiplicity.ZeroOrOne || endMember.RelationshipMultiplicity == RelationshipMultiplicity.One) || ManyIncluded)
                     {
                         IEnumerable Collection = end.CreateSourceQuery();
