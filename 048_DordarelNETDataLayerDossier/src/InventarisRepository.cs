@@ -132,8 +132,8 @@ namespace Dordarel.NET.DataLayer.Dossier
 		public bool HasDuplicates(Inventaris entity)
 		{
 			return (entity.InventarisId == 0)
-				 ? DossierContext.Inventaris.Any(x => x.Artikel.Artikelcode == entity.Artikel.Artikelcode)
-				 : DossierContext.Inventaris.Any(el => el.Artikel.Artikelcode == entity.Artikel.Artikelcode && el.InventarisId != entity.InventarisId);
+				 ? DossierContext.Inventaris.Any(x => x.Artikel.Artikelcode == entity.Artikel.Artikelcode && x.BoekjaarId == entity.BoekjaarId)
+				 : DossierContext.Inventaris.Any(el => el.Artikel.Artikelcode == entity.Artikel.Artikelcode && el.BoekjaarId == entity.BoekjaarId && el.InventarisId != entity.InventarisId);
 		}
 
 		public async Task Add(bool updateVoorraad, Inventaris obj)
