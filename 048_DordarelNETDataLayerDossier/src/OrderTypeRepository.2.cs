@@ -25,7 +25,7 @@ namespace Dordarel.NET.DataLayer.Dossier
                .Include(b => b.LeveringDetail.Select(s => s.OrderDetail.BTWcodeVoeten.BTWcode))
                .Include(c => c.LeveringDetail.Select(s => s.OrderDetail.BTWcodeVoeten.BTWcodeVoetenOmschrijving))
                .Include(a=>a.LeveringDetail.Select(s=>s.OrderDetail.OrderDetailTaksen))
-               .Include(t=>t.LeveringDetail.Select(x=>x.OrderDetail.OrderDetailTaksen.Select(t=>t.TaksRol)))
+               .Include(t=>t.LeveringDetail.Select(x=>x.OrderDetail.OrderDetailTaksen.Select(r=>r.TaksRol)))
                .FirstOrDefaultAsync(i => i.OrderTypeId == ordertypeId);
 
             return orderHead;
