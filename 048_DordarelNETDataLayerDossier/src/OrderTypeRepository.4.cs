@@ -14,7 +14,7 @@ namespace Dordarel.NET.DataLayer.Dossier
         public async Task<TEntity> GetOrderTemplateAsync(int orderTypeId)
         {
             // Returns null when no order type has this id. This method has no try/catch, so query
-            // exceptions reach the caller, unlike GetOrderTypeAsync.
+            // exceptions reach the caller without being logged here.
             TEntity OrderType = await (from i in IncludeOrderType.Include4Levering<TEntity>(DossierContext.OrderType.OfType<TEntity>()).AsNoTracking()
 
                                        where i.OrderTypeId == orderTypeId
@@ -50,10 +50,8 @@ namespace Dordarel.NET.DataLayer.Dossier
             catch (Exception ex)
             {
                 LogSupport.Error("OrderTypeRepository.GetOrderTypeAsync(TEntity,ordertypeId);Fout bij het ophalen van OrderType", ex);
-                // A failed query yields an empty TEntity, built through the new() constraint,
-                // rather than null. Callers cannot tell it apart from a loaded record except by
-                // its contents.
-                return new TEntity();
+                // A failed query is logged and the exception is passed on to the caller.
+                throw;
             }
             
         }
