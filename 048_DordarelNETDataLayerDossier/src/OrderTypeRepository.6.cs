@@ -66,10 +66,10 @@ namespace Dordarel.NET.DataLayer.Dossier
 					if (dbEntity == null)     // De orderType is gelijk gebleven
 						return false;
 
-					// An edited link clashes with any record on its site unless its role is
+					// An edited link clashes with any other record on its site unless its role is
 					// LeveringEnPrestatie.
 					if (entity.OrderRol != (int)OrderRolEnum.LeveringEnPrestatie)	// De prestatie is gelijk gebleven
-						return records.Count(i => i.Order.SiteId == entity.Order.SiteId) > 0 ? true : false;		// bestaande verbinding bij dezelfde site
+						return records.Count(i => i.OrderTypeId != entity.OrderTypeId && i.Order.SiteId == entity.Order.SiteId) > 0 ? true : false;		// bestaande verbinding bij dezelfde site
 					else
 						return false;
 				}
