@@ -305,9 +305,10 @@ namespace Dordarel.NET.DataLayer.Dossier
 
             if (parameters.IsOmschrijvingFilter == true)
             {
-                // Only the line description is upper-cased, not the filter value. A line therefore
-                // matches only when Omschrijving is given in upper case.
-                query.ForEach(i => i.Order.OrderDetail.RemoveAll(d => !d.Omschrijving.ToUpper().Contains(parameters.Omschrijving)));
+                // Both the line description and the filter value are upper-cased, so matching
+                // ignores case. Lines without a description are removed.
+                string omschrijving = parameters.Omschrijving.ToUpper();
+                query.ForEach(i => i.Order.OrderDetail.RemoveAll(d => d.Omschrijving == null || !d.Omschrijving.ToUpper().Contains(omschrijving)));
             }
 
             // A null or empty Guid means no filter on the order.
