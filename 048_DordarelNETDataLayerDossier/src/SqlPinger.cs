@@ -52,6 +52,23 @@ namespace Dordarel.NET.DataLayer.Dossier
             {
 
 
+            // A protocol prefix such as "tcp:" and a "\instance" name are not part of the host,
+            // and the local aliases "." and "(local)" stand for this machine.
+            var prefix = new[] { "tcp:", "lpc:", "admin:" }.FirstOrDefault(p => host.StartsWith(p, StringComparison.OrdinalIgnoreCase));
+            if (prefix != null)
+            {
+                host = host.Substring(prefix.Length);
+            }
+            var backslashIndex = host.IndexOf('\\');
+            if (backslashIndex >= 0)
+            {
+                host = host.Substring(0, backslashIndex);
+            }
+            if (host == "." || host.Equals("(local)", StringComparison.OrdinalIgnoreCase))
+            {
+                host = "localhost";
+            }
+
             // Only the first IPv4 address is tried, and its result is returned; with no IPv4
             // address, or if resolving fails, the result is false.
             foreach (IPAddress targetIPAddress in System.Net.Dns.GetHostEntry(host).AddressList)
