@@ -61,6 +61,7 @@ namespace Dordarel.NET.Dossier.WebApi.Reports
             // Delivery methods 2 and 3 switch output to UBL. Any other value keeps the PDF
             // default.
             byte method = Factuur.Firma.DocumentDeliveryMethod;
+            ExportAsPdf = true;
             if(method == 2 || method == 3)
             {
                 ExportAsPdf = false;
