@@ -60,8 +60,8 @@ namespace Dordarel.NET.UBL.Out
 
         /// <summary>
         /// T, C, L and Q pick the invoice or credit-note document, type-code, line and quantity
-        /// types, so one body serves both. Any exception is swallowed, which leaves invoiceBase
-        /// partly filled or null, and CreateXml then builds from that state.
+        /// types, so one body serves both. Any exception is logged and leaves invoiceBase null,
+        /// so CreateXml then returns false.
         /// </summary>
         public void Create<T, C, L, Q>(VerkoopFactuur factuur, List<BTWrekening> bTWrekeningen, List<VerkoopFactuurDetail> grouped, bool isCreditNote)
             where T : InvoiceBaseType, new()
@@ -113,7 +113,7 @@ namespace Dordarel.NET.UBL.Out
                 // The first reference must hold the PDF: ExtractPdf2Disk and
                 // ConvertBlob2Base64String read AdditionalDocumentReference[0] only.
                 // MemoryStreamWithPdf is set only by the first constructor, so building with the
-                // other one ends in the swallowed exception here.
+                // other one ends in the logged exception here.
                 invoiceBase.AdditionalDocumentReference = new DocumentReferenceType[] {
                     new DocumentReferenceType()
                     {
@@ -530,8 +530,10 @@ namespace Dordarel.NET.UBL.Out
                     };
                 }
             }
-            catch (Exception)
+            catch (Exception ex)
             {
+                invoiceBase = null;
+                LogHelper.HandleException(ex, true);
             }
 
         }
@@ -1114,11 +1116,11 @@ namespace Dordarel.NET.UBL.Out
                 taalId = 1;
             }
 
-            string documentType = factuur.DocumentType?.DocumentTypeOmschrijving?.FirstOrDefault(i => i.TaalId == taalId)?.Omschrijving;
+            string documentType = factuur.DocumentType?.DocumentTypeOmschrijving?.FirstOrDefault(i => i.TaalId == taalId)?.Omschrijving ?? "";
 
             // Only ASCII letters and digits of the document type are kept, so "Credit nota" plus
-            // number 5 gives "Creditnota5.xml". A missing type description makes the Replace
-            // throw.
+            // number 5 gives "Creditnota5.xml". A missing type description leaves only the
+            // number.
             documentType = new System.Text.RegularExpressions.Regex("[^a-zA-Z0-9]").Replace(documentType, "");
             documentType = documentType.Replace(" ", "");
 
@@ -1138,7 +1140,7 @@ namespace Dordarel.NET.UBL.Out
 
             // Must be called after Create, since it serializes the invoiceBase that Create left
             // behind; returns the validation result, and false when the build fails.
-            if (XmlHelper.Build(this.invoiceBase, completePath))
+            if (this.invoiceBase != null && XmlHelper.Build(this.invoiceBase, completePath))
             {
                 string xmlError = "";
                 return XmlHelper.Validate(completePath, out xmlError);
@@ -1149,7 +1151,7 @@ namespace Dordarel.NET.UBL.Out
 
         public bool CreateXmlInMemory(MemoryStream stream)
         {
-            if (XmlHelper.Build(this.invoiceBase, stream))
+            if (this.invoiceBase != null && XmlHelper.Build(this.invoiceBase, stream))
             {
                 string xmlError = "";
                 // The stream is rewound so validation reads the XML just written from its start.
