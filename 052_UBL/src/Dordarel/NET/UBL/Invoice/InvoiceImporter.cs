@@ -784,8 +784,7 @@ namespace Dordarel.NET.UBL.Invoice
         /// <summary>
         /// The firm is searched in a fixed order: VAT number, endpoint scheme, contact email,
         /// customer-assigned number, and then sort name. Only when all of these fail is a new firm
-        /// created. The email step is the only one that does not filter on the customer or supplier
-        /// role.
+        /// created. The email step filters on the customer or supplier role by the firm's type.
         /// </summary>
         private Firma GetFirma(IPartyType party)
         {
@@ -815,9 +814,10 @@ namespace Dordarel.NET.UBL.Invoice
             string schemeId = party.Party?.EndpointID?.Value.Clean();
             if (!string.IsNullOrEmpty(schemeId))
             {
-                // The comparison is made on the endpoint value itself, and that same value is
-                // passed as the number.
-                if (schemeId == "9956" || schemeId == "0208" || schemeId == "9925")
+                // The endpoint's scheme code is compared, and the endpoint value is passed as
+                // the number.
+                var endpointScheme = party.Party.EndpointID.schemeID;
+                if (endpointScheme == "9956" || endpointScheme == "0208" || endpointScheme == "9925")
                 {
                     string cbeNummer = schemeId;
                     if (!string.IsNullOrEmpty(cbeNummer))
@@ -834,7 +834,7 @@ namespace Dordarel.NET.UBL.Invoice
             // scenario 3: Email adres
             if (!string.IsNullOrEmpty(party.Party?.Contact?.ElectronicMail?.Value.Clean()))
             {
-                var firma = this.Repository.GetFirma_WhereContactEmail(party.Party?.Contact?.ElectronicMail?.Value.Clean()).FirstOrDefault();
+                var firma = this.Repository.GetFirma_WhereContactEmail(party.Party?.Contact?.ElectronicMail?.Value.Clean()).AsEnumerable().FirstOrDefault(f => this.IsSales ? f is Klant : f is Leverancier);
                 if (firma != null)
                 {
                     return firma;
