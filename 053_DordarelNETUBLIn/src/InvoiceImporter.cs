@@ -661,7 +661,9 @@ namespace Dordarel.NET.UBL.In
         if (totalVat != 0)
         {
           var detail = CreateGrootboekRekeningDetail(factuur);
-          var rekening = Repository.GetRekening_VerschuldigdeBTW();
+          var rekening = IsSales
+            ? Repository.GetRekening_VerschuldigdeBTW()
+            : Repository.GetRekening_AftrekbareBTW();
           detail.Rekening = rekening;
           detail.BedragSigned = totalVat;
           if (creditNote)
