@@ -70,23 +70,24 @@ namespace SystemWebApi.DataContracts
         /// </summary>
         public bool HasUserSecurityRights(SecurityCategory securityCategory, SecurityLevel securitylevel)
         {
-            // A missing category leaves securitySetting null, so any S, I, U or D check then
-            // throws.
-            SecuritySettings.TryGetValue((int)securityCategory, out var securitySetting);
+            // A missing category or user leaves securitySetting null, so any S, I, U or D check then
+            // denies the right.
+            SecuritySettingDetail securitySetting = null;
+            SecuritySettings?.TryGetValue((int)securityCategory, out securitySetting);
 
             var hasRights = true;
 
             if (securitylevel == SecurityLevel.S)
-                hasRights = hasRights && securitySetting.Select;
+                hasRights = hasRights && (securitySetting?.Select ?? false);
 
             if (securitylevel == SecurityLevel.I)
-                hasRights = hasRights && securitySetting.Insert;
+                hasRights = hasRights && (securitySetting?.Insert ?? false);
 
             if (securitylevel == SecurityLevel.U)
-                hasRights = hasRights && securitySetting.Update;
+                hasRights = hasRights && (securitySetting?.Update ?? false);
 
             if (securitylevel == SecurityLevel.D)
-                hasRights = hasRights && securitySetting.Delete;
+                hasRights = hasRights && (securitySetting?.Delete ?? false);
 
             return hasRights;
         }
