@@ -58,8 +58,7 @@ public class BaseFactuurRapportHelper
     
     public IReportProvider ReportProvider { get; private set; }
     /// <summary>
-    /// Starts true and is only ever set to false, never back. After one Peppol
-    /// customer, every later document from the same instance is exported as UBL too.
+    /// Set again for each document: false for a Peppol customer, else true.
     /// </summary>
     protected bool ExportAsPdf { get; set; } = true;
 
@@ -85,6 +84,7 @@ public class BaseFactuurRapportHelper
         // A null language on the customer falls back to language id 1.
         var taalId = Factuur.Firma.TaalId ?? 1;
         ReportData = FactuurRapportVM.Get(Factuur, taalId, Briefhoofdingen, DocumentTitelOmschrijvingen, FactuurTeksten);
+        ExportAsPdf = true;
         //If peppol then export ALWAYS as UBL
         if (Factuur.Firma.DocumentDeliveryMethod == (byte)DocumentDeliveryMethodEnum.Peppol)
             ExportAsPdf = false;
