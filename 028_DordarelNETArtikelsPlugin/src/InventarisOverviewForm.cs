@@ -179,6 +179,7 @@ public class InventarisOverviewForm : RootForm
                 }
 
                 vm.ArtikelId = artikelVM.ArtikelId;
+                vm.IsDirty = true;
                 vm.Artikelcode = artikelVM.Artikelcode;
                 vm.Omschrijving = artikelVM.DefaultOmschrijving;
                 // Without a known purchase price on the article, the price already on the line is
