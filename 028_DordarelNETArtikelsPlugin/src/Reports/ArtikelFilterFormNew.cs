@@ -155,11 +155,15 @@ namespace Dordarel.NET.Artikels.Plugin.Reports
 
         protected async Task<IEnumerable> SetQuery2(ArtikelReportParameters parameters, string subTitel)
         {
-            // An empty subtitle leaves the previous SubTitle in place. The selected-rows path
-            // always passes an empty one.
+            // An empty subtitle clears the previous SubTitle. The selected-rows path always
+            // passes an empty one.
             if (!string.IsNullOrEmpty(subTitel))
             {
                 SubTitle = subTitel;
+            }
+            else
+            {
+                SubTitle = string.Empty;
             }
 
             // taal
