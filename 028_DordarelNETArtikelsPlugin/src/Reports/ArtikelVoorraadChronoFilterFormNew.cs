@@ -68,7 +68,7 @@ namespace Dordarel.NET.Artikels.Plugin.Reports
             {
                 ArtikelReportParameters parameters = new ArtikelReportParameters();
                 parameters.ArtikelIds = list.Select(el => el.ArtikelId).ToList();
-                // With an empty subtitle, SetQuery2 leaves the current SubTitle unchanged.
+                // With an empty subtitle, SetQuery2 clears the current SubTitle.
                 return await SetQuery2(parameters, "");
 
             }
@@ -115,11 +115,14 @@ namespace Dordarel.NET.Artikels.Plugin.Reports
 
         protected async Task<IEnumerable?> SetQuery2(ArtikelReportParameters parameters, string subTitel)
         {
-            // SubTitle is only overwritten when non-empty, so a run without bounds keeps the
-            // previous run's subtitle.
+            // An empty subtitle clears SubTitle, so a run without bounds names no earlier bounds.
             if (!string.IsNullOrEmpty(subTitel))
             {
                 SubTitle = subTitel;
+            }
+            else
+            {
+                SubTitle = string.Empty;
             }
 
             IEnumerable? results = await ArtikelRequests.Instance.GetChronoList(parameters);
