@@ -95,7 +95,7 @@ namespace Dordarel.NET.Artikels.Plugin.Reports
 				parameters.ArtikelIds = (from el in rows
 										   select el.ArtikelId).ToList<int>();
 				// Filters by the listed item ids only, with an empty subtitle, so the previous
-				// SubTitle stays in place.
+				// SubTitle is cleared.
 				return await SetQuery2(parameters, "");
 			}
 			return null;
@@ -161,10 +161,14 @@ namespace Dordarel.NET.Artikels.Plugin.Reports
 
 		protected async Task<IEnumerable> SetQuery2(ArtikelReportParameters parameters, string subTitel)
 		{
-			// An empty subtitle leaves the existing SubTitle unchanged rather than clearing it.
+			// An empty subtitle clears the existing SubTitle.
 			if (!string.IsNullOrEmpty(subTitel))
 			{
 				base.SubTitle = subTitel;
+			}
+			else
+			{
+				base.SubTitle = string.Empty;
 			}
 
 			// The non-zero stock option applies to both the filter query and the listed-rows
