@@ -269,6 +269,7 @@ namespace Dordarel.NET.UBL.Out
             }
             catch (Exception ex)
             {
+                invoiceBase = null;
                 LogHelper.HandleException(ex, false);
             }
         }
@@ -347,7 +348,7 @@ namespace Dordarel.NET.UBL.Out
             string destinationFolderPath = Path.Combine(ApplicationDataFolder.GetDossierDataPath(actiefDossier_Naam), Path.GetDirectoryName(fileName), "Verkoopfactuur");
             int taalId = factuur.Firma?.TaalId ?? 1;
 
-            string documentType = factuur.DocumentType?.DocumentTypeOmschrijving?.FirstOrDefault(i => i.TaalId == taalId)?.Omschrijving;
+            string documentType = factuur.DocumentType?.DocumentTypeOmschrijving?.FirstOrDefault(i => i.TaalId == taalId)?.Omschrijving ?? "";
             documentType = new System.Text.RegularExpressions.Regex("[^a-zA-Z0-9]").Replace(documentType, "");
 
             string fileNameAsup = documentType + factuur.Nummer.ToString() + Path.GetExtension(fileName);
@@ -363,7 +364,7 @@ namespace Dordarel.NET.UBL.Out
         /// </summary>
         public bool CreateXml(FactuurVM factuur, string pathAndFileName)
         {
-            if (XmlHelper.Build(this.invoiceBase, pathAndFileName))
+            if (this.invoiceBase != null && XmlHelper.Build(this.invoiceBase, pathAndFileName))
                 return XmlHelper.Validate(pathAndFileName, out _);
 
             return false;
