@@ -616,12 +616,12 @@ namespace Dordarel.NET.UBL.Invoice
                         }
                     }
 
-                    // The VAT line is always booked on the due VAT account, for purchases as well.
-                    // Its amount is the document's stated total tax.
+                    // The VAT line is booked on the due VAT account for sales and on the deductible
+                    // one for purchases. Its amount is the document's stated total tax.
                     if (btw != decimal.Zero)
                     {
                         var i = CreateGrootboekRekeningDetail(factuur);
-                        var rekeningVerschuldigdeBTW = this.Repository.GetRekening_VerschuldigdeBTW();
+                        var rekeningVerschuldigdeBTW = this.IsSales ? this.Repository.GetRekening_VerschuldigdeBTW() : this.Repository.GetRekening_AftrekbareBTW();
                         i.Rekening = rekeningVerschuldigdeBTW;
                         i.BedragSigned = btw;
                         if (isCreditNota)
