@@ -819,7 +819,7 @@ namespace Dordarel.NET.UBL.In
     /// <summary>
     /// Looks up an existing firm in this order: VAT number, company-register endpoint, contact
     /// e-mail, assigned account number, sort name. Only when all of these fail is a new firm
-    /// created. Email matching ignores the role.
+    /// created. Email matching keeps to the role by the firm's type.
     /// </summary>
     private Firma GetFirma(IPartyType party)
     {
@@ -862,7 +862,7 @@ namespace Dordarel.NET.UBL.In
       if (!string.IsNullOrEmpty(email))
       {
         var firma = Repository.GetFirma_WhereContactEmail(party.Party?.Contact?.ElectronicMail?.Value.Clean())
-            .FirstOrDefault();
+            .FirstOrDefault(f => IsSales ? f is Klant : f is Leverancier);
         if (firma != null)
         {
           return firma;
