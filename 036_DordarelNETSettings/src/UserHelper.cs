@@ -67,16 +67,16 @@ namespace Dordarel.NET.Settings
             bool securityDefinedForModule = true;
 
             if (securitylevel == SecurityLevel.Select)
-                securityDefinedForModule = securityDefinedForModule && ss.Select;
+                securityDefinedForModule = securityDefinedForModule && ss?.Select == true;
 
             if (securitylevel == SecurityLevel.Insert)
-                securityDefinedForModule = securityDefinedForModule && ss.Insert;
+                securityDefinedForModule = securityDefinedForModule && ss?.Insert == true;
 
             if (securitylevel == SecurityLevel.Update)
-                securityDefinedForModule = securityDefinedForModule && ss.Update;
+                securityDefinedForModule = securityDefinedForModule && ss?.Update == true;
 
             if (securitylevel == SecurityLevel.Delete)
-                securityDefinedForModule = securityDefinedForModule && ss.Delete;
+                securityDefinedForModule = securityDefinedForModule && ss?.Delete == true;
 
             return securityDefinedForModule;
         }
