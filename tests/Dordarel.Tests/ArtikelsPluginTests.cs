@@ -250,6 +250,35 @@ namespace Dordarel.Tests
                 counted.OrderBy(i => i.ArtikelId).Select(i => (i.Artikelcode, i.Aantal, i.Totaal ?? 0m)));
         }
 
+        /// <summary>A stored inventory line whose article lookup closes on another article is saved with that article.</summary>
+        [Fact]
+        public async Task AStoredInventoryLineGivenAnotherArticleIsSavedWithIt()
+        {
+            await standIns.MainWindow();
+            var jaar = (await OldYears())[0];
+            var (eerste, tweede) = (await CreateArtikel(), await CreateArtikel());
+            Assert.True(await InventarisRequests.CreateRange(false, new[] { new InventarisVM { BoekjaarId = jaar.BoekjaarId, ArtikelId = eerste.ArtikelId, Aantal = 2m, Aankoopprijs = 4m } }));
+            await ViewModelStore.GetArtikels(true);
+            var form = await Overview<InventarisOverviewForm>("inventarisBarButtonItem");
+            Ui.WaitFor(() => Ui.Field<bool>(form, "initializing") ? null : "", 30, Seen);
+            await Ui.OnUiThread(() => { Ui.Field<BarEditItem>(form, "boekjaarBarEditItem").EditValue = jaar.BoekjaarId; return 0; });
+            var grid = Ui.Field<GridView>(form, "rxGridView0");
+            Ui.WaitFor(() => Ui.OnUiThread(() => grid.DataRowCount == 1 ? "" : null).Result, 30, Seen);
+            await Ui.OnUiThread(() =>
+            {
+                grid.FocusedRowHandle = 0;
+                // The line's article lookup closes on the other article, as when that one is picked from its list.
+                var lookup = Ui.Field<RxRepositoryItemGridLookUpEdit>(form, "artikelRxRepositoryItemGridLookUpEdit");
+                var editor = lookup.CreateEditor();
+                editor.EditValue = tweede.ArtikelId;
+                typeof(DevExpress.XtraEditors.Repository.RepositoryItemPopupBase).GetMethod("RaiseClosed", BindingFlags.NonPublic | BindingFlags.Instance)
+                    .Invoke(lookup, new object[] { editor, DevExpress.XtraEditors.Controls.PopupCloseMode.Normal });
+                Ui.Field<BarButtonItem>(form, "opslaanBarButtonItem").PerformClick();
+                return 0;
+            });
+            Ui.WaitFor(() => InventarisRequests.GetByBoekjaarAsync(jaar.BoekjaarId).Result.Items.SingleOrDefault(i => i.ArtikelId == tweede.ArtikelId), 30, Seen);
+        }
+
         /// <summary>Makes a record of a code table through its overview's Nieuw and edit screen, then renames it through Bewerken.</summary>
         private static async Task NewAndRenamed<TOverview, TEdit, TRow>(string ribbonItem, string title, string code, Func<TRow, string> codeOf, Action<BaseEditFormNew0, Func<string, Control>> fill = null)
             where TOverview : BaseOverviewFormNew0 where TEdit : BaseEditFormNew0
