@@ -156,6 +156,32 @@ namespace Dordarel.Tests
         }
 
         /// <summary>
+        /// One report helper makes a Peppol customer's invoice as UBL and then the next customer's, who gets it printed, as PDF.
+        /// </summary>
+        [Fact]
+        public async Task AReportHelperMakesAPrintCustomersInvoiceAsPdfAfterAPeppolCustomersAsUbl()
+        {
+            using var boxes = new MessageBoxes();
+            await standIns.MainWindow();
+            var (_, peppol) = await EnterInvoice(await CreateKlant(3), boxes);
+            var (_, afdrukken) = await EnterInvoice(await CreateKlant(0), boxes);
+
+            var settings = SettingsController.Instance.Properties;
+            var helper = new BaseFactuurRapportHelper(new BlobStorage(BlobContainers.Dossier, settings), new LogService(), new ReportProvider(), settings);
+            helper.InitializeCommonData(await ViewModelStore.GetBriefhoofdingen_GetWhereDagboek("VK"),
+                (await DocumentTitelRequests.Instance.Get(new BaseOverviewParameters())).Items.SelectMany(i => i.DocumentTitelOmschrijving).ToList(),
+                (await FactuurTekstRequests.Instance.Get(new BaseOverviewParameters())).Items, await ViewModelStore.GetInstellingAsync(),
+                (await BetalingsVoorwaardeRequests.Instance.GetFull(new BaseOverviewParameters())).Items.SelectMany(i => i.BetalingsVoorwaardeOmschrijving).ToList(),
+                await ViewModelStore.GetBTWcodeVoetenVerkoopFull(), (await ViewModelStore.GetDagboeken(DagboekRollen.VerkoopDagboek)).FirstOrDefault(i => i.IsDefault));
+            var blobs = new List<string>();
+            helper.InvoiceCreated += e => blobs.Add(e.BlobName);
+            foreach (var stored in new[] { peppol, afdrukken })
+                Assert.True(await helper.CreateReportAndUploadBlobAsync(await FacturatieRequests.Instance.Get4ReportBis(stored.GrootboekRekeningId), false));
+
+            Assert.Equal(new[] { $"master/{peppol.GrootboekRekeningId}.xml", $"master/{afdrukken.GrootboekRekeningId}.pdf" }, blobs);
+        }
+
+        /// <summary>
         /// A self-billed invoice is entered in the overview's purchase journal AK for a supplier without accounts of its own: its line
         /// takes the journal's default account, the purchase account of the settings.
         /// </summary>
