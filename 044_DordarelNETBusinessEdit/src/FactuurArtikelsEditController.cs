@@ -99,7 +99,7 @@ namespace Dordarel.NET.Business.Edit
 						{
 							// memoList is empty unless some language's memo has non-blank plain
 							// text, and the question is only raised in that case.
-							List<string> memoList = GetArtikelOmschrijvingAndMemo(artikel, firma.TaalId, out string? omschrijving, out string? memo);
+							List<string> memoList = GetArtikelOmschrijvingAndMemo(artikel, firma?.TaalId, out string? omschrijving, out string? memo);
 
 							// Defaults to No, so with no handler attached the memo is never
 							// added.
@@ -145,7 +145,7 @@ namespace Dordarel.NET.Business.Edit
 							{
 								// Only Verkoopprijs is read here, even when only Aankoopprijs is
 								// set.
-								factuurArtikel.Eenheidsprijs = artikel.Verkoopprijs.Value;
+								factuurArtikel.Eenheidsprijs = artikel.Verkoopprijs;
 								// Quantity, sub-quantities and discount are defaulted only for a
 								// new line with no quantity yet, so changing the article on an
 								// existing line keeps them.
