@@ -794,30 +794,37 @@ namespace Dordarel.NET.Business.Edit
         /// The blob name comes from the statement id (a new unique id while the statement is
         /// unsaved) plus the file's extension, so a new upload
         /// replaces the earlier one with the same extension. Example: id 57 with "scan.pdf" becomes
-        /// "afschrift/57.pdf". Being async void, the caller cannot await the upload or see its
-        /// exceptions.
+        /// "afschrift/57.pdf". Being async void, the caller cannot await the upload; its
+        /// exceptions are logged here.
         /// </summary>
         public async void UploadBlobAfschrift(string fileName)
         {
-            FinancieleBoekingAfschrift afschrift = CurrentObjectCasted.FinancieleBoekingAfschrift;
-
-            string blobName = "afschrift/" + (afschrift.FinancieleBoekingAfschriftId != 0 ? afschrift.FinancieleBoekingAfschriftId.ToString() : Guid.NewGuid().ToString());
-
-            blobName += Path.GetExtension(fileName);
-
-            bool succes = await blobStorage.UploadBlob(fileName, blobName);
-            if (succes)
+            try
             {
-                afschrift.BlobName = blobName;
-                Repository.SaveChanges(true, false);
-            }
-            else
-            {
-                if (GetBlobStatusAfschrift() != BlobStatus.ToSave)
+                FinancieleBoekingAfschrift afschrift = CurrentObjectCasted.FinancieleBoekingAfschrift;
+
+                string blobName = "afschrift/" + (afschrift.FinancieleBoekingAfschriftId != 0 ? afschrift.FinancieleBoekingAfschriftId.ToString() : Guid.NewGuid().ToString());
+
+                blobName += Path.GetExtension(fileName);
+
+                bool succes = await blobStorage.UploadBlob(fileName, blobName);
+                if (succes)
                 {
-                    afschrift.BlobName = null;
+                    afschrift.BlobName = blobName;
+                    Repository.SaveChanges(true, false);
                 }
-                Repository.SaveChanges(false, false);
+                else
+                {
+                    if (GetBlobStatusAfschrift() != BlobStatus.ToSave)
+                    {
+                        afschrift.BlobName = null;
+                    }
+                    Repository.SaveChanges(false, false);
+                }
+            }
+            catch (Exception ex)
+            {
+                LogHelper.HandleException(ex, true);
             }
         }
 
