@@ -506,9 +506,11 @@ namespace Dordarel.NET.Business.Edit
 		{
 			FinancieleBoekingAfschrift afschrift = this.CurrentObjectCasted;
 
-			// The blob is named after the statement Id plus the file's extension, e.g. Id 42 with
-			// scan.pdf gives "afschrift/42.pdf". A failed upload clears BlobName.
-			string blobName = "afschrift/" + afschrift.FinancieleBoekingAfschriftId.ToString();
+			// The blob is named after the statement Id (a new unique id while the statement is
+			// unsaved) plus the file's extension, e.g. Id 42 with scan.pdf gives
+			// "afschrift/42.pdf". A failed upload clears BlobName, unless it names a document
+			// that this controller did not upload.
+			string blobName = "afschrift/" + (afschrift.FinancieleBoekingAfschriftId != 0 ? afschrift.FinancieleBoekingAfschriftId.ToString() : Guid.NewGuid().ToString());
 			blobName += Path.GetExtension(fileName);
 
 			bool success = await blobStorage.UploadBlob(fileName, blobName);
@@ -519,7 +521,10 @@ namespace Dordarel.NET.Business.Edit
 			}
 			else
 			{
-				afschrift.BlobName = null;
+				if (GetBlobStatusAfschrift() != BlobStatus.ToSave)
+				{
+					afschrift.BlobName = null;
+				}
 				this.Repository.SaveChanges(true, false);
 			}
 
