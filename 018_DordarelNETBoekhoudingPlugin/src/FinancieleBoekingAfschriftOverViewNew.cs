@@ -338,7 +338,16 @@ namespace Dordarel.NET.Boekhouding.Plugin
 
 				if (dialogResult == DialogResult.OK)
 				{
-					var success = await FinancieleBoekingAfschriftRequests.Instance.UploadBlobFromDiskFile(row.FinancieleBoekingAfschriftId, dialog.FileName);
+					bool success;
+					try
+					{
+						success = await FinancieleBoekingAfschriftRequests.Instance.UploadBlobFromDiskFile(row.FinancieleBoekingAfschriftId, dialog.FileName);
+					}
+					catch (Exception ex)
+					{
+						LogHelper.HandleException(ex, true);
+						return;
+					}
 					if (success)
 					{
 						// The local BlobName is set to the same shape as the stored name, so
