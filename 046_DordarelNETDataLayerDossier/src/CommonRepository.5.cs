@@ -248,9 +248,9 @@ namespace Dordarel.NET.DataLayer.Dossier
             }
             catch (Exception)
             {
-                // Any exception returns 0, the same result as "no duplicate found". This includes
-                // a diverseBoeking whose Boekmaand or Boekjaar is null.
-                result = 0;
+                // Any exception, including a diverseBoeking whose Boekmaand or Boekjaar is null,
+                // is passed on to the caller.
+                throw;
             }
             return result;
         }
