@@ -22,9 +22,8 @@ namespace Dordarel.NET.DataLayer.Dossier
         public override IQueryable<VerkoopFactuurDocumentType> GetItems()
         {
             // Only document types of the sales journal role are returned, minus the
-            // suspense-account ones. If the base query is not an IQueryable of this type, the "as"
-            // cast makes this method return null instead of throwing.
-            return GetDocumentTypeNotWachtRekening(DagboekRollen.VerkoopDagboek) as IQueryable<VerkoopFactuurDocumentType>;
+            // suspense-account ones.
+            return GetDocumentTypeNotWachtRekening(DagboekRollen.VerkoopDagboek).OfType<VerkoopFactuurDocumentType>();
         }
     }
 }
