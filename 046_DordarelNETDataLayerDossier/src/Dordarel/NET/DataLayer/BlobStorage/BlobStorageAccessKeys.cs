@@ -120,7 +120,7 @@ namespace Dordarel.NET.DataLayer.BlobStorage
             if (directory != blobDirPath)
             {
                 // haal de blob op uit de storage server en sla deze op onder een andere naam
-                using (var fileStream = File.OpenWrite(fileName))
+                using (var fileStream = File.Create(fileName))
                 {
                     GetCloudBlockBlob(blobName).DownloadToStream(fileStream);
                 }
