@@ -11,7 +11,7 @@ namespace Dordarel.NET.DataLayer.Dossier
     /// Every query here filters with OfType, so a row of another subtype is never returned, even
     /// when its id matches.
     /// </summary>
-    public class OrderTypeRepository<TEntity> : DossierRepository<TEntity, int>
+    public partial class OrderTypeRepository<TEntity> : DossierRepository<TEntity, int>
         where TEntity : OrderType, new()
     {
         /// <summary>
