@@ -16,7 +16,7 @@ namespace Dordarel.NET.DataLayer.Dossier
 	/// Repository for one OrderType subtype; OfType&lt;TEntity&gt; keeps every query to that
 	/// subtype, while each OrderType hangs off a shared Order that several types can point to.
 	/// </summary>
-	public class OrderTypeRepository<TEntity> : DossierRepository<TEntity, int>
+	public partial class OrderTypeRepository<TEntity> : DossierRepository<TEntity, int>
             where TEntity : OrderType, new()
     {
         public OrderTypeRepository(DossierContext context) : base(context)
