@@ -72,8 +72,8 @@ namespace Dordarel.NET.DataLayer.Dossier
             var nationaleISOcode = GetBTWisoCode_WhereIsNational().BTWisoCode1;
 
             // A firm counts as missing its data when it has no ISO code, an ISO code of two
-            // spaces, or an empty or null VAT number; one row is returned per invoice, so a firm
-            // with several invoices in the period appears several times.
+            // spaces, or an empty or null VAT number; a firm with several invoices in the period
+            // is returned once.
             var data = DossierContext.GrootboekRekening.OfType<VerkoopFactuur>().Include(i => i.Firma).Include(i => i.Firma.BTWisoCode).Include(i => i.GrootboekRekeningDetail).Include(i => i.GrootboekRekeningDetail.Select(d => d.Rekening))
                 .Where(el => el.Boekmaand.Boekmaand1 >= vanBoekmaand &&
                        el.Boekmaand.Boekmaand1 <= totBoekmaand &&
@@ -84,7 +84,7 @@ namespace Dordarel.NET.DataLayer.Dossier
                     {
                         Naam = el2.Firma.Naam,
                         Nummer = el2.Firma.Nummer
-                    });
+                    }).Distinct();
 
             return data.ToList();
         }
