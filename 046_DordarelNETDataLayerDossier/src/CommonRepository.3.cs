@@ -91,8 +91,8 @@ namespace Dordarel.NET.DataLayer.Dossier
             int jaar)
         {
             // Counterpart of the listing filter: it returns VAT-liable customers left out because
-            // the ISO code or VAT number is null or blank after trimming. One row is produced per
-            // invoice, so a customer with several invoices in the year appears several times.
+            // the ISO code or VAT number is null or blank after trimming. A customer with several
+            // invoices in the year is returned once.
             var query =
                         from el in DossierContext.GrootboekRekening.OfType<VerkoopFactuur>()
                         .Include(i => i.Firma)
@@ -111,7 +111,7 @@ namespace Dordarel.NET.DataLayer.Dossier
                     };
             // Projection into ClientListingDetail is translated by Entity Framework, so the
             // Include calls do not shape this result.
-            return await query.ToListAsync();
+            return await query.Distinct().ToListAsync();
         }
 
         /// <summary>
