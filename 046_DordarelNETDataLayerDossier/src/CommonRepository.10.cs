@@ -98,8 +98,8 @@ namespace Dordarel.NET.DataLayer.Dossier
 
         /// <summary>
         /// Lists all non-simulated invoices of one trading partner for the given journal role, with
-        /// their linked payments, and recomputes Openstaand from the payment total. The two month
-        /// arguments are not used here.
+        /// their linked payments, and recomputes Openstaand from the payment total. When given, only
+        /// months from vanBoekmaand1 up to, not including, totBoekmaand1 are taken.
         /// </summary>
         public List<vw_GrootboekRekening_Klanten_Leveranciers1> Getvw_Rekening_Klanten_Leveranciers_Where_DagboekRolAndFirma(byte dagboekrol, bool openstaand, int firmaId, DateTime? vanBoekmaand1, DateTime? totBoekmaand1)
         {
@@ -110,6 +110,10 @@ namespace Dordarel.NET.DataLayer.Dossier
                  (IQueryable<Factuur>)DossierContext.Factuur.OfType<VerkoopFactuur>().Where(el => el.Simulatie == 0 && el.FirmaId == firmaId).Include(i => i.Dagboek).Include(i => i.DocumentType).Include(i => i.Firma).Include(i => i.TegenboekingGrootboekRekeningDetail).Include(i => i.TegenboekingGrootboekRekeningDetail.Select(d => d.GrootboekRekening)).Include(i => i.TegenboekingGrootboekRekeningDetail.Select(d => d.GrootboekRekening.Dagboek)).OrderBy(el => el.Boekmaand1) :
                  DossierContext.Factuur.OfType<AankoopFactuur>().Where(el => el.Simulatie == 0 && el.FirmaId == firmaId).Include(i => i.Dagboek).Include(i => i.DocumentType).Include(i => i.Firma).Include(i => i.TegenboekingGrootboekRekeningDetail).Include(i => i.TegenboekingGrootboekRekeningDetail.Select(d => d.GrootboekRekening)).Include(i => i.TegenboekingGrootboekRekeningDetail.Select(d => d.GrootboekRekening.Boekmaand)).Include(i => i.TegenboekingGrootboekRekeningDetail.Select(d => d.GrootboekRekening.Dagboek)).OrderBy(el => el.Boekmaand1);
          
+            if (vanBoekmaand1.HasValue)
+                masterRecords = masterRecords.Where(el => el.Boekmaand1 >= vanBoekmaand1);
+            if (totBoekmaand1.HasValue)
+                masterRecords = masterRecords.Where(el => el.Boekmaand1 < totBoekmaand1);
 
             var masterList = masterRecords.ToList();
             Boekmaand boekmaand = null;
