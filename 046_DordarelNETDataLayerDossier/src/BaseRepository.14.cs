@@ -169,8 +169,8 @@ namespace Dordarel.NET.DataLayer.Dossier
 
         /// <summary>
         /// Lists all real invoices of one company for the given role, with their counter-postings,
-        /// and marks each as open or settled by comparing amounts. The month arguments are not used
-        /// in this method.
+        /// and marks each as open or settled by comparing amounts. When given, only months from
+        /// vanBoekmaand1 up to, not including, totBoekmaand1 are taken.
         /// </summary>
         public List<vw_GrootboekRekening_Klanten_Leveranciers1> Getvw_Rekening_Klanten_Leveranciers_Where_DagboekRolAndFirma(string dagboekrol, bool openstaand, int firmaId, DateTime? vanBoekmaand1, DateTime? totBoekmaand1)
         {
@@ -190,6 +190,7 @@ namespace Dordarel.NET.DataLayer.Dossier
                 .Include(i => i.TegenboekingGrootboekRekeningDetail.Select(d => d.GrootboekRekening))
                 .Include(i => i.TegenboekingGrootboekRekeningDetail.Select(d => d.GrootboekRekening.Dagboek))
                 .Where(el => el.Simulatie == 0 && el.FirmaId == firmaId)
+                .Where(el => (vanBoekmaand1 == null || el.Boekmaand1 >= vanBoekmaand1) && (totBoekmaand1 == null || el.Boekmaand1 < totBoekmaand1))
                 .OrderBy(el => el.Boekmaand1);
 
                 factuurOrdered = factuur.ToList();
@@ -205,6 +206,7 @@ namespace Dordarel.NET.DataLayer.Dossier
                 .Include(i => i.TegenboekingGrootboekRekeningDetail.Select(d => d.GrootboekRekening.Boekmaand))
                 .Include(i => i.TegenboekingGrootboekRekeningDetail.Select(d => d.GrootboekRekening.Dagboek))
                 .Where(el => el.Simulatie == 0 && el.FirmaId == firmaId)
+                .Where(el => (vanBoekmaand1 == null || el.Boekmaand1 >= vanBoekmaand1) && (totBoekmaand1 == null || el.Boekmaand1 < totBoekmaand1))
                 .OrderBy(el => el.Boekmaand1);
 
                 factuurOrdered = factuur.ToList();
