@@ -197,6 +197,7 @@ namespace Dordarel.NET.DataLayer.Dossier
                     Firma_Nummer = (int?)master.Firma?.Nummer ?? 0,
                     Firma_Info = master.Firma?.Info,
                     Vervaldag = master.Vervaldag,
+                    Openstaand = master.Openstaand,
                     Referentie = master.Referentie,
                     ReferentieType = master.ReferentieType ?? 0,
                     Betalingstermijn = (master.Firma != null) ? (master.Firma.Betalingstermijn ?? 0) : 0,
