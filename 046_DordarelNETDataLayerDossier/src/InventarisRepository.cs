@@ -129,17 +129,17 @@ namespace Dordarel.NET.DataLayer.Dossier {
 
       #region UPDATE / READ AND DUPLICATES
       /// <summary>
-      /// A new count (id 0) conflicts with any count of the same article code. An existing count
-      /// only conflicts with counts other than itself. entity.Artikel must be loaded.
+      /// A new count (id 0) conflicts with any count of the same article code in the same fiscal
+      /// year. An existing count only conflicts with counts other than itself. entity.Artikel must be loaded.
       /// </summary>
       public bool HasDuplicates(Inventaris entity) {
         if (entity.InventarisId == 0) {
           // Indien Create -> alle
-          return DossierContext.Inventaris.Any(x => x.Artikel.Artikelcode == entity.Artikel.Artikelcode);
+          return DossierContext.Inventaris.Any(x => x.Artikel.Artikelcode == entity.Artikel.Artikelcode && x.BoekjaarId == entity.BoekjaarId);
         }
         else {
           // Indien Update -> alle zonder 'huidige'
-          return DossierContext.Inventaris.Any(el => el.Artikel.Artikelcode == entity.Artikel.Artikelcode && el.InventarisId != entity.InventarisId);
+          return DossierContext.Inventaris.Any(el => el.Artikel.Artikelcode == entity.Artikel.Artikelcode && el.BoekjaarId == entity.BoekjaarId && el.InventarisId != entity.InventarisId);
         }
 
       }
