@@ -402,8 +402,11 @@ namespace Dordarel.NET.DataLayer.Dossier
 
             // The SALDIK/SALDIL rows come first, then all other open items in years that are not
             // closed. The first query leaves out SALDIK/SALDIL, so each open invoice appears
-            // once.
-            var list1 = list2.Concat(list);
+            // once. Concat does not keep the orderings of its parts, so they are set after it.
+            var list1 = list2.Concat(list)
+                             .OrderBy(el => (el.Dagboek1 == "SALDIK          " || el.Dagboek1 == "SALDIL          ") ? 0 : 1)
+                             .ThenBy(el => (el.Dagboek1 == "SALDIK          " || el.Dagboek1 == "SALDIL          ") ? null : el.Boekmaand1)
+                             .ThenBy(el => el.Nummer);
             return list1;
         }
 
