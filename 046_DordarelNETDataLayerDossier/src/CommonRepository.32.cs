@@ -36,7 +36,7 @@ namespace Dordarel.NET.DataLayer.Dossier
                 FirmaId = master.FirmaId,
                 Firma_Naam = master.Firma?.Naam,
                 Firma_SortNaam = master.Firma?.SortNaam,
-                Firma_Nummer = (int)(master.Firma?.Nummer),
+                Firma_Nummer = (int)(master.Firma?.Nummer ?? 0),
                 Firma_Info = master.Firma?.Info,
 
                 Vervaldag = master.Vervaldag,
@@ -85,7 +85,7 @@ namespace Dordarel.NET.DataLayer.Dossier
                     FirmaId = master.FirmaId,
                     Firma_Naam = master.Firma?.Naam,
                     Firma_SortNaam = master.Firma?.SortNaam,
-                    Firma_Nummer = (int)(master.Firma?.Nummer),
+                    Firma_Nummer = (int)(master.Firma?.Nummer ?? 0),
                     Firma_Info = master.Firma?.Info,
 
                     Vervaldag = master.Vervaldag,
@@ -120,7 +120,7 @@ namespace Dordarel.NET.DataLayer.Dossier
                     FirmaId = master.FirmaId,
                     Firma_Naam = master.Firma?.Naam,
                     Firma_SortNaam = master.Firma?.SortNaam,
-                    Firma_Nummer = (int)(master.Firma?.Nummer),
+                    Firma_Nummer = (int)(master.Firma?.Nummer ?? 0),
                     IBAN = master.Firma?.IBAN,
                     IsMasterRowNullOrEmpty = true,
                     Tegenboekingen = master.TegenboekingGrootboekRekeningDetail
@@ -195,7 +195,7 @@ namespace Dordarel.NET.DataLayer.Dossier
                 FirmaId = el.master.FirmaId,
                 Firma_Naam = el.master.Firma?.Naam,
                 Firma_SortNaam = el.master.Firma?.SortNaam,
-                Firma_Nummer = (int)(el.master.Firma?.Nummer),
+                Firma_Nummer = (int)(el.master.Firma?.Nummer ?? 0),
                 Firma_Info = el.master.Firma?.Info,
                 Vervaldag = el.master.Vervaldag,
                 Openstaand = el.master.Openstaand,
