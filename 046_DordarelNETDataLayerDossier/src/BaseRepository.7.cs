@@ -407,8 +407,8 @@ namespace Dordarel.NET.DataLayer.Dossier
 
 		public async Task<List<ClientListingDetail>> GetClientListingOntbrekendeBTWnummers(int jaar)
 		{
-			// Returns one row per invoice, not per customer. A VAT-liable customer with a missing
-			// ISO code or a blank VAT number appears once for every invoice in that year.
+			// Returns one row per customer: a VAT-liable customer with a missing ISO code or a
+			// blank VAT number appears once, however many invoices it has in that year.
 			return await DossierContext.GrootboekRekening.OfType<VerkoopFactuur>()
 				.Include(i => i.Firma)
 				.Include(i => i.Firma.BTWisoCode)
@@ -418,7 +418,7 @@ namespace Dordarel.NET.DataLayer.Dossier
 				{
 					Naam = el2.Firma.Naam,
 					Nummer = el2.Firma.Nummer
-				}).ToListAsync();
+				}).Distinct().ToListAsync();
 		}
 
 		#endregion
