@@ -115,8 +115,8 @@ namespace Dordarel.NET.DataLayer.Dossier
             var landcode = GetBTWisoCode_WhereIsNational().BTWisoCode1;
 
             // VAT-liable, non-national customers whose ISO code is missing or blank ("  "), or
-            // whose VAT number is missing. One row is produced per invoice, so a customer repeats
-            // once for each invoice in the range.
+            // whose VAT number is missing. A customer with several invoices in the range is
+            // returned once.
             var query =
               from fi in DossierContext.GrootboekRekening
                   .OfType<VerkoopFactuur>()
@@ -137,7 +137,7 @@ namespace Dordarel.NET.DataLayer.Dossier
               };
 
 
-            return query.ToList();
+            return query.Distinct().ToList();
 
 
 
