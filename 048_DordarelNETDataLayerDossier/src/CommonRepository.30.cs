@@ -13,8 +13,8 @@ namespace Dordarel.NET.DataLayer.Dossier
         /// This overload maps an invoice with all its non-simulated offsetting bookings, without a
         /// month range. When a booking refers to a statement, its number is taken from afschriften.
         /// If no statement with that id is in the list, FirstOrDefault yields the default number.
-        /// Firma_Nummer is cast from a nullable value, so Firma and its Nummer must be present or
-        /// the cast throws. The amount sign is decided by master.Dagboek.DagboekRol, not by the
+        /// Firma_Nummer is 0 when the invoice has no Firma. The amount sign is decided by
+        /// master.Dagboek.DagboekRol, not by the
         /// dagboekrol argument. For example, a booking of 100 shows as -100 outside the sales
         /// journal.
         /// </summary>
@@ -36,7 +36,7 @@ namespace Dordarel.NET.DataLayer.Dossier
                 FirmaId = master.FirmaId,
                 Firma_Naam = master.Firma?.Naam,
                 Firma_SortNaam = master.Firma?.SortNaam,
-                Firma_Nummer = (int)master.Firma?.Nummer,
+                Firma_Nummer = (int)(master.Firma?.Nummer ?? 0),
                 Firma_Info = master.Firma?.Info,
                 Vervaldag = master.Vervaldag,
                 Openstaand = master.Openstaand,
@@ -96,7 +96,7 @@ namespace Dordarel.NET.DataLayer.Dossier
                     FirmaId = master.FirmaId,
                     Firma_Naam = master.Firma?.Naam,
                     Firma_SortNaam = master.Firma?.SortNaam,
-                    Firma_Nummer = (int)master.Firma?.Nummer,
+                    Firma_Nummer = (int)(master.Firma?.Nummer ?? 0),
                     Firma_Info = master.Firma?.Info,
                     Vervaldag = master.Vervaldag,
                     Openstaand = master.Openstaand,
@@ -123,7 +123,7 @@ namespace Dordarel.NET.DataLayer.Dossier
                     FirmaId = master.FirmaId,
                     Firma_Naam = master.Firma?.Naam,
                     Firma_SortNaam = master.Firma?.SortNaam,
-                    Firma_Nummer = (int)master.Firma?.Nummer,
+                    Firma_Nummer = (int)(master.Firma?.Nummer ?? 0),
                     IBAN = master.Firma?.IBAN,
                     IsMasterRowNullOrEmpty = true
                 };
@@ -172,7 +172,7 @@ namespace Dordarel.NET.DataLayer.Dossier
                              FirmaId = el.master.FirmaId,
                              Firma_Naam = el.master.Firma?.Naam,
                              Firma_SortNaam = el.master.Firma?.SortNaam,
-                             Firma_Nummer = (int)el.master.Firma?.Nummer,
+                             Firma_Nummer = (int)(el.master.Firma?.Nummer ?? 0),
                              Firma_Info = el.master.Firma?.Info,
                              Vervaldag = el.master.Vervaldag,
                              Openstaand = el.master.Openstaand,
