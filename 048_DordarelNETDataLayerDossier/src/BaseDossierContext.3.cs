@@ -144,9 +144,9 @@ namespace Dordarel.NET.DataLayer.Dossier
                 // Composite key: one letterhead per journal per language.
                 HasKey(x => new { x.Dagboek1, x.TaalId });
 
-                // Fixed-length char with no max length set here, so the width comes from the
-                // column; values shorter than that width come back padded with spaces.
-                Property(x => x.Dagboek1).HasColumnName(@"Dagboek").HasColumnType("char").IsRequired().IsFixedLength().IsUnicode(false).HasDatabaseGeneratedOption(DatabaseGeneratedOption.None);
+                // Fixed-length char(16), as the Dagboek key it refers to; values shorter than that
+                // width come back padded with spaces.
+                Property(x => x.Dagboek1).HasColumnName(@"Dagboek").HasColumnType("char").HasMaxLength(16).IsRequired().IsFixedLength().IsUnicode(false).HasDatabaseGeneratedOption(DatabaseGeneratedOption.None);
                 Property(x => x.TaalId).HasColumnName(@"TaalId").HasColumnType("int").IsRequired().HasDatabaseGeneratedOption(DatabaseGeneratedOption.None);
                 // Naam is the only required text field; a letterhead saved without it fails
                 // validation before reaching the database.
