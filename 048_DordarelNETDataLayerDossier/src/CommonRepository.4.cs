@@ -215,14 +215,14 @@ namespace Dordarel.NET.DataLayer.Dossier
 		}
 		/// <summary>
 		/// Lists customers liable for VAT that lack an ISO code or a VAT number, counting blanks as
-		/// missing. One row is returned per invoice, so a customer can appear more than once.
+		/// missing. A customer with several invoices in the year is returned once.
 		/// </summary>
 		public async Task<List<ClientListingDetail>> GetClientListingOntbrekendeBTWnummers(int jaar)
 		{
 			return await (from fi in DossierContext.GrootboekRekening.OfType<VerkoopFactuur>().Include(i => i.Firma).Include(i => i.Firma.BTWisoCode).Include(i => i.GrootboekRekeningDetail).Include(i => i.GrootboekRekeningDetail.Select(d => d.Rekening))
 						  where fi.Datum.Year == jaar && (fi.Firma.IsBTWplichtig && (fi.Firma.BTWisoCode == null || fi.Firma.BTWisoCode.BTWisoCode1.Trim() == "" || fi.Firma.BTWnummer == null || fi.Firma.BTWnummer.Trim() == ""))
 						  select new ClientListingDetail() { Naam = fi.Firma.Naam, Nummer=fi.Firma.Nummer })
-						  .ToListAsync();
+						  .Distinct().ToListAsync();
 		}
 
 		//Contact
