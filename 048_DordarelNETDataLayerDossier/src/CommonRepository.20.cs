@@ -102,18 +102,18 @@ namespace Dordarel.NET.DataLayer.Dossier
         /// <summary>
         /// Returns a list of all Rekening objects in the database
         /// that have a Nummer not lower than RekeningDefinition.VerkopenOmzet
-        /// and not lower than RekeningDefinition.VerkopenAndereBedrijfsOpbrengsten
+        /// and not higher than RekeningDefinition.VerkopenAndereBedrijfsOpbrengsten
         /// </summary>
         /// <returns>All Rekening objects in the database
         /// with the above numbers</returns>
         public IQueryable<Rekening> GetRekening_PreferenceVerkoopboek()
         {
             // Numbers are compared as text, so ordering only matches numeric order for numbers of
-            // equal length. Both conditions are lower bounds, so the result keeps every number at
-            // or above whichever of the two six-character prefixes sorts later.
+            // equal length. The result runs from the revenue prefix up to the other operating income
+            // prefix; a longer number starting with that upper prefix sorts after it and is left out.
             return this.DossierContext.Rekening.Where(
                 el => el.Nummer.CompareTo(RekeningDefinition.VerkopenOmzet.Substring(0, 6)) >=0
-                && el.Nummer.CompareTo(RekeningDefinition.VerkopenAndereBedrijfsOpbrengsten.Substring(0, 6)) >= 0)
+                && el.Nummer.CompareTo(RekeningDefinition.VerkopenAndereBedrijfsOpbrengsten.Substring(0, 6)) <= 0)
                 .OrderBy(el => el.Nummer);
         }
 
