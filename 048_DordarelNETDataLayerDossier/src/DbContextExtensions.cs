@@ -1,6 +1,8 @@
 using System;
 using System.Collections.Generic;
 using System.Data.Entity;
+using System.Data.Entity.Core.Objects;
+using System.Data.Entity.Core.Objects.DataClasses;
 using System.Data.Entity.Infrastructure;
 using System.Linq;
 using System.Linq.Expressions;
@@ -96,7 +98,24 @@ namespace Dordarel.NET.DataLayer.Dossier
         /// <param name="obj"></param>
         public static void DetachWithRelatedEntries(this DbContext context, object obj)
         {
-            ((IObjectContextAdapter)context).ObjectContext.Detach(obj);
+            var oc = ((IObjectContextAdapter)context).ObjectContext;
+
+            // Detach affects only the one object, so the related children are gathered first and
+            // detached after it.
+            var children = new List<object>();
+            ObjectStateEntry stateEntry;
+            if (oc.ObjectStateManager.TryGetObjectStateEntry(obj, out stateEntry))
+                foreach (var end in stateEntry.RelationshipManager.GetAllRelatedEnds().Where(el => !(el is EntityReference)))
+                    foreach (object child in end) children.Add(child);
+
+            oc.Detach(obj);
+
+            foreach (var child in children)
+            {
+                ObjectStateEntry childEntry;
+                if (oc.ObjectStateManager.TryGetObjectStateEntry(child, out childEntry) && childEntry.State != EntityState.Detached)
+                    oc.Detach(child);
+            }
         }
 
         /// <summary>
