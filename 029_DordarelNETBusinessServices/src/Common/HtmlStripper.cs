@@ -6,6 +6,7 @@ namespace Dordarel.NET.BusinessServices.Common
     public class HtmlStripper
     {
         private static RichEditDocumentServer richEditDocumentServer;
+        private static readonly object serverLock = new object();
 
         static HtmlStripper()
         {
@@ -20,9 +21,12 @@ namespace Dordarel.NET.BusinessServices.Common
                 // included, is returned unchanged.
                 if (text != null && text.StartsWith("<!DOCTYPE html"))
                 {
-                    // One shared document server is reused, so concurrent calls can interfere.
-                    richEditDocumentServer.HtmlText = text;
-                    return richEditDocumentServer.Text;
+                    // One shared document server is reused, so each set and read runs under a lock.
+                    lock (serverLock)
+                    {
+                        richEditDocumentServer.HtmlText = text;
+                        return richEditDocumentServer.Text;
+                    }
                 }
             }
             catch (Exception) {}
