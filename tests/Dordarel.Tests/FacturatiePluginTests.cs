@@ -132,12 +132,7 @@ namespace Dordarel.Tests
 
             var settings = SettingsController.Instance.Properties;
             var factuur = await FacturatieRequests.Instance.Get4ReportBis(stored.GrootboekRekeningId);
-            var helper = new BaseFactuurRapportHelper(new BlobStorage(BlobContainers.Dossier, settings), new LogService(), new ReportProvider(), settings);
-            helper.InitializeCommonData(await ViewModelStore.GetBriefhoofdingen_GetWhereDagboek("VK"),
-                (await DocumentTitelRequests.Instance.Get(new BaseOverviewParameters())).Items.SelectMany(i => i.DocumentTitelOmschrijving).ToList(),
-                (await FactuurTekstRequests.Instance.Get(new BaseOverviewParameters())).Items, await ViewModelStore.GetInstellingAsync(),
-                (await BetalingsVoorwaardeRequests.Instance.GetFull(new BaseOverviewParameters())).Items.SelectMany(i => i.BetalingsVoorwaardeOmschrijving).ToList(),
-                await ViewModelStore.GetBTWcodeVoetenVerkoopFull(), (await ViewModelStore.GetDagboeken(DagboekRollen.VerkoopDagboek)).FirstOrDefault(i => i.IsDefault));
+            var helper = await ReportHelper();
             Assert.True(await helper.CreateReportAndUploadBlobAsync(factuur, false));
 
             var folder = Path.Combine(ApplicationDataFolder.GetDossierDataPath(settings.Dossier.Naam), "dossier");
@@ -155,6 +150,19 @@ namespace Dordarel.Tests
             Assert.Contains("application/pdf", File.ReadAllText(Path.Combine(folder, stored.GrootboekRekeningId + ".xml")));
         }
 
+        /// <summary>The report server's invoice helper (008), with the dossier's common data loaded.</summary>
+        private static async Task<BaseFactuurRapportHelper> ReportHelper()
+        {
+            var settings = SettingsController.Instance.Properties;
+            var helper = new BaseFactuurRapportHelper(new BlobStorage(BlobContainers.Dossier, settings), new LogService(), new ReportProvider(), settings);
+            helper.InitializeCommonData(await ViewModelStore.GetBriefhoofdingen_GetWhereDagboek("VK"),
+                (await DocumentTitelRequests.Instance.Get(new BaseOverviewParameters())).Items.SelectMany(i => i.DocumentTitelOmschrijving).ToList(),
+                (await FactuurTekstRequests.Instance.Get(new BaseOverviewParameters())).Items, await ViewModelStore.GetInstellingAsync(),
+                (await BetalingsVoorwaardeRequests.Instance.GetFull(new BaseOverviewParameters())).Items.SelectMany(i => i.BetalingsVoorwaardeOmschrijving).ToList(),
+                await ViewModelStore.GetBTWcodeVoetenVerkoopFull(), (await ViewModelStore.GetDagboeken(DagboekRollen.VerkoopDagboek)).FirstOrDefault(i => i.IsDefault));
+            return helper;
+        }
+
         /// <summary>
         /// One report helper makes a Peppol customer's invoice as UBL and then the next customer's, who gets it printed, as PDF.
         /// </summary>
@@ -166,13 +174,7 @@ namespace Dordarel.Tests
             var (_, peppol) = await EnterInvoice(await CreateKlant(3), boxes);
             var (_, afdrukken) = await EnterInvoice(await CreateKlant(0), boxes);
 
-            var settings = SettingsController.Instance.Properties;
-            var helper = new BaseFactuurRapportHelper(new BlobStorage(BlobContainers.Dossier, settings), new LogService(), new ReportProvider(), settings);
-            helper.InitializeCommonData(await ViewModelStore.GetBriefhoofdingen_GetWhereDagboek("VK"),
-                (await DocumentTitelRequests.Instance.Get(new BaseOverviewParameters())).Items.SelectMany(i => i.DocumentTitelOmschrijving).ToList(),
-                (await FactuurTekstRequests.Instance.Get(new BaseOverviewParameters())).Items, await ViewModelStore.GetInstellingAsync(),
-                (await BetalingsVoorwaardeRequests.Instance.GetFull(new BaseOverviewParameters())).Items.SelectMany(i => i.BetalingsVoorwaardeOmschrijving).ToList(),
-                await ViewModelStore.GetBTWcodeVoetenVerkoopFull(), (await ViewModelStore.GetDagboeken(DagboekRollen.VerkoopDagboek)).FirstOrDefault(i => i.IsDefault));
+            var helper = await ReportHelper();
             var blobs = new List<string>();
             helper.InvoiceCreated += e => blobs.Add(e.BlobName);
             foreach (var stored in new[] { peppol, afdrukken })
