@@ -144,7 +144,7 @@ namespace Dordarel.NET.DataLayer.Dossier
         {
 
             datumAfschrift = datumAfschrift.Date;
-            var result = this.DossierContext.GrootboekRekening.OfType<FinancieleBoeking>()
+            return this.DossierContext.GrootboekRekening.OfType<FinancieleBoeking>()
                 .Include(i => i.FinancieleBoekingAfschrift)
                 .Where(i =>
                     i.Dagboek1 == dagboek1 &&
@@ -153,7 +153,6 @@ namespace Dordarel.NET.DataLayer.Dossier
                 .OrderByDescending(i => i.FinancieleBoekingAfschrift.DatumAfschrift)
                 .ThenByDescending(i => i.FinancieleBoekingAfschrift.Nummer)
                 .Select(i => i.FinancieleBoekingAfschrift).FirstOrDefaultAsync();
-            return result;
         }
 
         /// <summary>
@@ -163,7 +162,7 @@ namespace Dordarel.NET.DataLayer.Dossier
         public FinancieleBoekingAfschrift GetBeginsaldo_WhereDagboekAndDatumAfschrift(string dagboek, DateTime datumAfschrift)
         {
             var documentTypeId = this.GetDocumentTypeBeginsaldo_of_balans((byte)3).DocumentTypeId;
-            var result = this
+            return this
                 .DossierContext.GrootboekRekening.OfType<FinancieleBoeking>()
                 .Include(i => i.Dagboek)
                 .Include(i => i.Boekmaand)
@@ -180,7 +179,6 @@ namespace Dordarel.NET.DataLayer.Dossier
                 .Include(el => el.GrootboekRekening.Select(g => g.Boekmaand))
                 .Include(el => el.GrootboekRekening.Select(g => g.Boekmaand.Boekjaar))
                 .FirstOrDefault();
-            return result;
         }
 
         public FinancieleBoekingAfschrift GetFinancieleBoekingAfschrift_FirstOrDefault()

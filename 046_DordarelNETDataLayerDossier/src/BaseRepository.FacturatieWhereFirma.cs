@@ -17,7 +17,7 @@ namespace Dordarel.NET.DataLayer.Dossier
 		{
 			// Not tracked, so these entities are for reading only and changes to them are not
 			// saved through the context.
-			var offsetQuery = DossierContext.GrootboekRekening.OfType<T>()
+			return DossierContext.GrootboekRekening.OfType<T>()
 				.Include(i => i.Dagboek)                    // include dagboek
 				.Include(i => i.Boekmaand)                  // include boekmaand, sortering op boekmaand
 				.Include(i => i.DocumentType)                // include documenttype
@@ -36,7 +36,6 @@ namespace Dordarel.NET.DataLayer.Dossier
 				.ThenByDescending(el => el.Nummer)                      // then by descending nummer
 				.AsNoTracking()     // no tracking op de grootboekrekening
 				.Take(take);
-			return offsetQuery;
 		}
 
 		/// <summary>

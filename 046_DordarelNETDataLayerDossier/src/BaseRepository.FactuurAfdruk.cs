@@ -23,7 +23,7 @@ namespace Dordarel.NET.DataLayer.Dossier
         {
             // SelectMany yields one row per ledger line, repeating the invoice header on each. An
             // invoice with no lines yields no rows at all.
-            var facturen = DossierContext.GrootboekRekening.OfType<A>()
+            return DossierContext.GrootboekRekening.OfType<A>()
                 .Include(i => i.Dagboek)
                 .Include(i => i.Boekmaand)
                 .Include(i => i.Boekmaand.Boekjaar)
@@ -53,7 +53,6 @@ namespace Dordarel.NET.DataLayer.Dossier
                     Info_Detail = el2.Info,
                     Kostenplaats_Code = el2.Kostenplaats.Code
                 }).ToList();
-            return facturen;
         }
 
         public IEnumerable<Centralisatie> GetCentralisatieAfdruk<A>(Expression<Func<Factuur, bool>> wherePredicate)
@@ -103,9 +102,7 @@ namespace Dordarel.NET.DataLayer.Dossier
             // rows, not one merged row. For example, journal account 400000 with Debet 1210, and
             // lines on 700000 with Credit 1000 and 451000 with Credit 210, give three rows sorted
             // by number.
-            var resultFactuurdDetaillen = facturen.Concat(facturenDetaillen).OrderBy(el => el.Rekening_Nummer).ToList();
-
-            return resultFactuurdDetaillen;
+            return facturen.Concat(facturenDetaillen).OrderBy(el => el.Rekening_Nummer).ToList();
         }
         #endregion
     }

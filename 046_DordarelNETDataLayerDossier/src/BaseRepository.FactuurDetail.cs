@@ -89,14 +89,13 @@ namespace Dordarel.NET.DataLayer.Dossier
 		public IQueryable<T> GetFactuurDetail_WhereFactuur<T>(int grootboekRekeningId) where T : GrootboekRekeningDetail
 		{
 			// OfType limits the rows to the posting subtype T.
-			var dummy = DossierContext
+			return DossierContext
 				.GrootboekRekeningDetail.OfType<T>()
 									.Include(i => i.Rekening)
 									.Include(i => i.Kostenplaats)
 									.Include(i => i.BTWcodeVoeten)
 				.Where(el => el.GrootboekRekeningId == grootboekRekeningId)
 									.OrderBy(el => el.GrootboekRekeningDetailId);
-			return dummy;
 		}
 
 		/// <summary>
@@ -106,7 +105,7 @@ namespace Dordarel.NET.DataLayer.Dossier
 		/// </summary>
 		public IQueryable<T> GetFactuurDetail_WhereBoekmaanden<T>(DateTime vanBoekmaand, DateTime totBoekmaand) where T : GrootboekRekeningDetail
 		{
-			var dummy = DossierContext
+			return DossierContext
 				.GrootboekRekeningDetail.OfType<T>()
 				.Include(i => i.GrootboekRekening)
 				.Include(i => i.GrootboekRekening.Boekmaand)
@@ -119,8 +118,6 @@ namespace Dordarel.NET.DataLayer.Dossier
 									&& el.GrootboekRekening.Simulatie == 0)
 				.OrderBy(el => el.GrootboekRekening.Dagboek.Dagboek1)
 				.ThenBy(el => el.GrootboekRekening.Nummer);
-
-			return dummy;
 		}
 		#endregion boekingen
 		#endregion methodes

@@ -51,14 +51,13 @@ namespace Dordarel.NET.DataLayer.Dossier
         {
             int wachtrekening = GetDocumentTypeIdWachtRekening(dagboekrol);
 
-            var query = DossierContext.GrootboekRekening.OfType<T>()
+            return DossierContext.GrootboekRekening.OfType<T>()
                         .Include(i => i.Dagboek)
                         .Include(i => i.Boekmaand)
                         .Include(i => i.Boekmaand.Boekjaar)
                         .Include(i => i.DocumentType)
                         .Include(i => i.Firma).Include(i => i.Bericht).Where(el => el.Dagboek.Dagboek1 == dagboek && el.DocumentTypeId != wachtrekening && el.Simulatie == 0)
                         .OrderByDescending(el => el.Boekmaand.Boekmaand1).ThenByDescending(el => el.Nummer);
-            return query;
         }
 
 
@@ -70,7 +69,7 @@ namespace Dordarel.NET.DataLayer.Dossier
 
             // Both the journal code and the fiscal year must match; an unknown year gives an empty
             // result, not an error.
-            var query = DossierContext.GrootboekRekening.OfType<T>()
+            return DossierContext.GrootboekRekening.OfType<T>()
                         .Include(i => i.Dagboek)
                         .Include(i => i.Boekmaand)
                         .Include(i => i.Boekmaand.Boekjaar)
@@ -79,7 +78,6 @@ namespace Dordarel.NET.DataLayer.Dossier
                         && el.DocumentTypeId != wachtrekening
                         && el.Simulatie == 0)
                         .OrderByDescending(el => el.Boekmaand.Boekmaand1).ThenByDescending(el => el.Nummer);
-            return query;
         }
     }   
 }

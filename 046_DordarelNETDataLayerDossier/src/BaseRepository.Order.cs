@@ -14,21 +14,19 @@ namespace Dordarel.NET.DataLayer.Dossier
         public TEntity GetOrderTypeAndOrderNoIncludes<TEntity>(int id)
             where TEntity : OrderType
         {
-            var foo = DossierContext.OrderType
+            return DossierContext.OrderType
                 .OfType<TEntity>()
                 .Include(i => i.Order)
                 .FirstOrDefault(i => i.OrderTypeId == id);
-            return foo;
         }
 
         public async Task<TEntity> GetOrderTypeAndOrderNoIncludesAsync<TEntity>(int id)
             where TEntity : OrderType
         {
-            var foo = await DossierContext.OrderType
+            return await DossierContext.OrderType
                 .OfType<TEntity>()
                 .Include(i => i.Order)
                 .FirstOrDefaultAsync(i => i.OrderTypeId == id);
-            return foo;
         }
 
         /// <summary>

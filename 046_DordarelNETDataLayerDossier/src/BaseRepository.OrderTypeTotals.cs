@@ -124,7 +124,7 @@ namespace Dordarel.NET.DataLayer.Dossier
         public IQueryable<VerkoopOrderType> GetVerkoopLeveringWithTracking()
         {
             //Voor RegisterLeveringRepository (datalayer)
-            var result = DossierContext.OrderType.OfType<VerkoopOrderType>()
+            return DossierContext.OrderType.OfType<VerkoopOrderType>()
                 .Include(i => i.DocumentTypeOrder)
                 .Include(i => i.DocumentTypeOrder.DocumentTypeOrderOmschrijving) //Omschrijving = verkoopomschrijving
                 .Include(i => i.Order)
@@ -149,8 +149,6 @@ namespace Dordarel.NET.DataLayer.Dossier
                 .Include(i => i.Order.OrderDetail.Select(d => d.Kostenplaats))
                 .Include(i => i.Order.OrderDetail.Select(d => d.TaksRol))
                 .Where(i => i.OrderRol == 3);
-
-            return result;
         }
     }
 }

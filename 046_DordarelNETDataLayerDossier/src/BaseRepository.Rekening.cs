@@ -19,47 +19,42 @@ namespace Dordarel.NET.DataLayer.Dossier
         {
             // The query is deferred and runs when it is enumerated, so the context must still be
             // alive at that point.
-            var query = this.DossierContext.Artikel.Include(i => i.ArtikelOmschrijving).Include(i => i.ArtikelGroep).Include(i => i.Rekening).OrderBy(el => el.Artikelcode);
-            return query;
+            return this.DossierContext.Artikel.Include(i => i.ArtikelOmschrijving).Include(i => i.ArtikelGroep).Include(i => i.Rekening).OrderBy(el => el.Artikelcode);
         }
 
         public IQueryable<Artikel> GetArtikel_All2()
         {
             // Same as GetArtikel_All, but it also loads the VAT code.
-            var query = this.DossierContext.Artikel.Include(i => i.ArtikelOmschrijving).Include(i => i.ArtikelGroep).
+            return this.DossierContext.Artikel.Include(i => i.ArtikelOmschrijving).Include(i => i.ArtikelGroep).
                 Include(i => i.Rekening).Include(i => i.BTWcode).OrderBy(el => el.Artikelcode);
-            return query;
         }
 
         public IQueryable<Artikel> GetArtikel_All3()
         {
             // Also loads the group descriptions through the group, on top of what GetArtikel_All2
             // loads.
-            var query = this.DossierContext.Artikel.Include(i => i.ArtikelOmschrijving).Include(i => i.ArtikelGroep).Include(i => i.ArtikelGroep.ArtikelGroepOmschrijving).
+            return this.DossierContext.Artikel.Include(i => i.ArtikelOmschrijving).Include(i => i.ArtikelGroep).Include(i => i.ArtikelGroep.ArtikelGroepOmschrijving).
                 Include(i => i.Rekening).Include(i => i.BTWcode).OrderBy(el => el.Artikelcode);
-            return query;
         }
 
         public Artikel GetArtikel_WhereId(int artikelid)
         {
             // Loads the descriptions with their languages, the group with its account, the unit,
             // the VAT code and the account. The result is null when the id is unknown.
-            var query = this.DossierContext.Artikel.Include(i => i.ArtikelOmschrijving)
+            return this.DossierContext.Artikel.Include(i => i.ArtikelOmschrijving)
                 .Include(i => i.ArtikelOmschrijving.Select(d => d.Taal))
                 .Include(i => i.ArtikelGroep).Include(i => i.ArtikelGroep.Rekening).
                 Include(i => i.ArtikelEenheid).Include(i => i.BTWcode).Include(i => i.Rekening).Where(el => el.ArtikelId == artikelid).FirstOrDefault();
-            return query;
         }
 
 
         public async Task<Artikel> GetArtikel_WhereIdAsync(int artikelid)
         {
             // Async counterpart of GetArtikel_WhereId, with the same includes.
-            var query = await this.DossierContext.Artikel.Include(i => i.ArtikelOmschrijving)
+            return await this.DossierContext.Artikel.Include(i => i.ArtikelOmschrijving)
                 .Include(i => i.ArtikelOmschrijving.Select(d => d.Taal))
                 .Include(i => i.ArtikelGroep).Include(i => i.ArtikelGroep.Rekening).
                 Include(i => i.ArtikelEenheid).Include(i => i.BTWcode).Include(i => i.Rekening).Where(el => el.ArtikelId == artikelid).FirstOrDefaultAsync();
-            return query;
         }
 
         public IQueryable<Artikel> GetArtikel_WhereOmschrijving(string omschrijving)
@@ -74,15 +69,13 @@ namespace Dordarel.NET.DataLayer.Dossier
 
             // Flattens each item to one row per description so that any language's text can match.
             // Distinct folds an item back to one row when several of its descriptions match.
-            var artikel2 = artikel.SelectMany(el => el.ArtikelOmschrijving, (el, el2) => new { el, el2 })
+            return artikel.SelectMany(el => el.ArtikelOmschrijving, (el, el2) => new { el, el2 })
                 .Where(el => el.el2.Omschrijving.ToUpper().Contains(omschrijving)).Select(el => el.el).Distinct().OrderBy(el => el.Artikelcode);
-            return artikel2;
         }
 
         public IQueryable<BTWisoCode> GetBTWisoCode_All()
         {
-            var query = this.DossierContext.GetBTWisoCode_All();
-            return query;
+            return this.DossierContext.GetBTWisoCode_All();
         }
 
         public IQueryable<BTWisoCode> GetBTWisoCode_WhereNotIsNational()
@@ -114,23 +107,20 @@ namespace Dordarel.NET.DataLayer.Dossier
 
         public IQueryable<Rekening> GetRekening_All()
         {
-            var query = this.DossierContext.Rekening.Include(i => i.BTWcode).Include(i => i.RekeningKlasse).Include(i => i.RekeningGroep).Include(i => i.RekeningSubgroep).OrderBy(re => re.Nummer);
-            return query;
+            return this.DossierContext.Rekening.Include(i => i.BTWcode).Include(i => i.RekeningKlasse).Include(i => i.RekeningGroep).Include(i => i.RekeningSubgroep).OrderBy(re => re.Nummer);
         }
 
         public IQueryable<Rekening> GetRekening_All2()
         {
-            var query = this.DossierContext.Rekening.Include(i => i.BTWcode).OrderBy(re => re.Nummer);
-            return query;
+            return this.DossierContext.Rekening.Include(i => i.BTWcode).OrderBy(re => re.Nummer);
         }
 
         public IQueryable<Rekening> GetRekening_All_Verkoop()
         {
             // Sales accounts are those under the revenue prefix or the warrant prefix. Each comes
             // with its VAT code and its private account.
-            var query = this.DossierContext.Rekening.Include(i => i.BTWcode).Include(i => i.PriveRekening).Where(i => i.Nummer.StartsWith(RekeningDefinition.Opbrengsten) ||
+            return this.DossierContext.Rekening.Include(i => i.BTWcode).Include(i => i.PriveRekening).Where(i => i.Nummer.StartsWith(RekeningDefinition.Opbrengsten) ||
               i.Nummer.StartsWith(RekeningDefinition.Warrant_lt_1_year)).OrderBy(i => i.Nummer);
-            return query;
         }
 
         public IQueryable<Rekening> GetRekening_NotDagboeken()
@@ -139,8 +129,7 @@ namespace Dordarel.NET.DataLayer.Dossier
         }
         public IQueryable<Rekening> GetRekening_PreferenceVerkoopboek()
         {
-            var query = this.DossierContext.Rekening.Where(el => el.Nummer.CompareTo(RekeningDefinition.VerkopenOmzet.Substring(0, 6)) >= 0 && el.Nummer.CompareTo(RekeningDefinition.VerkopenAndereBedrijfsOpbrengsten.Substring(0, 6)) <= 0).OrderBy(el => el.Nummer);
-            return query;
+            return this.DossierContext.Rekening.Where(el => el.Nummer.CompareTo(RekeningDefinition.VerkopenOmzet.Substring(0, 6)) >= 0 && el.Nummer.CompareTo(RekeningDefinition.VerkopenAndereBedrijfsOpbrengsten.Substring(0, 6)) <= 0).OrderBy(el => el.Nummer);
         }
 
         public Rekening GetRekening_Omzet()
@@ -152,8 +141,7 @@ namespace Dordarel.NET.DataLayer.Dossier
             var nummer = RekeningDefinition.VerkopenOmzet.Substring(0, nummerLen);
 
             var query = this.DossierContext.Rekening.Where(el => el.Nummer == nummer).OrderBy(el => el.Nummer);
-            var query2 = query.FirstOrDefault();
-            return query2;
+            return query.FirstOrDefault();
         }
 
         public Rekening GetRekening_AankopenHandelsGoederen()
@@ -162,8 +150,7 @@ namespace Dordarel.NET.DataLayer.Dossier
             var nummer = RekeningDefinition.AankopenHandelsGoederen.Substring(0, nummerLen);
 
             var query = this.DossierContext.Rekening.Where(el => el.Nummer == nummer).OrderBy(el => el.Nummer);
-            var query2 = query.FirstOrDefault();
-            return query2;
+            return query.FirstOrDefault();
         }
 
         /// <summary>
@@ -183,8 +170,7 @@ namespace Dordarel.NET.DataLayer.Dossier
             var nummer = RekeningDefinition.VerkopenOmzetKortingKontant.Substring(0, nummerLen);
 
             var query = this.DossierContext.Rekening.Where(el => el.Nummer == nummer).OrderBy(el => el.Nummer);
-            var query2 = query.FirstOrDefault();
-            return query2;
+            return query.FirstOrDefault();
         }
 
         public Rekening GetRekening_KredietbeperkingVerkoop()
@@ -193,8 +179,7 @@ namespace Dordarel.NET.DataLayer.Dossier
             var nummer = RekeningDefinition.VerkopenKredietbeperking.Substring(0, nummerLen);
 
             var query = this.DossierContext.Rekening.Where(el => el.Nummer == nummer).OrderBy(el => el.Nummer);
-            var query2 = query.FirstOrDefault();
-            return query2;
+            return query.FirstOrDefault();
         }
 
         public Rekening GetRekening_VerschuldigdeBTW()
@@ -203,8 +188,7 @@ namespace Dordarel.NET.DataLayer.Dossier
             var nummer = RekeningDefinition.VerschuldigdeBTW.Substring(0, nummerLen);
 
             var query = this.DossierContext.Rekening.Where(el => el.Nummer == nummer).OrderBy(el => el.Nummer);
-            var query2 = query.FirstOrDefault();
-            return query2;
+            return query.FirstOrDefault();
         }
 
         public Rekening GetRekening_AftrekbareBTW()
@@ -213,8 +197,7 @@ namespace Dordarel.NET.DataLayer.Dossier
             var nummer = RekeningDefinition.AftrekbareBTW.Substring(0, nummerLen);
 
             var query = this.DossierContext.Rekening.Where(el => el.Nummer == nummer).OrderBy(el => el.Nummer);
-            var query2 = query.FirstOrDefault();
-            return query2;
+            return query.FirstOrDefault();
         }
 
         /// <summary>
@@ -229,8 +212,7 @@ namespace Dordarel.NET.DataLayer.Dossier
             else nummer = RekeningDefinition.KortingKontantNegatief.Substring(0, nummerLen);
 
             var query = this.DossierContext.Rekening.Where(el => el.Nummer == nummer).OrderBy(el => el.Nummer);
-            var query2 = query.FirstOrDefault();
-            return query2;
+            return query.FirstOrDefault();
         }
 
         /// <summary>
@@ -245,8 +227,7 @@ namespace Dordarel.NET.DataLayer.Dossier
             else nummer = RekeningDefinition.BetalingsverschilNegatief.Substring(0, nummerLen);
 
             var query = this.DossierContext.Rekening.Where(el => el.Nummer == nummer).OrderBy(el => el.Nummer);
-            var query2 = query.FirstOrDefault();
-            return query2;
+            return query.FirstOrDefault();
         }
 
 
@@ -262,8 +243,7 @@ namespace Dordarel.NET.DataLayer.Dossier
             else nummer = RekeningDefinition.AankopenKredietbeperking.Substring(0, nummerLen);
 
             var query = this.DossierContext.Rekening.Where(el => el.Nummer == nummer).OrderBy(el => el.Nummer);
-            var query2 = query.FirstOrDefault();
-            return query2;
+            return query.FirstOrDefault();
         }
 
         public Rekening GetRekening_BTWvoorschot()
@@ -272,8 +252,7 @@ namespace Dordarel.NET.DataLayer.Dossier
             var nummer = RekeningDefinition.BTWvoorschot.Substring(0, nummerLen);
 
             var query = this.DossierContext.Rekening.Where(el => el.Nummer == nummer).OrderBy(el => el.Nummer);
-            var query2 = query.FirstOrDefault();
-            return query2;
+            return query.FirstOrDefault();
         }
 
 
@@ -283,8 +262,7 @@ namespace Dordarel.NET.DataLayer.Dossier
             var nummer = RekeningDefinition.Geldbeweging.Substring(0, nummerLen);
 
             var query = this.DossierContext.Rekening.Where(el => el.Nummer == nummer).OrderBy(el => el.Nummer);
-            var query2 = query.FirstOrDefault();
-            return query2;
+            return query.FirstOrDefault();
         }
 
         public Rekening GetRekening_TerugvordbareBTWbankkosten()
@@ -293,8 +271,7 @@ namespace Dordarel.NET.DataLayer.Dossier
             var nummer = RekeningDefinition.AftrekbareBTWbankkosten.Substring(0, nummerLen);
 
             var query = this.DossierContext.Rekening.Where(el => el.Nummer == nummer).OrderBy(el => el.Nummer);
-            var query2 = query.FirstOrDefault();
-            return query2;
+            return query.FirstOrDefault();
         }
 
         public Rekening GetRekening_WhereNummer(string nummer)
@@ -302,8 +279,7 @@ namespace Dordarel.NET.DataLayer.Dossier
             // Matches on the exact number with no prefix truncation. The result is null when
             // nothing matches.
             var query = this.DossierContext.Rekening.Where(el => el.Nummer == nummer);
-            var query2 = query.FirstOrDefault();
-            return query2;
+            return query.FirstOrDefault();
         }
 
         public Rekening GetInstelling_RekeningAankoop()
@@ -313,8 +289,7 @@ namespace Dordarel.NET.DataLayer.Dossier
             // The configured purchase account is looked up again by its number, so the returned
             // entity comes from this context's Rekening set.
             var query = this.DossierContext.Rekening.Where(el => el.Nummer == instelling.RekeningAankoop.Nummer);
-            var query2 = query.FirstOrDefault();
-            return query2;
+            return query.FirstOrDefault();
         }
 
         public Rekening GetInstelling_RekeningVerkoop()
@@ -323,29 +298,25 @@ namespace Dordarel.NET.DataLayer.Dossier
             // The configured sales account is looked up again by its number, so the returned
             // entity comes from this context's Rekening set.
             var query = this.DossierContext.Rekening.Where(el => el.Nummer == instelling.RekeningVerkoop.Nummer);
-            var query2 = query.FirstOrDefault();
-            return query2;
+            return query.FirstOrDefault();
         }
 
         public IQueryable<Rekening> GetRekening_Investering()
         {
             // Investment accounts are every account whose number starts with "2".
-            var query = this.DossierContext.Rekening.Where(el => el.Nummer.StartsWith("2")).OrderBy(el => el.Nummer);
-            return query;
+            return this.DossierContext.Rekening.Where(el => el.Nummer.StartsWith("2")).OrderBy(el => el.Nummer);
         }
 
         public Rekening GetRekeningPrive_WhereNummer(string nummer)
         {
-            var query = this.DossierContext.Rekening.Include(el => el.PriveRekening).Include(el => el.PriveRekening.BTWcode).
+            return this.DossierContext.Rekening.Include(el => el.PriveRekening).Include(el => el.PriveRekening.BTWcode).
                 Where(el => el.Nummer == nummer).Select(el => el.PriveRekening).FirstOrDefault();
-            return query;
         }
 
         public Rekening GetRekening_WhereId(int rekeningId)
         {
             // The VAT code and the private account are loaded together with the account.
-            var query = this.DossierContext.Rekening.Include(i => i.BTWcode).Include(i => i.PriveRekening).Where(el => el.RekeningId == rekeningId).FirstOrDefault();
-            return query;
+            return this.DossierContext.Rekening.Include(i => i.BTWcode).Include(i => i.PriveRekening).Where(el => el.RekeningId == rekeningId).FirstOrDefault();
         }
 
 
@@ -353,8 +324,7 @@ namespace Dordarel.NET.DataLayer.Dossier
         {
             string verkoop = RekeningDefinition.Opbrengsten;
             // Every account whose number starts with the revenue prefix, ordered by number.
-            var query = this.DossierContext.Rekening.Where(el => el.Nummer.StartsWith(verkoop)).OrderBy(el => el.Nummer);
-            return query;
+            return this.DossierContext.Rekening.Where(el => el.Nummer.StartsWith(verkoop)).OrderBy(el => el.Nummer);
         }
     }
 }
