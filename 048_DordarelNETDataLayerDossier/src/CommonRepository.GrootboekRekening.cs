@@ -106,8 +106,7 @@ namespace Dordarel.NET.DataLayer.Dossier
         #region GrootboekRekening
         public IQueryable<GrootboekRekening> GetGrootboekRekening_All()
         {
-            IQueryable<GrootboekRekening> artikel = this.DossierContext.GrootboekRekening.Select(el => el);
-            return artikel;
+            return this.DossierContext.GrootboekRekening.Select(el => el);
         }
         public IQueryable<Factuur> GetFacturen_All()
         {
@@ -122,11 +121,9 @@ namespace Dordarel.NET.DataLayer.Dossier
         }
         public IQueryable<Boeking> GetBoekingen_All()
         {
-            IQueryable<Boeking> artikel = this.DossierContext.GrootboekRekening.OfType<Boeking>()
+            return this.DossierContext.GrootboekRekening.OfType<Boeking>()
                .Include(i => i.GrootboekRekeningDetail)
                ;
-
-            return artikel;
         }
         /// <summary>
         /// The maximum number is scoped to the journal and fiscal year; null is passed through from
