@@ -72,7 +72,7 @@ namespace Dordarel.NET.DataLayer.Dossier
 		}
 
 		public BTWcodeVoeten GetBTWcodeVoeten_ExemptFromVat(DagboekRollen dagboekRollen, DateTime datum)
-			  => (BTWcodeVoeten)BTWcodeVoetenExtensions.GetBTWcodeVoeten_ExemptFromVat(GetBTWcodeVoeten_All().Where(el => el.BTWcode.DagboekRol == (byte)dagboekRollen), dagboekRollen, datum);
+			  => BTWcodeVoetenExtensions.GetBTWcodeVoeten_ExemptFromVat(GetBTWcodeVoeten_All().Where(el => el.BTWcode.DagboekRol == (byte)dagboekRollen), dagboekRollen, datum);
 
 		/// <summary>
 		/// Runs the synchronous lookup on a pool thread, so it shares this repository's context

@@ -68,7 +68,7 @@ namespace Dordarel.NET.DataLayer.Dossier
                     FirmaId = el.master.FirmaId,
                     Firma_Naam = el.master.Firma?.Naam,
                     Firma_SortNaam = el.master.Firma?.SortNaam,
-                    Firma_Nummer = (int)(el.master.Firma?.Nummer ?? 0),
+                    Firma_Nummer = el.master.Firma?.Nummer ?? 0,
                     Firma_Info = el.master.Firma?.Info,
                     Vervaldag = el.master.Vervaldag,
                     Openstaand = el.master.Openstaand,
