@@ -362,7 +362,7 @@ namespace Dordarel.NET.Start.Plugin.Firma {
 				// The pending cell edit is committed first, so the current row already reflects a
 				// lookup value that was just chosen.
 				firmaRekeningenRxGridViewEdit.CloseEditor();
-				var frk = firmaRekeningenCtrl.CurrentObjectCasted as FirmaRekeningen;
+				var frk = firmaRekeningenCtrl.CurrentObjectCasted;
 				// With no current account row there is nothing to open, so the handler stops here.
 				if (frk == null)
 					return;
@@ -370,7 +370,7 @@ namespace Dordarel.NET.Start.Plugin.Firma {
 				break;
 			case "rekeningRxRepositoryItemGridLookUpEdit":
 				firmaRekeningenRxGridViewEdit.CloseEditor();
-				var f = firmaRekeningenCtrl.CurrentObjectCasted as FirmaRekeningen;
+				var f = firmaRekeningenCtrl.CurrentObjectCasted;
 				if (f != null)
 					await EditRekening(f.RekeningId);
 				break;
