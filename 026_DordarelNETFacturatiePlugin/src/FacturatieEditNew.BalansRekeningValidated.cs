@@ -13,7 +13,7 @@ public partial class FacturatieEditNew : BaseEditFormNew0
 
     private async Task ave_BalansRekeningValidated(object sender, string bindingField, object oldEditValue)
     {
-        var editObject = (FactuurVM)this.editObject;
+        var editObject = this.editObject;
 
 
         var documentType = await ViewModelStore.GetDocumentTypeDefault(DocumentRollen_Factuur.Factuur, (DagboekRollen)editObject.Dagboek.DagboekRol);

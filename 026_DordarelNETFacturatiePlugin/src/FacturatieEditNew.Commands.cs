@@ -71,7 +71,7 @@ namespace Dordarel.NET.Facturatie.Plugin
                 detailRxGridControlEditNew.RefreshDataSource();
                 if (newItem != null)
                 {
-                    var index = detailRxGridViewEditNew.FindRow((FactuurArtikelsVM)newItem);
+                    var index = detailRxGridViewEditNew.FindRow(newItem);
                     detailRxGridViewEditNew.FocusedRowHandle = index;
                 }
             }
