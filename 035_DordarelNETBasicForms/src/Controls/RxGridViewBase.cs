@@ -170,30 +170,30 @@ namespace Dordarel.NET.BasicForms.Controls
             // The attribute is read from the first row's type only; both rows are assumed to have
             // that property.
             var t = e.RowObject1.GetType();
-            var attirbute = t.GetCustomAttributes(typeof(CustomSortFieldAttribute), false)
+            var attribute = t.GetCustomAttributes(typeof(CustomSortFieldAttribute), false)
                 .Select(a => (CustomSortFieldAttribute)a).FirstOrDefault(a => a.DataField == e.Column.FieldName);
 
-            if (attirbute != null)
+            if (attribute != null)
             {
-                var pi = t.GetProperty(attirbute.SortField);
-                var bn1 = pi.GetValue(e.RowObject1, null) as IComparable;
-                var bn2 = pi.GetValue(e.RowObject2, null) as IComparable;
+                var pi = t.GetProperty(attribute.SortField);
+                var value1 = pi.GetValue(e.RowObject1, null) as IComparable;
+                var value2 = pi.GetValue(e.RowObject2, null) as IComparable;
                 // Non-null values sort before nulls: with 5 and null the result is -1.
-                if (bn1 != null && bn2 == null)
+                if (value1 != null && value2 == null)
                 {
                     e.Result = -1;
                     e.Handled = true;
                     return;
                 }
-                else if (bn1 == null && bn2 != null)
+                else if (value1 == null && value2 != null)
                 {
                     e.Result = 1;
                     e.Handled = true;
                     return;
                 }
-                else if (bn1 != null && bn2 != null)
+                else if (value1 != null && value2 != null)
                 {
-                    e.Result = bn1.CompareTo(bn2);
+                    e.Result = value1.CompareTo(value2);
                     e.Handled = true;
                     return;
                 }
