@@ -795,12 +795,12 @@ namespace Dordarel.NET.UBL.In
           }
           else if (btwCodesVoeten.Count > 1)
           {
-            var list1 = list.OrderByDescending(el => el.Geldigheidsdatum)
+            var byCategory = list.OrderByDescending(el => el.Geldigheidsdatum)
               .Where(el => category.Contains(el.IntraCode) && el.Geldigheidsdatum <= factuurDatum)
               .ToList();
-            if (list1.Count != 0)
+            if (byCategory.Count != 0)
             {
-              btwCodesVoeten = list1;
+              btwCodesVoeten = byCategory;
             }
           }
         }
@@ -919,8 +919,8 @@ namespace Dordarel.NET.UBL.In
       firma.Naam = name;
       if (party.Party?.PostalAddress != null)
       {
-        var new_addres = new Adres();
-        firma.Adres = new_addres;
+        var newAdres = new Adres();
+        firma.Adres = newAdres;
         var adrs = party.Party.PostalAddress;
         var adres1 = adrs.StreetName?.Value.Clean();
         if (adres1?.Length > 70)
@@ -930,36 +930,36 @@ namespace Dordarel.NET.UBL.In
         if (adres2?.Length > 70)
           adres2 = adres2.Substring(0, 70);
 
-        new_addres.Adres1 = adres1;
-        new_addres.Adres2 = adres2;
+        newAdres.Adres1 = adres1;
+        newAdres.Adres2 = adres2;
 
-        var iso1 = adrs.Country?.IdentificationCode.Value.Clean();
+        var landIsoCode2 = adrs.Country?.IdentificationCode.Value.Clean();
 
-        if (!string.IsNullOrEmpty(iso1))
+        if (!string.IsNullOrEmpty(landIsoCode2))
         {
-          var iso = Repository.GetLandIsoCode_WhereLandIsoCode2(iso1);
+          var iso = Repository.GetLandIsoCode_WhereLandIsoCode2(landIsoCode2);
           if (iso == null)
           {
             iso = new LandIsoCode
             {
-              LandIsoCode2 = iso1,
-              Omschrijving = iso1
+              LandIsoCode2 = landIsoCode2,
+              Omschrijving = landIsoCode2
             };
             Repository.Add(iso);
           }
           
-          new_addres.LandIsoCode = iso;          
+          newAdres.LandIsoCode = iso;          
         }
 
         var postCode = adrs.PostalZone?.Value.Clean();
         if (postCode?.Length > 16)
           postCode = postCode.Substring(0, 16);
-        new_addres.PostCode = postCode;
+        newAdres.PostCode = postCode;
 
         var gemeente = adrs.CityName?.Value.Clean();
         if (gemeente?.Length > 53)
           gemeente = gemeente.Substring(0, 53);
-        new_addres.Gemeente = gemeente;
+        newAdres.Gemeente = gemeente;
       }
 
       firma.IsBTWplichtig = false;
