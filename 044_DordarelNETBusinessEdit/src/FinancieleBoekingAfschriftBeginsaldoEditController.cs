@@ -133,7 +133,7 @@ namespace Dordarel.NET.Business.Edit
                 // all balances untouched.
                 if (aantalBoekingen > 0)
                 {
-                    FinancieleBoekingEditController.FireSaldocaluculatedEvent();
+                    FinancieleBoekingEditController.FireSaldoCalculatedEvent();
                 }
             }
         }

@@ -588,12 +588,12 @@ namespace Dordarel.NET.Business.Edit
                 Repository.SaveChanges(true, false);
                 if (numberRecalculated > 0)
                 {
-                    FireSaldocaluculatedEvent();
+                    FireSaldoCalculatedEvent();
                 }
             }
         }
 
-        public void FireSaldocaluculatedEvent()
+        public void FireSaldoCalculatedEvent()
         {
             if (SaldoCalculated != null)
             {
