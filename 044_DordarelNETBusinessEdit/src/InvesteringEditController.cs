@@ -27,7 +27,7 @@ namespace Dordarel.NET.Business.Edit
 
         #region Events
 
-        public event EventHandler<RxDialogResult> AskForOverwite;
+        public event EventHandler<RxDialogResult> AskForOverwrite;
 
         #endregion Events
 
@@ -132,7 +132,7 @@ namespace Dordarel.NET.Business.Edit
                     // Yes is the default, so the existing rows are overwritten when no handler is
                     // attached. Only an explicit No aborts.
                     var message = new RxDialogResult(System.Windows.Forms.DialogResult.Yes);
-                    this.AskForOverwite?.Invoke(this, message);
+                    this.AskForOverwrite?.Invoke(this, message);
 
                     if (message.dialogResult != System.Windows.Forms.DialogResult.No)
                     {
