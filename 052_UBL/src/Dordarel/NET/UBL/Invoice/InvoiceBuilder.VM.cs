@@ -150,7 +150,7 @@ namespace Dordarel.NET.UBL.Out
                         .Where(el => el.DagboekRol == (byte)DagboekRollen.VerkoopDagboek)
                         .OrderByDescending(i => i.Geldigheidsdatum)
                         .FirstOrDefault(el => el.Geldigheidsdatum <= datum && el.RoosterFactuur == "" && el.RoosterCreditnota == "" && el.BTWvoet1 == 0 && el.IsoCode5305 == "E");
-                    cashDiscountTaxCategory = CreateTaxCategoryForCashDisount(exempt?.IsoCode5305, exempt?.IsoCode5153);
+                    cashDiscountTaxCategory = CreateTaxCategoryForCashDiscount(exempt?.IsoCode5305, exempt?.IsoCode5153);
 
                     invoiceBase.AllowanceCharge = new AllowanceChargeType[]
                     {

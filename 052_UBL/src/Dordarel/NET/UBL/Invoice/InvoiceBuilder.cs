@@ -270,7 +270,7 @@ namespace Dordarel.NET.UBL.Out
 
                     totalAmount = Math.Round(totalAmount, 2);
 
-                    cashDiscountTaxCategory = CreateTaxCategoryForCashDisount(factuur.Datum);
+                    cashDiscountTaxCategory = CreateTaxCategoryForCashDiscount(factuur.Datum);
 
                     // The cash discount is sent as a charge with ChargeIndicator true, so the ABK
                     // reason code below is always set, and it carries the zero-rated tax category
@@ -992,13 +992,13 @@ namespace Dordarel.NET.UBL.Out
         /// Zero-rate category for the cash discount, taken from the exempt VAT code valid on the
         /// invoice date; percent is 0 and the reason is fixed text.
         /// </summary>
-        private TaxCategoryType CreateTaxCategoryForCashDisount(DateTime datum)
+        private TaxCategoryType CreateTaxCategoryForCashDiscount(DateTime datum)
         {
             var btwcodeVoet = Repository.GetBTWcodeVoeten_ExemptFromVat(DagboekRollen.VerkoopDagboek, datum);
-            return CreateTaxCategoryForCashDisount(btwcodeVoet?.IsoCode5305, btwcodeVoet?.IsoCode5153);
+            return CreateTaxCategoryForCashDiscount(btwcodeVoet?.IsoCode5305, btwcodeVoet?.IsoCode5153);
         }
 
-        private TaxCategoryType CreateTaxCategoryForCashDisount(string isoCode5305, string isoCode5153)
+        private TaxCategoryType CreateTaxCategoryForCashDiscount(string isoCode5305, string isoCode5153)
         {
             if (string.IsNullOrEmpty(isoCode5153)) isoCode5153 = "VAT";
 
