@@ -964,7 +964,7 @@ namespace Dordarel.NET.Business.Edit
                             //detach de met nul opgestroperde rijen te verwijderen
                             BoekingDetail iCasted = (BoekingDetail)it.Entity;
 
-                            if ((decimal)iCasted.BedragSigned == 0
+                            if (iCasted.BedragSigned == 0
                             && iCasted.TegenboekingFactuur == null
                             && iCasted.Rekening == null)
                             {
