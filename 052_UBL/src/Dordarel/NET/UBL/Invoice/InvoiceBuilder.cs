@@ -546,7 +546,7 @@ namespace Dordarel.NET.UBL.Out
         {
             var companyVatNumber = CompanyVatNumber.Convert(easCode1, bTWisoCode1, bTWnummer);
 
-            var party1 = new PartyType()
+            var party = new PartyType()
             {
                 EndpointID = new EndpointIDType { schemeID = companyVatNumber.EasCode, Value = companyVatNumber.EnterpriseNumber },
                 PartyName = new PartyNameType[] { new PartyNameType { Name = new NameType1 { Value = naam } } },
@@ -556,15 +556,15 @@ namespace Dordarel.NET.UBL.Out
             // that are filled are written.
             if (!string.IsNullOrEmpty(adres) || !string.IsNullOrEmpty(adres2) || !string.IsNullOrEmpty(postCode) || !string.IsNullOrEmpty(gemeente) || !string.IsNullOrEmpty(landIsoCode2))
             {
-                party1.PostalAddress = new AddressType();
+                party.PostalAddress = new AddressType();
 
-                if (!string.IsNullOrEmpty(adres)) party1.PostalAddress.StreetName = new StreetNameType { Value = adres };
-                if (!string.IsNullOrEmpty(adres2)) party1.PostalAddress.AdditionalStreetName = new AdditionalStreetNameType { Value = adres2 };
-                if (!string.IsNullOrEmpty(gemeente)) party1.PostalAddress.CityName = new CityNameType { Value = gemeente };
-                if (!string.IsNullOrEmpty(postCode)) party1.PostalAddress.PostalZone = new PostalZoneType { Value = postCode };
+                if (!string.IsNullOrEmpty(adres)) party.PostalAddress.StreetName = new StreetNameType { Value = adres };
+                if (!string.IsNullOrEmpty(adres2)) party.PostalAddress.AdditionalStreetName = new AdditionalStreetNameType { Value = adres2 };
+                if (!string.IsNullOrEmpty(gemeente)) party.PostalAddress.CityName = new CityNameType { Value = gemeente };
+                if (!string.IsNullOrEmpty(postCode)) party.PostalAddress.PostalZone = new PostalZoneType { Value = postCode };
 
                 if (!string.IsNullOrEmpty(landIsoCode2))
-                party1.PostalAddress.Country = new CountryType()
+                party.PostalAddress.Country = new CountryType()
                                                 {
                                                     IdentificationCode = new IdentificationCodeType()
                                                     {
@@ -575,7 +575,7 @@ namespace Dordarel.NET.UBL.Out
 
             }
 
-            party1.PartyTaxScheme = new PartyTaxSchemeType[]
+            party.PartyTaxScheme = new PartyTaxSchemeType[]
             {
                 new PartyTaxSchemeType()
                 {
@@ -584,7 +584,7 @@ namespace Dordarel.NET.UBL.Out
                 }
             };
 
-            party1.PartyLegalEntity = new PartyLegalEntityType[]
+            party.PartyLegalEntity = new PartyLegalEntityType[]
             {
                 new PartyLegalEntityType
                 {
@@ -596,18 +596,18 @@ namespace Dordarel.NET.UBL.Out
             // A contact is only written when at least one of name, phone or email is filled.
             if (!string.IsNullOrEmpty(contact) || !string.IsNullOrEmpty(telefoon) || !string.IsNullOrEmpty(email))
             {
-                party1.Contact = new ContactType();
+                party.Contact = new ContactType();
 
-                if (!string.IsNullOrEmpty(contact)) party1.Contact.Name = new NameType1() { Value = contact };
+                if (!string.IsNullOrEmpty(contact)) party.Contact.Name = new NameType1() { Value = contact };
 
-                if (!string.IsNullOrEmpty(telefoon)) party1.Contact.Telephone = new TelephoneType() { Value = telefoon };
+                if (!string.IsNullOrEmpty(telefoon)) party.Contact.Telephone = new TelephoneType() { Value = telefoon };
 
-                if (!string.IsNullOrEmpty(email)) party1.Contact.ElectronicMail = new ElectronicMailType() { Value = email };
+                if (!string.IsNullOrEmpty(email)) party.Contact.ElectronicMail = new ElectronicMailType() { Value = email };
 
             }
 
 
-            return party1;
+            return party;
 
         }
 
