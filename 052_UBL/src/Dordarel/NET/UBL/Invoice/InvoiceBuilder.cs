@@ -623,7 +623,7 @@ namespace Dordarel.NET.UBL.Out
 
         private PaymentMeansType CreatePaymentMeansType(DateTime vervaldag, string referentie, string IBAN, string BIC)
         {
-            var paymentMeans1 = new PaymentMeansType
+            return new PaymentMeansType
             {
                 PaymentMeansCode = new PaymentMeansCodeType { listID = "UNCL4461", Value = "30" },
                 PaymentDueDate = new PaymentDueDateType { Value = vervaldag },
@@ -644,8 +644,6 @@ namespace Dordarel.NET.UBL.Out
                     }
                 }
             };
-
-            return paymentMeans1;
         }
 
         /// <summary>
