@@ -190,8 +190,8 @@ namespace Dordarel.NET.Business.Edit
 				{
 					using (BaseRepository repos = new BaseRepository())
 					{
-						var currentObject1 = this.IsDeleting ? this.ObjectToDelete : this.CurrentObjectCasted;
-						var currentFinancieleBoekingAfschrift = repos.GetFinancieleBoekingAfschrift_FullyLoaded_WhereAfschrift(currentObject1);
+						var afschrift = this.IsDeleting ? this.ObjectToDelete : this.CurrentObjectCasted;
+						var currentFinancieleBoekingAfschrift = repos.GetFinancieleBoekingAfschrift_FullyLoaded_WhereAfschrift(afschrift);
 						foreach (GrootboekRekening boeking in currentFinancieleBoekingAfschrift.GrootboekRekening)
 						{
 							previousBoekingDetail.AddRange(boeking.GrootboekRekeningDetail.Cast<BoekingDetail>().ToList());
