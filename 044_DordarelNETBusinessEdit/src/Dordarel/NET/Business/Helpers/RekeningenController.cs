@@ -284,13 +284,13 @@ public class RekeningenController
         var open      = GetDataOpenstaand();
         var collection = new List<vw_GrootboekRekening_Klanten_Leveranciers>();
 
-        foreach (var dubb in alle)
+        foreach (var row in alle)
         {
-            foreach (var open1 in open)
+            foreach (var openRow in open)
             {
-                if (dubb.GrootboekRekeningId == open1.GrootboekRekeningId)
+                if (row.GrootboekRekeningId == openRow.GrootboekRekeningId)
                 {
-                    collection.Add(dubb);
+                    collection.Add(row);
                     break;
                 }
             }
