@@ -67,14 +67,14 @@ namespace Dordarel.NET.BaseOrderReporting
         {
             base.OnLoadForm();
 
-            // Sales side. The default document type is the one with OrderRol 3, but preselected
+            // Sales side. The default document type is the one with OrderRol Levering, but preselected
             // overview rows override it with the OrderRol of the first row.
             if (this.ReportInfo.DataType == typeof(VerkoopOrderTypeVM))
             {
                 this.DocumentTypeOrderList = Task.Run(() => ViewModelStore.GetVerkoopDocumentTypeOrderOverview()).Result;
                 this.documentTypeOrderOverviewVMBindingSource.DataSource = this.DocumentTypeOrderList;
 
-                var defaultDocumentType = this.DocumentTypeOrderList.FirstOrDefault(i => i.OrderRol == 3);
+                var defaultDocumentType = this.DocumentTypeOrderList.FirstOrDefault(i => i.OrderRol == (byte)OrderRollen.Levering);
 
                 this.documentTypeOrderOverviewVMRxGridLookUpEdit.EditValue = defaultDocumentType;
 
@@ -102,9 +102,9 @@ namespace Dordarel.NET.BaseOrderReporting
                 this.DocumentTypeOrderList = Task.Run(() => ViewModelStore.GetAankoopDocumentTypeOrderOverview()).Result;
                 this.documentTypeOrderOverviewVMBindingSource.DataSource = this.DocumentTypeOrderList;
 
-                // Purchase side is fixed to the document type with OrderRol 2, and the lookup is
+                // Purchase side is fixed to the document type with OrderRol Bestelling, and the lookup is
                 // disabled so the user cannot change it.
-                var defaultDocumentType = this.DocumentTypeOrderList.FirstOrDefault(i => i.OrderRol == 2);
+                var defaultDocumentType = this.DocumentTypeOrderList.FirstOrDefault(i => i.OrderRol == (byte)OrderRollen.Bestelling);
                 this.documentTypeOrderOverviewVMRxGridLookUpEdit.EditValue = defaultDocumentType;
                 this.documentTypeOrderOverviewVMRxGridLookUpEdit.Enabled = false;
 
