@@ -1,5 +1,5 @@
 using System.ComponentModel;
-using secefr = Dordarel.NET.Dossier.Proxy.Requests;
+using Requests = Dordarel.NET.Dossier.Proxy.Requests;
 using dstv = Dordarel.NET.Dossier.WebApi.ViewModels;
 using dstp = Dordarel.NET.Dossier.Parameters;
 using dstc = Dordarel.NET.Dossier.Parameters.DataContracts;
@@ -21,7 +21,7 @@ namespace Dordarel.NET.Dossier.Proxy {
 					// on the caller's synchronization context. Blocking a UI thread directly on
 					// the async call could deadlock.
 					List<dstv.InstellingOverviewVM> returned = Task.Run(() => {
-						return secefr.InstellingRequests.Instance.Get(null);
+						return Requests.InstellingRequests.Instance.Get(null);
 					}).Result.Items;
 
 					// With caching on, the first item is stored and later calls reuse it. With
@@ -45,8 +45,8 @@ namespace Dordarel.NET.Dossier.Proxy {
 			try {
 				// A new fetch happens when caching is off, nothing is cached yet, or the request
 				// side reports IsDirty.
-				if (CacheInstelling == false || InstellingOverviewVM == null || secefr.InstellingRequests.Instance.IsDirty == true) {
-					returned = (await secefr.InstellingRequests.Instance.Get(null)).Items;
+				if (CacheInstelling == false || InstellingOverviewVM == null || Requests.InstellingRequests.Instance.IsDirty == true) {
+					returned = (await Requests.InstellingRequests.Instance.Get(null)).Items;
 
 					if (CacheInstelling == true) {
 						InstellingOverviewVM = returned.FirstOrDefault();
@@ -68,8 +68,8 @@ namespace Dordarel.NET.Dossier.Proxy {
 		/// </summary>
 		public async static Task<BindingList<dstc.RxPrintInfo>> GetPrintInfo() {
 			try {
-				if (CacheInstelling == false || !PrintInfo.Any() || secefr.InstellingRequests.Instance.IsDirty == true) {
-					List<dstc.RxPrintInfo> printInfos = await secefr.InstellingRequests.Instance.GetReportPrintersInfo();
+				if (CacheInstelling == false || !PrintInfo.Any() || Requests.InstellingRequests.Instance.IsDirty == true) {
+					List<dstc.RxPrintInfo> printInfos = await Requests.InstellingRequests.Instance.GetReportPrintersInfo();
 
 					if (CacheInstelling == true) {
 						// The list is cleared and refilled instead of replaced, so controls bound
@@ -119,8 +119,8 @@ namespace Dordarel.NET.Dossier.Proxy {
 		public async static Task<BindingList<dstv.FirmaGroep1OverviewVM>> GetKlantGroep1() {
 			try {
 				IsInitializedKlantGroep1 = false;
-				if (CacheKlantGroep1 == false || !KlantGroep1Overview.Any() || secefr.KlantGroep1Requests.Instance.IsDirty == true) {
-					ItemsWrapper<dstv.FirmaGroep1OverviewVM> returned = await secefr.KlantGroep1Requests.Instance.Get(new());
+				if (CacheKlantGroep1 == false || !KlantGroep1Overview.Any() || Requests.KlantGroep1Requests.Instance.IsDirty == true) {
+					ItemsWrapper<dstv.FirmaGroep1OverviewVM> returned = await Requests.KlantGroep1Requests.Instance.Get(new());
 
 					if (CacheKlantGroep1 == true) {
 						KlantGroep1Overview.Clear();
@@ -140,7 +140,7 @@ namespace Dordarel.NET.Dossier.Proxy {
 
 		public async static Task<dstv.FirmaGroep1VM?> GetKlantGroep1(int firmaGroep1Id) {
 			try {
-				return await secefr.KlantGroep1Requests.Instance.GetByPK(firmaGroep1Id);
+				return await Requests.KlantGroep1Requests.Instance.GetByPK(firmaGroep1Id);
 			} catch (Exception) { }
 
 			return null;
@@ -175,8 +175,8 @@ namespace Dordarel.NET.Dossier.Proxy {
 		public async static Task<BindingList<dstv.FirmaGroep2OverviewVM>> GetKlantGroep2() {
 			try {
 				IsInitializedKlantGroep2 = false;
-				if (CacheKlantGroep2 == false || !KlantGroep2Overview.Any() || secefr.KlantGroep2Requests.Instance.IsDirty == true) {
-					ItemsWrapper<dstv.FirmaGroep2OverviewVM> returned = await secefr.KlantGroep2Requests.Instance.Get(new());
+				if (CacheKlantGroep2 == false || !KlantGroep2Overview.Any() || Requests.KlantGroep2Requests.Instance.IsDirty == true) {
+					ItemsWrapper<dstv.FirmaGroep2OverviewVM> returned = await Requests.KlantGroep2Requests.Instance.Get(new());
 
 					if (CacheKlantGroep2 == true) {
 						KlantGroep2Overview.Clear();
@@ -194,7 +194,7 @@ namespace Dordarel.NET.Dossier.Proxy {
 
 		public async static Task<dstv.FirmaGroep2VM?> GetKlantGroep2(int firmaGroep2Id) {
 			try {
-				return await secefr.KlantGroep2Requests.Instance.GetByPK(firmaGroep2Id);
+				return await Requests.KlantGroep2Requests.Instance.GetByPK(firmaGroep2Id);
 			} catch (Exception) { }
 
 			return null;
@@ -233,8 +233,8 @@ namespace Dordarel.NET.Dossier.Proxy {
 		public async static Task<BindingList<dstv.FirmaOverviewVM>> GetKlanten() {
 			try {
 				IsInitializedKlant = false;
-				if (CacheKlant == false || !KlantOverview.Any() || secefr.KlantRequests.Instance.IsDirty == true) {
-					ItemsWrapper<dstv.FirmaOverviewVM> returned = await secefr.KlantRequests.Instance.Get(new());
+				if (CacheKlant == false || !KlantOverview.Any() || Requests.KlantRequests.Instance.IsDirty == true) {
+					ItemsWrapper<dstv.FirmaOverviewVM> returned = await Requests.KlantRequests.Instance.Get(new());
 
 					if (CacheKlant == true) {
 						KlantOverview.Clear();
@@ -255,7 +255,7 @@ namespace Dordarel.NET.Dossier.Proxy {
 		/// caller.
 		/// </summary>
 		public async static Task<dstv.FirmaVM?> GetKlant(int id) {
-			return await secefr.KlantRequests.Instance.GetByPK(id);
+			return await Requests.KlantRequests.Instance.GetByPK(id);
 		}
 
 		/// <summary>
@@ -317,8 +317,8 @@ namespace Dordarel.NET.Dossier.Proxy {
 		public async static Task<BindingList<dstv.KortingsGroepOverviewVM>> GetKortingsGroepen() {
 			try {
 				IsInitializedKortingsGroep = false;
-				if (CacheKortingsGroep == false || !KortingsGroepOverview.Any() || secefr.KortingsGroepRequests.Instance.IsDirty==true) {
-					ItemsWrapper<dstv.KortingsGroepOverviewVM> returned = await secefr.KortingsGroepRequests.Instance.Get(new());
+				if (CacheKortingsGroep == false || !KortingsGroepOverview.Any() || Requests.KortingsGroepRequests.Instance.IsDirty==true) {
+					ItemsWrapper<dstv.KortingsGroepOverviewVM> returned = await Requests.KortingsGroepRequests.Instance.Get(new());
 
 					if (CacheKortingsGroep == true) {
 						KortingsGroepOverview.Clear();
@@ -336,7 +336,7 @@ namespace Dordarel.NET.Dossier.Proxy {
 
 		public async static Task<dstv.KortingsGroepVM?> GetKortingsGroep(int KortingsGroepId) {
 			try {
-				return await secefr.KortingsGroepRequests.Instance.GetByPK(KortingsGroepId);
+				return await Requests.KortingsGroepRequests.Instance.GetByPK(KortingsGroepId);
 			} catch (Exception) { }
 
 			return null;
@@ -366,10 +366,10 @@ namespace Dordarel.NET.Dossier.Proxy {
 		public async static Task<BindingList<dstv.KostenplaatsOverviewVM>> GetKostenplaatsen() {
 			try {
 				IsInitializedKostenplaats = false;
-				if (CacheKostenplaats == false || !KostenplaatsOverview.Any() || secefr.KostenplaatsRequests.Instance.IsDirty == true) {
+				if (CacheKostenplaats == false || !KostenplaatsOverview.Any() || Requests.KostenplaatsRequests.Instance.IsDirty == true) {
 					// Cost centres and country codes are requested with null, where the other
 					// lists pass an empty request object.
-					ItemsWrapper<dstv.KostenplaatsOverviewVM> returned = await secefr.KostenplaatsRequests.Instance.Get(null);
+					ItemsWrapper<dstv.KostenplaatsOverviewVM> returned = await Requests.KostenplaatsRequests.Instance.Get(null);
 
 					if (CacheKostenplaats == true) {
 						KostenplaatsOverview.Clear();
@@ -390,7 +390,7 @@ namespace Dordarel.NET.Dossier.Proxy {
 		/// No try/catch here, so request failures propagate to the caller.
 		/// </summary>
 		public async static Task<dstv.KostenplaatsVM?> GetKostenplaats(int id) {
-			return await secefr.KostenplaatsRequests.Instance.GetByPK(id);
+			return await Requests.KostenplaatsRequests.Instance.GetByPK(id);
 		}
 
 		public async static Task<dstv.KostenplaatsOverviewVM?> GetKostenplaatsOverviewItem(int kostenplaatsId) {
@@ -425,8 +425,8 @@ namespace Dordarel.NET.Dossier.Proxy {
 		public async static Task<BindingList<dstv.LandIsoCodeOverviewVM>> GetLandIsoCodes() {
 			try {
 				IsInitializedLandIsoCode = false;
-				if (CacheLandIsoCode == false || !LandIsoCodeOverview.Any() || secefr.LandIsoCodeRequest.Instance.IsDirty == true) {
-					ItemsWrapper<dstv.LandIsoCodeOverviewVM> returned = await secefr.LandIsoCodeRequest.Instance.Get(null);
+				if (CacheLandIsoCode == false || !LandIsoCodeOverview.Any() || Requests.LandIsoCodeRequest.Instance.IsDirty == true) {
+					ItemsWrapper<dstv.LandIsoCodeOverviewVM> returned = await Requests.LandIsoCodeRequest.Instance.Get(null);
 
 					if (CacheLandIsoCode == true) {
 						LandIsoCodeOverview.Clear();
@@ -448,7 +448,7 @@ namespace Dordarel.NET.Dossier.Proxy {
 		/// </summary>
 		public async static Task<dstv.LandIsoCodeVM?> GetLandIsoCode(string code) {
 			try {
-				return await secefr.LandIsoCodeRequest.Instance.GetByPK(code);
+				return await Requests.LandIsoCodeRequest.Instance.GetByPK(code);
 			} catch (Exception) { }
 
 			return null;

@@ -107,7 +107,7 @@ namespace Dordarel.NET.BaseOrders
             }
         }
 
-        private void HerberekenTotaal(LeveringDetailVM detail, bool calulateTotal)
+        private void HerberekenTotaal(LeveringDetailVM detail, bool calculateTotal)
         {
             try
             {
@@ -135,7 +135,7 @@ namespace Dordarel.NET.BaseOrders
                 }
                 // When false, only the line total changes, and the form totals keep their old
                 // values until CalculateTotal runs.
-                if (calulateTotal)
+                if (calculateTotal)
                 {
                     this.CalculateTotal();
                 }

@@ -35,7 +35,7 @@ public partial class BaseOrderTypeEditNew : BaseEditFormNew0
     protected OrderDetailEditHelper detailEditHelper;
     protected string firma;
     protected OrderRollen originalOrderRol;
-    private bool isAnanlytischEnabled;
+    private bool isAnalytischEnabled;
     protected bool aantalIsVermenigvuldigd;
     protected InstellingOverviewVM instelling;
     private int countDetailRxGridViewEditNew = 0;

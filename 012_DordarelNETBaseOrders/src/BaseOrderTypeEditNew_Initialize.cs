@@ -36,7 +36,7 @@ namespace Dordarel.NET.BaseOrders
 
             // Stored before the kostenplaats lookup is filled further down, where it decides
             // whether the cost-centre column and field are usable.
-            isAnanlytischEnabled = SettingsController.Instance.Properties.IsModuleLicensed(DordarelModule.Analytischboekhouden);
+            isAnalytischEnabled = SettingsController.Instance.Properties.IsModuleLicensed(DordarelModule.Analytischboekhouden);
 
             detailRxGridControlEditNew.Enter += DetailRxGridControlEditNew_Enter;
 
@@ -97,8 +97,8 @@ namespace Dordarel.NET.BaseOrders
             instelling = await ViewModelStore.GetInstellingAsync();
 
             kostenplaatsBindingSource.DataSource = await ViewModelStore.GetKostenplaatsen();
-            colKostenplaatsId.Visible = isAnanlytischEnabled;
-            kostenplaatsLayoutControlItem.Enabled = isAnanlytischEnabled;
+            colKostenplaatsId.Visible = isAnalytischEnabled;
+            kostenplaatsLayoutControlItem.Enabled = isAnalytischEnabled;
 
             Text = string.Concat(IsSales ? @"Verkoop" : @"Aankoop", @"order ", editObject.IsNew ? @"[nieuw]" : editObject.Nummer.ToString());
 

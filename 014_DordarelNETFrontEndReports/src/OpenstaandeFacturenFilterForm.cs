@@ -49,10 +49,10 @@ public class OpenstaandeFacturenFilterForm : FilterFormNew
         // runs.
         var t = await OpenstaandeFacturenRequests.Get4Report(dagboekrol);
         var sumNet = t.Sum(i => i.BedragSigned);
-        var tegenbockingen = t.SelectMany(t => t.Tegenboekingen).Sum(i => i.BedragSigned);
+        var tegenboekingen = t.SelectMany(t => t.Tegenboekingen).Sum(i => i.BedragSigned);
         // Computed over all fetched rows, before the company filter. Example: amounts 1000 and
         // -200 with counter-entries of 300 give 800 - 300 = 500.
-        saldo = sumNet - tegenbockingen;
+        saldo = sumNet - tegenboekingen;
         return t;
     }
 

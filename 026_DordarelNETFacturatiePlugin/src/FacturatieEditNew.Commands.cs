@@ -173,15 +173,15 @@ namespace Dordarel.NET.Facturatie.Plugin
             else
             {
                 detailRxGridViewEditNew.CloseEditor();
-                var fattveiVMT = factuurArtikelsBindingSource.Current as FactuurArtikelsVM;
-                if (fattveiVMT != null)
+                var factuurArtikel = factuurArtikelsBindingSource.Current as FactuurArtikelsVM;
+                if (factuurArtikel != null)
                 {
                     if (frm == nameof(artikelRxRepositoryItemGridLookUpEdit))
-                        await EditArtikel(fattveiVMT.ArtikelId);
+                        await EditArtikel(factuurArtikel.ArtikelId);
                     else if (frm == nameof(rekeningRxRepositoryItemGridLookUpEdit))
-                        await EditRekening(fattveiVMT.RekeningId);
+                        await EditRekening(factuurArtikel.RekeningId);
                     else if (frm == nameof(kostenplaatsRxRepositoryItemGridLookUpEdit))
-                        await EditKostenplaats(fattveiVMT.KostenplaatsId);
+                        await EditKostenplaats(factuurArtikel.KostenplaatsId);
                 }
             }
         }

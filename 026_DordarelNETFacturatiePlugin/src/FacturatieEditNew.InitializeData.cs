@@ -34,7 +34,7 @@ public partial class FacturatieEditNew
 
         // The licence check decides whether the cost-centre column and field are usable further
         // down.
-        isAnanlytischEnabled = SettingsController.Instance.Properties.IsModuleLicensed(DordarelModule.Analytisch);
+        isAnalytischEnabled = SettingsController.Instance.Properties.IsModuleLicensed(DordarelModule.Analytisch);
         detailRxGridControlEditNew.Enter += DetailRxGridControlEditNew_Enter;
 
         facturatieEditHelper = (FacturatieEditHelper)editHelper;
@@ -76,8 +76,8 @@ public partial class FacturatieEditNew
         instelling = await ViewModelStore.GetInstellingAsync();
 
         kostenplaatsBindingSource.DataSource = await ViewModelStore.GetKostenplaatsen();
-        colKostenplaatsId.Visible = isAnanlytischEnabled;
-        kostenplaatsLayoutControlItem.Enabled = isAnanlytischEnabled;
+        colKostenplaatsId.Visible = isAnalytischEnabled;
+        kostenplaatsLayoutControlItem.Enabled = isAnalytischEnabled;
 
         bTWcodeVoetenOverviewBindingSource.DataSource = IsSales ? await ViewModelStore.GetBTWcodeVoetenVerkoop() : await ViewModelStore.GetBTWcodeVoetenAankoop();
         bTWcodeOverviewBindingSource.DataSource = IsSales ? await ViewModelStore.GetBTWCodesVerkoop() : await ViewModelStore.GetBTWCodesAankoop();

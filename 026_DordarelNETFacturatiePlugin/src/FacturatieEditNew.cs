@@ -44,7 +44,7 @@ public partial class FacturatieEditNew : BaseEditFormNew0
     /// <summary>
     /// Starts false. Nothing in this part of the class sets it.
     /// </summary>
-    private bool isAnanlytischEnabled = false;
+    private bool isAnalytischEnabled = false;
     /// <summary>
     /// Starts false. Nothing in this part of the class reads or sets it.
     /// </summary>

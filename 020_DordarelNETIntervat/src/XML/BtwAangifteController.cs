@@ -47,21 +47,21 @@ namespace Dordarel.NET.Intervat.XML
 					consignment.RepresentativeReference = pathtime;
 				}
 
-				var btwvatnumers = "";
+				var btwnummer = "";
 				consignment.VATDeclaration = new VATDeclaration_Type[aangiftes.Count()];
 				var i = 0;
 				foreach (var item in aangiftes)
 				{
 					if (i == 0) // alfeen eerste btwnummer voor bestandsnaam
-						btwvatnumers = new VATNumber(item.VATNumber).GetDigits();
+						btwnummer = new VATNumber(item.VATNumber).GetDigits();
 					consignment.VATDeclaration[i] = BuildVATDeclaration(i + 1, item);
 					item.IsXMLgenerated = true;
 					i++;
 				}
 				string xmlPath = ApplicationDataFolder.GetDataPath();
 
-				if (user != null) btwvatnumers = user.RepresentativeID.Value;
-				var path = xmlPath.TrimEnd('\\', '\t', '\n', '\r') + "\\BtwAangifte-" + btwvatnumers + "-" + pathtime + ".xml";
+				if (user != null) btwnummer = user.RepresentativeID.Value;
+				var path = xmlPath.TrimEnd('\\', '\t', '\n', '\r') + "\\BtwAangifte-" + btwnummer + "-" + pathtime + ".xml";
 
 				using (var stream = new FileStream(path, FileMode.Create, FileAccess.Write))
 					new XmlSerializer(typeof(VATConsignment)).Serialize(stream, consignment);

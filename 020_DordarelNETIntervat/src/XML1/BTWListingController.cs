@@ -52,13 +52,13 @@ namespace Dordarel.NET.Intervat.XML1
 
 
 
-				var btwvatnumers = "";
+				var btwnummer = "";
 				consignment.ClientListing = new ClientListing_Type[bTWlistings.Count()];
 				var i = 0;
 				foreach (var item in bTWlistings)
 				{
 					if (i == 0) // alfeen eerste btwnummer voor bestandsnaam
-						btwvatnumers = new VATNumber(item.VATNumber).GetDigits();
+						btwnummer = new VATNumber(item.VATNumber).GetDigits();
 					consignment.ClientListing[i] = BuildClientListing(i + 1, item);
 					// The flag is set before the file is written, so it is already true if a later
 					// step fails.
@@ -69,8 +69,8 @@ namespace Dordarel.NET.Intervat.XML1
 
 				// With a representative, the file is named after the representative's VAT digits
 				// instead of the first declarant's.
-				if (user != null) btwvatnumers = user.RepresentativeID.Value;
-				var path = xmlPath.TrimEnd('\\', '\t', '\n', '\r') + "\\BtwListing-" + btwvatnumers + "-" + pathtime + ".xml";
+				if (user != null) btwnummer = user.RepresentativeID.Value;
+				var path = xmlPath.TrimEnd('\\', '\t', '\n', '\r') + "\\BtwListing-" + btwnummer + "-" + pathtime + ".xml";
 
 				var xmlFileBuilder = new BtwListingXmlBuilder(consignment, path);
 				xmlFileBuilder.Build();

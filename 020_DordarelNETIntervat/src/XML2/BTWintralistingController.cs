@@ -54,14 +54,14 @@ namespace Dordarel.NET.Intervat.XML2
 
 
 
-				var btwvatnumers = "";
+				var btwnummer = "";
 				consignment.IntraListing = new IntraListing_Type[bTWintralistings.Count()];
 				var i = 0;
 				foreach (var item in bTWintralistings)
 				{
 					// Only the first listing's VAT digits are used for the file name.
 					if (i == 0) // alfeen eerste btwnummer voor bestandsnaam
-						btwvatnumers = new VATNumber(item.VATNumber).GetDigits();
+						btwnummer = new VATNumber(item.VATNumber).GetDigits();
 					consignment.IntraListing[i] = BuildIntraListing(i + 1, item);
 					// The flag is set while building, before the file is written, so it is already
 					// true if a later step fails.
@@ -72,10 +72,10 @@ namespace Dordarel.NET.Intervat.XML2
 
 				// With a representative, the representative's VAT digits replace the declarant's
 				// in the file name.
-				if (user != null) btwvatnumers = user.RepresentativeID.Value;
+				if (user != null) btwnummer = user.RepresentativeID.Value;
 				// Trailing backslashes and whitespace are trimmed so exactly one backslash joins
 				// folder and file name.
-				var path = xmlPath.TrimEnd('\\', '\t', '\n', '\r') + "\\BtwIntralisting-" + btwvatnumers + "-" + pathtime + ".xml";
+				var path = xmlPath.TrimEnd('\\', '\t', '\n', '\r') + "\\BtwIntralisting-" + btwnummer + "-" + pathtime + ".xml";
 
 				var xmlFileBuilder = new BTWintralistingXmlBuilder(consignment, path);
 				xmlFileBuilder.Build();

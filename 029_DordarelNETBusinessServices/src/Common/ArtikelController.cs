@@ -20,9 +20,9 @@ namespace Dordarel.NET.BusinessServices.Common
         {
             var hasMemo = false;
 
-            foreach (var auh in artikelVM.ArtikelOmschrijving)
+            foreach (var artikelOmschrijving in artikelVM.ArtikelOmschrijving)
             {
-                if (!String.IsNullOrWhiteSpace(HtmlStripper.Convert2PlainText(auh.Memo)))
+                if (!String.IsNullOrWhiteSpace(HtmlStripper.Convert2PlainText(artikelOmschrijving.Memo)))
                 {
                     hasMemo = true;
                     break;
@@ -47,17 +47,17 @@ namespace Dordarel.NET.BusinessServices.Common
                 var memoRegels = (HtmlStripper.Convert2PlainText(memo) ?? String.Empty).Replace("\r\n", "\n").Split('\n');
                 foreach (var memoRegel in memoRegels)
                 {
-                    var innieMemoRegel = memoRegel;
+                    var restMemoRegel = memoRegel;
                     // Long lines are cut at fixed widths, e.g. 600 characters give 255, 255 and
                     // 90; empty lines are kept.
-                    while (innieMemoRegel.Length > lengthOmschrijving)
+                    while (restMemoRegel.Length > lengthOmschrijving)
                     {
-                        var memo2 = innieMemoRegel.Substring(0, lengthOmschrijving);
+                        var memo2 = restMemoRegel.Substring(0, lengthOmschrijving);
                         memoRegelList.Add(memo2);
-                        innieMemoRegel = innieMemoRegel.Substring(lengthOmschrijving, innieMemoRegel.Length - lengthOmschrijving);
+                        restMemoRegel = restMemoRegel.Substring(lengthOmschrijving, restMemoRegel.Length - lengthOmschrijving);
                     }
 
-                    memoRegelList.Add(innieMemoRegel);
+                    memoRegelList.Add(restMemoRegel);
                 }
             }
 

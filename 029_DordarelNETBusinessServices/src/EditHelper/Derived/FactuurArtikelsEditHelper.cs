@@ -213,13 +213,13 @@ namespace Dordarel.NET.BusinessServices.EditHelper.Derived
                 }
                 else if (result.DialogResult == AddText.Omschrijving)
                 {
-                    foreach (string omschrijvingVmozenden in memoList)
+                    foreach (string memoRegel in memoList)
                     {
                         // Each memo entry becomes its own appended line carrying that text as
                         // Omschrijving.
                         factuur.FactuurArtikels.AddNew();
                         detail = factuur.FactuurArtikels.LastOrDefault();
-                        detail.Omschrijving = omschrijvingVmozenden;
+                        detail.Omschrijving = memoRegel;
                         
                     }
                     detail = factuur.FactuurArtikels.FirstOrDefault(i => i.Volgorde == originalvolgorde);
