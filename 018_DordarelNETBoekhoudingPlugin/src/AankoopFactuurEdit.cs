@@ -54,12 +54,12 @@ public partial class AankoopFactuurEdit : BaseEditFormNew0
         FactuurVM factuurVM = editObject;
 
 
-        DocumentTypeVM documentType = await ViewModelStore.GetDocumentTypeDefault((Dordarel.NET.Dossier.Parameters.DocumentRollen_Factuur)2, (Dordarel.NET.Dossier.Parameters.DagboekRollen)(int)factuurVM.Dagboek.DagboekRol).ConfigureAwait(continueOnCapturedContext: true);
-        // True when the invoice already carries the journal's default for role 2, the type
+        DocumentTypeVM documentType = await ViewModelStore.GetDocumentTypeDefault(Dordarel.NET.Dossier.Parameters.DocumentRollen_Factuur.Creditnota, (Dordarel.NET.Dossier.Parameters.DagboekRollen)(int)factuurVM.Dagboek.DagboekRol).ConfigureAwait(continueOnCapturedContext: true);
+        // True when the invoice already carries the journal's default for Creditnota, the type
         // expected for a negative amount.
         bool flag = factuurVM.DocumentTypeId == documentType.DocumentTypeId;
         bool flag2 = true;
-        // A mismatch is a positive amount with the role 2 default, or a negative amount without
+        // A mismatch is a positive amount with the Creditnota default, or a negative amount without
         // it; a zero amount never counts as a mismatch.
         if (factuurVM.BedragSigned > 0m && flag || factuurVM.BedragSigned < 0m && !flag)
             {
@@ -70,14 +70,14 @@ public partial class AankoopFactuurEdit : BaseEditFormNew0
             {
                 if (factuurVM.BedragSigned > 0m && flag)
                 {
-                    // A positive amount switches to the journal's default for role 1.
-                    DocumentTypeVM documentTypeVM = await ViewModelStore.GetDocumentTypeDefault((Dordarel.NET.Dossier.Parameters.DocumentRollen_Factuur)1, (Dordarel.NET.Dossier.Parameters.DagboekRollen)(int)factuurVM.Dagboek.DagboekRol).ConfigureAwait(continueOnCapturedContext: true);
+                    // A positive amount switches to the journal's default for Factuur.
+                    DocumentTypeVM documentTypeVM = await ViewModelStore.GetDocumentTypeDefault(Dordarel.NET.Dossier.Parameters.DocumentRollen_Factuur.Factuur, (Dordarel.NET.Dossier.Parameters.DagboekRollen)(int)factuurVM.Dagboek.DagboekRol).ConfigureAwait(continueOnCapturedContext: true);
                     factuurVM.DocumentType = documentTypeVM;
                     factuurVM.DocumentTypeId = factuurVM.DocumentType.DocumentTypeId;
                 }
                 else if (factuurVM.BedragSigned < 0m && !flag)
                 {
-                    // A negative amount takes the role 2 default already fetched above, so no
+                    // A negative amount takes the Creditnota default already fetched above, so no
                     // second lookup is needed.
                     factuurVM.DocumentTypeId = documentType.DocumentTypeId;
                     factuurVM.DocumentType = documentType;

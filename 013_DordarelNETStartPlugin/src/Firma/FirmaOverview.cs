@@ -70,11 +70,10 @@ public class FirmaOverview : BaseOverviewFormNew0
 
 	protected override Type GetEntityType()
 	{
-		int firmaRollen = (int)FirmaRollen;
-		// Only FirmaRollen value 1 selects the Klant types; any other value, including the enum
+		// Only FirmaRollen.Klant (value 1) selects the Klant types; any other value, including the enum
 		// default 0 of a form whose role was never set, falls through to the Leverancier types.
 		// The same split is repeated in every method below.
-		if (firmaRollen == 1)
+		if (FirmaRollen == FirmaRollen.Klant)
 		{
 			return typeof(KlantVM);
 		}
@@ -83,8 +82,7 @@ public class FirmaOverview : BaseOverviewFormNew0
 
 	protected override async Task InitializeDataCore()
 	{
-		int firmaRollen = (int)FirmaRollen;
-		if (firmaRollen == 1)
+		if (FirmaRollen == FirmaRollen.Klant)
 		{
 			Text = "Klanten";
 			BindingSource dx = bindingSource0;
@@ -108,7 +106,7 @@ public class FirmaOverview : BaseOverviewFormNew0
 	protected override async Task<IEditHelper> GetEditHelper(IOverviewVM row)
 	{
 		FirmaEditHelper helper;
-		if ((int)FirmaRollen == 1)
+		if (FirmaRollen == FirmaRollen.Klant)
 		{
 			helper = new KlantEditHelper();
 		}
@@ -126,7 +124,7 @@ public class FirmaOverview : BaseOverviewFormNew0
 	{
 		// The row must be a FirmaOverviewVM; any other type makes the cast throw.
 		FirmaOverviewVM firma = (FirmaOverviewVM)row;
-		if ((int)FirmaRollen == 1)
+		if (FirmaRollen == FirmaRollen.Klant)
 		{
 			return await KlantRequests.Instance.Delete(firma.FirmaId);
 		}
@@ -136,7 +134,7 @@ public class FirmaOverview : BaseOverviewFormNew0
 	private void FirmaOverview_Load(object sender, EventArgs e)
 	{
 		bool enabled = false;
-		if ((int)FirmaRollen == 1)
+		if (FirmaRollen == FirmaRollen.Klant)
 		{
 			enabled = SettingsController.Instance.Properties.HasUserSecurityRights(SecurityCategory.Verkoop, SecurityLevel.Read);
 		}
@@ -178,7 +176,7 @@ public class FirmaOverview : BaseOverviewFormNew0
 		ComponentContract parameters = new ComponentContract
 		{
 			PluginName = "Dordarel.NET.Boekhouding.Plugin",
-			ComponentName = (int)FirmaRollen == 1 ? "RekeningKlant" : "RekeningLeverancier",
+			ComponentName = FirmaRollen == FirmaRollen.Klant ? "RekeningKlant" : "RekeningLeverancier",
 			EntitySet = ((int)FirmaRollen).ToString(),
 			EntityObject = firmas
 		};
@@ -207,7 +205,7 @@ public class FirmaOverview : BaseOverviewFormNew0
 		ComponentContract parameters = new ComponentContract
 		{
 			PluginName = "Dordarel.NET.Boekhouding.Plugin",
-			ComponentName = (int)FirmaRollen == 1 ? "OpenstaandeRekeningKlant" : "OpenstaandeRekeningLeverancier",
+			ComponentName = FirmaRollen == FirmaRollen.Klant ? "OpenstaandeRekeningKlant" : "OpenstaandeRekeningLeverancier",
 			EntitySet = ((int)FirmaRollen).ToString(),
 			EntityObject = firmas
 		};
