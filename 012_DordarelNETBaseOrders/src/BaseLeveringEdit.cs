@@ -237,14 +237,14 @@ public partial class BaseLeveringEdit : BaseEditFormNew01
         {
             contactOverviewBindingSource.DataSource = firmaVM.Contact;
         }
-        bool flag = true;
+        bool alleArtikels = true;
         // The article list is narrowed to the order's cost centre and project only when the
         // projects module is licensed and both ids are set. Otherwise every article is loaded.
         if (SettingsController.Instance.Properties.IsModuleLicensed(DordarelModule.Projecten) && editObject.KostenplaatsId.HasValue && editObject.ProjectId.HasValue)
         {
-            flag = false;
+            alleArtikels = false;
         }
-        if (flag)
+        if (alleArtikels)
         {
             artikelOverviewBindingSource.DataSource = await ViewModelStore.GetArtikels(false);
         }

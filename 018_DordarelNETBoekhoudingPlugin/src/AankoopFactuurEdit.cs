@@ -57,25 +57,25 @@ public partial class AankoopFactuurEdit : BaseEditFormNew0
         DocumentTypeVM documentType = await ViewModelStore.GetDocumentTypeDefault(Dordarel.NET.Dossier.Parameters.DocumentRollen_Factuur.Creditnota, (Dordarel.NET.Dossier.Parameters.DagboekRollen)(int)factuurVM.Dagboek.DagboekRol).ConfigureAwait(continueOnCapturedContext: true);
         // True when the invoice already carries the journal's default for Creditnota, the type
         // expected for a negative amount.
-        bool flag = factuurVM.DocumentTypeId == documentType.DocumentTypeId;
-        bool flag2 = true;
+        bool isCreditnotaType = factuurVM.DocumentTypeId == documentType.DocumentTypeId;
+        bool signMatches = true;
         // A mismatch is a positive amount with the Creditnota default, or a negative amount without
         // it; a zero amount never counts as a mismatch.
-        if (factuurVM.BedragSigned > 0m && flag || factuurVM.BedragSigned < 0m && !flag)
+        if (factuurVM.BedragSigned > 0m && isCreditnotaType || factuurVM.BedragSigned < 0m && !isCreditnotaType)
             {
-                flag2 = false;
+                signMatches = false;
             }
 
-            if (!flag2 && XtraMessageBox.Show("Documenttype lijkt niet overeen te stemmen met het teken van de factuur (+ of -). DocumentType aanpassen ?", "Opslaan", MessageBoxButtons.YesNo, MessageBoxIcon.Question, MessageBoxDefaultButton.Button1) == DialogResult.Yes)
+            if (!signMatches && XtraMessageBox.Show("Documenttype lijkt niet overeen te stemmen met het teken van de factuur (+ of -). DocumentType aanpassen ?", "Opslaan", MessageBoxButtons.YesNo, MessageBoxIcon.Question, MessageBoxDefaultButton.Button1) == DialogResult.Yes)
             {
-                if (factuurVM.BedragSigned > 0m && flag)
+                if (factuurVM.BedragSigned > 0m && isCreditnotaType)
                 {
                     // A positive amount switches to the journal's default for Factuur.
                     DocumentTypeVM documentTypeVM = await ViewModelStore.GetDocumentTypeDefault(Dordarel.NET.Dossier.Parameters.DocumentRollen_Factuur.Factuur, (Dordarel.NET.Dossier.Parameters.DagboekRollen)(int)factuurVM.Dagboek.DagboekRol).ConfigureAwait(continueOnCapturedContext: true);
                     factuurVM.DocumentType = documentTypeVM;
                     factuurVM.DocumentTypeId = factuurVM.DocumentType.DocumentTypeId;
                 }
-                else if (factuurVM.BedragSigned < 0m && !flag)
+                else if (factuurVM.BedragSigned < 0m && !isCreditnotaType)
                 {
                     // A negative amount takes the Creditnota default already fetched above, so no
                     // second lookup is needed.

@@ -192,20 +192,20 @@ namespace Dordarel.NET.Artikels.Plugin.Reports
 		{
 			base.OnReportBuilt(rxReport);
 
-			string text = "";
-			string text2 = "";
+			string groepVeld = "";
+			string omschrijvingVeld = "";
 			Inventarislijst inventarislijst = (Inventarislijst)rxReport;
-			// text is the field the list is grouped on and shown in xrLabel1. text2 is its
-			// description, shown in xrLabel2.
+			// groepVeld is the field the list is grouped on and shown in xrLabel1.
+			// omschrijvingVeld is its description, shown in xrLabel2.
 			if (this.sortComboBoxEdit.SelectedIndex == 1)
 			{
-				text = "ArtikelGroep_Groep";
-				text2 = "ArtikelGroep_Omschrijving";
+				groepVeld = "ArtikelGroep_Groep";
+				omschrijvingVeld = "ArtikelGroep_Omschrijving";
 			}
 			else if (this.sortComboBoxEdit.SelectedIndex == 2)
 			{
-				text = "VoorraadLocatie_Code";
-				text2 = "VoorraadLocatie_Omschrijving";
+				groepVeld = "VoorraadLocatie_Code";
+				omschrijvingVeld = "VoorraadLocatie_Omschrijving";
 			}
 			// For item code order the report prints ungrouped, with the group header and footer
 			// left as they are.
@@ -213,15 +213,15 @@ namespace Dordarel.NET.Artikels.Plugin.Reports
 			{
 				inventarislijst.GroupHeader1.GroupFields.AddRange(new GroupField[]
 				{
-					new GroupField(text, XRColumnSortOrder.Ascending)
+					new GroupField(groepVeld, XRColumnSortOrder.Ascending)
 				});
 				inventarislijst.xrLabel1.ExpressionBindings.AddRange(new ExpressionBinding[]
 				{
-					new ExpressionBinding("BeforePrint", "Text", text)
+					new ExpressionBinding("BeforePrint", "Text", groepVeld)
 				});
 				inventarislijst.xrLabel2.ExpressionBindings.AddRange(new ExpressionBinding[]
 				{
-					new ExpressionBinding("BeforePrint", "Text", text2)
+					new ExpressionBinding("BeforePrint", "Text", omschrijvingVeld)
 				});
 				inventarislijst.GroupHeader1.Visible = true;
 				inventarislijst.GroupFooter1.Visible = true;
