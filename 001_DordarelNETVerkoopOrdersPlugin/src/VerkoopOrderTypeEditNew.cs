@@ -72,14 +72,14 @@ namespace Dordarel.NET.VerkoopOrders.Plugin
         }
         protected override async Task<IModelErrorInfo> Opslaan()
         {
-            OrderRollen originalOrderRol = this.originalOrderRol;
+            OrderRollen orderRol = this.originalOrderRol;
 
             // If GetOrderRol throws, the exception is swallowed and OrderRol keeps whatever value
             // the edit object already had.
             try
             {
-                originalOrderRol = GetOrderRol();
-                editObject.OrderRol = (byte)originalOrderRol;
+                orderRol = GetOrderRol();
+                editObject.OrderRol = (byte)orderRol;
             }
             catch (Exception)
             {

@@ -532,29 +532,29 @@ namespace Dordarel.NET.Boekhouding.Plugin
 
                     if (financieleBoeking.IsNew || financieleBoeking.IsDirty)
                     {
-                        var test = editObject;
+                        var afschrift = editObject;
                         // An unsaved statement must exist on the server before a booking can be
                         // stored against it, so an empty statement is created first. Redundant
                         // empty bookings are removed before that, so they are not sent.
                         if (editObject.IsNew) // controleren of we een new object hebben. zo ja, dan eerst
                         {
                             DeleteRedundantBookings();
-                            test = Task.Run(() => FinancieleBoekingAfschriftRequests.Instance.CreateEmpty(editObject)).Result;
+                            afschrift = Task.Run(() => FinancieleBoekingAfschriftRequests.Instance.CreateEmpty(editObject)).Result;
 
                             // As in Opslaan, a result with errors is still merged so its error
                             // info reaches the controls. Only null or an error-free failure shows
                             // the generic message.
-                            bool noError = test != null && !test.ModelErrorInfo.Any();
+                            bool noError = afschrift != null && !afschrift.ModelErrorInfo.Any();
                             if (!noError)
                             {
-                                if (test == null || !test.ModelErrorInfo.Any())
+                                if (afschrift == null || !afschrift.ModelErrorInfo.Any())
                                 {
                                     XtraMessageBox.Show("Niet gelukt");
                                     return false;
                                 }
                             }
 
-                            financieleBoekingAfschriftEditHelper.MergeChangesIntoEditObject(test);
+                            financieleBoekingAfschriftEditHelper.MergeChangesIntoEditObject(afschrift);
                             if (!noError)
                             {
                                 ShowErrorIconsOnControls();
@@ -569,7 +569,7 @@ namespace Dordarel.NET.Boekhouding.Plugin
                             }
 
                             // de eerste boeking is een gewone boeking.
-                            financieleBoeking = test.GrootboekRekening[0];
+                            financieleBoeking = afschrift.GrootboekRekening[0];
                             // initialiseer het object zodat de andere boekingen in de rekeningdetail boekingen toegevoegd kunnen worden.
                             InitializeFinancieleBoekingEditHelper(financieleBoeking);
                         }

@@ -61,11 +61,11 @@ namespace Dordarel.NET.AankoopOrders.Plugin.Bestelling
 
             // If GetOrderRol throws, the stored role stays and editObject.OrderRol keeps its
             // current value.
-            OrderRollen originalOrderRol = this.originalOrderRol;
+            OrderRollen orderRol = this.originalOrderRol;
             try
             {
-                originalOrderRol = GetOrderRol();
-                editObject.OrderRol = (byte)originalOrderRol;
+                orderRol = GetOrderRol();
+                editObject.OrderRol = (byte)orderRol;
             }
             catch (Exception ex)
             {
