@@ -97,8 +97,7 @@ namespace Dordarel.NET.BaseOrders
                         // Commits the typed value to the row first; otherwise AantalGeleverd still
                         // holds the previous value.
                         this.detailRxGridViewEditNew.PostEditor();
-                        object obj = this.detailRxGridViewEditNew.GetFocusedRow();
-                        Dossier.WebApi.ViewModels.LeveringDetailVM row = (Dossier.WebApi.ViewModels.LeveringDetailVM)obj;
+                        Dossier.WebApi.ViewModels.LeveringDetailVM row = (Dossier.WebApi.ViewModels.LeveringDetailVM)this.detailRxGridViewEditNew.GetFocusedRow();
                         if (row != null)
                         {
                             if (row.Aantal != null)

@@ -238,13 +238,10 @@ namespace Dordarel.NET.Boekhouding.Plugin
 
 			var editHelper = new BaseEditHelper<FinancieleBoekingAfschriftVM, FinancieleBoekingAfschriftOverviewVM>();
 
-			var form1 = form;
-			{
-				// The opening balance is tied to the first month of the fiscal year in ascending
-				// order. Boekmaand is null when the year has no months.
-				var boekmaanden = await ViewModelStore.GetBoekmaandenAscending_WhereBoekjaarId(Boekjaar.BoekjaarId);
-				form1.Boekmaand = boekmaanden.FirstOrDefault();
-			}
+			// The opening balance is tied to the first month of the fiscal year in ascending
+			// order. Boekmaand is null when the year has no months.
+			var boekmaanden = await ViewModelStore.GetBoekmaandenAscending_WhereBoekjaarId(Boekjaar.BoekjaarId);
+			form.Boekmaand = boekmaanden.FirstOrDefault();
 			form.Dagboek1 = Dagboek.Dagboek1;
 			await form.InitializeData(editHelper);
 			// After a save from the opening-balance form, the overview reloads.

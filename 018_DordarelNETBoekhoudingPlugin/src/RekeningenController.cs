@@ -125,9 +125,7 @@ namespace Dordarel.NET.Boekhouding.Plugin
                       q1 = await RapportenRequests.Getvw_GrootboekRekening_Klanten_Leveranciers_Where_DagboekRol_And_KostenplaatsId(new RekeningSaldiParameters { DagboekRol = (byte)DagboekRol, KostenplaatsId = (int)KostenplaatsId });
                 }
                 var q2 = q1.ToList();
-                var d2 = await RapportenRequests.Getvw_GrootboekRekeningDetail_Klanten_Leveranciers_All();
-
-                IEnumerable<vw_GrootboekRekeningDetail_Klanten_Leveranciers> d = d2;
+                IEnumerable<vw_GrootboekRekeningDetail_Klanten_Leveranciers> d = await RapportenRequests.Getvw_GrootboekRekeningDetail_Klanten_Leveranciers_All();
                 if (VanBoekmaand.HasValue)
                 {
                     // Payments are limited to the same period as the invoices. Because of this, a

@@ -55,15 +55,13 @@ namespace Dordarel.NET.Boekhouding.Plugin
 			// name fit either role.
 			if (this.firmaRollen == FirmaRollen.Klant)
 			{
-				BindingSource obj = this.bindingSource0;
 				itemsWrapper = await SaldiKlantenRequests.Instance.Get(new BaseOverviewParameters());
-				obj.DataSource = itemsWrapper.Items;
+				this.bindingSource0.DataSource = itemsWrapper.Items;
 			}
 			else
 			{
-				BindingSource obj2 = this.bindingSource0;
 				itemsWrapper = await SaldiLeveranciersRequests.Instance.Get(new BaseOverviewParameters());
-				obj2.DataSource = itemsWrapper.Items;
+				this.bindingSource0.DataSource = itemsWrapper.Items;
 			}
 		}
 

@@ -85,16 +85,12 @@ public class FirmaOverview : BaseOverviewFormNew0
 		if (FirmaRollen == FirmaRollen.Klant)
 		{
 			Text = "Klanten";
-			BindingSource dx = bindingSource0;
-			BindingList<FirmaOverviewVM> klanten = await ViewModelStore.GetKlanten();
-			dx.DataSource = klanten;
+			bindingSource0.DataSource = await ViewModelStore.GetKlanten();
 		}
 		else
 		{
 			Text = "Leveranciers";
-			BindingSource dx2 = bindingSource0;
-			BindingList<FirmaOverviewVM> klanten = await ViewModelStore.GetLeveranciers();
-			dx2.DataSource = klanten;
+			bindingSource0.DataSource = await ViewModelStore.GetLeveranciers();
 		}
 	}
 

@@ -65,8 +65,7 @@ namespace Dordarel.NET.BusinessServices.EditHelper.Derived
                     case "Aantal":
                         if (!model.BTWcodeVoetenId.HasValue)
                         {
-                            FactuurArtikelsVM factuurArtikelsVM = model;
-                            factuurArtikelsVM.BTWcodeVoetenId = (await GetBTWcodeVoetenVM(model.ArtikelId))?.BTWcodeVoetenId;
+                            model.BTWcodeVoetenId = (await GetBTWcodeVoetenVM(model.ArtikelId))?.BTWcodeVoetenId;
                         }
 
                         HerberekenTotaal();
@@ -74,8 +73,7 @@ namespace Dordarel.NET.BusinessServices.EditHelper.Derived
                     case "Eenheidsprijs":
                         if (!model.BTWcodeVoetenId.HasValue)
                         {
-                            FactuurArtikelsVM factuurArtikelsVM = model;
-                            factuurArtikelsVM.BTWcodeVoetenId = (await GetBTWcodeVoetenVM(model.ArtikelId))?.BTWcodeVoetenId;
+                            model.BTWcodeVoetenId = (await GetBTWcodeVoetenVM(model.ArtikelId))?.BTWcodeVoetenId;
                         }
 
                         // The company discount is filled in once, only for a new line that has a
@@ -90,8 +88,7 @@ namespace Dordarel.NET.BusinessServices.EditHelper.Derived
                         // depend on the article.
                         if (!FactuurEditHelper.IsSales && !model.RekeningId.HasValue && FactuurEditHelper is IFacturatieEditHelper facturatieEditHelper)
                         {
-                            FactuurArtikelsVM factuurArtikelsVM = model;
-                            factuurArtikelsVM.RekeningId = (await facturatieEditHelper.GetRekening(null))?.RekeningId;
+                            model.RekeningId = (await facturatieEditHelper.GetRekening(null))?.RekeningId;
                         }
 
                         HerberekenTotaal();
