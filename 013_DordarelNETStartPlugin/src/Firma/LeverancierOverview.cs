@@ -92,7 +92,7 @@ namespace Dordarel.NET.Start.Plugin.Firma
                 {
                     PluginName = "Dordarel.NET.Boekhouding.Plugin",
                     ComponentName = "RekeningLeverancier",
-                    EntityObject = (object) this.ctrlStart.CurrentObject,
+                    EntityObject = this.ctrlStart.CurrentObject,
                     EntitySet = "Firma"
                 };
                 ComponentInvoker.Instance.AskForPlubication(component);
@@ -109,7 +109,7 @@ namespace Dordarel.NET.Start.Plugin.Firma
                 {
                     PluginName = "Dordarel.NET.Boekhouding.Plugin",
                     ComponentName = "OpenstaandeRekeningLeverancier",
-                    EntityObject = (object) this.ctrlStart.CurrentObject,
+                    EntityObject = this.ctrlStart.CurrentObject,
                     EntitySet = "Firma"
                 };
                 ComponentInvoker.Instance.AskForPlubication(component);
