@@ -337,7 +337,7 @@ namespace Dordarel.NET.GUI
             }
         }
 
-        void CalucualteSize()
+        void CalculateSize()
         {
             string _data =
 "BCD\r\n002\r\n2\r\nSCT\r\nGEBABEBB   \r\nVOORBEELD bv                                                          \r\nBE00000000000000                  \r\nEUR116,16\r\n\r\n+++122/5014/00030+++               \r\n\r\n\r\n";

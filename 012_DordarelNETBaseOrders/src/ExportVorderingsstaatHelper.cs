@@ -96,7 +96,7 @@ namespace Dordarel.NET.BaseOrders
                     };
                     sheets.Append(sheet);
 
-                    sheetdata.AppendChild(ExpoortTitles());
+                    sheetdata.AppendChild(ExportTitles());
 
                     // Detail rows start at 2 because row 1 holds the titles, and the index rises
                     // by one per delivery line.
@@ -105,7 +105,7 @@ namespace Dordarel.NET.BaseOrders
                     // collection.
                     foreach (var leveringDetail in levering.LeveringDetail.OrderBy(el => el.Volgorde))
                     {
-                        sheetdata.AppendChild(ExpoortDetailRow(leveringDetail, leveringDetailIndex++));
+                        sheetdata.AppendChild(ExportDetailRow(leveringDetail, leveringDetailIndex++));
                     }
 
                     // The workbook is saved before the using block disposes the document, which
@@ -124,7 +124,7 @@ namespace Dordarel.NET.BaseOrders
             return false;
         }
 
-        private static Row ExpoortTitles()
+        private static Row ExportTitles()
         {
             var r = new Row();
 
@@ -143,7 +143,7 @@ namespace Dordarel.NET.BaseOrders
             return r;
         }
 
-        private static Row ExpoortDetailRow(LeveringDetailVM instance, int rowNumber)
+        private static Row ExportDetailRow(LeveringDetailVM instance, int rowNumber)
         {
             var r = new Row();
 
