@@ -167,7 +167,7 @@ namespace Dordarel.NET.VerkoopOrders.Plugin
 					ComponentName = "FacturenVerzendenFilterForm",
 					EntityObject = facturenIdList,
 				};
-				ComponentInvoker.Instance.AskForPlubication(contract);
+				ComponentInvoker.Instance.AskForPublication(contract);
 			}
 		}
     #endregion Private Methods

@@ -190,8 +190,8 @@ namespace Dordarel.NET.VerkoopOrders.Plugin
                     // the revision as a percentage with three decimals, e.g. 0.025 displays as
                     // 2.500 %.
                     baseOkForm.rxDateEdit1.EditValue = DateTime.Now;
-                    baseOkForm.SetLayoutControlItem2Invisble();
-                    baseOkForm.SetLayoutControlItem3Invisble();
+                    baseOkForm.SetLayoutControlItem2Invisible();
+                    baseOkForm.SetLayoutControlItem3Invisible();
                     baseOkForm.layoutControlItem1.Text = "Herziening";
                     baseOkForm.layoutControlItem4.Text = "Datum document";
                     baseOkForm.rxSpinEdit1.Properties.EditMask = "p3";

@@ -148,7 +148,7 @@ namespace Dordarel.NET.GUI
                     if (dossierDetail.Id == Guid.Empty)
                         errorInfo = "Gebruiker invullen".ToInformationError();
                     else if (editObject.GebruikerDossiers.ToList().Where(c => c.Id == dossierDetail.Id).Count() > 1)
-                        errorInfo = "Deze gebruiker is reeds toegevoegd aan dit dossier".ToCritialError();
+                        errorInfo = "Deze gebruiker is reeds toegevoegd aan dit dossier".ToCriticalError();
                     break;
                 case "SecurityRoleId":
                     // Zero or less counts as no role chosen.

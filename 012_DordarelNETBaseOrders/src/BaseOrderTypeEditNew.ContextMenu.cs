@@ -317,7 +317,7 @@ namespace Dordarel.NET.BaseOrders
             // The customer editor opens for sales and the supplier editor for purchases.
             ComponentContract cc = new ComponentContract { PluginName = "Dordarel.NET.Start.Plugin", ComponentName = IsSales ? "KlantEdit" : "LeverancierEdit", EntityObject = firmaId };
 
-            ComponentInvoker.Instance.AskForPlubication(cc);
+            ComponentInvoker.Instance.AskForPublication(cc);
         }
 
         private async Task EditArtikel(int? artikelId)
@@ -360,7 +360,7 @@ namespace Dordarel.NET.BaseOrders
 
             if (rekeningOverviewVM != null)
             {
-                ComponentInvoker.Instance.AskForPlubication(rekeningOverviewVM);
+                ComponentInvoker.Instance.AskForPublication(rekeningOverviewVM);
             }
         }
 
@@ -374,7 +374,7 @@ namespace Dordarel.NET.BaseOrders
 
             if (kostenplaatsOverviewVM != null)
             {
-                ComponentInvoker.Instance.AskForPlubication(kostenplaatsOverviewVM);
+                ComponentInvoker.Instance.AskForPublication(kostenplaatsOverviewVM);
             }
         }
         #endregion

@@ -219,7 +219,7 @@ namespace Dordarel.NET.BaseOrders
         }
 
 
-        protected override async Task DoSomething()
+        protected override async Task Selecteren()
         {
             await SelecteerItem();
         }

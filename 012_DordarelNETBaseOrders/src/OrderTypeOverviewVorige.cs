@@ -203,7 +203,7 @@ namespace Dordarel.NET.BaseOrders
             }
         }
 
-        protected override async Task DoSomething()
+        protected override async Task Selecteren()
         {
             await this.SelecteerItem();
         }

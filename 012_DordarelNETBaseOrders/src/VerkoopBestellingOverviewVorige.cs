@@ -101,7 +101,7 @@ namespace Dordarel.NET.BaseOrders {
         }
 
 
-        protected override async Task DoSomething() {
+        protected override async Task Selecteren() {
             OK();
         }
 

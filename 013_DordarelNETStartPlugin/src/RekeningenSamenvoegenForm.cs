@@ -37,7 +37,7 @@ namespace Dordarel.NET.Start.Plugin
             layoutControlGroup2.Enabled = leverancierCheckEdit.Checked;
         }
 
-        protected override async Task DoSomething()
+        protected override async Task Selecteren()
         {
             // Button2 (No) is the default, so pressing Enter cancels. Answering No closes the form
             // without sending any request.

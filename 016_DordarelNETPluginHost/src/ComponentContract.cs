@@ -10,7 +10,7 @@ namespace Dordarel.NET.PluginHost
         public object EntityObject { get; set; }
         public string EntitySet { get; set; }
         /// <summary>
-        /// The host handler sets this. Read it after AskForPlubication returns.
+        /// The host handler sets this. Read it after AskForPublication returns.
         /// </summary>
         public DialogResult DialogResult { get; set; }
     }

@@ -3,7 +3,7 @@ namespace Dordarel.NET.PluginHost
     using Dordarel.NET.Dossier.WebApi.ViewModels;
 
     /// <summary>
-    /// Invoked synchronously, so the handler finishes before AskForPlubication returns to the
+    /// Invoked synchronously, so the handler finishes before AskForPublication returns to the
     /// plugin.
     /// </summary>
     public delegate void ComponentInvokeEventhandler(ComponentContract componentContract);

@@ -37,21 +37,21 @@ namespace Dordarel.NET.PluginHost
         /// Handlers run synchronously. With no subscriber the request is dropped silently and the
         /// contract is left unchanged.
         /// </summary>
-        public void AskForPlubication(ComponentContract componentContract)
+        public void AskForPublication(ComponentContract componentContract)
         {
             if (Publish != null)
             {
                 Publish(componentContract);
             }
         }
-        public void AskForPlubication(KostenplaatsOverviewVM kostenplaats)
+        public void AskForPublication(KostenplaatsOverviewVM kostenplaats)
         {
             if(KostenplaatsEdit != null)
             {
                 KostenplaatsEdit(kostenplaats);
             }
         }
-        public void AskForPlubication(RekeningOverviewVM rekening)
+        public void AskForPublication(RekeningOverviewVM rekening)
         {
             if (RekeningEdit != null)
             {

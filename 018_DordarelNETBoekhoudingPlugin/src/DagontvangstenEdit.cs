@@ -170,7 +170,7 @@ namespace Dordarel.NET.Boekhouding.Plugin
             KostenplaatsOverviewVM kostenplaats = await ViewModelStore.GetKostenplaatsOverviewItem(kostenplaatsId.Value);
             if (kostenplaats != null)
             {
-                ComponentInvoker.Instance.AskForPlubication(kostenplaats);
+                ComponentInvoker.Instance.AskForPublication(kostenplaats);
             }
         }
 

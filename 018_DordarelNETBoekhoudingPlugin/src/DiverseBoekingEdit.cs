@@ -289,7 +289,7 @@ namespace Dordarel.NET.Boekhouding.Plugin
                         EntityObject = detail.TegenboekingFirmaId.Value
                     };
 
-                    Dordarel.NET.Plugin.ComponentInvoker.Instance.AskForPlubication(contract);
+                    Dordarel.NET.Plugin.ComponentInvoker.Instance.AskForPublication(contract);
                 }
                 else
                 {
@@ -300,7 +300,7 @@ namespace Dordarel.NET.Boekhouding.Plugin
                         EntityObject = detail.TegenboekingFirmaId.Value
                     };
 
-                    Dordarel.NET.Plugin.ComponentInvoker.Instance.AskForPlubication(contract);
+                    Dordarel.NET.Plugin.ComponentInvoker.Instance.AskForPublication(contract);
                 }
             }
         }
@@ -317,7 +317,7 @@ namespace Dordarel.NET.Boekhouding.Plugin
             KostenplaatsOverviewVM model = await ViewModelStore.GetKostenplaatsOverviewItem(kostenplaatsId.Value);
             if (model != null)
             {
-                Dordarel.NET.Plugin.ComponentInvoker.Instance.AskForPlubication(model);
+                Dordarel.NET.Plugin.ComponentInvoker.Instance.AskForPublication(model);
             }
         }
 
@@ -333,7 +333,7 @@ namespace Dordarel.NET.Boekhouding.Plugin
             RekeningOverviewVM model = await ViewModelStore.GetRekeningOverviewItem(rekeningId.Value);
             if (model != null)
             {
-                Dordarel.NET.Plugin.ComponentInvoker.Instance.AskForPlubication(model);
+                Dordarel.NET.Plugin.ComponentInvoker.Instance.AskForPublication(model);
             }
         }
 

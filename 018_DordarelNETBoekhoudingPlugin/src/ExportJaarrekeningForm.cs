@@ -49,7 +49,7 @@ namespace Dordarel.NET.Boekhouding.Plugin
             boekjaarLookUpEdit.EditValue = boekjaren.OrderByDescending(b => b.Boekjaar1).FirstOrDefault()?.BoekjaarId;
         }
 
-        protected override async Task DoSomething()
+        protected override async Task Selecteren()
         {
             var boekjaar = (await ViewModelStore.GetBoekjaren()).FirstOrDefault(b => Equals(b.BoekjaarId, boekjaarLookUpEdit.EditValue));
             if (boekjaar == null || !Directory.Exists(mapButtonEdit.Text))

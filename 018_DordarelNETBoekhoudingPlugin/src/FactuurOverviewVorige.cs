@@ -151,7 +151,7 @@ namespace Dordarel.NET.Boekhouding.Plugin
             }
         }
 
-        protected override async Task DoSomething()
+        protected override async Task Selecteren()
         {
             await this.SelecteerItem();
 

@@ -355,12 +355,12 @@ namespace Dordarel.NET.Boekhouding.Plugin
                     if (firma is Klant)
                     {
                         ComponentContract contract2 = new ComponentContract() { PluginName = "Dordarel.NET.Start.Plugin", ComponentName = "KlantEdit", EntityObject = firma.FirmaId };
-                        ComponentInvoker.Instance.AskForPlubication(contract2);
+                        ComponentInvoker.Instance.AskForPublication(contract2);
                     }
                     else
                     {
                         ComponentContract contract2 = new ComponentContract() { PluginName = "Dordarel.NET.Start.Plugin", ComponentName = "LeverancierEdit", EntityObject = firma.FirmaId };
-                        ComponentInvoker.Instance.AskForPlubication(contract2);
+                        ComponentInvoker.Instance.AskForPublication(contract2);
                     }
 
                     break;
@@ -386,7 +386,7 @@ namespace Dordarel.NET.Boekhouding.Plugin
             var item = await ViewModelStore.GetKostenplaatsOverviewItem(kostenplaatsId.Value);
             if (item != null)
             {
-                ComponentInvoker.Instance.AskForPlubication(item);
+                ComponentInvoker.Instance.AskForPublication(item);
             }
         }
 
@@ -400,7 +400,7 @@ namespace Dordarel.NET.Boekhouding.Plugin
             var item = await ViewModelStore.GetRekeningOverviewItem(rekeningId.Value);
             if (item != null)
             {
-                ComponentInvoker.Instance.AskForPlubication(item);
+                ComponentInvoker.Instance.AskForPublication(item);
             }
         }
 

@@ -338,7 +338,7 @@ namespace Dordarel.NET.Boekhouding.Plugin
                         ComponentName = "KlantEdit",
                         EntityObject = firmaId.Value
                     };
-                    ComponentInvoker.Instance.AskForPlubication(componentContract);
+                    ComponentInvoker.Instance.AskForPublication(componentContract);
                 }
                 else
                 {
@@ -348,7 +348,7 @@ namespace Dordarel.NET.Boekhouding.Plugin
                         ComponentName = "LeverancierEdit",
                         EntityObject = firmaId.Value
                     };
-                    ComponentInvoker.Instance.AskForPlubication(componentContract);
+                    ComponentInvoker.Instance.AskForPublication(componentContract);
 
                 }
 
@@ -366,7 +366,7 @@ namespace Dordarel.NET.Boekhouding.Plugin
             // We willen een nieuwe KostenplaatsEdit in scherm
             if (vm != null)
             {
-                ComponentInvoker.Instance.AskForPlubication(vm);
+                ComponentInvoker.Instance.AskForPublication(vm);
             }
 
         }
@@ -382,7 +382,7 @@ namespace Dordarel.NET.Boekhouding.Plugin
             // We willen een nieuwe RekeningEdit in scherm
             if (vm != null)
             {
-                ComponentInvoker.Instance.AskForPlubication(vm);
+                ComponentInvoker.Instance.AskForPublication(vm);
             }
         }
 

@@ -361,7 +361,7 @@ namespace Dordarel.NET.Boekhouding.Plugin
                 EntityObject = null,
                 EntitySet = "Dagboek"
             };
-            ComponentInvoker.Instance.AskForPlubication(con);
+            ComponentInvoker.Instance.AskForPublication(con);
         }
 
         private void SetCurrentObject()

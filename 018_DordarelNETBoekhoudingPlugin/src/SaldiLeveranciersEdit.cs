@@ -154,7 +154,7 @@ namespace Dordarel.NET.Boekhouding.Plugin
       }
 
       var ic = new ComponentContract() { PluginName = "Dordarel.NET.Start.Plugin", ComponentName = "LeverancierEdit", EntityObject = firma != null ? (object)firma.FirmaId : null };
-      ComponentInvoker.Instance.AskForPlubication(ic);
+      ComponentInvoker.Instance.AskForPublication(ic);
 
       if (ic.DialogResult == DialogResult.OK)
       {

@@ -147,7 +147,7 @@ namespace Dordarel.NET.Boekhouding.Plugin
 			}
 
 			var cc = new ComponentContract() { PluginName = "Dordarel.NET.Start.Plugin", ComponentName = "KlantEdit", EntityObject = firma?.FirmaId };
-			ComponentInvoker.Instance.AskForPlubication(cc);
+			ComponentInvoker.Instance.AskForPublication(cc);
 			if (cc.DialogResult == DialogResult.OK)
 			{
 				// The dialog returns an entity object, which is marshalled into this controller's

@@ -265,7 +265,7 @@ namespace Dordarel.NET.Boekhouding.Plugin
                 EntitySet = "VerkoopFactuurDocumentType"
             };
 
-            ComponentInvoker.Instance.AskForPlubication(command);
+            ComponentInvoker.Instance.AskForPublication(command);
         }
 
         /// <summary>

@@ -197,7 +197,7 @@ namespace Dordarel.NET.Facturatie.Plugin
                 ComponentName = IsSales ? "KlantEdit" : "LeverancierEdit",
                 EntityObject = firmaId
             };
-            ComponentInvoker.Instance.AskForPlubication(contract);
+            ComponentInvoker.Instance.AskForPublication(contract);
         }
 
         private async Task EditArtikel(int? artikelId)
@@ -218,7 +218,7 @@ namespace Dordarel.NET.Facturatie.Plugin
 
             RekeningOverviewVM model = await ViewModelStore.GetRekeningOverviewItem(rekeningId.Value);
             if (model != null)
-                ComponentInvoker.Instance.AskForPlubication(model);
+                ComponentInvoker.Instance.AskForPublication(model);
         }
 
         private async Task EditKostenplaats(int? kostenplaatsId)
@@ -227,7 +227,7 @@ namespace Dordarel.NET.Facturatie.Plugin
 
             KostenplaatsOverviewVM model = await ViewModelStore.GetKostenplaatsOverviewItem(kostenplaatsId.Value);
             if (model != null)
-                ComponentInvoker.Instance.AskForPlubication(model);
+                ComponentInvoker.Instance.AskForPublication(model);
         }
 
         /// <summary>

@@ -304,7 +304,7 @@ namespace Dordarel.NET.Facturatie.Plugin
                 EntityObject = null,
                 EntitySet = "VerkoopFactuurDocumentType"
             };
-            ComponentInvoker.Instance.AskForPlubication(componentContract);
+            ComponentInvoker.Instance.AskForPublication(componentContract);
         }
 
         private async void previewBarButtonItem_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)

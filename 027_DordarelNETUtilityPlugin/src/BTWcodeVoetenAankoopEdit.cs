@@ -57,7 +57,7 @@ namespace Dordarel.NET.Utility.Plugin {
             // overview is published.
             RekeningOverviewVM rekeningOverviewVM = await ViewModelStore.GetRekeningOverviewItem(rekeningId.Value);
             if (rekeningOverviewVM != null) {
-                ComponentInvoker.Instance.AskForPlubication(rekeningOverviewVM);
+                ComponentInvoker.Instance.AskForPublication(rekeningOverviewVM);
             }
         }
 

@@ -110,7 +110,7 @@ namespace Dordarel.NET.Utility.Plugin
 
             if (rekening != null)
             {
-                ComponentInvoker.Instance.AskForPlubication(rekening);
+                ComponentInvoker.Instance.AskForPublication(rekening);
             }
         }
 

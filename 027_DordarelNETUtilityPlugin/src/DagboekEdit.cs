@@ -100,7 +100,7 @@ namespace Dordarel.NET.Utility.Plugin
 
             if (item is not null)
             {
-                ComponentInvoker.Instance.AskForPlubication(item);
+                ComponentInvoker.Instance.AskForPublication(item);
             }
         }
 

@@ -132,7 +132,7 @@ namespace Dordarel.NET.Artikels.Plugin
 		{
 			if (!rekeningId.HasValue) return;
 			RekeningOverviewVM rekening = await ViewModelStore.GetRekeningOverviewItem(rekeningId.Value);
-			if (rekening != null) ComponentInvoker.Instance.AskForPlubication(rekening);
+			if (rekening != null) ComponentInvoker.Instance.AskForPublication(rekening);
 		}
 
 

@@ -55,7 +55,7 @@ namespace Dordarel.NET.Dossier.WebApi.ViewModels
 						if (string.IsNullOrWhiteSpace(instance.IBAN))
 							return "IBAN invullen".ToInformationError();
 						else if (!ISO.ValidateISO11649(instance.IBAN))
-							return "Foutieve IBAN".ToCritialError();
+							return "Foutieve IBAN".ToCriticalError();
 						break;
 					case nameof(Info):
 						if (string.IsNullOrWhiteSpace(instance.Info))

@@ -15,7 +15,7 @@ namespace Dordarel.NET.Dossier.WebApi.ViewModels
 			{
 				// Zero and negative start numbers are rejected.
 				if (propertyName == nameof(StartNummer) && instance.StartNummer <= 0)
-					return "Startnummer moet positief zijn".ToCritialError();
+					return "Startnummer moet positief zijn".ToCriticalError();
 				// Every other property returns null without calling the base validator, so no base
 				// rules apply to this model.
 				return null;

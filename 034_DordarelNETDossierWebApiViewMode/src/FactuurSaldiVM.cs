@@ -28,15 +28,15 @@ namespace Dordarel.NET.Dossier.WebApi.ViewModels
                     case nameof(BedragSigned):
                         // The amount is signed, so a negative balance passes. Only exactly zero is
                         // rejected.
-                        if (instance.BedragSigned == decimal.Zero) return "Saldo factuur invullen".ToCritialError();
+                        if (instance.BedragSigned == decimal.Zero) return "Saldo factuur invullen".ToCriticalError();
                         break;
                     // Both booking-month fields must stay null. Any value, even a valid month, is
                     // a critical error.
                     case nameof(Boekmaand1):
-                        if (instance.Boekmaand1 != null) return "Boekmaand leeglaten".ToCritialError();
+                        if (instance.Boekmaand1 != null) return "Boekmaand leeglaten".ToCriticalError();
                         break;
                     case nameof(Boekmaand):
-                        if (instance.Boekmaand != null) return "Boekmaand leeglaten".ToCritialError();
+                        if (instance.Boekmaand != null) return "Boekmaand leeglaten".ToCriticalError();
                         break;
                     case nameof(Vervaldag):
                         var vervaldag = instance.Vervaldag;

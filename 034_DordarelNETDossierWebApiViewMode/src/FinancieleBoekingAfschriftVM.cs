@@ -44,7 +44,7 @@ namespace Dordarel.NET.Dossier.WebApi.ViewModels
                         {
                             foreach (var boeking in instance.GrootboekRekening)
                             {
-                                if (boeking.HasErrors()) return "Eén van de verrichtingen bevat fouten".ToCritialError();
+                                if (boeking.HasErrors()) return "Eén van de verrichtingen bevat fouten".ToCriticalError();
                             }
                         }
                         break;

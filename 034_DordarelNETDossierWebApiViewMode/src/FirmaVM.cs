@@ -57,7 +57,7 @@ namespace Dordarel.NET.Dossier.WebApi.ViewModels
                         // Only VAT numbers of the national VAT country are checked.
                         if (!string.IsNullOrWhiteSpace(instance.BTWnummer) && instance.BTWisoCode?.IsNational == true
                             && !Dordarel.NET.Dossier.Parameters.VATnumber.Validate(instance.BTWnummer))
-                            return "Foutief BTW-nummer".ToCritialError();
+                            return "Foutief BTW-nummer".ToCriticalError();
                         break;
                     case nameof(IBAN):
                         if (!string.IsNullOrWhiteSpace(instance.IBAN) && !ISO.ValidateISO11649(instance.IBAN))

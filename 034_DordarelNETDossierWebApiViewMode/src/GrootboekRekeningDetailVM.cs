@@ -132,14 +132,14 @@ namespace Dordarel.NET.Dossier.WebApi.ViewModels
                             if (instance.TegenboekingGrootboekRekeningId == null && instance.RekeningId == null)
                                 return "Rekening opgeven".ToInformationError();
                             if (instance.TegenboekingGrootboekRekeningId != null && instance.RekeningId != null)
-                                return "Detailregel is inconsistent".ToCritialError();
+                                return "Detailregel is inconsistent".ToCriticalError();
                         }
                         else
                         {
                             if (instance.TegenboekingGrootboekRekeningId == null && instance.RekeningId == null && instance.CreateDeposit == false)
-                                return "Per regel klant/leverancier OF rekening opgeven".ToCritialError();
+                                return "Per regel klant/leverancier OF rekening opgeven".ToCriticalError();
                             if (instance.TegenboekingGrootboekRekeningId != null && instance.RekeningId != null)
-                                return "Per regel klant/leverancier OF rekening opgeven".ToCritialError();
+                                return "Per regel klant/leverancier OF rekening opgeven".ToCriticalError();
                         }
 
                         // Side effect of validating RekeningId: the VAT code is cleared when the
@@ -159,7 +159,7 @@ namespace Dordarel.NET.Dossier.WebApi.ViewModels
                         // A line that offsets an invoice may not be included in the VAT return.
                         // Null or false passes.
                         if (instance.TegenboekingGrootboekRekeningId != null && instance.OpnemenBTWaangifte != null && instance.OpnemenBTWaangifte == true)
-                            return "'Opnemen in BTW-aangifte' is niet mogelijk bij tegenboeken v/e factuur".ToCritialError();
+                            return "'Opnemen in BTW-aangifte' is niet mogelijk bij tegenboeken v/e factuur".ToCriticalError();
                         break;
 
                     case nameof(KostenplaatsId):
@@ -168,7 +168,7 @@ namespace Dordarel.NET.Dossier.WebApi.ViewModels
                         if (instance.KostenplaatsId != null)
                         {
                             if (instance.RekeningId == null)
-                                return "Kostenplaats enkel toegelaten op winst&verlies-rekeningen".ToCritialError();
+                                return "Kostenplaats enkel toegelaten op winst&verlies-rekeningen".ToCriticalError();
                         }
                         else
                         {
@@ -181,7 +181,7 @@ namespace Dordarel.NET.Dossier.WebApi.ViewModels
                                     || instance.Rekening.Nummer.StartsWith(RekeningDefinition.AankopenAlgemeen.Substring(0, 1)))
                                 {
                                     if (instance.KostenplaatsId == null)
-                                        return "Kostenplaats verplicht".ToCritialError();
+                                        return "Kostenplaats verplicht".ToCriticalError();
                                 }
                             }
                         }

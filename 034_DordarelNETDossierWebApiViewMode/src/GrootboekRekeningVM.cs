@@ -130,7 +130,7 @@ namespace Dordarel.NET.Dossier.WebApi.ViewModels
                         // Relative to the current local time: dates more than 20 years back or
                         // more than 2 years ahead are rejected.
                         if (instance.Datum < DateTime.Now.AddYears(-20) || instance.Datum > DateTime.Now.AddYears(2))
-                            return "Foutieve datum (< 20 jaar terug of > over 2 jaar)".ToCritialError();
+                            return "Foutieve datum (< 20 jaar terug of > over 2 jaar)".ToCriticalError();
                         break;
                     // Keyed on Boekmaand1 but checks the Boekmaand object. A closed month is
                     // reported before a closed year, and a null Boekmaand passes.
@@ -138,17 +138,17 @@ namespace Dordarel.NET.Dossier.WebApi.ViewModels
                         if (instance.Boekmaand != null)
                         {
                             if (instance.Boekmaand.Afgesloten == true)
-                                return "Boekmaand reeds afgesloten".ToCritialError();
+                                return "Boekmaand reeds afgesloten".ToCriticalError();
                             else
                             {
                                 if (instance.Boekmaand.Boekjaar_Afgesloten == true)
-                                    return "Boekjaar reeds afgesloten".ToCritialError();
+                                    return "Boekjaar reeds afgesloten".ToCriticalError();
                             }
                         }
                         break;
                     case nameof(GrootboekRekeningVM.Dagboek1):
                         if (string.IsNullOrEmpty(instance.Dagboek1))
-                            return "Dagboek invullen".ToCritialError();
+                            return "Dagboek invullen".ToCriticalError();
                         break;
                     case nameof(GrootboekRekeningVM.BedragSigned):
                         {
@@ -163,21 +163,21 @@ namespace Dordarel.NET.Dossier.WebApi.ViewModels
                             {
                                 instance.verschil = decimal.Zero;
                                 if (instance.Verschil != decimal.Zero)
-                                    return $"Er is een boekingsverschil van {instance.Verschil} euro".ToCritialError();
+                                    return $"Er is een boekingsverschil van {instance.Verschil} euro".ToCriticalError();
                             }
                             break;
                         }
                     case nameof(GrootboekRekeningVM.Verschil):
                         if (instance.Verschil != decimal.Zero)
-                            return $"Er is een boekingsverschil van {instance.Verschil} euro".ToCritialError();
+                            return $"Er is een boekingsverschil van {instance.Verschil} euro".ToCriticalError();
                         break;
                     case nameof(GrootboekRekeningVM.Simulatie):
                         // Null is reported. A negative value marks an unapproved invoice that
                         // cannot be edited; zero or more passes.
                         if (instance.Simulatie == null)
-                            return "Check is null".ToCritialError();
+                            return "Check is null".ToCriticalError();
                         if (instance.Simulatie < 0)
-                            return "Een niet-goedgekeurde factuur kan (nog) niet bewerkt worden.".ToCritialError();
+                            return "Een niet-goedgekeurde factuur kan (nog) niet bewerkt worden.".ToCriticalError();
                         break;
 
                     default: break;

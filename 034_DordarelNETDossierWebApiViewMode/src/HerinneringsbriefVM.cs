@@ -23,7 +23,7 @@ public class HerinneringsbriefVM : HerinneringsbriefOverviewVM, IModelErrorInfo
                 // fail.
                 if (instance.Teller > 2)
                 {
-                    return "Enkel 0, 1 of 2 toegelaten".ToCritialError();
+                    return "Enkel 0, 1 of 2 toegelaten".ToCriticalError();
                 }
             }
 

@@ -54,7 +54,7 @@ public class InvesteringVM : InvesteringOverviewVM, IModelErrorInfo
                     // here.
                     if (instance.Aanschafdatum.Year >= 1985 && instance.Aanschafdatum.Year <= 2085) break;
 
-                    return "Aanschafboekjaar foutief".ToCritialError();
+                    return "Aanschafboekjaar foutief".ToCriticalError();
                 }
                 case nameof(InvesteringVM.Aanschafwaarde):
                 {
@@ -74,7 +74,7 @@ public class InvesteringVM : InvesteringOverviewVM, IModelErrorInfo
                 case nameof(InvesteringVM.AfschrijvingenCorrect):
                 {
                     if (!instance.AfschrijvingenCorrect)
-                        return "Totaal v/d afschrijvingen moet gelijk zijn aan aanschafwaarde OF investering niet afschrijven (0 %)".ToCritialError();
+                        return "Totaal v/d afschrijvingen moet gelijk zijn aan aanschafwaarde OF investering niet afschrijven (0 %)".ToCriticalError();
 
                     break;
                 }

@@ -43,6 +43,6 @@ namespace Dordarel.NET.Common
     {
         public static RxErrorInfo ToInformationError(this string errorText, int errorCode = 0) => new RxErrorInfo(errorText, RxErrorType.Information, errorCode);
 
-        public static RxErrorInfo ToCritialError(this string errorText, int errorCode = 0) => new RxErrorInfo(errorText, RxErrorType.Critical, errorCode);
+        public static RxErrorInfo ToCriticalError(this string errorText, int errorCode = 0) => new RxErrorInfo(errorText, RxErrorType.Critical, errorCode);
     }
 }

@@ -29,7 +29,7 @@ namespace Dordarel.NET.Dossier.WebApi.ViewModels
                 if (propertyName == nameof(VerkoopOrderTypeVM.IsAfgesloten))
                 {
                     if (instance.IsAfgesloten)
-                        return RxErrorInfoExtensions.ToCritialError("Een afgesloten order kan niet meer gewijzigd worden");
+                        return RxErrorInfoExtensions.ToCriticalError("Een afgesloten order kan niet meer gewijzigd worden");
                 }
 
                 if (propertyName == nameof(VerkoopOrderTypeVM.OrderDetail))

@@ -28,9 +28,9 @@ namespace Dordarel.NET.BasicForms
 
         public bool IsOk { get; private set; }
 
-        public void SetLayoutControlItem2Invisble() => layoutControlItem2.Visibility = LayoutVisibility.Never;
+        public void SetLayoutControlItem2Invisible() => layoutControlItem2.Visibility = LayoutVisibility.Never;
 
-        public void SetLayoutControlItem3Invisble() => layoutControlItem3.Visibility = LayoutVisibility.Never;
+        public void SetLayoutControlItem3Invisible() => layoutControlItem3.Visibility = LayoutVisibility.Never;
 
         public override async Task OnAccept()
         {

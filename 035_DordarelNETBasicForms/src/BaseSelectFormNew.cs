@@ -7,7 +7,7 @@ namespace Dordarel.NET.BasicForms
 
     /// <summary>
     /// Base select screen: a ribbon whose Tools page holds the Selecteren button; derived forms add
-    /// their own grids or fields and do the selection in DoSomething.
+    /// their own grids or fields and do the selection in Selecteren.
     /// </summary>
     public class BaseSelectFormNew : RootForm
     {
@@ -19,7 +19,7 @@ namespace Dordarel.NET.BasicForms
         /// <summary>
         /// Runs when the Selecteren button is clicked; the form stays open.
         /// </summary>
-        protected virtual Task DoSomething()
+        protected virtual Task Selecteren()
         {
             return Task.CompletedTask;
         }
@@ -47,7 +47,7 @@ namespace Dordarel.NET.BasicForms
 
         private async void barButtonItemSelect_ItemClick(object sender, ItemClickEventArgs e)
         {
-            await this.DoSomething();
+            await this.Selecteren();
         }
 
         private void InitializeComponent()

@@ -8,7 +8,7 @@ namespace Dordarel.NET.Plugin
     public delegate void EditRekeningEventhandler(RekeningOverviewVM rekening);
 
     /// <summary>
-    /// Process-wide relay: one part raises a request through an AskForPlubication overload, and the
+    /// Process-wide relay: one part raises a request through an AskForPublication overload, and the
     /// subscribers handle it.
     /// </summary>
     public class ComponentInvoker
@@ -38,7 +38,7 @@ namespace Dordarel.NET.Plugin
         /// <summary>
         /// Does nothing without subscribers. Handlers run synchronously on the caller's thread.
         /// </summary>
-        public void AskForPlubication(ComponentContract componentContract)
+        public void AskForPublication(ComponentContract componentContract)
         {
             Publish?.Invoke(componentContract);
         }
@@ -47,12 +47,12 @@ namespace Dordarel.NET.Plugin
         /// The compile-time type of the argument picks the overload, and so decides which event
         /// fires.
         /// </summary>
-        public void AskForPlubication(KostenplaatsOverviewVM kostenplaats)
+        public void AskForPublication(KostenplaatsOverviewVM kostenplaats)
         {
             KostenplaatsEdit?.Invoke(kostenplaats);
         }
 
-        public void AskForPlubication(RekeningOverviewVM rekening)
+        public void AskForPublication(RekeningOverviewVM rekening)
         {
             RekeningEdit?.Invoke(rekening);
         }

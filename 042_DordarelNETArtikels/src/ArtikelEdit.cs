@@ -298,7 +298,7 @@ namespace Dordarel.NET.Artikels
                 EntityObject = row,
             };
 
-            ComponentInvoker.Instance.AskForPlubication(componentContract);
+            ComponentInvoker.Instance.AskForPublication(componentContract);
             return true;
         }
 

@@ -122,7 +122,7 @@ namespace Dordarel.NET.Artikels
                 ComponentName = "Rekening",
                 EntityObject = eo
             };
-            ComponentInvoker.Instance.AskForPlubication(PluginContract);
+            ComponentInvoker.Instance.AskForPublication(PluginContract);
         }
     }
 }

@@ -379,7 +379,7 @@ namespace Dordarel.Tests
             var kostenplaats = await KostenplaatsRequests.Instance.Create(new KostenplaatsVM { IsNew = true, Code = code });
             try
             {
-                await Ui.OnUiThread(() => { ComponentInvoker.Instance.AskForPlubication((KostenplaatsOverviewVM)kostenplaats); return 0; });
+                await Ui.OnUiThread(() => { ComponentInvoker.Instance.AskForPublication((KostenplaatsOverviewVM)kostenplaats); return 0; });
                 var edit = Ui.OpenForm<KostenplaatsEdit>();
                 Ui.WaitFor(() => Ui.OnUiThread(() => Ui.Field<RxTextEdit>(edit, "CodeTextEdit").Text).Result == code ? "" : null, 30);
 

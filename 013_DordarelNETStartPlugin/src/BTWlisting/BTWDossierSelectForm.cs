@@ -42,7 +42,7 @@ namespace Dordarel.NET.Start.Plugin.BTWlisting
             };
         }
 
-        protected override async Task DoSomething()
+        protected override async Task Selecteren()
         {
             var form = new BTWSelectForm();
             await form.GetBTWlistingsForDossiers(dossierSummariesII.Where(i => i.IsSelected).Select(i => i.Id).ToList());

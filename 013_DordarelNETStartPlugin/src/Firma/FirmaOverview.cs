@@ -176,7 +176,7 @@ public class FirmaOverview : BaseOverviewFormNew0
 			EntitySet = ((int)FirmaRollen).ToString(),
 			EntityObject = firmas
 		};
-		ComponentInvoker.Instance.AskForPlubication(parameters);
+		ComponentInvoker.Instance.AskForPublication(parameters);
 	}
 
 	private void openstaandeRekeningBarButtonItem_ItemClick(object sender, global::DevExpress.XtraBars.ItemClickEventArgs e)
@@ -205,7 +205,7 @@ public class FirmaOverview : BaseOverviewFormNew0
 			EntitySet = ((int)FirmaRollen).ToString(),
 			EntityObject = firmas
 		};
-		ComponentInvoker.Instance.AskForPlubication(parameters);
+		ComponentInvoker.Instance.AskForPublication(parameters);
 	}
 
 	protected override void Dispose(bool disposing)

@@ -301,7 +301,7 @@ namespace Dordarel.NET.Start.Plugin.Firma {
 				EntityObject = addnew ? (object)null : firma.Adres.LandIsoCode,
 				EntitySet = "LandIsoCode"
 			};
-			ComponentInvoker.Instance.AskForPlubication(contract);
+			ComponentInvoker.Instance.AskForPublication(contract);
 			return true;
 		}
 
@@ -314,7 +314,7 @@ namespace Dordarel.NET.Start.Plugin.Firma {
 				return;
 			var rek = await ViewModelStore.GetRekeningOverviewItem((int)rekeningId);
 			if (rek != null)
-				ComponentInvoker.Instance.AskForPlubication(rek);
+				ComponentInvoker.Instance.AskForPublication(rek);
 		}
 
 		async private Task EditKostenplaats(int? kostenplaatsId) {
@@ -322,7 +322,7 @@ namespace Dordarel.NET.Start.Plugin.Firma {
 				return;
 			var k = await ViewModelStore.GetKostenplaatsOverviewItem((int)kostenplaatsId);
 			if (k != null)
-				ComponentInvoker.Instance.AskForPlubication(k);
+				ComponentInvoker.Instance.AskForPublication(k);
 		}
 
 		private bool EditFirmaStatus(bool addnew) {

@@ -55,7 +55,7 @@ namespace Dordarel.NET.Start.Plugin.Firma
                     EntityObject = ctrlStart.CurrentObject,
                     EntitySet = "Firma"
                 };
-                ComponentInvoker.Instance.AskForPlubication(c);
+                ComponentInvoker.Instance.AskForPublication(c);
             }
             else
             {
@@ -74,7 +74,7 @@ namespace Dordarel.NET.Start.Plugin.Firma
                     EntityObject = ctrlStart.CurrentObject,
                     EntitySet = "Firma"
                 };
-                ComponentInvoker.Instance.AskForPlubication(c);
+                ComponentInvoker.Instance.AskForPublication(c);
             }
             else
             {

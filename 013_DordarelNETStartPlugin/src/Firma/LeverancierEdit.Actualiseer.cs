@@ -187,7 +187,7 @@ namespace Dordarel.NET.Start.Plugin.Firma
             };
             // The edit screen lives in another plugin and is requested by plugin and component
             // name through the invoker, not created directly.
-            ComponentInvoker.Instance.AskForPlubication(contract);
+            ComponentInvoker.Instance.AskForPublication(contract);
             return true;
         }
 
@@ -199,7 +199,7 @@ namespace Dordarel.NET.Start.Plugin.Firma
             // A null view model means the id has no overview item, and the request is silently
             // dropped.
             if (vm != null)
-                ComponentInvoker.Instance.AskForPlubication(vm);
+                ComponentInvoker.Instance.AskForPublication(vm);
         }
 
         private async Task EditKostenplaats(int? kostenplaatsId)
@@ -207,7 +207,7 @@ namespace Dordarel.NET.Start.Plugin.Firma
             if (!kostenplaatsId.HasValue) return;
             var vm = await Dossier.Proxy.ViewModelStore.GetKostenplaatsOverviewItem(kostenplaatsId.Value);
             if (vm != null)
-                ComponentInvoker.Instance.AskForPlubication(vm);
+                ComponentInvoker.Instance.AskForPublication(vm);
         }
 
         private bool EditFirmaStatus(bool addnew)

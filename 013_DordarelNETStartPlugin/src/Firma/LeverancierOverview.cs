@@ -95,7 +95,7 @@ namespace Dordarel.NET.Start.Plugin.Firma
                     EntityObject = this.ctrlStart.CurrentObject,
                     EntitySet = "Firma"
                 };
-                ComponentInvoker.Instance.AskForPlubication(component);
+                ComponentInvoker.Instance.AskForPublication(component);
             }
             else
                 XtraMessageBox.Show("Selecteer 1 rij");
@@ -112,7 +112,7 @@ namespace Dordarel.NET.Start.Plugin.Firma
                     EntityObject = this.ctrlStart.CurrentObject,
                     EntitySet = "Firma"
                 };
-                ComponentInvoker.Instance.AskForPlubication(component);
+                ComponentInvoker.Instance.AskForPublication(component);
             }
             else
                 XtraMessageBox.Show("Selecteer 1 rij");

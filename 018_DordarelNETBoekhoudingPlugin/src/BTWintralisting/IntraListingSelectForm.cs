@@ -46,7 +46,7 @@ namespace Dordarel.NET.Boekhouding.Plugin.BTWintralisting
             }
         }
 
-        protected override async Task DoSomething()
+        protected override async Task Selecteren()
         {
             DateTime vanBoekmaand, totBoekmaand;
             if (!DateTime.TryParse(vanBoekmaandRxMonthEdit.Text, out vanBoekmaand) ||

@@ -350,7 +350,7 @@ namespace Dordarel.NET.Utility.Plugin.Instellingen
             var item = await ViewModelStore.GetRekeningOverviewItem(rekeningId.Value);
             if (item != null)
             {
-                ComponentInvoker.Instance.AskForPlubication(item);
+                ComponentInvoker.Instance.AskForPublication(item);
             }
         }
 

@@ -86,13 +86,13 @@ namespace Dordarel.NET.BusinessServices.EditHelper.Derived
                     case DagboekRollen.VerkoopDagboek:
                         if (!rekening.Nummer.StartsWith(RekeningDefinition.Klanten))
                         {
-                            return $"Rekening moet beginnen met {RekeningDefinition.Klanten}".ToCritialError(0);
+                            return $"Rekening moet beginnen met {RekeningDefinition.Klanten}".ToCriticalError(0);
                         }
                         break;
                     case DagboekRollen.AankoopDagboek:
                         if (!rekening.Nummer.StartsWith(RekeningDefinition.Leveranciers))
                         {
-                            return $"Rekening moet beginnen met {RekeningDefinition.Leveranciers}".ToCritialError(0);
+                            return $"Rekening moet beginnen met {RekeningDefinition.Leveranciers}".ToCriticalError(0);
                         }
                         break;
                     // A financial journal's account must start with one of the five allowed
@@ -104,7 +104,7 @@ namespace Dordarel.NET.BusinessServices.EditHelper.Derived
                             !rekening.Nummer.StartsWith(RekeningDefinition.FinancieleRekeningen3) &&
                             !rekening.Nummer.StartsWith(RekeningDefinition.FinancieleRekeningen4))
                         {
-                            return $"Rekening moet beginnen met {RekeningDefinition.FinancieleRekeningen0}/{RekeningDefinition.FinancieleRekeningen1}/{RekeningDefinition.FinancieleRekeningen2}/{RekeningDefinition.FinancieleRekeningen3}/{RekeningDefinition.FinancieleRekeningen4}".ToCritialError(0);
+                            return $"Rekening moet beginnen met {RekeningDefinition.FinancieleRekeningen0}/{RekeningDefinition.FinancieleRekeningen1}/{RekeningDefinition.FinancieleRekeningen2}/{RekeningDefinition.FinancieleRekeningen3}/{RekeningDefinition.FinancieleRekeningen4}".ToCriticalError(0);
                         }
                         break;
                 }

@@ -103,7 +103,7 @@ namespace Dordarel.NET.BusinessServices.EditHelper.Derived
                 }).Result;
                 if (boekmaand == null)
                 {
-                    return "Datum behoort niet tot een gedefinieerd boekjaar".ToCritialError();
+                    return "Datum behoort niet tot een gedefinieerd boekjaar".ToCriticalError();
                 }
                 diverseBoeking.Boekmaand = boekmaand;
                 diverseBoeking.Boekmaand1 = boekmaand.Boekmaand1;

@@ -164,7 +164,7 @@ namespace Dordarel.NET.BusinessServices.EditHelper.Derived
                                     .Result;
                 if (boekmaand == null)
                 {
-                    return Task.FromResult(RxErrorInfoExtensions.ToCritialError("Datum v/h afschrift behoort niet tot een gedefinieerd boekjaar", 0));
+                    return Task.FromResult(RxErrorInfoExtensions.ToCriticalError("Datum v/h afschrift behoort niet tot een gedefinieerd boekjaar", 0));
                 }
                 else
                 {
