@@ -123,7 +123,7 @@ namespace Dordarel.NET.DataLayer.Dossier
             // the given day, whatever its time. For example, 2021-03-05 14:00 becomes 2021-03-05
             // 00:00, so a statement dated 2021-03-05 is not counted as earlier.
             datumAfschrift = datumAfschrift.Date;
-            FinancieleBoekingAfschrift result = this.DossierContext.GrootboekRekening.OfType<FinancieleBoeking>()
+            return this.DossierContext.GrootboekRekening.OfType<FinancieleBoeking>()
                 .Include(i => i.FinancieleBoekingAfschrift)
                 .Where(el =>
                     el.Dagboek1 == dagboek
@@ -133,7 +133,6 @@ namespace Dordarel.NET.DataLayer.Dossier
                 .ThenByDescending(el => el.FinancieleBoekingAfschrift.Nummer)
                 .Select(el => el.FinancieleBoekingAfschrift)
                 .FirstOrDefault();
-            return result;
         }
 
         /// <summary>
@@ -183,8 +182,7 @@ namespace Dordarel.NET.DataLayer.Dossier
 
         public FinancieleBoekingAfschrift GetFinancieleBoekingAfschrift_FirstOrDefault()
         {
-            FinancieleBoekingAfschrift result = this.DossierContext.FinancieleBoekingAfschrift.FirstOrDefault();
-            return result;
+            return this.DossierContext.FinancieleBoekingAfschrift.FirstOrDefault();
         }
 
         /// <summary>

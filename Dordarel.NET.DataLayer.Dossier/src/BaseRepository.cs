@@ -359,11 +359,10 @@ namespace Dordarel.NET.DataLayer.Dossier
 
         public IQueryable<EasCode> GetEasCode_All()
         {
-            IQueryable<EasCode> queryable = DossierContext.EasCode
+            return DossierContext.EasCode
             .Include(i => i.LandIsoCode)
                 .OrderBy(i => i.EasCode1)
             ;
-            return queryable;
         }
 
         public EasCode GetEasCode(string easCode1)
@@ -388,19 +387,17 @@ namespace Dordarel.NET.DataLayer.Dossier
         public IQueryable<VerkoopDocumentTypeOrder> GetVerkoopDocumentTypeOrder()
         {
             // OfType limits the query to the sales subtype of the document type hierarchy.
-            var queryable = DossierContext.DocumentTypeOrder.OfType<VerkoopDocumentTypeOrder>()
+            return DossierContext.DocumentTypeOrder.OfType<VerkoopDocumentTypeOrder>()
                 .Include(i => i.DocumentTypeOrderOmschrijving)
                 .Include(i => i.DocumentTypeOrderOmschrijving.Select(t => t.Taal));
-            return queryable;
         }
 
         public IQueryable<AankoopDocumentTypeOrder> GetAankoopDocumentTypeOrder()
         {
             // OfType limits the query to the purchase subtype of the document type hierarchy.
-            var queryable = DossierContext.DocumentTypeOrder.OfType<AankoopDocumentTypeOrder>()
+            return DossierContext.DocumentTypeOrder.OfType<AankoopDocumentTypeOrder>()
                    .Include(i => i.DocumentTypeOrderOmschrijving)
                    .Include(i => i.DocumentTypeOrderOmschrijving.Select(t => t.Taal));
-            return queryable;
         }
 
         public DocumentTypeOrder GetDocumentTypeOrder_WhereId(int id)
@@ -466,7 +463,7 @@ namespace Dordarel.NET.DataLayer.Dossier
 
         public IQueryable<Inventaris> GetInventaris_WhereBoekjaar1(int boekjaar1)
         {
-            IQueryable<Inventaris> queryable = DossierContext.Inventaris
+            return DossierContext.Inventaris
             .Include(i => i.Boekjaar)
             .Include(i => i.Artikel)
             .Include(i => i.Artikel.ArtikelOmschrijving)
@@ -474,7 +471,6 @@ namespace Dordarel.NET.DataLayer.Dossier
             .Include(i => i.Artikel.ArtikelGroep.ArtikelGroepOmschrijving)
             .Where(i => i.Boekjaar.Boekjaar1 == boekjaar1)
             .OrderBy(i => i.Artikel.Artikelcode);
-            return queryable;
         }
 
         public Inventaris GetInventaris_WhereId(int id)

@@ -112,12 +112,10 @@ namespace Dordarel.NET.DataLayer.Dossier
         {
             // Only invoice rows are returned, with their counter-postings and each posting's
             // ledger record loaded eagerly.
-            var q = this.DossierContext.GrootboekRekening.OfType<Factuur>()
+            return this.DossierContext.GrootboekRekening.OfType<Factuur>()
                .Include(i => i.TegenboekingGrootboekRekeningDetail)
                .Include(i => i.TegenboekingGrootboekRekeningDetail.Select(d => d.GrootboekRekening))
                ;
-
-            return q;
         }
         public IQueryable<Boeking> GetBoekingen_All()
         {

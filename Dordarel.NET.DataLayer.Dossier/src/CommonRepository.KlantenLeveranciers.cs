@@ -48,7 +48,7 @@ namespace Dordarel.NET.DataLayer.Dossier
             // details whose counter-booking points at the invoice's ledger account. An invoice
             // with no payments still yields one row, with zero or empty payment fields. An invoice
             // with three payments yields three rows.
-            var answer = factuur.Include(i => i.Dagboek).Include(i => i.Boekmaand).Include(i => i.Boekmaand.Boekjaar).Include(i => i.DocumentType).Include(i => i.Firma).ToList()
+            return factuur.Include(i => i.Dagboek).Include(i => i.Boekmaand).Include(i => i.Boekmaand.Boekjaar).Include(i => i.DocumentType).Include(i => i.Firma).ToList()
                 .GroupJoin(DossierContext.GrootboekRekeningDetail.Where(detail => detail.Simulatie == 0).Include(i => i.GrootboekRekening).Include(i => i.GrootboekRekening.Dagboek).Include(i => i.GrootboekRekening.Boekmaand).Include(i => i.GrootboekRekening.Boekmaand.Boekjaar), master => master.GrootboekRekeningId,
                               tegenboeking => tegenboeking.TegenboekingGrootboekRekeningId,
                 (master, ft) => new { master, ft })
@@ -91,7 +91,6 @@ namespace Dordarel.NET.DataLayer.Dossier
                     BedragSigned2 = el.detail != null ? (el.master.Dagboek.DagboekRol == verkoopboek ? el.detail.BedragSigned : -el.detail.BedragSigned) : 0,
                     GrootboekRekeningDetailId = el.detail != null ? el.detail.GrootboekRekeningDetailId : 0
                 }).ToList();
-            return answer;
         }
         public IEnumerable<vw_GrootboekRekening_Klanten_Leveranciers> Getvw_GrootboekRekening_Klanten_Leveranciers_Where_DagboekRol(byte dagboekrol)
         {

@@ -22,7 +22,7 @@ namespace Dordarel.NET.DataLayer.Dossier
         {
             // Boekjaar is 0 when the invoice has no booking month. ReferentieType and
             // Betalingstermijn fall back to 0 when they are missing.
-            vw_GrootboekRekening_Klanten_Leveranciers1 gr = new vw_GrootboekRekening_Klanten_Leveranciers1()
+            return new vw_GrootboekRekening_Klanten_Leveranciers1()
             {
                 GrootboekRekeningId = master.GrootboekRekeningId,
                 DagboekRol = dagboekrol,
@@ -62,8 +62,6 @@ namespace Dordarel.NET.DataLayer.Dossier
                     GrootboekRekeningDetailId = detail?.GrootboekRekeningDetailId ?? 0
                 }).ToList()
             };
-
-            return gr;
         }
 
         /// <summary>

@@ -16,7 +16,7 @@ namespace Dordarel.NET.DataLayer.Dossier
         {
             // Each nested Include widens the single SQL statement with joins, so the detail lines
             // and their counter-booked invoices arrive in one round trip.
-            var myFinancieleBoeking = DossierContext.GrootboekRekening.OfType<FinancieleBoeking>()
+            return DossierContext.GrootboekRekening.OfType<FinancieleBoeking>()
 
                 .Include(i => i.FinancieleBoekingAfschrift)
                 .Include(i => i.Dagboek)
@@ -29,7 +29,6 @@ namespace Dordarel.NET.DataLayer.Dossier
                 .Include(i => i.GrootboekRekeningDetail.Select(d => d.TegenboekingFactuur.Firma))
                 .Include(i => i.GrootboekRekeningDetail.Select(d => d.TegenboekingFactuur.DocumentType))
                 .Where(el => el.GrootboekRekeningId == grootboekRekeningId).FirstOrDefaultAsync();
-            return myFinancieleBoeking;
         }
         /// <summary>
         /// Returns an unexecuted query, so filtering and paging added by the caller run in the
@@ -40,14 +39,13 @@ namespace Dordarel.NET.DataLayer.Dossier
             // Truncating to midnight makes the lower bound include every statement from that
             // calendar day, whatever time the caller passed.
             datumAfschrift = datumAfschrift.Date;
-            var myFinancieleBoekingen = DossierContext.GrootboekRekening.OfType<FinancieleBoeking>()
+            return DossierContext.GrootboekRekening.OfType<FinancieleBoeking>()
                 .Include(i => i.Dagboek)
                 .Include(i => i.Boekmaand)
                 .Include(i => i.Boekmaand.Boekjaar)
                 .Include(i => i.DocumentType)
                 .Include(i => i.FinancieleBoekingAfschrift)
                 .Where(el => el.Dagboek1 == dagboek && el.FinancieleBoekingAfschrift.DatumAfschrift >= datumAfschrift && el.Simulatie == 0).OrderBy(el => el.FinancieleBoekingAfschrift.DatumAfschrift).ThenBy(el => el.FinancieleBoekingAfschrift.Nummer).ThenBy(el => el.Nummer);
-            return myFinancieleBoekingen;
         }
         /// <summary>
         /// Although named Async, this returns a deferred query; nothing runs until the caller
@@ -55,14 +53,13 @@ namespace Dordarel.NET.DataLayer.Dossier
         /// </summary>
         public IQueryable<FinancieleBoekingDetail> GetGrootboekRekeningDetail_WhereOrderTypeIdAsync(int orderTypeId)
         {
-            var myFinancieleBoekingDetail = DossierContext.GrootboekRekeningDetail.OfType<FinancieleBoekingDetail>()
+            return DossierContext.GrootboekRekeningDetail.OfType<FinancieleBoekingDetail>()
                 .Include(i => i.GrootboekRekening)
                 .Include(i => i.GrootboekRekening.Boekmaand)
                 .Include(i => i.GrootboekRekening.Boekmaand.Boekjaar)
                 .Include(i => i.BetalingsModaliteit)
                 .Include(i => i.BetalingsModaliteit.BetalingsModaliteitOmschrijving)
             .Where(i => i.OrderTypeId == orderTypeId);
-            return myFinancieleBoekingDetail;
         }
         /// <summary>
         /// The OfType filter means an id of a different subtype than T gives null rather than a
@@ -70,11 +67,10 @@ namespace Dordarel.NET.DataLayer.Dossier
         /// </summary>
         public Task<T> GetGrootboekRekening_WhereIdAsync<T>(int grootboekRekeningId) where T : GrootboekRekening
         {
-            var myGrootboekRekening = DossierContext.GrootboekRekening.OfType<T>()
+            return DossierContext.GrootboekRekening.OfType<T>()
                 .Include(i => i.Boekmaand)
                 .Include(i => i.Boekmaand.Boekjaar)
                 .Where(el => el.GrootboekRekeningId == grootboekRekeningId).FirstOrDefaultAsync();
-            return myGrootboekRekening;
         }
         public async Task<FinancieleBoeking> GetFinancieleBoeking_WhereFinancieleBoekingDetailIdAsync(int grootboekRekeningDetailId)
         {
@@ -100,21 +96,20 @@ namespace Dordarel.NET.DataLayer.Dossier
         /// </summary>
         public IQueryable<FinancieleBoekingDetail> GetTegenboekingFactuur_Light_WhereTegenboekingGrootboekRekeningIdAsync(int tegenboekingGrootboekRekeningId)
         {
-            var myFinancieleBoekingDetail = DossierContext.GrootboekRekeningDetail.OfType<FinancieleBoekingDetail>()
+            return DossierContext.GrootboekRekeningDetail.OfType<FinancieleBoekingDetail>()
                 .Include(i => i.GrootboekRekening)
                 .Include(i => i.BetalingsModaliteit)
                 .Include(i => i.BetalingsModaliteit.BetalingsModaliteitOmschrijving)
                 .Include(i => i.TegenboekingFactuur)
                 .Include(i => i.TegenboekingFactuur.Firma)
             .Where(i => i.TegenboekingGrootboekRekeningId == tegenboekingGrootboekRekeningId);
-            return myFinancieleBoekingDetail;
         }
         /// <summary>
         /// Deferred like the light variant; the caller decides when the query executes.
         /// </summary>
         public IQueryable<FinancieleBoekingDetail> GetTegenboekingFactuur_WhereTegenboekingGrootboekRekeningIdAsync(int tegenboekingGrootboekRekeningId)
         {
-            var myFinancieleBoekingDetail = DossierContext.GrootboekRekeningDetail.OfType<FinancieleBoekingDetail>()
+            return DossierContext.GrootboekRekeningDetail.OfType<FinancieleBoekingDetail>()
                 .Include(i => i.GrootboekRekening)
                 .Include(i => i.GrootboekRekening.Dagboek)
                 .Include(i => i.GrootboekRekening.Boekmaand)
@@ -126,7 +121,6 @@ namespace Dordarel.NET.DataLayer.Dossier
                 .Include(i => i.TegenboekingFactuur.Dagboek)
                 .Include(i => i.TegenboekingFactuur.DocumentType)
             .Where(i => i.TegenboekingGrootboekRekeningId == tegenboekingGrootboekRekeningId);
-            return myFinancieleBoekingDetail;
         }
         public async Task<List<FinancieleBoeking>> GetFinancieleBoeking_WheredTegenboekingGrootboekRekeningIdAsync(int tegenboekingGrootboekRekeningId)
         {

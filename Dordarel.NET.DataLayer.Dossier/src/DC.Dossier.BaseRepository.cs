@@ -41,7 +41,7 @@ namespace Dordarel.NET.DataLayer.Dossier {
     /// </summary>
     public IQueryable<Factuur> GetOpenstaandeFacturen_WhereFirmaId(int firmaId) {
 
-      var facturen = (DossierContext.GrootboekRekening.OfType<Factuur>()
+      return (DossierContext.GrootboekRekening.OfType<Factuur>()
                           .Include(i => i.Dagboek)
                           .Include(i => i.Firma)
                           .Include(i => i.DocumentType)
@@ -49,8 +49,6 @@ namespace Dordarel.NET.DataLayer.Dossier {
                           .Where(el => el.Firma.FirmaId == firmaId && el.Openstaand == true)
                           .OrderBy(el => el.Boekmaand1).ThenBy(el => el.Nummer)
                       );
-
-      return facturen;
     }
 
     #endregion
@@ -59,25 +57,19 @@ namespace Dordarel.NET.DataLayer.Dossier {
 
     public IQueryable<FactuurTekst> GetFactuurTekst_All() {
 
-      IQueryable<FactuurTekst> FactuurTekst = DossierContext.FactuurTekst.Include(i => i.Taal).Select(el => el);
-
-      return FactuurTekst;
+      return DossierContext.FactuurTekst.Include(i => i.Taal).Select(el => el);
     }
 
     public FactuurTekst GetFactuurTekst_WhereTaalId(int taalId) {
 
       // No order is applied, so if one language has several texts, which one is returned is not
       // fixed. Returns null when there is none.
-      var factuurTekst = DossierContext.FactuurTekst.Include(i => i.Taal).Where(i => i.TaalId == taalId).FirstOrDefault();
-
-      return factuurTekst;
+      return DossierContext.FactuurTekst.Include(i => i.Taal).Where(i => i.TaalId == taalId).FirstOrDefault();
     }
 
     public Task<FactuurTekst> GetFactuurTekst_WhereTaalIdAsync(int taalId) {
 
-      var factuurTekst = DossierContext.FactuurTekst.Include(i => i.Taal).Where(i => i.TaalId == taalId).FirstOrDefaultAsync();
-
-      return factuurTekst;
+      return DossierContext.FactuurTekst.Include(i => i.Taal).Where(i => i.TaalId == taalId).FirstOrDefaultAsync();
     }
 
     #endregion
@@ -89,11 +81,9 @@ namespace Dordarel.NET.DataLayer.Dossier {
     /// </summary>
     public IQueryable<DocumentTypeOmschrijving> GetDocumentTypeOmschrijving_WhereDocumentType(DocumentType documentType) {
 
-      var documentTypeOmschrijvingen = DossierContext.DocumentTypeOmschrijving.Include(i => i.DocumentType)
+      return DossierContext.DocumentTypeOmschrijving.Include(i => i.DocumentType)
                                                       .Include(i => i.Taal)
                                                       .Where(el => el.DocumentType.DocumentTypeId == documentType.DocumentTypeId);
-
-      return documentTypeOmschrijvingen;
     }
 
     #endregion
@@ -102,33 +92,24 @@ namespace Dordarel.NET.DataLayer.Dossier {
 
     public IQueryable<Briefhoofding> GetBriefhoofding_All() {
 
-      var briefhoofding = DossierContext.Briefhoofding.Include(i => i.Taal)
+      return DossierContext.Briefhoofding.Include(i => i.Taal)
                                                       .Include(i => i.Dagboek)
                                                       .OrderBy(el => el.TaalId)
                                                       .ThenBy(el => el.Dagboek1);
-
-
-      return briefhoofding;
     }
 
     public Briefhoofding GetBriefhoofding_WhereDagboek1AndTaalId(string dagboek1, int taalId) {
 
-      var briefhoofding = DossierContext.Briefhoofding.Include(i => i.Taal)
+      return DossierContext.Briefhoofding.Include(i => i.Taal)
                                                       .Include(i => i.Dagboek)
                                                       .Where(el => el.TaalId == taalId && el.Dagboek1 == dagboek1).FirstOrDefault();
-
-
-      return briefhoofding;
     }
 
     public Task<Briefhoofding> GetBriefhoofding_WhereDagboek1AndTaalIdAsync(string dagboek1, int taalId) {
 
-      var briefhoofding = DossierContext.Briefhoofding.Include(i => i.Taal)
+      return DossierContext.Briefhoofding.Include(i => i.Taal)
                                                       .Include(i => i.Dagboek)
                                                       .Where(el => el.TaalId == taalId && el.Dagboek1 == dagboek1).FirstOrDefaultAsync();
-
-
-      return briefhoofding;
     }
 
     public IQueryable<Briefhoofding> GetBriefhoofding_WhereDagboek(string dagboek1) {
@@ -138,9 +119,7 @@ namespace Dordarel.NET.DataLayer.Dossier {
       // and a null code throws here. GetBriefhoofding_WhereDagboek1AndTaalId compares the code
       // exactly as passed in.
       dagboek1 = dagboek1.PadRight(16); // Nodig voor PG dossiers
-      var briefhoofding = DossierContext.Briefhoofding.Include(i => i.Taal).Include(i => i.Dagboek).Where(el => el.Dagboek1 == dagboek1);
-
-      return briefhoofding;
+      return DossierContext.Briefhoofding.Include(i => i.Taal).Include(i => i.Dagboek).Where(el => el.Dagboek1 == dagboek1);
     }
 
     #endregion
@@ -148,8 +127,7 @@ namespace Dordarel.NET.DataLayer.Dossier {
     #region Adres
 
     public Adres GetAdres_WhereId(int adresId) {
-      var adres = DossierContext.Adres.Where(el => el.AdresId.Equals(adresId)).FirstOrDefault();
-      return adres;
+      return DossierContext.Adres.Where(el => el.AdresId.Equals(adresId)).FirstOrDefault();
     }
 
     #endregion
@@ -178,11 +156,9 @@ namespace Dordarel.NET.DataLayer.Dossier {
 
     public IQueryable<Boekjaar> GetBoekjaar_All() {
 
-      var boekjaar = DossierContext.Boekjaar.Include(i => i.Boekmaand)
+      return DossierContext.Boekjaar.Include(i => i.Boekmaand)
                                           .Include(i => i.DagboekStartNummer)
                                           .Include(i => i.DagboekStartNummer.Select(d => d.Dagboek));
-
-      return boekjaar;
     }
 
     /// <summary>
@@ -195,23 +171,19 @@ namespace Dordarel.NET.DataLayer.Dossier {
 
     public IQueryable<Boekjaar> GetBoekjaar_AllDescending() {
 
-      IQueryable<Boekjaar> boekjaar = DossierContext.Boekjaar
+      return DossierContext.Boekjaar
                  .Include(i => i.Boekmaand)
                  .Include(i => i.DagboekStartNummer)
                  .Include(i => i.DagboekStartNummer.Select(d => d.Dagboek))
                  .OrderByDescending(el => el.Boekjaar1);
-
-      return boekjaar;
     }
 
     public Boekjaar GetBoekjaar_WhereBoekjaar(int boekjaar) {
 
-      Boekjaar dossierBoekjaar = DossierContext.Boekjaar.Include(i => i.Boekmaand)
+      return DossierContext.Boekjaar.Include(i => i.Boekmaand)
                  .Include(i => i.DagboekStartNummer)
                  .Include(i => i.DagboekStartNummer.Select(d => d.Dagboek))
                  .Where(el => el.Boekjaar1 == boekjaar).FirstOrDefault();
-
-      return dossierBoekjaar;
     }
 
     public async Task<Boekjaar> GetBoekjaar_WhereBoekjaarAsync(int boekjaar) {
@@ -226,12 +198,10 @@ namespace Dordarel.NET.DataLayer.Dossier {
 
     public Boekjaar GetBoekjaar_WhereId(int boekjaarId) {
 
-      Boekjaar dossierBoekjaar = DossierContext.Boekjaar.Include(i => i.Boekmaand)
+      return DossierContext.Boekjaar.Include(i => i.Boekmaand)
                  .Include(i => i.DagboekStartNummer)
                  .Include(i => i.DagboekStartNummer.Select(d => d.Dagboek))
                  .Where(el => el.BoekjaarId == boekjaarId).FirstOrDefault();
-
-      return dossierBoekjaar;
     }
 
     public async Task<Boekjaar> GetBoekjaar_WhereIdAsync(int boekjaarId) {
@@ -263,15 +233,13 @@ namespace Dordarel.NET.DataLayer.Dossier {
     /// </summary>
     public DateTime GetBoekjaar_EersteDag(Boekjaar boekjaar) {
 
-      DateTime boekmaand = DossierContext.Boekmaand.Include(i => i.Boekjaar)
+      return DossierContext.Boekmaand.Include(i => i.Boekjaar)
                  .Include(i => i.Boekjaar.DagboekStartNummer)
                  .Include(i => i.Boekjaar.DagboekStartNummer.Select(d => d.Dagboek))
                  .Where(el => el.Boekjaar.Boekjaar1 == boekjaar.Boekjaar1)
                  .OrderBy(el => el.Boekmaand1)
                  .Select(el => el.Boekmaand1)
                  .FirstOrDefault();
-
-      return boekmaand;
     }
 
     /// <summary>
@@ -281,7 +249,7 @@ namespace Dordarel.NET.DataLayer.Dossier {
     /// </summary>
     public DateTime GetBoekjaar_LaatsteDagPlusEen(Boekjaar boekjaar) {
 
-      DateTime boekmaand = DossierContext.Boekmaand.Include(i => i.Boekjaar)
+      return DossierContext.Boekmaand.Include(i => i.Boekjaar)
                          .Include(i => i.Boekjaar.DagboekStartNummer)
                          .Include(i => i.Boekjaar.DagboekStartNummer.Select(d => d.Dagboek))
                          .Where(el => el.Boekjaar.Boekjaar1 == boekjaar.Boekjaar1)
@@ -289,8 +257,6 @@ namespace Dordarel.NET.DataLayer.Dossier {
                          .Select(el => el.Boekmaand1)
                          .FirstOrDefault()
                          .AddDaysTillNextMonth(); // Laatste dag van boekmaand + 1;
-
-      return boekmaand;
     }
 
     /// <summary>

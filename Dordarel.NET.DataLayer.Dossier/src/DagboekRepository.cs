@@ -84,9 +84,7 @@ namespace Dordarel.NET.DataLayer.Dossier
             return GetItems()
                     .Apply(parameters, query =>
                         {
-                            var test1 = filterFunc;
-                            var test2 = test1.Invoke(DossierContext, query, parameters);
-                            return test2;
+                            return filterFunc.Invoke(DossierContext, query, parameters);
                         }
                     );
         }

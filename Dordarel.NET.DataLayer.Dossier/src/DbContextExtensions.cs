@@ -20,9 +20,7 @@ namespace Dordarel.NET.DataLayer.Dossier
         {
             // Added, Modified and Deleted entries all count as changes; detached objects are not
             // in the tracker at all.
-            var hasChanges = context.ChangeTracker.Entries().Any(el => el.State != EntityState.Unchanged);
-
-            return hasChanges;
+            return context.ChangeTracker.Entries().Any(el => el.State != EntityState.Unchanged);
         }
 
         public static IEnumerable<DbEntityEntry> GetEntryStates(this DbContext context, EntityState entityState)

@@ -41,18 +41,16 @@ namespace Dordarel.NET.DataLayer.Dossier
 
         public BTWaangifte GetBTWaangifteByID(int bTWaangifteID)
         {
-            var q = BTWaangifte.Include(i => i.BTWaangifteDetail)
+            return BTWaangifte.Include(i => i.BTWaangifteDetail)
                 .Where(el => el.BTWaangifteID == bTWaangifteID)
                 .FirstOrDefault();
-            return q;
         }
 
         public BTWintralisting GetBTWintralistingByID(int bTWintralistingID)
         {
-            var q = this.BTWintralisting.Include(i => i.BTWintralistingDetail)
+            return this.BTWintralisting.Include(i => i.BTWintralistingDetail)
                 .Where(el => el.BTWintralistingID == bTWintralistingID)
                 .FirstOrDefault();
-            return q;
         }
 
         public async Task<BTWlisting> GetBTWlistingByID(int bTWlistingID)
@@ -670,8 +668,7 @@ namespace Dordarel.NET.DataLayer.Dossier
             // detached and their keys can no longer be read. The DeletedRows it adds are stored in
             // the same SaveChanges call.
             SaveDeletedRows();
-            int i = base.SaveChanges();
-            return i;
+            return base.SaveChanges();
         }
 
         public override Task<int> SaveChangesAsync(CancellationToken cancellationToken)

@@ -18,7 +18,7 @@ namespace Dordarel.NET.DataLayer.Dossier
         /// </summary>
         public static IQueryable<T> IncludeBasic<T>(this IQueryable<T> query) where T : Factuur
         {
-            IQueryable<T> return_value = query
+            return query
 
                 .Include(i => i.Dagboek)
                 .Include(i => i.Boekmaand)
@@ -26,7 +26,6 @@ namespace Dordarel.NET.DataLayer.Dossier
                 .Include(i => i.DocumentType)
                 .Include(i => i.Firma)
                 .Include(i => i.Firma.Contact);
-            return return_value;
         }
 
 
@@ -35,12 +34,11 @@ namespace Dordarel.NET.DataLayer.Dossier
         /// </summary>
         public static IQueryable<T> IncludeBasicWithoutBoekmaand<T>(this IQueryable<T> query) where T : Factuur
         {
-            IQueryable<T> return_value = query
+            return query
 
                 .Include(i => i.Dagboek)
                 .Include(i => i.DocumentType)
                 .Include(i => i.Firma);
-            return return_value;
         }
 
 
@@ -50,14 +48,13 @@ namespace Dordarel.NET.DataLayer.Dossier
         /// </summary>
         public static IQueryable<T> IncludeFirmaPlus<T>(this IQueryable<T> query) where T : Factuur
         {
-            IQueryable<T> return_value = query
+            return query
 
                 .Include(i => i.Firma.Adres)
                 .Include(i => i.Firma.Adres.LandIsoCode)
                 .Include(i => i.Firma.BetalingsVoorwaarde)
                 .Include(i => i.Firma.BTWcode)
                 .Include(i => i.Firma.Kostenplaats);
-            return return_value;
         }
 
 
@@ -67,14 +64,13 @@ namespace Dordarel.NET.DataLayer.Dossier
         /// </summary>
         public static IQueryable<T> IncludeGrootboekRekeningDetail<T>(this IQueryable<T> query) where T : Factuur
         {
-            IQueryable<T> return_value = query
+            return query
 
                 .Include(i => i.GrootboekRekeningDetail)
                 .Include(i => i.GrootboekRekeningDetail.Select(d => d.Rekening))
                 .Include(i => i.GrootboekRekeningDetail.Select(d => d.Kostenplaats))
                 .Include(i => i.GrootboekRekeningDetail.Select(d => d.BTWcodeVoeten))
                 .Include(i => i.GrootboekRekeningDetail.Select(d => d.BTWcodeVoeten.BTWcode));
-            return return_value;
         }
 
 
@@ -85,23 +81,21 @@ namespace Dordarel.NET.DataLayer.Dossier
         /// </summary>
         public static IQueryable<T> IncludeIvestering<T>(this IQueryable<T> query) where T : Factuur
         {
-            IQueryable<T> return_value = query
+            return query
 
                 .Include(i => i.GrootboekRekeningDetail.Select(d => d.Investering))
                 .Include(i => i.GrootboekRekeningDetail.Select(d => d.Investering.Select(e => e.Rekening)))
                 .Include(i => i.GrootboekRekeningDetail.Select(d => d.Investering.Select(e => e.Afschrijving)));
-            return return_value;
         }
 
 
         public static IQueryable<T> IncludeGrootboekRekeningAantallen<T>(this IQueryable<T> query) where T : Factuur
         {
-            IQueryable<T> return_value = query
+            return query
 
                 .Include(i => i.GrootboekRekeningAantallen)
                 .Include(i => i.GrootboekRekeningAantallen.Select(d => d.ArtikelEenheid))
                 .Include(i => i.GrootboekRekeningAantallen.Select(d => d.Aantal));
-            return return_value;
         }
 
 
@@ -111,7 +105,7 @@ namespace Dordarel.NET.DataLayer.Dossier
         /// </summary>
         public static IQueryable<T> IncludeFactuurArtikels<T>(this IQueryable<T> query) where T : Factuur
         {
-            IQueryable<T> return_value = query
+            return query
                 .Include(i => i.FactuurArtikels)
                 .Include(i => i.FactuurArtikels.Select(d => d.Artikel))
                 .Include(i => i.FactuurArtikels.Select(d => d.Artikel.ArtikelEenheid))
@@ -121,7 +115,6 @@ namespace Dordarel.NET.DataLayer.Dossier
                 .Include(i => i.FactuurArtikels.Select(d => d.Kostenplaats))
                 .Include(i => i.FactuurArtikels.Select(d => d.FactuurArtikelsTaksen))
                 .Include(i => i.FactuurArtikels.Select(d => d.FactuurArtikelsTaksen.Select(t => t.TaksRol)));
-            return return_value;
         }
 
 
@@ -131,7 +124,7 @@ namespace Dordarel.NET.DataLayer.Dossier
         /// </summary>
         public static IQueryable<T> IncludeTegenboekingen<T>(this IQueryable<T> query) where T : Factuur
         {
-            IQueryable<T> return_value = query
+            return query
 
                 .Include(i => i.Dagboek)
                 .Include(i => i.Boekmaand)
@@ -144,7 +137,6 @@ namespace Dordarel.NET.DataLayer.Dossier
                 .Include(i => i.TegenboekingGrootboekRekeningDetail.Select(t => t.GrootboekRekening.FinancieleBoekingAfschrift))
                 .Include(i => i.TegenboekingGrootboekRekeningDetail.Select(t => t.GrootboekRekening.Dagboek))
                 .Include(i => i.TegenboekingGrootboekRekeningDetail.Select(t => t.GrootboekRekening.Boekmaand));
-            return return_value;
         }
 
 

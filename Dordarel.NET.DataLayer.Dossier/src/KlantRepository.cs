@@ -14,8 +14,7 @@ namespace Dordarel.NET.DataLayer.Dossier
         public static KlantRepository Get(string connectionString, Guid gebruikerId, Guid dossierId)
         {
             var context = new DossierContext(connectionString, gebruikerId, dossierId);
-            var repo = new KlantRepository(context);
-            return repo;
+            return new KlantRepository(context);
         }
     }
 }

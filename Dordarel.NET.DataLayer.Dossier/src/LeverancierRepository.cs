@@ -14,8 +14,7 @@ namespace Dordarel.NET.DataLayer.Dossier
         public static LeverancierRepository Get(string connectionString, Guid gebruikerId, Guid dossierId)
         {
             var context = new DossierContext(connectionString, gebruikerId, dossierId);
-            var repo = new LeverancierRepository(context);
-            return repo;
+            return new LeverancierRepository(context);
         }
     }
 }

@@ -59,8 +59,7 @@ namespace Dordarel.NET.DataLayer.Dossier
         {
             // The entity set is addressed by the CLR type name in brackets, so it only resolves
             // where the set is named exactly after the type.
-            var query = context.CreateQuery<T>("[" + typeof(T).Name + "]");
-            return query;
+            return context.CreateQuery<T>("[" + typeof(T).Name + "]");
         }
 
         /// <summary>

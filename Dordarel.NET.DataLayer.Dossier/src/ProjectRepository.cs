@@ -18,12 +18,10 @@ namespace Dordarel.NET.DataLayer.Dossier
         }
         public IQueryable<Project> GetProject_All()
         {
-            IOrderedQueryable<Project> query =
+            return
                 from el in DossierContext.Project
                 orderby el.Code
                 select el;
-
-            return query;
         }
         public override IQueryable<Project> GetItems()
         {

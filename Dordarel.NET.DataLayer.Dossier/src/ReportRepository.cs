@@ -51,12 +51,11 @@ namespace Dordarel.NET.DataLayer.Dossier
 
 
             }
-            var result = new ItemsWrapper<Report>
+            return new ItemsWrapper<Report>
             {
                 Items = reports.ToList(),
                 ItemCount = count
             };
-            return result;
         }
         /// <summary>
         /// Always reports no duplicate.

@@ -11,8 +11,7 @@ namespace Dordarel.NET.DataLayer.Dossier
         public static TemplateRepository Get(string connectionString, Guid gebruikerId, Guid dossierId)
         {
             var context = new DossierContext(connectionString, gebruikerId, dossierId);
-            var repo = new TemplateRepository(context);
-            return repo;
+            return new TemplateRepository(context);
         }
 
         /// <summary>

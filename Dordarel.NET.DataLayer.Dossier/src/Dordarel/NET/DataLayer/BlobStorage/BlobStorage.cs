@@ -61,8 +61,7 @@ namespace Dordarel.NET.DataLayer.BlobStorage
                     .GetStringAsync(SysteemService.BaseUrl + "SAS?container=" + ContainerName + "&blob=" + blobName);
             // Without the trim, new Uri would fail on the leading quote.
             saStoken = saStoken.Trim('\"');
-            var blob = new CloudBlockBlob(new Uri(saStoken));
-            return blob;
+            return new CloudBlockBlob(new Uri(saStoken));
         }
 
         public async Task<bool> UploadBlob(string fileNameAndPath, string blobName)

@@ -52,8 +52,7 @@ namespace Dordarel.NET.DataLayer.BlobStorage
             bloBcontainerPermissions.PublicAccess = BlobContainerPublicAccessType.Blob;
             container.SetPermissions(bloBcontainerPermissions);
 
-            var blob = container.GetBlockBlobReference(blobName);
-            return blob;
+            return container.GetBlockBlobReference(blobName);
         }
 
         public void UploadBlob(string fileName, string blobName)
