@@ -80,7 +80,7 @@ namespace Dordarel.NET.DataLayer.Dossier
             var myGrootboekRekeningId = myGrootboekRekeningDetail.GrootboekRekeningId;
             // A second query is needed because the detail was loaded without its parent's
             // navigation properties.
-            var myFinancieleBoeking = await DossierContext.GrootboekRekening.OfType<FinancieleBoeking>().Where(el => el.GrootboekRekeningId == myGrootboekRekeningId)
+            return await DossierContext.GrootboekRekening.OfType<FinancieleBoeking>().Where(el => el.GrootboekRekeningId == myGrootboekRekeningId)
                 .Include(i => i.Boekmaand)
                 .Include(i => i.Boekmaand.Boekjaar)
                 .Include(i => i.GrootboekRekeningDetail)
@@ -88,7 +88,6 @@ namespace Dordarel.NET.DataLayer.Dossier
                 .Include(i => i.GrootboekRekeningDetail.Select(d => d.Kostenplaats))
                 .Include(i => i.GrootboekRekeningDetail.Select(d => d.BTWcodeVoeten))
                 .FirstOrDefaultAsync();
-            return myFinancieleBoeking;
         }
         /// <summary>
         /// The light variant skips the booking month, journal and document type of the invoice to

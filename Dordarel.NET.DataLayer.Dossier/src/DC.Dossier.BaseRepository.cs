@@ -188,12 +188,10 @@ namespace Dordarel.NET.DataLayer.Dossier {
 
     public async Task<Boekjaar> GetBoekjaar_WhereBoekjaarAsync(int boekjaar) {
 
-      Boekjaar dossierBoekjaar = await DossierContext.Boekjaar.Include(i => i.Boekmaand)
+      return await DossierContext.Boekjaar.Include(i => i.Boekmaand)
                  .Include(i => i.DagboekStartNummer)
                  .Include(i => i.DagboekStartNummer.Select(d => d.Dagboek))
                  .Where(el => el.Boekjaar1 == boekjaar).FirstOrDefaultAsync();
-
-      return dossierBoekjaar;
     }
 
     public Boekjaar GetBoekjaar_WhereId(int boekjaarId) {
@@ -206,12 +204,10 @@ namespace Dordarel.NET.DataLayer.Dossier {
 
     public async Task<Boekjaar> GetBoekjaar_WhereIdAsync(int boekjaarId) {
 
-      Boekjaar dossierBoekjaar = await DossierContext.Boekjaar.Include(i => i.Boekmaand)
+      return await DossierContext.Boekjaar.Include(i => i.Boekmaand)
                  .Include(i => i.DagboekStartNummer)
                  .Include(i => i.DagboekStartNummer.Select(d => d.Dagboek))
                  .Where(el => el.BoekjaarId == boekjaarId).FirstOrDefaultAsync();
-
-      return dossierBoekjaar;
 
     }
 

@@ -55,10 +55,9 @@ namespace Dordarel.NET.DataLayer.Dossier
 
         public async Task<BTWlisting> GetBTWlistingByID(int bTWlistingID)
         {
-            var q = await this.BTWlisting.Include(i => i.BTWlistingDetail)
+            return await this.BTWlisting.Include(i => i.BTWlistingDetail)
                 .Where(el => el.BTWlistingID == bTWlistingID)
                 .FirstOrDefaultAsync();
-            return q;
         }
 
         /// <summary>

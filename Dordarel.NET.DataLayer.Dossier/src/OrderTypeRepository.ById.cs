@@ -14,7 +14,7 @@ namespace Dordarel.NET.DataLayer.Dossier
         /// </summary>
         public async new Task<TEntity> GetByIdAsync(int ordertypeId)
         {
-            var entity =
+            return
                  await base.DossierContext.OrderType.OfType<TEntity>()
                          .Include(i => i.Order)
                          .Include(i => i.Order.Firma)
@@ -24,7 +24,6 @@ namespace Dordarel.NET.DataLayer.Dossier
                          .Include(i =>i.Order.OrderDetail.Select(d => d.BTWcodeVoeten.BTWcode))
                          .Include(i =>i.Order.OrderDetail.Select(d => d.OrderDetailTaksen))
                          .FirstOrDefaultAsync(i => i.OrderTypeId == ordertypeId);
-            return entity;
         }
 
         /// <summary>
@@ -33,7 +32,7 @@ namespace Dordarel.NET.DataLayer.Dossier
         /// </summary>
         public async Task<O> GetByIdAsync<O>(int orderId) where O : Order
         {
-            O theOrder =
+            return
                     await base.DossierContext.Order.OfType<O>()
                             .Include(i => i.Firma)
                             .Include(i => i.OrderDetail)
@@ -41,8 +40,6 @@ namespace Dordarel.NET.DataLayer.Dossier
                             .Include(i => i.OrderDetail.Select(d => d.BTWcodeVoeten.BTWcode))
                             .Include(i => i.OrderDetail.Select(d => d.OrderDetailTaksen))
                             .FirstOrDefaultAsync(i => i.OrderId == orderId);
-
-            return theOrder;
         }
 
     }

@@ -17,7 +17,7 @@ namespace Dordarel.NET.DataLayer.Dossier
         {
             // OfType narrows the set to TEntity, so each Include path is typed against TEntity's
             // navigation properties.
-            var orderHead = await DossierContext.OrderType.OfType<TEntity>()
+            return await DossierContext.OrderType.OfType<TEntity>()
 
                .Include(i => i.LeveringDetail)
                .Include(d=>d.LeveringDetail.Select(s=>s.OrderDetail))
@@ -27,8 +27,6 @@ namespace Dordarel.NET.DataLayer.Dossier
                .Include(a=>a.LeveringDetail.Select(s=>s.OrderDetail.OrderDetailTaksen))
                .Include(t=>t.LeveringDetail.Select(x=>x.OrderDetail.OrderDetailTaksen.Select(r=>r.TaksRol)))
                .FirstOrDefaultAsync(i => i.OrderTypeId == ordertypeId);
-
-            return orderHead;
         }
 
         /// <summary>
@@ -37,13 +35,11 @@ namespace Dordarel.NET.DataLayer.Dossier
         /// </summary>
         public async Task<TEntity> GetOrderHeadWithOrderAndDetailsAsync(int id)
         {
-            var orderHead = await DossierContext.OrderType.OfType<TEntity>()
+            return await DossierContext.OrderType.OfType<TEntity>()
 
                .Include(i => i.Order)
                .Include(i=>i.LeveringDetail)
               .FirstOrDefaultAsync(i => i.OrderTypeId == id);
-
-            return orderHead;
         }
     }
 }

@@ -15,12 +15,11 @@ namespace Dordarel.NET.DataLayer.Dossier
         {
             // Returns null when no order type has this id. This method has no try/catch, so query
             // exceptions reach the caller without being logged here.
-            TEntity OrderType = await (from i in IncludeOrderType.Include4Levering<TEntity>(DossierContext.OrderType.OfType<TEntity>()).AsNoTracking()
+            return await (from i in IncludeOrderType.Include4Levering<TEntity>(DossierContext.OrderType.OfType<TEntity>()).AsNoTracking()
 
                                        where i.OrderTypeId == orderTypeId
                                        select i
                                 ).FirstOrDefaultAsync();
-            return OrderType;
         }
         /// <summary>
         /// Voor het ophalen van OrderType

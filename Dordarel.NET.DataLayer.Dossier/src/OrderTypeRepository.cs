@@ -104,68 +104,62 @@ namespace Dordarel.NET.DataLayer.Dossier
 
         public override async Task<TEntity> GetAsync(int ordertypeId)
         {
-            TEntity entity = await DossierContext.OrderType
+            return await DossierContext.OrderType
                                .AsNoTracking()
                                .Where(o => o.OrderTypeId == ordertypeId)
                                .OfType<TEntity>()
                                .Include4OrderType()
                                .FirstOrDefaultAsync();
-            return entity;
         }
 
         public async Task<TEntity> GetAsNoTrackingAsync(int ordertypeId)
         {
-            TEntity entity = await DossierContext.OrderType
+            return await DossierContext.OrderType
                                .AsNoTracking()
                                .Where(o => o.OrderTypeId == ordertypeId)
                                .OfType<TEntity>()
                                .Include4OrderType()
                                .FirstOrDefaultAsync();
-            return entity;
         }
 
         public async Task<TEntity> Get4ReportAsync(int ordertypeId)
         {
-            TEntity entity = await DossierContext.OrderType
+            return await DossierContext.OrderType
                                .AsNoTracking()
                                .Where(o => o.OrderTypeId == ordertypeId)
                                .OfType<TEntity>()
                                .Include4Report()
                                .FirstOrDefaultAsync();
-            return entity;
         }
 
         public async Task<TEntity> Get4CreateVorderingsstaatAsync(int ordertypeId)
         {
-            TEntity entity = await DossierContext.OrderType
+            return await DossierContext.OrderType
                                .AsNoTracking()
                                .Where(o => o.OrderTypeId == ordertypeId)
                                .OfType<TEntity>()
                                .Include4CreateVorderingsstaat()
                                .FirstOrDefaultAsync();
-            return entity;
         }
 
         public async Task<TEntity> Get4SendReportAsync(int ordertypeId)
         {
-            TEntity entity = await DossierContext.OrderType
+            return await DossierContext.OrderType
                                .AsNoTracking()
                                .Where(o => o.OrderTypeId == ordertypeId)
                                .OfType<TEntity>()
                                .Include4SendReport()
                                .FirstOrDefaultAsync();
-            return entity;
         }
 
         public async Task<TEntity> Get4ReportLeveringAsync(int orderTypeId)
         {
-            TEntity entity = await DossierContext.OrderType
+            return await DossierContext.OrderType
                                .AsNoTracking()
                                .Where(o => o.OrderTypeId == orderTypeId)
                                .OfType<TEntity>()
                                .Include4ReportLevering()
                                .FirstOrDefaultAsync();
-            return entity;
         }
 
         /// <summary>
@@ -212,56 +206,51 @@ namespace Dordarel.NET.DataLayer.Dossier
         {
             // Returns the first order type of the order with OrderRol 2, or null when there is
             // none.
-            TEntity entity = await DossierContext.OrderType
+            return await DossierContext.OrderType
                                        .Where(i => i.OrderId == orderId && i.OrderRol == 2)
                                        .OfType<TEntity>()
                                        .Include4OrderType()
                                        .AsNoTracking()
                                        .FirstOrDefaultAsync();
-            return entity;
         }
 
         public async Task<TEntity> Get4DeleteAsync(int id)
         {
-            TEntity entity = await DossierContext.OrderType
+            return await DossierContext.OrderType
                                        .Where(i => i.OrderTypeId == id)
                                        .OfType<TEntity>()
                                        .Include4OrderTypeDelete()
                                        .AsNoTracking()
                                        .FirstOrDefaultAsync();
-            return entity;
         }
 
         public async Task<O> GetOrder_WhereIdAsync<O>(int orderId) where O : Order
         {
-            O entity = await DossierContext.Order
+            return await DossierContext.Order
                                .Where(i => i.OrderId == orderId)
                                .OfType<O>()
                                .Include4Order(true)
                                .AsNoTracking()
                                .FirstOrDefaultAsync();
-            return entity;
         }
 
         public async Task<TEntity> GetOrderType4OrderTypeMapperAsync(int ordertypeId)
         {
-            TEntity entity = await DossierContext.OrderType
+            return await DossierContext.OrderType
                                .AsNoTracking()
                                .Where(o => o.OrderTypeId == ordertypeId)
                                .OfType<TEntity>()
                                .IncludeOrderTypeMapper()
                                .FirstOrDefaultAsync();
-            return entity;
         }
         public async Task<TEntity> GetOrderType4DeliveryMapperAsync(int ordertypeId)
         {
-            TEntity entity = await DossierContext.OrderType
+            return await DossierContext.OrderType
                                .AsNoTracking()
                                .Where(o => o.OrderTypeId == ordertypeId)
                                .OfType<TEntity>()
                                .IncludeDeliveryMapper()
                                .FirstOrDefaultAsync();
-            return entity;
         }
 
         public IQueryable<LeveringDetail> GetLeveringen(int orderTypeId)
