@@ -70,7 +70,7 @@ namespace Dordarel.NET.DataLayer.Dossier
 
         public List<FinancieleBoekingAfschrift> GetFinancieleBoekingBeginSaldo_WhereDagboek(string dagboek)
         {
-            var documentTypeId = this.GetDocumentTypeBeginsaldo_of_balans((byte)3).DocumentTypeId;
+            var documentTypeId = this.GetDocumentTypeBeginsaldo_of_balans((byte)DagboekRollen.FinancieelDagboek).DocumentTypeId;
             // Opening balances must have both Nummer 0 and the looked-up document type. There is
             // no Distinct, so a statement appears once per matching booking.
             var result = this.DossierContext.GrootboekRekening.OfType<FinancieleBoeking>()
@@ -160,7 +160,7 @@ namespace Dordarel.NET.DataLayer.Dossier
         /// </summary>
         public FinancieleBoekingAfschrift GetBeginsaldo_WhereDagboekAndDatumAfschrift(string dagboek, DateTime datumAfschrift)
         {
-            var documentTypeId = this.GetDocumentTypeBeginsaldo_of_balans((byte)3).DocumentTypeId;
+            var documentTypeId = this.GetDocumentTypeBeginsaldo_of_balans((byte)DagboekRollen.FinancieelDagboek).DocumentTypeId;
             return this
                 .DossierContext.GrootboekRekening.OfType<FinancieleBoeking>()
                 .Include(i => i.Dagboek)

@@ -119,7 +119,7 @@ namespace Dordarel.NET.DataLayer.Dossier
 
         /// <summary>
         /// Unlike the other queries this one is tracked, so the caller can change and save the
-        /// deliveries it returns. OrderRol 3 selects the delivery rows.
+        /// deliveries it returns. OrderRol Levering selects the delivery rows.
         /// </summary>
         public IQueryable<VerkoopOrderType> GetVerkoopLeveringWithTracking()
         {
@@ -148,7 +148,7 @@ namespace Dordarel.NET.DataLayer.Dossier
                 .Include(i => i.Order.OrderDetail.Select(d => d.Rekening))
                 .Include(i => i.Order.OrderDetail.Select(d => d.Kostenplaats))
                 .Include(i => i.Order.OrderDetail.Select(d => d.TaksRol))
-                .Where(i => i.OrderRol == 3);
+                .Where(i => i.OrderRol == (byte)OrderRollen.Levering);
         }
     }
 }

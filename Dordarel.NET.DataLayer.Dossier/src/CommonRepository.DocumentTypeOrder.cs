@@ -30,7 +30,7 @@ namespace Dordarel.NET.DataLayer.Dossier
           // Document role 4 selects booking document types, matching the synchronous
           // GetDocumentTypeBoeking path; only the row flagged IsDefault for the journal role is
           // taken.
-          byte documentRol = 4;
+          byte documentRol = (byte)DocumentRollen_Boeking.Boeking;
           return this.DossierContext.DocumentType.Where(i => i.DocumentRol == documentRol && i.DagboekRol == dagboekRol && i.IsDefault).FirstOrDefaultAsync();
         }
 
@@ -38,7 +38,7 @@ namespace Dordarel.NET.DataLayer.Dossier
         {
             // Document role 3 selects the opening-balance or balance type; if several defaults
             // exist, FirstOrDefault picks an unspecified one since there is no ordering.
-            byte documentRol = 3;
+            byte documentRol = (byte)DocumentRollen_Boeking.Beginsaldo_of_balans;
             return this.DossierContext.DocumentType.Where(i => i.DocumentRol == documentRol && i.DagboekRol == dagboekRol && i.IsDefault).FirstOrDefaultAsync();
         }
 

@@ -204,10 +204,10 @@ namespace Dordarel.NET.DataLayer.Dossier
 
         public async Task<TEntity> GetBestelling4OrderId(int orderId)
         {
-            // Returns the first order type of the order with OrderRol 2, or null when there is
+            // Returns the first order type of the order with OrderRol Bestelling, or null when there is
             // none.
             return await DossierContext.OrderType
-                                       .Where(i => i.OrderId == orderId && i.OrderRol == 2)
+                                       .Where(i => i.OrderId == orderId && i.OrderRol == (byte)OrderRollen.Bestelling)
                                        .OfType<TEntity>()
                                        .Include4OrderType()
                                        .AsNoTracking()
