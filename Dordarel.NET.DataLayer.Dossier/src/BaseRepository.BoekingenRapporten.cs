@@ -43,7 +43,7 @@ namespace Dordarel.NET.DataLayer.Dossier
                 && el.GrootboekRekening.Simulatie == 0
                 && (el.OpnemenBTWaangifte == true || el.Rekening.Nummer == aftrekbareBTWbankkosten))
                 .OrderBy(el => el.GrootboekRekening.Dagboek.Dagboek1)
-                .ThenBy(el => (int?)el.GrootboekRekening.Nummer);
+                .ThenBy(el => el.GrootboekRekening.Nummer);
         }
         #endregion
     }

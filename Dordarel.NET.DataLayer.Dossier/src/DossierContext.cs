@@ -283,7 +283,7 @@ namespace Dordarel.NET.DataLayer.Dossier
             var lokaal = GrootboekRekening.Local
                 .Where(el => el != teNummeren && el.Boekmaand?.Boekjaar?.Boekjaar1 == boekjaar.Boekjaar1 &&
                     el.Dagboek?.Dagboek1 == dagboek.Dagboek1)
-                    .Max(el => (int?)el.Nummer);
+                    .Max(el => el.Nummer);
             if (lokaal != null && (opgeslagen == null || lokaal > opgeslagen))
                 return lokaal;
             return opgeslagen;

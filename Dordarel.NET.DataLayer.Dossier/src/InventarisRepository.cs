@@ -68,7 +68,7 @@ namespace Dordarel.NET.DataLayer.Dossier
 				return query.ApplyAsync(parameters, query => {
 					query = query.Where(i => parameters.ArtikelIds.Contains(i.ArtikelId));
 					if (parameters.NonZeroStock)
-						query = query.Where(i => i.Aantal != (int)0);
+						query = query.Where(i => i.Aantal != 0);
 					return query;
 				});
 			}
@@ -76,7 +76,7 @@ namespace Dordarel.NET.DataLayer.Dossier
 			{
 				return query.ApplyAsync(parameters, query => {
 					if (parameters.NonZeroStock)
-						query = query.Where(i => i.Aantal != (int)0);
+						query = query.Where(i => i.Aantal != 0);
 					if (!String.IsNullOrEmpty(parameters.VanArtikelcode))
 					{
 						query = query.Where(x => x.Artikel.Artikelcode.CompareTo(parameters.VanArtikelcode) >= 0);
