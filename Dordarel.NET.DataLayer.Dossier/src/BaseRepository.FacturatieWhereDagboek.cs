@@ -36,9 +36,9 @@ namespace Dordarel.NET.DataLayer.Dossier
 
         public IQueryable<VerkoopFactuur> GetFacturatie_WhereDagboekAndBoekjaar_Desc(string dagboek, int boekjaar, int take = 0)
         {
-            // The role is fixed to "1" rather than taken from a parameter, so this excludes the
+            // The role is fixed to VerkoopDagboek rather than taken from a parameter, so this excludes the
             // document type found for that role whatever the journal's own role is.
-            var wachtrekening = GetDocumentTypeIdWachtRekening((byte)1);
+            var wachtrekening = GetDocumentTypeIdWachtRekening((byte)DagboekRollen.VerkoopDagboek);
 
             var queryable = this.DossierContext.GrootboekRekening
                 .OfType<VerkoopFactuur>()
@@ -59,8 +59,8 @@ namespace Dordarel.NET.DataLayer.Dossier
 
         public IQueryable<VerkoopFactuur> GetFacturatie_WhereDagboek_Desc(string dagboek, int take = 0)
         {
-            // The role is fixed to "1", as in the per-year overload.
-            var wachtrekening = GetDocumentTypeIdWachtRekening((byte)1);
+            // The role is fixed to VerkoopDagboek, as in the per-year overload.
+            var wachtrekening = GetDocumentTypeIdWachtRekening((byte)DagboekRollen.VerkoopDagboek);
 
             var queryable = this.DossierContext.GrootboekRekening
                 .OfType<VerkoopFactuur>()

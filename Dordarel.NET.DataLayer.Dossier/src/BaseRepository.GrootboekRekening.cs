@@ -92,13 +92,13 @@ namespace Dordarel.NET.DataLayer.Dossier
                 if (factuur is AankoopFactuur)
                 {
                     sumTegenboekingen = -sumTegenboekingen;
-                    // Purchase invoices look up the waiting-account type with key "2", all others
-                    // with "1".
-                    wachtReken = await GetDocumentTypeIdWachtRekeningAsync((byte)2);
+                    // Purchase invoices look up the waiting-account type with the purchase journal role, all others
+                    // with the sales journal role.
+                    wachtReken = await GetDocumentTypeIdWachtRekeningAsync((byte)DagboekRollen.AankoopDagboek);
 
                 }
                 else
-                    wachtReken = await GetDocumentTypeIdWachtRekeningAsync((byte)1);
+                    wachtReken = await GetDocumentTypeIdWachtRekeningAsync((byte)DagboekRollen.VerkoopDagboek);
                 // Invoices of this document type skip the amount check.
                 if (factuur.DocumentTypeId == wachtReken)
                     return true;
@@ -115,9 +115,9 @@ namespace Dordarel.NET.DataLayer.Dossier
                     factuurBedragSigned = factuur.BedragSigned;
                     int wachtReken = 0;
                     if (factuur is AankoopFactuur)
-                        wachtReken = await GetDocumentTypeIdWachtRekeningAsync((byte)2);
+                        wachtReken = await GetDocumentTypeIdWachtRekeningAsync((byte)DagboekRollen.AankoopDagboek);
                     else
-                        wachtReken = await GetDocumentTypeIdWachtRekeningAsync((byte)1);
+                        wachtReken = await GetDocumentTypeIdWachtRekeningAsync((byte)DagboekRollen.VerkoopDagboek);
                     if (factuur.DocumentTypeId == wachtReken)
                         return true;
                 }
