@@ -14,7 +14,7 @@ namespace Dordarel.NET.DataLayer.Dossier
         /// </summary>
         public async Task<List<FinancieleBoeking>> GetFinancieleBoeking_WheredOrderTypeIdAsync(int orderTypeId)
         {
-            var fbl = new List<FinancieleBoeking>();
+            var boekingen = new List<FinancieleBoeking>();
             // OfType keeps only financial-booking details, so other detail kinds with the same
             // OrderTypeId are skipped.
             var details = await DossierContext.GrootboekRekeningDetail.OfType<FinancieleBoekingDetail>().Where(i => i.OrderTypeId == orderTypeId).ToListAsync();
@@ -24,7 +24,7 @@ namespace Dordarel.NET.DataLayer.Dossier
                 // Each nested path, such as TegenboekingOrderType.Order.Firma, also loads every
                 // navigation along the way. FirstOrDefaultAsync yields null when no financial
                 // booking has this GrootboekRekeningId.
-                var f = await DossierContext.GrootboekRekening.OfType<FinancieleBoeking>().Where(el => el.GrootboekRekeningId == grbId).Include(i => i.Dagboek).Include(i => i.Boekmaand).Include(i => i.Boekmaand.Boekjaar).Include(i => i.GrootboekRekeningDetail)
+                var boeking = await DossierContext.GrootboekRekening.OfType<FinancieleBoeking>().Where(el => el.GrootboekRekeningId == grbId).Include(i => i.Dagboek).Include(i => i.Boekmaand).Include(i => i.Boekmaand.Boekjaar).Include(i => i.GrootboekRekeningDetail)
                     .Include(i => i.GrootboekRekeningDetail.Select(d => d.BetalingsModaliteit))
                     .Include(i => i.GrootboekRekeningDetail.Select(d => d.Rekening))
                     .Include(i => i.GrootboekRekeningDetail.Select(d => d.TegenboekingOrderType))
@@ -35,9 +35,9 @@ namespace Dordarel.NET.DataLayer.Dossier
                     .Include(i => i.GrootboekRekeningDetail.Select(d => d.TegenboekingFactuur.Dagboek))
                     .Include(i => i.GrootboekRekeningDetail.Select(d => d.TegenboekingFactuur.DocumentType))
                     .FirstOrDefaultAsync();
-                fbl.Add(f);
+                boekingen.Add(boeking);
             }
-            return fbl;
+            return boekingen;
         }
         /// <summary>
         /// Only the argument's id is read. The statement returned is the context's own entity, with

@@ -24,7 +24,7 @@ namespace Dordarel.NET.DataLayer.Dossier
 			// In LINQ to Entities, Sum over no rows and FirstOrDefault().Restwaarde over no rows
 			// give null instead of throwing. That is why the four values are nullable and get
 			// cleaned up after loading.
-			var x = DossierContext.Investering.Include(i => i.Rekening)
+			var investeringQuery = DossierContext.Investering.Include(i => i.Rekening)
 							   .Include(i => i.GrootboekRekeningDetail.GrootboekRekening.Boekmaand.Boekjaar)
 							   .Select(i => new InvesteringAfdruk
 							   {
@@ -43,12 +43,12 @@ namespace Dordarel.NET.DataLayer.Dossier
 								   Boekwaarde = i.Afschrijving.Where(a => a.Boekmaand >= vanBoekmaand && a.Boekmaand <= totBoekmaand).OrderBy(a => a.Boekmaand).FirstOrDefault().Boekwaarde,
 							   });
 
-			var z = x.ToList();
+			var investeringen = investeringQuery.ToList();
 			// All four are null only when no depreciation entry exists up to totBoekmaand. This
 			// must run before the zero-fill, because afterwards such investments look like ones
 			// with real zero amounts.
-			z.RemoveAll(i => i.Afschrijvingswaarde == null && i.TotaleAfschrijving == null && i.Restwaarde == null && i.Boekwaarde == null);
-			z.ForEach(i =>
+			investeringen.RemoveAll(i => i.Afschrijvingswaarde == null && i.TotaleAfschrijving == null && i.Restwaarde == null && i.Boekwaarde == null);
+			investeringen.ForEach(i =>
 			{
 				if (i.Afschrijvingswaarde == null) i.Afschrijvingswaarde = 0;
 				if (i.TotaleAfschrijving == null) i.TotaleAfschrijving = 0;
@@ -61,10 +61,10 @@ namespace Dordarel.NET.DataLayer.Dossier
 				// In the short report, an investment is also dropped when it has no residual value
 				// and nothing was written off in the period. An example is an asset written off
 				// completely in an earlier year.
-				z.RemoveAll(i => i.Restwaarde == 0 && i.Afschrijvingswaarde == 0);
+				investeringen.RemoveAll(i => i.Restwaarde == 0 && i.Afschrijvingswaarde == 0);
 			}
 
-			return z;
+			return investeringen;
 		}
 		
 		#endregion

@@ -65,7 +65,7 @@ namespace Dordarel.NET.DataLayer.Dossier
         public List<FinancieleInstellingSaldo> GetFinancieleInstellingenSaldi()
         {
             #region variables
-            var financIstelingen = new List<FinancieleInstellingSaldo>();
+            var financieleInstellingen = new List<FinancieleInstellingSaldo>();
             #endregion
 
             #region main stuff
@@ -73,25 +73,25 @@ namespace Dordarel.NET.DataLayer.Dossier
             // Every matching journal gets one entry, even without statements.
             foreach (var dagboek in GetDagboek_WhereDagboekRol(dagboekrol))
             {
-                var financInstelling = new FinancieleInstellingSaldo();
-                financInstelling.Dagboek = dagboek.Dagboek1;
-                financInstelling.Saldo = 0;
+                var financieleInstelling = new FinancieleInstellingSaldo();
+                financieleInstelling.Dagboek = dagboek.Dagboek1;
+                financieleInstelling.Saldo = 0;
 
                 // get all GrootboekRekenings containing FinancieleBoekingAfschrift in the given dagboek
                 // then, select first record that orders GrootboekRekening.FinancieleBoekingAfschrift by FinancieleBoekingAfschrift.DatumAfschift desc
-                var fba = DossierContext.GrootboekRekening.Include(el => el.FinancieleBoekingAfschrift).Where(el => el.Dagboek.Dagboek1 == dagboek.Dagboek1)
+                var afschrift = DossierContext.GrootboekRekening.Include(el => el.FinancieleBoekingAfschrift).Where(el => el.Dagboek.Dagboek1 == dagboek.Dagboek1)
                     .OrderByDescending(el => el.FinancieleBoekingAfschrift.DatumAfschrift).Select(el => el.FinancieleBoekingAfschrift).FirstOrDefault();
 
                 // When no statement is found the balance stays 0.
-                if (fba != null) {
-                    financInstelling.Saldo = fba.Saldo;
+                if (afschrift != null) {
+                    financieleInstelling.Saldo = afschrift.Saldo;
                 }
 
-                financIstelingen.Add(financInstelling);
+                financieleInstellingen.Add(financieleInstelling);
             }
             #endregion
 
-            return financIstelingen;
+            return financieleInstellingen;
         }
 
         #endregion

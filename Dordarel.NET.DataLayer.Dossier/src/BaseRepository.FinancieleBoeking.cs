@@ -112,13 +112,13 @@ namespace Dordarel.NET.DataLayer.Dossier
         {
             // This query only finds the parent id. It returns null when no FinancieleBoekingDetail
             // has the given id.
-            var biq = await DossierContext.GrootboekRekeningDetail.OfType<FinancieleBoekingDetail>()
+            var detail = await DossierContext.GrootboekRekeningDetail.OfType<FinancieleBoekingDetail>()
                 .FirstOrDefaultAsync(el => el.GrootboekRekeningDetailId == grootboekRekeningDetailId);
 
-            if (biq == null)
+            if (detail == null)
                 return null;
 
-            var grootboekRekeningId = biq.GrootboekRekeningId;
+            var grootboekRekeningId = detail.GrootboekRekeningId;
 
             // This can still return null when the parent row is a GrootboekRekening of another
             // type, because OfType filters it out.
@@ -162,21 +162,21 @@ namespace Dordarel.NET.DataLayer.Dossier
         /// <returns></returns>
         public async Task<List<FinancieleBoeking>> GetFinancieleBoeking_WheredTegenboekingGrootboekRekeningIdAsync(int tegenboekingGrootboekRekeningId)
         {
-            var biq = new List<FinancieleBoeking>();
+            var boekingen = new List<FinancieleBoeking>();
 
             // All matching details load first. Their parent bookings then load one at a time,
             // because one DbContext cannot run queries at the same time.
-            var t = await DossierContext.GrootboekRekeningDetail.OfType<FinancieleBoekingDetail>()
+            var details = await DossierContext.GrootboekRekeningDetail.OfType<FinancieleBoekingDetail>()
                 .Where(i => i.TegenboekingGrootboekRekeningId == tegenboekingGrootboekRekeningId)
                 .ToListAsync();
 
             // A booking appears once for each of its details that points at the counter-booking.
             // Two such details on the same booking add it twice.
-            foreach (var item in t)
+            foreach (var item in details)
             {
                 var grootboekRekeningId = item.GrootboekRekeningId;
 
-                var pp = await DossierContext.GrootboekRekening.OfType<FinancieleBoeking>()
+                var boeking = await DossierContext.GrootboekRekening.OfType<FinancieleBoeking>()
                     .Where(el => el.GrootboekRekeningId == grootboekRekeningId)
                     .Include(i => i.Dagboek)
                     .Include(i => i.Boekmaand)
@@ -190,10 +190,10 @@ namespace Dordarel.NET.DataLayer.Dossier
                     .Include(i => i.GrootboekRekeningDetail.Select(d => d.TegenboekingFactuur.DocumentType)) //het is de bedoeling om de eerste GrootboekRekeningDetail te includen
                     .FirstOrDefaultAsync();
 
-                biq.Add(pp);
+                boekingen.Add(boeking);
             }
 
-            return biq;
+            return boekingen;
         }
     }
 }

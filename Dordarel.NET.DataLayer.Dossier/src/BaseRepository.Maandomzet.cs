@@ -27,7 +27,7 @@ namespace Dordarel.NET.DataLayer.Dossier
             whereDetailPredicate1.Compile();
             whereDetailPredicate2.Compile();
             whereDetailPredicate3.Compile();
-            var aa = DossierContext.GrootboekRekening.Include(i => i.Dagboek).Include(i => i.Boekmaand).Include(i => i.Boekmaand.Boekjaar).Include(i => i.GrootboekRekeningDetail)
+            var maandomzetten = DossierContext.GrootboekRekening.Include(i => i.Dagboek).Include(i => i.Boekmaand).Include(i => i.Boekmaand.Boekjaar).Include(i => i.GrootboekRekeningDetail)
                 .Include(i => i.GrootboekRekeningDetail.Select(d => d.Rekening)).Where(wherePredicate)
                 .SelectMany(el => el.GrootboekRekeningDetail).Where(whereGr)
                 .GroupBy(el2 => new { el2.GrootboekRekening.Boekmaand })
@@ -51,7 +51,7 @@ namespace Dordarel.NET.DataLayer.Dossier
                 }).ToList();
             // Signed amounts are credit minus debit: credit 500 and debit 200 give 300, and the
             // reverse gives -300.
-            foreach (var ma in aa)
+            foreach (var ma in maandomzetten)
             {
                 ma.OmzetBedragSigned = ma.OmzetCredit - ma.OmzetDebet;
                 ma.AankopenBedragSigned = ma.AankopenCredit - ma.AankopenDebet;
@@ -60,7 +60,7 @@ namespace Dordarel.NET.DataLayer.Dossier
 
             // Months are sorted after the totals are built, in memory, by the Maand value, so the
             // order follows that value rather than the booking year.
-            return aa.OrderBy(el => el.Maand).ToList();
+            return maandomzetten.OrderBy(el => el.Maand).ToList();
         }
 
     }

@@ -55,13 +55,13 @@ namespace Dordarel.NET.DataLayer.Dossier
             string rekeningGeldbeweging = RekeningDefinition.Geldbeweging.Substring(0, 6);
             // Sum over a nullable amount gives null when no detail rows match, for example when
             // every fiscal year is closed or the account has no movements.
-            var grootBoekBekmaandDetails = DossierContext.GrootboekRekeningDetail.Include(i => i.Rekening).Include(i => i.GrootboekRekening).Include(i => i.GrootboekRekening.Boekmaand).Include(i => i.GrootboekRekening.Boekmaand.Boekjaar).Where(el => el.GrootboekRekening.Boekmaand.Boekjaar.Afgesloten == false && el.Rekening.Nummer == rekeningGeldbeweging).Sum(el2 => el2.BedragSigned);
+            var saldo = DossierContext.GrootboekRekeningDetail.Include(i => i.Rekening).Include(i => i.GrootboekRekening).Include(i => i.GrootboekRekening.Boekmaand).Include(i => i.GrootboekRekening.Boekmaand.Boekjaar).Where(el => el.GrootboekRekening.Boekmaand.Boekjaar.Afgesloten == false && el.Rekening.Nummer == rekeningGeldbeweging).Sum(el2 => el2.BedragSigned);
             // A null sum means no rows matched, and the balance is reported as zero.
-            if (grootBoekBekmaandDetails == null)
+            if (saldo == null)
             {
                 return (decimal)0.0;
             }
-            return (decimal)grootBoekBekmaandDetails;
+            return (decimal)saldo;
         }
     }
 }

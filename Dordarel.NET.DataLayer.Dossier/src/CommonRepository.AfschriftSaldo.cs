@@ -29,9 +29,9 @@ namespace Dordarel.NET.DataLayer.Dossier
         {
             // Each first booking month is checked for an opening statement; an opening statement
             // here is one with number 0 dated exactly on that month's date value.
-            var boekmaande = GetBoekmaandFirst_All().OrderBy(el => el.Boekmaand1);
+            var boekmaanden = GetBoekmaandFirst_All().OrderBy(el => el.Boekmaand1);
             List<BeginSaldo> list = new List<BeginSaldo>();
-            foreach (var boekmaand in boekmaande)
+            foreach (var boekmaand in boekmaanden)
             {
                 FinancieleBoekingAfschrift eFinancieleBoekingAfschrift = DossierContext.GrootboekRekening.OfType<FinancieleBoeking>().Include(i => i.FinancieleBoekingAfschrift).Include(i => i.Dagboek).Where(el => el.Dagboek.Dagboek1 == dagboek && el.FinancieleBoekingAfschrift.Nummer == 0 && el.FinancieleBoekingAfschrift.DatumAfschrift == boekmaand.Boekmaand1 && el.Simulatie == 0).Select(el => el.FinancieleBoekingAfschrift).FirstOrDefault();
                 // Only months without an opening statement are returned, each with a zero balance

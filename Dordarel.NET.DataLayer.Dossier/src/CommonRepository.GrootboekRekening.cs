@@ -207,19 +207,19 @@ namespace Dordarel.NET.DataLayer.Dossier
                 // The invoice is taken from the first loaded posting; every row in the result
                 // refers to the same invoice because of the filter above.
                 factuur = result.FirstOrDefault().TegenboekingFactuur;
-                int docuemntTypeIdWachtrekening = 0;//0=geen Wacht-rekening
+                int documentTypeIdWachtrekening = 0;//0=geen Wacht-rekening
                 if (factuur is AankoopFactuur)
                 {
                     // Purchase invoices carry the opposite sign to their counter-postings, so the
                     // sum is negated before it is compared with the invoice amount.
                     sumTegenboekingen = -sumTegenboekingen; //idem GetGrootboekRekening_SumTegenboekingen: if tegenboekingFactuur is AankoopFactuur
-                    docuemntTypeIdWachtrekening = await this.GetDocumentTypeIdWachtRekeningAsync(DagboekRollen.AankoopDagboek);
+                    documentTypeIdWachtrekening = await this.GetDocumentTypeIdWachtRekeningAsync(DagboekRollen.AankoopDagboek);
                 }
                 else
-                    docuemntTypeIdWachtrekening = await this.GetDocumentTypeIdWachtRekeningAsync(DagboekRollen.VerkoopDagboek);
+                    documentTypeIdWachtrekening = await this.GetDocumentTypeIdWachtRekeningAsync(DagboekRollen.VerkoopDagboek);
                 // Invoices booked on the suspense account document type are never checked against
                 // their counter-postings; they always validate.
-                if (factuur.DocumentTypeId == docuemntTypeIdWachtrekening)
+                if (factuur.DocumentTypeId == documentTypeIdWachtrekening)
                     return true;
                 else
                     factuurBedragSigned = factuur.BedragSigned;
@@ -233,12 +233,12 @@ namespace Dordarel.NET.DataLayer.Dossier
                 if (factuur != null)
                 {
                     factuurBedragSigned = factuur.BedragSigned;
-                    int docuemntTypeIdWachtrekening = 0;//0=geen Wacht-rekening
+                    int documentTypeIdWachtrekening = 0;//0=geen Wacht-rekening
                     if (factuur is AankoopFactuur)
-                        docuemntTypeIdWachtrekening = await this.GetDocumentTypeIdWachtRekeningAsync(DagboekRollen.AankoopDagboek); //INKOMEND FACTUUR
+                        documentTypeIdWachtrekening = await this.GetDocumentTypeIdWachtRekeningAsync(DagboekRollen.AankoopDagboek); //INKOMEND FACTUUR
                     else
-                        docuemntTypeIdWachtrekening = await this.GetDocumentTypeIdWachtRekeningAsync(DagboekRollen.VerkoopDagboek); //UITGAAND FACTUUR
-                    if (factuur.DocumentTypeId == docuemntTypeIdWachtrekening)
+                        documentTypeIdWachtrekening = await this.GetDocumentTypeIdWachtRekeningAsync(DagboekRollen.VerkoopDagboek); //UITGAAND FACTUUR
+                    if (factuur.DocumentTypeId == documentTypeIdWachtrekening)
                         return true;
                 }
             }

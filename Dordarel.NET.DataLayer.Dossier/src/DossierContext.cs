@@ -905,8 +905,8 @@ namespace Dordarel.NET.DataLayer.Dossier
             if (poco.ReferentieType1 == ReferentieTypeRol.VariableReferentienummer && poco.Firma != null)
             {
                 var fn = poco.Firma.Nummer.ToString();
-                var zoveelsteFactuurInCurruntYear = poco.Nummer.ToString();
-                var creditorReference = fn + zoveelsteFactuurInCurruntYear;
+                var zoveelsteFactuurInCurrentYear = poco.Nummer.ToString();
+                var creditorReference = fn + zoveelsteFactuurInCurrentYear;
                 var gISO_tmp = ISO.GenerateISO_11649(creditorReference, false);
                 poco.Referentie = string.Format("{0:" + BankAccountAndIdentifierDefinitions.ISO11649mask + "}", gISO_tmp);
             }

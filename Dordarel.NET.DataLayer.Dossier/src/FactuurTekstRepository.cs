@@ -39,9 +39,9 @@ namespace Dordarel.NET.DataLayer.Dossier
         {
 
             var query = GetFactuurTekst_All().ToList();
-            var taals = GetTaal_All();
+            var talen = GetTaal_All();
 
-            foreach (var taal in taals.ToList())
+            foreach (var taal in talen.ToList())
             {
                 // Compares against the loaded list, so a language gets a placeholder only when no
                 // text with its TaalId was read.
@@ -59,9 +59,9 @@ namespace Dordarel.NET.DataLayer.Dossier
         public async Task<IQueryable<FactuurTekst>> GetItemsAsync()
         {
             var query = await GetFactuurTekst_All().ToListAsync();
-            var taals = await GetTaal_All().ToListAsync();
+            var talen = await GetTaal_All().ToListAsync();
 
-            foreach (var taal in taals)
+            foreach (var taal in talen)
             {
                 if (!query.Any(i => i.TaalId == taal.TaalId))
                     query.Add(SetDefaultsForNew(taal));
