@@ -192,9 +192,7 @@ namespace Dordarel.NET.Boekhouding.Plugin
         protected override async Task<(bool, string)> VerwijderenItem(object row)
         {
             var r = (FactuurOverviewVM)row;
-            var result = await AankoopFactuurRequests.Instance.Delete(r.GrootboekRekeningId);
-
-            return result;
+            return await AankoopFactuurRequests.Instance.Delete(r.GrootboekRekeningId);
         }
 
 

@@ -435,8 +435,7 @@ namespace Dordarel.NET.Boekhouding.Plugin
             {
                 var button = new BarButtonItem();
                 button.Glyph = dagontvangstenBarButtonItem.Glyph;
-                var caption = item.Dagboek1;
-                button.Caption = caption;
+                button.Caption = item.Dagboek1;
                 button.Id = firstId++;
                 ribbonControl1.Items.Add(button);
                 button.ItemClick += dagboekDagontvangstenBarbutton_ItemClick;

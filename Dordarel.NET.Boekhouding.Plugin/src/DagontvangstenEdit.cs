@@ -101,8 +101,7 @@ namespace Dordarel.NET.Boekhouding.Plugin
                 {
                     // If the value does not parse, BedragSigned keeps its previous value and the
                     // difference is still revalidated below.
-                    decimal bedrag = decimal.Parse(value.ToString());
-                    editObject.BedragSigned = bedrag;
+                    editObject.BedragSigned = decimal.Parse(value.ToString());
                 }
             }
             catch (Exception)

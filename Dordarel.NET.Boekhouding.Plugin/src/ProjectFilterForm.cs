@@ -39,15 +39,13 @@ namespace Dordarel.NET.Boekhouding.Plugin
                 DateTime boekmaand_tot = DateTime.Parse(totBoekmaandRxMonthEdit.Text);
 
                 SubTitle = "Van: " + boekmaand_van.ToString(DateTimeExtensions.MaandMask) + "  tot: " + boekmaand_tot.ToString(DateTimeExtensions.MaandMask);
-                var QueryResultRows = await RapportenRequests.GetProject(new GrootboekReportParameters { VanBoekmaand = boekmaand_van, TotBoekmaand = boekmaand_tot, VanRekeningNummer = van_rekeningnr, TotRekeningNummer = tot_rekeningnr });
-                return QueryResultRows;
+                return await RapportenRequests.GetProject(new GrootboekReportParameters { VanBoekmaand = boekmaand_van, TotBoekmaand = boekmaand_tot, VanRekeningNummer = van_rekeningnr, TotRekeningNummer = tot_rekeningnr });
             }
             else
             {
                 // In full-history mode no month range is sent, and SubTitle is left unchanged from
                 // any earlier run.
-                var QueryResultRows = await RapportenRequests.GetProject(new GrootboekReportParameters { VanRekeningNummer = van_rekeningnr, TotRekeningNummer = tot_rekeningnr });
-                return QueryResultRows;
+                return await RapportenRequests.GetProject(new GrootboekReportParameters { VanRekeningNummer = van_rekeningnr, TotRekeningNummer = tot_rekeningnr });
             }
         }
 

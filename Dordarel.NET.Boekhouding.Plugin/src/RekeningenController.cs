@@ -256,8 +256,7 @@ namespace Dordarel.NET.Boekhouding.Plugin
                         }
                     }
                 }
-                var returnvalue = l.OrderBy(i => i.Boekmaand).ThenBy(i => i.Nummer);
-                return returnvalue;
+                return l.OrderBy(i => i.Boekmaand).ThenBy(i => i.Nummer);
             }
             catch (Exception ex)
             {

@@ -103,8 +103,7 @@ namespace Dordarel.NET.Boekhouding.Plugin
                     if (factuur.BedragSigned > 0 && b) { 
                         // Positive amount on the invoice type switches to the default credit type
                         // for the same journal role.
-                        var dt = await ViewModelStore.GetDocumentTypeDefault(DocumentRollen_Factuur.Creditnota, (DagboekRollen)factuur.Dagboek.DagboekRol);
-                        factuur.DocumentType = dt;
+                        factuur.DocumentType = await ViewModelStore.GetDocumentTypeDefault(DocumentRollen_Factuur.Creditnota, (DagboekRollen)factuur.Dagboek.DagboekRol);
                         factuur.DocumentTypeId = factuur.DocumentType.DocumentTypeId;
                     }
                     else if (factuur.BedragSigned < 0 && !b)

@@ -278,9 +278,7 @@ namespace Dordarel.NET.Boekhouding.Plugin
 
             if (factuur != null)
             {
-                var result = await VerkoopFactuurRequests.Instance.Delete(factuur.GrootboekRekeningId);
-
-                return result;
+                return await VerkoopFactuurRequests.Instance.Delete(factuur.GrootboekRekeningId);
             }
 
             return (false, "Er kan geen factuur verwijderd worden");
