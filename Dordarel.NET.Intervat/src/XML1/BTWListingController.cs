@@ -124,8 +124,7 @@ namespace Dordarel.NET.Intervat.XML1
 			if (!string.IsNullOrWhiteSpace(beheerder.Phone))
 			{
 				// Keeps digits only, e.g. "+32 9 12.34" becomes "3291234".
-				var phone = beheerder.Phone.Where(el => char.IsNumber(el)).Aggregate("", (current, c) => $"{current}{c}");
-				user.Phone = phone;
+				user.Phone = beheerder.Phone.Where(el => char.IsNumber(el)).Aggregate("", (current, c) => $"{current}{c}");
 			}
 			return user;
 		}
@@ -150,8 +149,7 @@ namespace Dordarel.NET.Intervat.XML1
 			dec.EmailAddress = btwListing.EmailAddress;
 			if (!string.IsNullOrWhiteSpace(btwListing.Phone))
 			{
-				var phone = btwListing.Phone.Where(el => char.IsNumber(el)).Aggregate("", (current, c) => $"{current}{c}");
-				dec.Phone = phone;
+				dec.Phone = btwListing.Phone.Where(el => char.IsNumber(el)).Aggregate("", (current, c) => $"{current}{c}");
 			}
 			cl.Declarant = dec;
 			// Period is a year string converted to a number, e.g. "2023" gives 2023. A non-numeric

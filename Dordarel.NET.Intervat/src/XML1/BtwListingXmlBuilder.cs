@@ -25,8 +25,7 @@ namespace Dordarel.NET.Intervat.XML1
 
 		public void Build()
 		{
-			var ser = new XmlSerializer(typeof(ClientListingConsignment));
-			ser.Serialize(stream, consignment);
+			new XmlSerializer(typeof(ClientListingConsignment)).Serialize(stream, consignment);
 		}
 
 		public bool Validate()

@@ -25,8 +25,7 @@ namespace Dordarel.NET.Intervat.XML2
 
 		public void Build()
 		{
-			var ser = new XmlSerializer(typeof(IntraConsignment));
-			ser.Serialize(stream, consignment);
+			new XmlSerializer(typeof(IntraConsignment)).Serialize(stream, consignment);
 		}
 
 		public bool Validate()

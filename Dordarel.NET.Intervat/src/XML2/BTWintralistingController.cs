@@ -131,8 +131,7 @@ namespace Dordarel.NET.Intervat.XML2
 			if (!string.IsNullOrWhiteSpace(beheerder.Phone))
 			{
 				// Keeps digits only, e.g. "+32 9 12.34" becomes "3291234".
-				var phone = beheerder.Phone.Where(el => char.IsNumber(el)).Aggregate("", (current, c) => $"{current}{c}");
-				user.Phone = phone;
+				user.Phone = beheerder.Phone.Where(el => char.IsNumber(el)).Aggregate("", (current, c) => $"{current}{c}");
 			}
 			return user;
 		}
@@ -158,8 +157,7 @@ namespace Dordarel.NET.Intervat.XML2
 			dec.EmailAddress = btwintralisting.EmailAddress;
 			if (!string.IsNullOrWhiteSpace(btwintralisting.Phone))
 			{
-				var phone = btwintralisting.Phone.Where(el => char.IsNumber(el)).Aggregate("", (current, c) => $"{current}{c}");
-				dec.Phone = phone;
+				dec.Phone = btwintralisting.Phone.Where(el => char.IsNumber(el)).Aggregate("", (current, c) => $"{current}{c}");
 			}
 			il.Declarant = dec;
 			il.Period = BuildIntraPeriod(btwintralisting);
