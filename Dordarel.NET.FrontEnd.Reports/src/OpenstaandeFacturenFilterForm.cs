@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Threading.Tasks;
 using Dordarel.NET.BasicForms;
+using Dordarel.NET.Dossier.Parameters;
 using Dordarel.NET.Dossier.Parameters.DataContracts;
 using Dordarel.NET.Dossier.Proxy.Requests;
 using Dordarel.NET.Dossier.WebApi.ViewModels;
@@ -61,12 +62,12 @@ public class OpenstaandeFacturenFilterForm : FilterFormNew
         if (ReportInfo.DataType == typeof(KlantVM))
         {
             Title = " klanten";
-            dagboekrol = 1;
+            dagboekrol = (byte)DagboekRollen.VerkoopDagboek;
         }
         else
         {
             Title = " leveranciers";
-            dagboekrol = 2;
+            dagboekrol = (byte)DagboekRollen.AankoopDagboek;
         }
         // Title starts with a space so it reads as a suffix to the form text.
         this.Text += Title;

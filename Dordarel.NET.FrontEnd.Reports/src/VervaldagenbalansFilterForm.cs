@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Threading.Tasks;
 using Dordarel.NET.BasicForms;
+using Dordarel.NET.Dossier.Parameters;
 using Dordarel.NET.Dossier.Parameters.DataContracts;
 using Dordarel.NET.Dossier.Proxy.Requests;
 using Dordarel.NET.Dossier.WebApi.ViewModels;
@@ -52,12 +53,12 @@ public class VervaldagenbalansFilterForm : FilterFormNew
         if (ReportInfo.DataType == typeof(KlantVM))
         {
             Title = " klanten";
-            dagboekRol = 1;
+            dagboekRol = (byte)DagboekRollen.VerkoopDagboek;
         }
         else
         {
             Title = " leveranciers";
-            dagboekRol = 2;
+            dagboekRol = (byte)DagboekRollen.AankoopDagboek;
         }
         // Title starts with a space so it reads as a suffix to the form text.
         this.Text += Title;
