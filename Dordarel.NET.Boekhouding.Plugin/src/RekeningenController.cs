@@ -115,36 +115,36 @@ namespace Dordarel.NET.Boekhouding.Plugin
             {
                 await SetData();
 
-                List<vw_GrootboekRekening_Klanten_Leveranciers>? q1;
+                List<vw_GrootboekRekening_Klanten_Leveranciers>? facturen;
                 if (KostenplaatsId == null)
                 {
-                    q1 = await RapportenRequests.Getvw_GrootboekRekening_Klanten_Leveranciers_Where_DagboekRol(new RekeningSaldiParameters { DagboekRol = (byte)DagboekRol });
+                    facturen = await RapportenRequests.Getvw_GrootboekRekening_Klanten_Leveranciers_Where_DagboekRol(new RekeningSaldiParameters { DagboekRol = (byte)DagboekRol });
                 }
                 else
                 {
-                      q1 = await RapportenRequests.Getvw_GrootboekRekening_Klanten_Leveranciers_Where_DagboekRol_And_KostenplaatsId(new RekeningSaldiParameters { DagboekRol = (byte)DagboekRol, KostenplaatsId = (int)KostenplaatsId });
+                      facturen = await RapportenRequests.Getvw_GrootboekRekening_Klanten_Leveranciers_Where_DagboekRol_And_KostenplaatsId(new RekeningSaldiParameters { DagboekRol = (byte)DagboekRol, KostenplaatsId = (int)KostenplaatsId });
                 }
-                var q2 = q1.ToList();
-                IEnumerable<vw_GrootboekRekeningDetail_Klanten_Leveranciers> d = await RapportenRequests.Getvw_GrootboekRekeningDetail_Klanten_Leveranciers_All();
+                var facturenLijst = facturen.ToList();
+                IEnumerable<vw_GrootboekRekeningDetail_Klanten_Leveranciers> tegenboekingenQuery = await RapportenRequests.Getvw_GrootboekRekeningDetail_Klanten_Leveranciers_All();
                 if (VanBoekmaand.HasValue)
                 {
                     // Payments are limited to the same period as the invoices. Because of this, a
                     // payment outside the period does not reduce the saldo.
-                    d = d.Where(el1 => el1.Boekmaand >= VanBoekmaand.Value);
+                    tegenboekingenQuery = tegenboekingenQuery.Where(el1 => el1.Boekmaand >= VanBoekmaand.Value);
                 }
                 if (TotBoekmaand.HasValue)
                 {
                     // This is an exclusive upper bound. A detail dated exactly on TotBoekmaand is
                     // left out.
-                    d = d.Where(el2 => el2.Boekmaand < TotBoekmaand.Value);
+                    tegenboekingenQuery = tegenboekingenQuery.Where(el2 => el2.Boekmaand < TotBoekmaand.Value);
                 }
-                var details = d.ToList();
+                var details = tegenboekingenQuery.ToList();
 
 
                 // Left join of invoices to payment details on GrootboekRekeningId =
                 // TegenboekingGrootboekRekeningId. Each group is keyed by the invoice and holds
                 // its payments within the period.
-                var jointure = q2
+                var jointure = facturenLijst
                     .GroupJoin(details, el1 => el1.GrootboekRekeningId, el2 => el2.TegenboekingGrootboekRekeningId, (el1, rekeningen) => new { el1, rekeningen })
                     .SelectMany(c => c.rekeningen.DefaultIfEmpty(), (c, el3) => new { c, el3 })
                     .GroupBy(c => c.c.el1, c => c.el3)
@@ -152,11 +152,11 @@ namespace Dordarel.NET.Boekhouding.Plugin
                     ;
 
 
-                var l = new List<vw_GrootboekRekening_Klanten_Leveranciers1>();
+                var result = new List<vw_GrootboekRekening_Klanten_Leveranciers1>();
 
                 foreach (var group in jointure)
                 {
-                    vw_GrootboekRekening_Klanten_Leveranciers1 j = new vw_GrootboekRekening_Klanten_Leveranciers1
+                    vw_GrootboekRekening_Klanten_Leveranciers1 factuur = new vw_GrootboekRekening_Klanten_Leveranciers1
                     {
                         BedragSigned = group.Key.BedragSigned,
                         Betalingstermijn = group.Key.Betalingstermijn,
@@ -184,45 +184,45 @@ namespace Dordarel.NET.Boekhouding.Plugin
 
                     //De lijst van de tegenboekingen. Dit kan helaas, in tegenstelling
                     // tot EF, niet in de query gebeuren.
-                    j.Tegenboekingen = group.ToList();
+                    factuur.Tegenboekingen = group.ToList();
 
                     // The left join gives an invoice with no matching payments one null element.
                     // It is replaced by an empty list so that BerekenSaldo and the Any() check
                     // below count no payments.
-                    if (j.Tegenboekingen.Any() && j.Tegenboekingen.Count == 1 && j.Tegenboekingen[0] == null)
+                    if (factuur.Tegenboekingen.Any() && factuur.Tegenboekingen.Count == 1 && factuur.Tegenboekingen[0] == null)
                     {
-                        j.Tegenboekingen = new List<vw_GrootboekRekeningDetail_Klanten_Leveranciers>();
+                        factuur.Tegenboekingen = new List<vw_GrootboekRekeningDetail_Klanten_Leveranciers>();
                     }
 
                     //Als de VanBoekmaand is gegeven mag
                     // het bedrag van de rekening niet kleiner zijn als de VanBoekmaand
-                    if (VanBoekmaand.HasValue && j.Boekmaand < VanBoekmaand.Value)
+                    if (VanBoekmaand.HasValue && factuur.Boekmaand < VanBoekmaand.Value)
                     {
                         // An invoice booked outside the period adds no amount of its own, but the
                         // row can still appear when it has payments inside the period. In that
                         // case the saldo shows only those payments, negated.
-                        j.BedragSigned = 0;
+                        factuur.BedragSigned = 0;
                     }
 
                     //Als de TotBoekmaanden zijn gegeven mag
                     // het bedrag van de rekening niet groter of gelijk zijn als de TotBoekmaand
-                    if (TotBoekmaand.HasValue && j.Boekmaand >= TotBoekmaand.Value)
+                    if (TotBoekmaand.HasValue && factuur.Boekmaand >= TotBoekmaand.Value)
                     {
-                        j.BedragSigned = 0;
+                        factuur.BedragSigned = 0;
                     }
 
                     // A row is kept only if it has an amount inside the period or at least one
                     // payment. Rows with neither are dropped before the saldo is worked out.
-                    bool addRijMetTegenboekingen = j.BedragSigned != 0;
+                    bool addRijMetTegenboekingen = factuur.BedragSigned != 0;
 
-                    if (j.Tegenboekingen.Any())
+                    if (factuur.Tegenboekingen.Any())
                     {
                         addRijMetTegenboekingen = true;
                     }
 
                     if (addRijMetTegenboekingen)
                     {
-                        BerekenSaldo(j);
+                        BerekenSaldo(factuur);
 
                         switch (TypeRapport)
                         {
@@ -231,7 +231,7 @@ namespace Dordarel.NET.Boekhouding.Plugin
                             case TypeRapport.OpenstaandeRekeningen:
                                 // The open-invoices report leaves out invoices whose saldo works out to
                                 // exactly zero.
-                                if (j.VolledigBetaald)
+                                if (factuur.VolledigBetaald)
                                 {
                                     addRijMetTegenboekingen = false;
                                 }
@@ -243,7 +243,7 @@ namespace Dordarel.NET.Boekhouding.Plugin
                                 // Fully paid invoices are dropped only when they are booked before
                                 // the current fiscal year. Paid invoices from the current year
                                 // stay in the report.
-                                if (j.Boekmaand < laatsteBoekjaar && j.VolledigBetaald)
+                                if (factuur.Boekmaand < laatsteBoekjaar && factuur.VolledigBetaald)
                                 {
                                     addRijMetTegenboekingen = false;
                                 }
@@ -252,11 +252,11 @@ namespace Dordarel.NET.Boekhouding.Plugin
 
                         if (addRijMetTegenboekingen)
                         {
-                            l.Add(j);
+                            result.Add(factuur);
                         }
                     }
                 }
-                return l.OrderBy(i => i.Boekmaand).ThenBy(i => i.Nummer);
+                return result.OrderBy(i => i.Boekmaand).ThenBy(i => i.Nummer);
             }
             catch (Exception ex)
             {
