@@ -78,8 +78,8 @@ namespace Dordarel.NET.Boekhouding.Plugin
 
         private async Task InitializeDagboeken()
         {
-            var t = await ViewModelStore.GetDagboek_Dagontvangsten_All();
-            dagboeken = new BindingList<DagboekOverviewVM>(t.ToList());
+            var dagontvangstenDagboeken = await ViewModelStore.GetDagboek_Dagontvangsten_All();
+            dagboeken = new BindingList<DagboekOverviewVM>(dagontvangstenDagboeken.ToList());
             dagboekBindingSource.DataSource = dagboeken;
             Dagboek = dagboeken.FirstOrDefault();
             dagboekBarEditItem.EditValue = Dagboek;

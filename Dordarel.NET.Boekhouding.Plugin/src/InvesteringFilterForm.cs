@@ -29,13 +29,13 @@ namespace Dordarel.NET.Boekhouding.Plugin
     /// </summary>
     protected override async void OnLoadForm()
     {
-      var d = await ViewModelStore.GetBoekmaanden_WhereSystemSettingsDate();
+      var boekmaanden = await ViewModelStore.GetBoekmaanden_WhereSystemSettingsDate();
 
-      if (d.Any())
+      if (boekmaanden.Any())
       {
-        vanBoekmaandRxMonthEdit.Text = d.FirstOrDefault().Boekmaand1.ToString(DateTimeExtensions.MaandMask);
+        vanBoekmaandRxMonthEdit.Text = boekmaanden.FirstOrDefault().Boekmaand1.ToString(DateTimeExtensions.MaandMask);
 
-        totBoekmaandRxMonthEdit.Text = d.LastOrDefault().Boekmaand1.ToString(DateTimeExtensions.MaandMask);
+        totBoekmaandRxMonthEdit.Text = boekmaanden.LastOrDefault().Boekmaand1.ToString(DateTimeExtensions.MaandMask);
       }
 
       SetListButtonDisabled();
@@ -53,17 +53,17 @@ namespace Dordarel.NET.Boekhouding.Plugin
     {
       // Parses the masked month text with the current culture. Text that cannot be parsed throws
       // here.
-      var v = DateTime.Parse(vanBoekmaandRxMonthEdit.Text);
-      var t = DateTime.Parse(totBoekmaandRxMonthEdit.Text);
+      var vanBoekmaand = DateTime.Parse(vanBoekmaandRxMonthEdit.Text);
+      var totBoekmaand = DateTime.Parse(totBoekmaandRxMonthEdit.Text);
 
-      SubTitle = "Van: " + v.ToString("MM-yyyy") + " tot: " + t.ToString("MM-yyyy");
+      SubTitle = "Van: " + vanBoekmaand.ToString("MM-yyyy") + " tot: " + totBoekmaand.ToString("MM-yyyy");
 
       // The checkbox starts ticked, so fully written-off assets are included by default. Unticking
       // it sends Openstaand true, which limits the listing.
       return await RapportenRequests.GetInvesteringAfdruk(new GrootboekReportParameters()
       {
-        VanBoekmaand = v,
-        TotBoekmaand = t,
+        VanBoekmaand = vanBoekmaand,
+        TotBoekmaand = totBoekmaand,
         Openstaand = !volledigCheckEdit.Checked,
       });
 

@@ -58,9 +58,9 @@ namespace Dordarel.NET.Boekhouding.Plugin
         /// </summary>
         private void spinEdit_Validated(object sender, EventArgs e)
         {
-            var w = (ResultatenrekeningFilterForm) FilterForm;
+            var filterForm = (ResultatenrekeningFilterForm) FilterForm;
             var row = this.bs.Current as Resultatenrekening_Result;
-            w.Calculate_Resultaat(row);
+            filterForm.Calculate_Resultaat(row);
             // Re-reads every bound property, so recalculated subtotals and percentages reach their
             // read-only editors. Passing false means the property set itself has not changed.
             bs.ResetBindings(false);

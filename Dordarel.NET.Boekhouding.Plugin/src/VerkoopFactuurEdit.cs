@@ -84,14 +84,14 @@ namespace Dordarel.NET.Boekhouding.Plugin
         {
             var factuur = editObject;
             var documentTypeVM = await ViewModelStore.GetDocumentTypeDefault(DocumentRollen_Factuur.Factuur, (DagboekRollen)factuur.Dagboek.DagboekRol);
-            // b means the invoice already has the default sales-invoice type for this journal's
-            // role; the sign of BedragSigned is checked against it.
-            var b = factuur.DocumentTypeId == documentTypeVM.DocumentTypeId;
+            // isDefaultFactuurType means the invoice already has the default sales-invoice type
+            // for this journal's role; the sign of BedragSigned is checked against it.
+            var isDefaultFactuurType = factuur.DocumentTypeId == documentTypeVM.DocumentTypeId;
             var isValid = true;
             // A zero amount never counts as a mismatch. Any type other than the default invoice
             // type is taken as a credit type.
-            if (factuur.BedragSigned > 0 && b) { isValid = false; }
-            else if (factuur.BedragSigned < 0 && !b) { isValid = false; }
+            if (factuur.BedragSigned > 0 && isDefaultFactuurType) { isValid = false; }
+            else if (factuur.BedragSigned < 0 && !isDefaultFactuurType) { isValid = false; }
 
             if (!isValid)
             {
@@ -100,13 +100,13 @@ namespace Dordarel.NET.Boekhouding.Plugin
                 { 
                     // The same conditions are tested again because the dialog answer alone does
                     // not say which way to switch.
-                    if (factuur.BedragSigned > 0 && b) { 
+                    if (factuur.BedragSigned > 0 && isDefaultFactuurType) { 
                         // Positive amount on the invoice type switches to the default credit type
                         // for the same journal role.
                         factuur.DocumentType = await ViewModelStore.GetDocumentTypeDefault(DocumentRollen_Factuur.Creditnota, (DagboekRollen)factuur.Dagboek.DagboekRol);
                         factuur.DocumentTypeId = factuur.DocumentType.DocumentTypeId;
                     }
-                    else if (factuur.BedragSigned < 0 && !b)
+                    else if (factuur.BedragSigned < 0 && !isDefaultFactuurType)
                     {
                         // Negative amount on a non-default type goes back to the default invoice
                         // type, keeping the id and the object in step.
