@@ -48,13 +48,13 @@ public class OpenstaandeFacturenFilterForm : FilterFormNew
     {
         // dagboekrol is set in OnLoadForm (1 customers, 2 suppliers) and must be set before this
         // runs.
-        var t = await OpenstaandeFacturenRequests.Get4Report(dagboekrol);
-        var sumNet = t.Sum(i => i.BedragSigned);
-        var tegenboekingen = t.SelectMany(t => t.Tegenboekingen).Sum(i => i.BedragSigned);
+        var openstaandeFacturen = await OpenstaandeFacturenRequests.Get4Report(dagboekrol);
+        var sumNet = openstaandeFacturen.Sum(i => i.BedragSigned);
+        var tegenboekingen = openstaandeFacturen.SelectMany(t => t.Tegenboekingen).Sum(i => i.BedragSigned);
         // Computed over all fetched rows, before the company filter. Example: amounts 1000 and
         // -200 with counter-entries of 300 give 800 - 300 = 500.
         saldo = sumNet - tegenboekingen;
-        return t;
+        return openstaandeFacturen;
     }
 
     protected override void OnLoadForm()
