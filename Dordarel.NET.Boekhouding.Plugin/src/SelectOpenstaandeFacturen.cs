@@ -18,7 +18,7 @@ namespace Dordarel.NET.Boekhouding.Plugin
 	public partial class SelectOpenstaandeFacturen<O> : BasicForms.RootForm where O : Boeking, new()
 	{
 		IEnumerable<Factuur> selecteerFacturen;
-		List<Factuur> facturen2;
+		List<Factuur> facturen;
 		public BoekingEditController<O> boekingEditController { get; set; }
 		public SelectBoekingBy selectBoekingBy { get; set; }
 		public Firma firma { get; set; }
@@ -153,7 +153,7 @@ namespace Dordarel.NET.Boekhouding.Plugin
 					maxbedrag = bedrag * (1 + afwijking);
 				}
 
-				facturen2 = new List<Factuur>();
+				facturen = new List<Factuur>();
 
 				if (selectBoekingBy == SelectBoekingBy.Firma)
 				{
@@ -203,19 +203,19 @@ namespace Dordarel.NET.Boekhouding.Plugin
 
 						factuur.InfoTegenboeking = Bewaarnotitie;
 					}
-					facturen2.Add(factuur);
+					facturen.Add(factuur);
 				}
 				// Clear ticks left from an earlier search, since cached entities keep their
 				// Checked state between calls.
-				foreach (Factuur el in facturen2)
+				foreach (Factuur el in facturen)
 				{
 					el.Checked = false;
 				}
-				// This is a deferred query over facturen2, so the footer summary and the
+				// This is a deferred query over facturen, so the footer summary and the
 				// select-all/none handlers see current SaldoEdit values; rows whose balance is
 				// edited to zero drop out of it.
 				selecteerFacturen =
-					from el in facturen2
+					from el in facturen
 					where el.SaldoEdit != 0
 					select el;
 				if (selecteerFacturen.Any())
@@ -243,9 +243,9 @@ namespace Dordarel.NET.Boekhouding.Plugin
 		void SelecteerItems()
 		{
 			Selected = true;
-			// Taken from facturen2, so ticked rows with a zero SaldoEdit, hidden from the grid,
+			// Taken from facturen, so ticked rows with a zero SaldoEdit, hidden from the grid,
 			// are still booked.
-			var selectedFacturen = facturen2.Where(el => el.Checked);
+			var selectedFacturen = facturen.Where(el => el.Checked);
 			selectedCount = selectedFacturen.Count();
 			if (selectedCount > 0)
 			{

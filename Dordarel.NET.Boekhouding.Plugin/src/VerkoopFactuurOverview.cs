@@ -541,7 +541,7 @@ namespace Dordarel.NET.Boekhouding.Plugin
                 var parameters = new FactuurReportParameters();
                 rows.ForEach(i => parameters.GrootboekRekeningIds.Add(i.GrootboekRekeningId));
 
-                var resul = await VerkoopFactuurRequests.Instance.SetSimulatieZero(parameters);
+                var result = await VerkoopFactuurRequests.Instance.SetSimulatieZero(parameters);
 
                 await InitializeData();
 

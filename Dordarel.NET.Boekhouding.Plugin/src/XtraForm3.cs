@@ -70,7 +70,7 @@ namespace Dordarel.NET.Boekhouding.Plugin
             cellInfo.ErrorIcon = DXErrorProvider.GetErrorIconInternal(ErrorType.Critical);
         }
 
-        private void XXX(string propertyName, RxErrorInfo errorInfo)
+        private void SetEditorError(string propertyName, RxErrorInfo errorInfo)
         {
             Control edit = null;
             this.EditFormControls.TryGetValue(propertyName, out edit);
@@ -98,17 +98,17 @@ namespace Dordarel.NET.Boekhouding.Plugin
         private void simpleButton2_Click_1(object sender, EventArgs e)
         {
             // "Dagboek1" must match the binding member set in the designer.
-            this.XXX("Dagboek1", new RxErrorInfo("Fout", RxErrorType.Error, 0));
+            this.SetEditorError("Dagboek1", new RxErrorInfo("Fout", RxErrorType.Error, 0));
         }
 
         private void simpleButton3_Click_1(object sender, EventArgs e)
         {
-            this.XXX("Dagboek1", new RxErrorInfo("", RxErrorType.None, 0));
+            this.SetEditorError("Dagboek1", new RxErrorInfo("", RxErrorType.None, 0));
         }
 
         private void simpleButton1_Click_1(object sender, EventArgs e)
         {
-            this.XXX("Dagboek1", new RxErrorInfo("Information", RxErrorType.Information, 0));
+            this.SetEditorError("Dagboek1", new RxErrorInfo("Information", RxErrorType.Information, 0));
         }
     }
 }
