@@ -161,7 +161,7 @@ namespace Dordarel.NET.Boekhouding.Plugin
                 // The unboxing cast needs FirmaRol to be a boxed byte, or it throws. Rol 1 is
                 // shown as "K" and every other value as "L".
                 byte firmaRol = (byte)grid.GetListSourceRowCellValue(e.ListSourceRowIndex, this.colFirmaRol1);
-                e.Value = firmaRol == 1 ? "K" : "L";
+                e.Value = firmaRol == (byte)FirmaRollen.Klant ? "K" : "L";
             }
         }
 
@@ -280,7 +280,7 @@ namespace Dordarel.NET.Boekhouding.Plugin
             {
                 // Rol 1 opens the customer form and any other rol opens the supplier form, the
                 // same split the lookup uses for "K" and "L". A row without a firma opens nothing.
-                if (detail.TegenboekingDagboekRol == 1)
+                if (detail.TegenboekingDagboekRol == (byte)DagboekRollen.VerkoopDagboek)
                 {
                     ComponentContract contract = new Dordarel.NET.Plugin.ComponentContract
                     {

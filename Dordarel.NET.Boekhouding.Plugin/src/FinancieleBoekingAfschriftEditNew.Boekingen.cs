@@ -330,7 +330,7 @@ namespace Dordarel.NET.Boekhouding.Plugin
             {
                 // DagboekRol 1 opens the customer editor; every other role opens the supplier
                 // editor.
-                if (detail.TegenboekingDagboekRol == 1) //klant
+                if (detail.TegenboekingDagboekRol == (byte)DagboekRollen.VerkoopDagboek) //klant
                 {
                     ComponentContract componentContract = new ComponentContract()
                     {

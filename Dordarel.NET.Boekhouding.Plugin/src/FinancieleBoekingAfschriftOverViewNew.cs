@@ -9,6 +9,7 @@ using Dordarel.NET.Boekhouding.Plugin.FinancieelDagboek;
 using Dordarel.NET.BusinessServices.EditHelper;
 using Dordarel.NET.BusinessServices.EditHelper.Derived;
 using Dordarel.NET.Common;
+using Dordarel.NET.Dossier.Parameters;
 using Dordarel.NET.Dossier.Parameters.DataContracts;
 using Dordarel.NET.Dossier.Proxy;
 using Dordarel.NET.Dossier.Proxy.Requests;
@@ -191,7 +192,7 @@ namespace Dordarel.NET.Boekhouding.Plugin
 
 		private async Task InitializeDagboeken()
 		{
-			int dagboekrol = 3;
+			int dagboekrol = (int)DagboekRollen.FinancieelDagboek;
 			var dagboeken = await ViewModelStore.GetDagboeken();
 			this.dagboeken = dagboeken.Where(el => el.DagboekRol == dagboekrol).ToList();
 			// Only a journal flagged IsDefault is preselected. If none is flagged, the form shows

@@ -38,7 +38,7 @@ namespace Dordarel.NET.Boekhouding.Plugin
             factuurDetailBindingSource.DataSource = OpenstaandeFacturen;
 
 
-            wachtrekening = ec.GetDynamic<DocumentType>(dc => ((CommonRepository)dc).GetDocumentTypeWachtRekening(1), false);
+            wachtrekening = ec.GetDynamic<DocumentType>(dc => ((CommonRepository)dc).GetDocumentTypeWachtRekening((byte)Dossier.Parameters.DagboekRollen.VerkoopDagboek), false);
 
             checkedRepositoryItemCheckEdit.EditValueChanged += new EventHandler(checkedRepositoryItemCheckEdit_EditValueChanged);
 

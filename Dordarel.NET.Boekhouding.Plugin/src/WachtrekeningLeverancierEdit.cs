@@ -38,7 +38,7 @@ namespace Dordarel.NET.Boekhouding.Plugin
             OpenstaandeFacturen = ec.GetDynamic<AankoopFactuur>((BaseRepository dc) => ((CommonRepository)dc).GetOpenstaandeRekeningen_WhereFirma<AankoopFactuur>(firma), true);
             
             factuurDetailBindingSource.DataSource = OpenstaandeFacturen;
-            wachtrekening = ec.GetDynamic<DocumentType>((BaseRepository dc) => ((CommonRepository)dc).GetDocumentTypeWachtRekening((byte)2), false);
+            wachtrekening = ec.GetDynamic<DocumentType>((BaseRepository dc) => ((CommonRepository)dc).GetDocumentTypeWachtRekening((byte)Dossier.Parameters.DagboekRollen.AankoopDagboek), false);
 
             // The handler is attached only after OpenstaandeFacturen and wachtrekening are loaded,
             // because it reads both.
