@@ -14,7 +14,7 @@ namespace Dordarel.NET.Dossier.Parameters
         /// </summary>
         public static bool Validate(string? btwnr)
         {
-            var hulp = 0L;
+            var rest = 0L;
 
             try
             {
@@ -38,11 +38,11 @@ namespace Dordarel.NET.Dossier.Parameters
                 var controlegetal = btwnr.Substring(8, 2);
                 // For example, "0123456749" gives 1234567 % 97 = 48 and 97 - 48 = 49, which equals
                 // the check digits "49", so the number is valid.
-                hulp = long.Parse(btwnr.Substring(0, 8)) % 97;
+                rest = long.Parse(btwnr.Substring(0, 8)) % 97;
 
                 // Only the first ten characters are read, so anything after them is ignored, and a
                 // country prefix such as "BE" makes parsing fail.
-                if (long.Parse(controlegetal) == 97 - hulp)
+                if (long.Parse(controlegetal) == 97 - rest)
                 {
                     return true;
                 }

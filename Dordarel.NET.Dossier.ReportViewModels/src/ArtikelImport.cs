@@ -19,30 +19,30 @@ namespace Dordarel.NET.Dossier.ReportViewModels
         /// </summary>
         public static ArtikelImport Convert(CalculatieData import)
         {
-            ArtikelImport e = new ArtikelImport();
-            e.Sequence = sequence++;
+            ArtikelImport result = new ArtikelImport();
+            result.Sequence = sequence++;
 
             // Codes longer than 30 characters are cut to the first 30, so two long codes sharing
             // that prefix end up identical.
-            e.Artikelcode = import.Artikelcode.Length > 30 ? import.Artikelcode.Substring(0, 30) : import.Artikelcode;
-            e.Omschrijving = import.Omschrijving;
-            e.Aard = import.Aard;
-            e.Eenheid = import.Eenheid;
+            result.Artikelcode = import.Artikelcode.Length > 30 ? import.Artikelcode.Substring(0, 30) : import.Artikelcode;
+            result.Omschrijving = import.Omschrijving;
+            result.Aard = import.Aard;
+            result.Eenheid = import.Eenheid;
 
             // Quantity and total are only taken when the row has a total; rows without one keep
             // both null.
             if (import.Totaal != null)
             {
-                e.SetAantal(import.Hoeveelheid);
+                result.SetAantal(import.Hoeveelheid);
 
-                e.SetTotaal(import.Totaal);
+                result.SetTotaal(import.Totaal);
             }
 
             // Prices are read regardless of the total, and stay null when the value is missing or
             // not numeric.
-            e.SetVerkoopprijs(import.Eenheidsprijs);
-            e.SetAankoopprijs(import.Kostprijs);
-            return e;
+            result.SetVerkoopprijs(import.Eenheidsprijs);
+            result.SetAankoopprijs(import.Kostprijs);
+            return result;
         }
 
         public int Sequence { get; set; }

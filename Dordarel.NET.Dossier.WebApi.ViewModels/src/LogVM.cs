@@ -14,15 +14,15 @@ namespace Dordarel.NET.Dossier.WebApi.ViewModels
         public LogVM(Exception ex)
         {
             this.Message = ex.Message;
-            string m = ex.InnerException?.Message;
+            string innerMessage = ex.InnerException?.Message;
             // Walks past inner exceptions whose message repeats the outer one, so InnerException
             // gets the first differing message, or null when the chain ends first.
             while (ex.InnerException != null && ex.Message == ex.InnerException.Message)
             {
                 ex = ex.InnerException;
-                m = ex.InnerException?.Message;
+                innerMessage = ex.InnerException?.Message;
             }
-            this.InnerException = m;
+            this.InnerException = innerMessage;
            
         }
         public string Message { get; set; }

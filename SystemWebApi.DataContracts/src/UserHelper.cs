@@ -72,26 +72,26 @@ namespace SystemWebApi.DataContracts
 
         public bool HasUserSecurityRights(SecurityCategory securityCategory, SecurityLevel securitylevel)
         {
-            // An unknown category leaves sst null, which denies each of the four levels.
-            this.SecuritySettings.TryGetValue((int) securityCategory, out var sst);
+            // An unknown category leaves securitySetting null, which denies each of the four levels.
+            this.SecuritySettings.TryGetValue((int) securityCategory, out var securitySetting);
 
             // Starts as true, so a level other than the four checked grants rights.
             bool hasRights = true;
             if (securitylevel == SecurityLevel.Select)
             {
-                hasRights = hasRights && sst?.Select == true;
+                hasRights = hasRights && securitySetting?.Select == true;
             }
             if (securitylevel == SecurityLevel.Insert)
             {
-                hasRights = hasRights && sst?.Insert == true;
+                hasRights = hasRights && securitySetting?.Insert == true;
             }
             if (securitylevel == SecurityLevel.Update)
             {
-                hasRights = hasRights && sst?.Update == true;
+                hasRights = hasRights && securitySetting?.Update == true;
             }
             if (securitylevel == SecurityLevel.Delete)
             {
-                hasRights = hasRights && sst?.Delete == true;
+                hasRights = hasRights && securitySetting?.Delete == true;
             }
             return hasRights;
         }

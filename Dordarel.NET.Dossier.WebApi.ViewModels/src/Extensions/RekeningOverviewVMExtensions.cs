@@ -21,12 +21,12 @@ namespace Dordarel.NET.Dossier.WebApi.ViewModels.Extensions
         /// </summary>
         public static string PadRight0(this string rekeningNummer)
         {
-            int g = 6;
-            if (rekeningNummer.Length > g)
+            int lengteRekeningNummer = 6;
+            if (rekeningNummer.Length > lengteRekeningNummer)
             {
-                rekeningNummer = rekeningNummer.Substring(0, g);
+                rekeningNummer = rekeningNummer.Substring(0, lengteRekeningNummer);
             }
-            rekeningNummer = rekeningNummer.PadRight(g, '0');
+            rekeningNummer = rekeningNummer.PadRight(lengteRekeningNummer, '0');
             return rekeningNummer;
         }
 
@@ -36,12 +36,12 @@ namespace Dordarel.NET.Dossier.WebApi.ViewModels.Extensions
         /// </summary>
         public static string PadRight9(this string rekeningNummer)
         {
-            int g = 6;
-            if (rekeningNummer.Length > g)
+            int lengteRekeningNummer = 6;
+            if (rekeningNummer.Length > lengteRekeningNummer)
             {
-                rekeningNummer = rekeningNummer.Substring(0, g);
+                rekeningNummer = rekeningNummer.Substring(0, lengteRekeningNummer);
             }
-            rekeningNummer = rekeningNummer.PadRight(g, '9');
+            rekeningNummer = rekeningNummer.PadRight(lengteRekeningNummer, '9');
             return rekeningNummer;
         }
     }
