@@ -85,8 +85,7 @@ public static class IModelErrorInfoExtensions
 
         foreach (var el in dest)
         {
-            var by = el;
-            by.ModelErrorInfo = src.FirstOrDefault(s => selector((TViewModel)el).Equals(selector(s)))
+            el.ModelErrorInfo = src.FirstOrDefault(s => selector((TViewModel)el).Equals(selector(s)))
                 ?.ModelErrorInfo;
         }
     }
