@@ -1,6 +1,7 @@
 using Dordarel.NET.Common;
 using System.Collections.Generic;
 using System.Text.Json.Serialization;
+using Dordarel.NET.Dossier.Parameters;
 
 namespace Dordarel.NET.Dossier.WebApi.ViewModels
 {
@@ -51,7 +52,7 @@ namespace Dordarel.NET.Dossier.WebApi.ViewModels
                         break;
                     case nameof(Verdeelsleutel):
                         // For firm role 3 the amount is mandatory. Other roles may leave it null.
-                        if (instance.FirmaRol == 3)
+                        if (instance.FirmaRol == (byte)FirmaRollen.Template)
                         {
                             if (instance.Verdeelsleutel == null) return new RxErrorInfo("Geef bedrag op", RxErrorType.Warning, 0);
                         }

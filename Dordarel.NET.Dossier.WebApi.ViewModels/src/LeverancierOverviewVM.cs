@@ -1,3 +1,5 @@
+using Dordarel.NET.Dossier.Parameters;
+
 namespace Dordarel.NET.Dossier.WebApi.ViewModels
 {
     /// <summary>
@@ -5,6 +7,6 @@ namespace Dordarel.NET.Dossier.WebApi.ViewModels
     /// </summary>
     public class LeverancierOverviewVM: FirmaOverviewVM
     {
-        public override byte FirmaRol => 2;
+        public override byte FirmaRol => (byte)FirmaRollen.Leverancier;
     }
 }
