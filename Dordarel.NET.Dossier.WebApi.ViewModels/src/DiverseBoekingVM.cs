@@ -1,4 +1,5 @@
 using Dordarel.NET.Common;
+using Dordarel.NET.Dossier.Parameters;
 namespace Dordarel.NET.Dossier.WebApi.ViewModels
 {
 	public class DiverseBoekingVM : BoekingVM
@@ -6,7 +7,7 @@ namespace Dordarel.NET.Dossier.WebApi.ViewModels
         /// <summary>
         /// This model always reports journal role 4, whatever was stored.
         /// </summary>
-        public override byte DagboekRol => 4;
+        public override byte DagboekRol => (byte)DagboekRollen.DiversDagboek;
 
         public static DiverseBoekingValidator Validator { get; } = new DiverseBoekingValidator();
 		public class DiverseBoekingValidator : GrootboekRekeningVM.GrootboekRekeningValidator<DiverseBoekingVM>

@@ -1,4 +1,5 @@
 using Dordarel.NET.Common;
+using Dordarel.NET.Dossier.Parameters;
 
 namespace Dordarel.NET.Dossier.WebApi.ViewModels
 {
@@ -10,7 +11,7 @@ namespace Dordarel.NET.Dossier.WebApi.ViewModels
         /// <summary>
         /// Fixed journal role 3 for these entries.
         /// </summary>
-        public override byte DagboekRol => 3;
+        public override byte DagboekRol => (byte)DagboekRollen.FinancieelDagboek;
         public int FinancieleBoekingAfschriftId { get; set; }
         public static FinancieleBoekingValidator Validator { get; } = new FinancieleBoekingValidator();
         /// <summary>
