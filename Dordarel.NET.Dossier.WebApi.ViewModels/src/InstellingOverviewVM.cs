@@ -113,7 +113,7 @@ public class InstellingOverviewVM : IOverviewVM
     /// </summary>
     public WinstberekeningRol Winstberekening1
     {
-        get => (WinstberekeningRol?)Winstberekening ?? (WinstberekeningRol)0;
+        get => (WinstberekeningRol?)Winstberekening ?? WinstberekeningRol.Geen;
         // Setting this always writes a non-null byte, so the unset state cannot be restored
         // through this property.
         set => Winstberekening = (byte?)value;
@@ -121,7 +121,7 @@ public class InstellingOverviewVM : IOverviewVM
 
     public BTWberekeningRol BTWberekening1
     {
-        get => (BTWberekeningRol?)BTWberekening ?? (BTWberekeningRol)0;
+        get => (BTWberekeningRol?)BTWberekening ?? BTWberekeningRol.Exclusief;
         set => BTWberekening = (byte?)value;
     }
 
