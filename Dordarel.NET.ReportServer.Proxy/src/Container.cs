@@ -56,9 +56,7 @@ namespace Dordarel.NET.ReportServer.Proxy
                     // ReportCreated.
                     response.EnsureSuccessStatusCode();
 
-                    ReportCreated result = await response.Content.ReadAsAsync<ReportCreated>();
-
-                    return result;
+                    return await response.Content.ReadAsAsync<ReportCreated>();
                 }
             }
             catch (Exception)
@@ -79,9 +77,7 @@ namespace Dordarel.NET.ReportServer.Proxy
 
                     response.EnsureSuccessStatusCode();
 
-                    OrderDC result = await response.Content.ReadAsAsync<OrderDC>();
-
-                    return result;
+                    return await response.Content.ReadAsAsync<OrderDC>();
                 }
             }
             catch (Exception)
@@ -103,9 +99,7 @@ namespace Dordarel.NET.ReportServer.Proxy
 
                     response.EnsureSuccessStatusCode();
 
-                    ReportCreated result = await response.Content.ReadAsAsync<ReportCreated>();
-
-                    return result;
+                    return await response.Content.ReadAsAsync<ReportCreated>();
                 }
             }
             catch (Exception)
@@ -126,9 +120,7 @@ namespace Dordarel.NET.ReportServer.Proxy
 
                     response.EnsureSuccessStatusCode();
 
-                    OrderDC result = await response.Content.ReadAsAsync<OrderDC>();
-
-                    return result;
+                    return await response.Content.ReadAsAsync<OrderDC>();
                 }
             }
             catch (Exception)
@@ -149,9 +141,7 @@ namespace Dordarel.NET.ReportServer.Proxy
 
                     response.EnsureSuccessStatusCode();
 
-                    ReportCreated result = await response.Content.ReadAsAsync<ReportCreated>();
-
-                    return result;
+                    return await response.Content.ReadAsAsync<ReportCreated>();
                 }
             }
             catch (Exception)
@@ -172,9 +162,7 @@ namespace Dordarel.NET.ReportServer.Proxy
 
                     response.EnsureSuccessStatusCode();
 
-                    FactuurDC result = await response.Content.ReadAsAsync<FactuurDC>();
-
-                    return result;
+                    return await response.Content.ReadAsAsync<FactuurDC>();
                 }
             }
             catch (Exception)
@@ -197,9 +185,7 @@ namespace Dordarel.NET.ReportServer.Proxy
 
                     response.EnsureSuccessStatusCode();
 
-                    FactuurDC result = await response.Content.ReadAsAsync<FactuurDC>();
-
-                    return result;
+                    return await response.Content.ReadAsAsync<FactuurDC>();
                 }
             }
             catch (Exception)
@@ -245,9 +231,7 @@ namespace Dordarel.NET.ReportServer.Proxy
 
                     response.EnsureSuccessStatusCode();
 
-                    ReportCreated result = await response.Content.ReadAsAsync<ReportCreated>();
-
-                    return result;
+                    return await response.Content.ReadAsAsync<ReportCreated>();
                 }
             }
             catch (Exception)
