@@ -23,9 +23,7 @@ public class BTWaangifteRequests
 	{
 		using var client = DossierService.CreateHttpClient(await AuthenticatorService.GetTokenAsync());
 		var httpResponseMessage = await client.PostAsJsonAsync(DossierService.BaseUrl + controller, parameters);
-		var res = await httpResponseMessage.CastOrShowErrorAsync<BTWaangifteVM>();
-
-		return res;
+		return await httpResponseMessage.CastOrShowErrorAsync<BTWaangifteVM>();
 	}
 
 	public static async Task<List<BTWaangifteVM>> GetBTWaangiftes_All()

@@ -22,9 +22,7 @@ public class BTWintralistingRequests
 	{
 		using var client = DossierService.CreateHttpClient(await AuthenticatorService.GetTokenAsync());
 		var httpResponseMessage = await client.PostAsJsonAsync(DossierService.BaseUrl + controller, parameters);
-		var res = await httpResponseMessage.CastOrShowErrorAsync<List<IntraListingDetail>>();
-
-		return res;
+		return await httpResponseMessage.CastOrShowErrorAsync<List<IntraListingDetail>>();
 	}
 
 	public static async Task<List<BTWintralistingVM>> GetBTWintralistings_All()

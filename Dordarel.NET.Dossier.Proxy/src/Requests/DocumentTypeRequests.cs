@@ -27,8 +27,7 @@ public class DocumentTypeRequests : OverviewModelRequest<DocumentTypeVM, Documen
             byte rol = ((byte)(int)dagboekrollen) ;
 
             var response =await client.GetAsync(DossierService.BaseUrl + Controller + "/beginsaldo_of_balans/"+ rol);
-            var vm =await response.CastOrShowErrorAsync<DocumentTypeVM>();
-            return vm;
+            return await response.CastOrShowErrorAsync<DocumentTypeVM>();
 
         }
     }

@@ -62,8 +62,7 @@ public class FacturatieRequests  : OverviewModelRequest<FactuurOverviewVM, Factu
       using (var client = DossierService.CreateHttpClient(await AuthenticatorService.GetTokenAsync()))
       {
         var response = await client.PostAsJsonAsync(DossierService.BaseUrl + Instance.Controller + "/gegroepeerdefacturatie/", parameters);
-        var items = await response.CastOrShowErrorAsync<List<int>>();
-        return items;
+        return await response.CastOrShowErrorAsync<List<int>>();
 
       }
 
@@ -77,8 +76,7 @@ public class FacturatieRequests  : OverviewModelRequest<FactuurOverviewVM, Factu
       using (var client = DossierService.CreateHttpClient(await AuthenticatorService.GetTokenAsync()))
       {
         var response = await client.PostAsJsonAsync(DossierService.BaseUrl + Instance.Controller + "/basicincludes", parameters);
-        var items = await response.CastOrShowErrorAsync<List<FactuurOverviewVM>>();
-        return items;
+        return await response.CastOrShowErrorAsync<List<FactuurOverviewVM>>();
       }
     }
   }
@@ -147,8 +145,7 @@ public class FacturatieRequests  : OverviewModelRequest<FactuurOverviewVM, Factu
         using (var client = DossierService.CreateHttpClient(await AuthenticatorService.GetTokenAsync()))
         {
             var response = await client.GetAsync(DossierService.BaseUrl + Instance.Controller + "/invoices");
-            var ret = await response.CastOrShowErrorAsync<List<ComaxInvoice>>();
-            return ret;
+            return await response.CastOrShowErrorAsync<List<ComaxInvoice>>();
         }
     }
     public async Task<List<ComaxInvoice>> GetFailedInvoices()
@@ -156,8 +153,7 @@ public class FacturatieRequests  : OverviewModelRequest<FactuurOverviewVM, Factu
         using (var client = DossierService.CreateHttpClient(await AuthenticatorService.GetTokenAsync()))
         {
             var response = await client.GetAsync(DossierService.BaseUrl + Instance.Controller + "/failedinvoices");
-            var ret = await response.CastOrShowErrorAsync<List<ComaxInvoice>>();
-            return ret;
+            return await response.CastOrShowErrorAsync<List<ComaxInvoice>>();
         }
     }
     /// <summary>
@@ -170,8 +166,7 @@ public class FacturatieRequests  : OverviewModelRequest<FactuurOverviewVM, Factu
             using (var client = DossierService.CreateHttpClient(await AuthenticatorService.GetTokenAsync()))
             {
                 var response = await client.GetAsync(DossierService.BaseUrl + Instance.Controller + "/invoicebyinvoiceid/" + invoiceId);
-                var ret = await response.Content.ReadAsStringAsync();
-                return ret;
+                return await response.Content.ReadAsStringAsync();
             }
         }
         catch (Exception ex)

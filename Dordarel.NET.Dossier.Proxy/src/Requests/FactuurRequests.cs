@@ -60,8 +60,7 @@ namespace Dordarel.NET.Dossier.Proxy.Requests
                     var response = await client.GetAsync(DossierService.BaseUrl + Controller + "/last" + $"/{boekjaarId}" + $"/{dagboek1}");
                     response.EnsureSuccessStatusCode();
 
-                    FactuurVM vm = await response.Content.ReadAsAsync<FactuurVM>();
-                    return vm;
+                    return await response.Content.ReadAsAsync<FactuurVM>();
                 }
             }
             catch (Exception)
