@@ -20,8 +20,7 @@ namespace Dordarel.NET.BusinessServices.EditHelper.Derived
 
         protected override async Task<IModelErrorInfo> InitializeRow(BTWcodeOverviewVM row)
         {
-            var vm = await Dossier.Proxy.ViewModelStore.GetBTWCode(row.BTWcodeId);
-            return vm;
+            return await Dossier.Proxy.ViewModelStore.GetBTWCode(row.BTWcodeId);
         }
 
         public override async Task SetDefaultsForNew()

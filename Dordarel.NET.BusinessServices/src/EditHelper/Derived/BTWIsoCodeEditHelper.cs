@@ -12,8 +12,7 @@ namespace Dordarel.NET.BusinessServices.EditHelper.Derived
 
         protected override async Task<IModelErrorInfo> InitializeRow(BTWisoCodeOverviewVM row)
         {
-            var vm = await Dossier.Proxy.ViewModelStore.GetBTWisoCode(row.BTWisoCode1);
-            return vm;
+            return await Dossier.Proxy.ViewModelStore.GetBTWisoCode(row.BTWisoCode1);
         }
 
         public override Task SetDefaultsForNew()

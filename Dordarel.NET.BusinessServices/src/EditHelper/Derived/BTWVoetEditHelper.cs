@@ -10,8 +10,7 @@ namespace Dordarel.NET.BusinessServices.EditHelper.Derived
     {
         protected override async Task<IModelErrorInfo> InitializeRow(BTWvoetOverviewVM row)
         {
-            var vm = await Dossier.Proxy.ViewModelStore.GetBTWVoetByPK(row.BTWvoet1);
-            return vm;
+            return await Dossier.Proxy.ViewModelStore.GetBTWVoetByPK(row.BTWvoet1);
         }
 
         public override Task SetDefaultsForNew()

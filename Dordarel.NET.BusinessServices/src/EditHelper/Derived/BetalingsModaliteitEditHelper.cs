@@ -14,8 +14,7 @@ namespace Dordarel.NET.BusinessServices.EditHelper.Derived
     {
         protected override async Task<IModelErrorInfo> InitializeRow(BetalingsModaliteitOverviewVM row)
         {
-            var vm = await Dossier.Proxy.ViewModelStore.GetBetalingsModaliteit(row.BetalingsModaliteitId);
-            return vm;
+            return await Dossier.Proxy.ViewModelStore.GetBetalingsModaliteit(row.BetalingsModaliteitId);
         }
 
         public async override Task SetDefaultsForNew()

@@ -14,8 +14,7 @@ namespace Dordarel.NET.BusinessServices.EditHelper.Derived
 
         protected override async Task<IModelErrorInfo> InitializeRow(BetalingsVoorwaardeOverviewVM row)
         {
-            var vm = await Dossier.Proxy.ViewModelStore.GetBetalingsVoorwaarde(row.BetalingsVoorwaarde1);
-            return vm;
+            return await Dossier.Proxy.ViewModelStore.GetBetalingsVoorwaarde(row.BetalingsVoorwaarde1);
         }
 
         public async override Task SetDefaultsForNew()

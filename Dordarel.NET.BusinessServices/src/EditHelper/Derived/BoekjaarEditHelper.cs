@@ -12,8 +12,7 @@ namespace Dordarel.NET.BusinessServices.EditHelper.Derived
     {
         protected override async Task<IModelErrorInfo> InitializeRow(BoekjaarOverviewVM row)
         {
-            var vm = await Dossier.Proxy.ViewModelStore.GetBoekjaar(row.Boekjaar1);
-            return vm;
+            return await Dossier.Proxy.ViewModelStore.GetBoekjaar(row.Boekjaar1);
         }
 
         public override async Task SetDefaultsForNew()
