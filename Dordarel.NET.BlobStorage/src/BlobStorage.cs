@@ -58,15 +58,13 @@ namespace Dordarel.NET.BlobStorage
             // Surrounding double quotes are stripped from the backend reply so that it parses as a
             // Uri.
             Uri uri = new Uri(urlSource.Trim('"'));
-            BlobClient blobclient = new BlobClient(uri);
-            return blobclient;
+            return new BlobClient(uri);
         }
 
         public async Task<Uri> GetUri(string blobName)
         {
             string urlSource = await GetShortTermReadOnlyBlobSasToken(blobName);
-            Uri uri = new Uri(urlSource.Trim('"'));
-            return uri;
+            return new Uri(urlSource.Trim('"'));
         }
 
         /// <summary>
@@ -264,8 +262,7 @@ namespace Dordarel.NET.BlobStorage
 
         public async Task<string> GetShortTermReadOnlyBlobSasToken(string blobName)
         {
-            var urlSource = await Dossier.Proxy.Requests.SASRequests.GetSAS(ContainerName, blobName);
-            return urlSource;
+            return await Dossier.Proxy.Requests.SASRequests.GetSAS(ContainerName, blobName);
         }
 
         public async Task<string> GetLongTermReadOnlyBlobSasToken(string blobName)
@@ -276,8 +273,7 @@ namespace Dordarel.NET.BlobStorage
             }
 
 
-            var urlSource = await Dossier.Proxy.Requests.SASRequests.GetSASLongTerm(ContainerName, blobName);
-            return urlSource;
+            return await Dossier.Proxy.Requests.SASRequests.GetSASLongTerm(ContainerName, blobName);
         }
 
         public async Task<bool> DeleteBlob(string blobName)
