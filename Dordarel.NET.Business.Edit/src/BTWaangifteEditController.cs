@@ -596,8 +596,7 @@ namespace Dordarel.NET.Business.Edit
             if ((handelingenBeKlanten + 62M) < constructieB03) { lineU.HasError = true; }
 
 
-            var resultaat = new List<BTWaangifteControle>() { lineA, lineB, lineC, lineD, lineO, lineP, lineQ, lineS, lineT, lineU };
-            return resultaat;
+            return new List<BTWaangifteControle>() { lineA, lineB, lineC, lineD, lineO, lineP, lineQ, lineS, lineT, lineU };
         }
 
         /// <summary>

@@ -418,8 +418,7 @@ namespace Dordarel.NET.Business.Edit
                 //Nul maken omdat bedragkorting beschikbaar is
                 groupedTotals.ForEach(i => { i.MaatstafVanHeffing = 0; });
             }
-            var list = groupedBTWcode.ToList();
-            return list;
+            return groupedBTWcode.ToList();
         }
 
         public FactuurArtikelsEditController FactuurArtikelsEditController { get; set; }

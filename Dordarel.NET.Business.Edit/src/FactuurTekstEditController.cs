@@ -80,8 +80,7 @@ namespace Dordarel.NET.Business.Edit
 
 		public async Task<bool> UploadBlobFromStream(System.IO.Stream stream)
         {
-			var result = await blobStorage.UploadBlobFromStream(stream, FullFileName);
-			return result;
+			return await blobStorage.UploadBlobFromStream(stream, FullFileName);
         }
 	}
 }

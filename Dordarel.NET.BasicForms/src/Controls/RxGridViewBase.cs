@@ -157,8 +157,7 @@ namespace Dordarel.NET.BasicForms.Controls
 
         protected override string OnCreateLookupDisplayFilter(string text, string displayMember)
         {
-            var filter = base.OnCreateLookupDisplayFilter(text, displayMember);
-            return filter;
+            return base.OnCreateLookupDisplayFilter(text, displayMember);
         }
 
         /// <summary>
