@@ -226,7 +226,7 @@ namespace Dordarel.NET.Business.Edit {
             } catch (Exception) {
                 Repository = new Dordarel.NET.DataLayer.Dossier.BaseRepository();
                 dictionaryOfList = new Dictionary<Type, System.Collections.IList>();
-                FillEventHandeling();
+                FillEventHandling();
             }
 
         }
@@ -377,7 +377,7 @@ namespace Dordarel.NET.Business.Edit {
                 BindingSource = new BindingSource();
             }
             BindingSource.DataSource = entity;
-            FillEventHandeling();
+            FillEventHandling();
         }
 
 
@@ -387,14 +387,14 @@ namespace Dordarel.NET.Business.Edit {
                 BindingSource = new BindingSource();
             }
             BindingSource.DataSource = entities;
-            FillEventHandeling();
+            FillEventHandling();
         }
 
         public void FillStatic<T>(ObservableCollection<T> entities, bool loadReferences = true)
             where T : class, new() {
             BindingSource = new BindingSource();
             BindingSource.DataSource = entities.ToBindingList();
-            FillEventHandeling(loadReferences);
+            FillEventHandling(loadReferences);
         }
 
 
@@ -407,7 +407,7 @@ namespace Dordarel.NET.Business.Edit {
             func(Repository).Load();
             BindingList<TEntity> list = ((CommonRepository)Repository).GetDbSet<TEntity>().Local.ToBindingList();
             BindingSource.DataSource = list;
-            FillEventHandeling();
+            FillEventHandling();
         }
 
         public void FillDynamic(Func<BaseRepository, IEnumerable<TEntity>> func) {
@@ -416,7 +416,7 @@ namespace Dordarel.NET.Business.Edit {
             }
             List<TEntity> list = func(Repository).ToList<TEntity>();
             BindingSource.DataSource = list;
-            FillEventHandeling();
+            FillEventHandling();
         }
 
         /// <summary>
@@ -523,7 +523,7 @@ namespace Dordarel.NET.Business.Edit {
             return false;
         }
 
-        private void FillEventHandeling(bool loadReferences = true) {
+        private void FillEventHandling(bool loadReferences = true) {
             if (!BindingSource.AllowNew) {
                 BindingSource.AllowNew = true;
             }

@@ -32,10 +32,10 @@ namespace Dordarel.NET.BasicForms.Controls
 
         public RxRepositoryItemMemoEdit() : base()
         {
-            SetupEventHandeling();
+            SetupEventHandling();
         }
 
-        private void SetupEventHandeling()
+        private void SetupEventHandling()
         {
             this.MouseUp += new MouseEventHandler(RxMemoEdit_MouseUp);
             this.MouseDown += new MouseEventHandler(RxMemoEdit_MouseDown);

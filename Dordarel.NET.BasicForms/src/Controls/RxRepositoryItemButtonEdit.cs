@@ -34,10 +34,10 @@ namespace Dordarel.NET.BasicForms.Controls
 
         public RxRepositoryItemButtonEdit()
         {
-            this.SetupEventHandeling();
+            this.SetupEventHandling();
         }
 
-        private void SetupEventHandeling()
+        private void SetupEventHandling()
         {
             this.MouseUp += new MouseEventHandler(this.RxButtonEdit_MouseUp);
             this.MouseDown += new MouseEventHandler(this.RxButtonEdit_MouseDown);

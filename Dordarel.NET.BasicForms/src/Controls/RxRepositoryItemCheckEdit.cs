@@ -34,10 +34,10 @@ namespace Dordarel.NET.BasicForms.Controls
 
         public RxRepositoryItemCheckEdit()
         {
-            this.SetupEventHandeling();
+            this.SetupEventHandling();
         }
 
-        private void SetupEventHandeling()
+        private void SetupEventHandling()
         {
             this.MouseUp += new MouseEventHandler(this.RxCheckEdit_MouseUp);
             this.MouseDown += new MouseEventHandler(this.RxCheckEdit_MouseDown);

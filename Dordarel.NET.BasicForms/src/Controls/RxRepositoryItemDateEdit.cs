@@ -35,10 +35,10 @@ namespace Dordarel.NET.BasicForms.Controls
 
         public RxRepositoryItemDateEdit()
         {
-            this.SetupEventHandeling();
+            this.SetupEventHandling();
         }
 
-        private void SetupEventHandeling()
+        private void SetupEventHandling()
         {
             this.MouseUp += new MouseEventHandler(this.RxDateEdit_MouseUp);
             this.MouseDown += new MouseEventHandler(this.RxDateEdit_MouseDown);

@@ -34,10 +34,10 @@ namespace Dordarel.NET.BasicForms.Controls
 
         public RxRepositoryItemMemoExEdit()
         {
-            this.SetupEventHandeling();
+            this.SetupEventHandling();
         }
 
-        private void SetupEventHandeling()
+        private void SetupEventHandling()
         {
             this.MouseUp += new MouseEventHandler(this.RxMemoExEdit_MouseUp);
             this.MouseDown += new MouseEventHandler(this.RxMemoExEdit_MouseDown);
