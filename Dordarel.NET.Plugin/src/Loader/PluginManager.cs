@@ -250,7 +250,7 @@ namespace Dordarel.NET.Plugin.Loader
         /// Throws ArgumentException when the criteria type cannot serve its criterion, such as a
         /// sealed class or a class not derived from Attribute.
         /// </summary>
-        private void TypeMatchesPlugInCriteriaExtracted(PluginCriteria criteria, Type criteriaType)
+        private void CheckCriteriaCompatible(PluginCriteria criteria, Type criteriaType)
         {
             switch (criteria)
             {
@@ -286,7 +286,7 @@ namespace Dordarel.NET.Plugin.Loader
             bool typeMatchesCriteria = false;
             PluginCriteria criteria = GetPluginCriteriaFromType(criteriaType);
 
-            TypeMatchesPlugInCriteriaExtracted(criteria, criteriaType);
+            CheckCriteriaCompatible(criteria, criteriaType);
 
             switch (criteria)
             {
