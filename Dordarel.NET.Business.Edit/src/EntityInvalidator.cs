@@ -9,7 +9,7 @@ namespace Dordarel.NET.Business.Edit
     /// Signature of the IsInvalid event: the changed entity's type, the entity, its state before
     /// the change, and the object as it was before the change.
     /// </summary>
-    public delegate void EntityInvalidateEventhandler(Type t, object o, EntityState originalEntityState, object orginalObject);
+    public delegate void EntityInvalidateEventhandler(Type t, object o, EntityState originalEntityState, object originalObject);
     public class EntityInvalidator
     {
         /// <summary>
@@ -48,13 +48,13 @@ namespace Dordarel.NET.Business.Edit
             }
         }
 
-        public void Invalidate(Type t, object o, EntityState originalEntityState, object orginalObject)
+        public void Invalidate(Type t, object o, EntityState originalEntityState, object originalObject)
         {
             // Types that were never registered are ignored, and no event is raised for them.
             if (dictionary.ContainsKey(t))
             {
                 dictionary[t] = false;
-                IsInvalid?.Invoke(t, o, originalEntityState, orginalObject);
+                IsInvalid?.Invoke(t, o, originalEntityState, originalObject);
             }
         }
 

@@ -380,7 +380,7 @@ namespace Dordarel.NET.Business.Edit
             // distribution key to the amount kept out of the VAT division.
             if (countFirmaRekeningen > 1)
             {
-                bool veredelingAanwezig = false;
+                bool verdelingAanwezig = false;
                 if (firmaRekeningen.GroupBy(el => el.BTWcode != null ? el.BTWcode : el.Rekening.BTWcode).Count() > 1)
                 {
                     foreach (FirmaRekeningen fr in firmaRekeningen)
@@ -389,13 +389,13 @@ namespace Dordarel.NET.Business.Edit
                         {
                             BTWcodeVoeten bcv = GetBTWcodeVoeten(fr);
                             if (bcv != null && bcv.BTWvoet1 != 0)
-                                veredelingAanwezig = true;
+                                verdelingAanwezig = true;
                             else
                                 privePercentagesBedrag += fr.Verdeelsleutel != null ? fr.Verdeelsleutel.Value : 0;
                         }
                     }
                 }
-                if (veredelingAanwezig)
+                if (verdelingAanwezig)
                     defaultbedragen = true;
             }
             if(!defaultbedragen)

@@ -129,14 +129,14 @@ public abstract class FirmaEditHelper : BaseEditHelper<FirmaVM, FirmaOverviewVM>
     /// <summary>
     /// Invoerens the adres.
     /// </summary>
-    /// <param name="adress">The adress.</param>
-    public void InvoerenAdres(string adress)
+    /// <param name="adres">The adres.</param>
+    public void InvoerenAdres(string adres)
     {
         FirmaVM firma = (FirmaVM)this.EditObject;
         AdresVM firmaAdres = firma.Adres;
         // The text is split on '\n' only, so a "\r\n" input leaves a trailing '\r' on every line
         // except the last.
-        string[] adresLines = adress.Split('\n');
+        string[] adresLines = adres.Split('\n');
         int pos = 0;
         // A leading empty line is skipped only when there are more than two lines. Otherwise line
         // 0 is taken as the street.

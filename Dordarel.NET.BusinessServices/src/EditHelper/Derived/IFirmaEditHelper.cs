@@ -15,7 +15,7 @@ namespace Dordarel.NET.BusinessServices.EditHelper.Derived
 
         void InvoerenFirma(string name);
 
-        void InvoerenAdres(string adress);
+        void InvoerenAdres(string adres);
 
         void InvoerenXml(DateTime requestDate, bool isValid);
 

@@ -136,16 +136,16 @@ namespace Dordarel.NET.Business.Helpers
                         // Sales invoices are ordered by numeric ID only when every ID parses; a
                         // single non-numeric ID switches the whole set to issue-date order, so
                         // that int.Parse in the sort cannot fail.
-                        bool inovicesContainIds = true;
+                        bool invoicesContainIds = true;
                         foreach (var item in salesInvoices)
                         {
                             if (!int.TryParse(item.Item1.ID.Value, out _))
                             {
-                                inovicesContainIds = false;
+                                invoicesContainIds = false;
                                 break;
                             }
                         }
-                        var sorted = inovicesContainIds ? salesInvoices.OrderBy(i => int.Parse(i.Item1.ID.Value)).ToList() : salesInvoices.OrderBy(i => i.Item1.IssueDate.Value).ToList();
+                        var sorted = invoicesContainIds ? salesInvoices.OrderBy(i => int.Parse(i.Item1.ID.Value)).ToList() : salesInvoices.OrderBy(i => i.Item1.IssueDate.Value).ToList();
                         // Sales run before purchases; each side has its own repository, so a
                         // failure in one does not stop the other.
                         await SalesImport(sorted);
