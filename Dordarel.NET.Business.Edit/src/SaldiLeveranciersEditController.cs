@@ -145,9 +145,9 @@ namespace Dordarel.NET.Business.Edit
         {
             base.GetMarshalledObject(obj);
 
-            var vkf = (Firma)obj;
+            var firma = (Firma)obj;
 
-            return this.Repository.GetFirma_WhereId(vkf.FirmaId);
+            return this.Repository.GetFirma_WhereId(firma.FirmaId);
         }
 
         #endregion Methods

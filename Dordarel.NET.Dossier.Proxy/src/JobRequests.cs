@@ -20,11 +20,11 @@ namespace Dordarel.NET.Dossier.Proxy
                     var client = DossierService.CreateHttpClient(token);
                     // The GET is started but never awaited, so its result and any failure from it
                     // are not observed here.
-                    var task1 = Task.Run(() =>
+                    var importRequest = Task.Run(() =>
                     {
                         return client.GetAsync($"{DossierService.BaseUrl}{controller}/facturenimportmanually"); ;
                     });
-                    _ = task1.ContinueWith(t => client.Dispose());
+                    _ = importRequest.ContinueWith(t => client.Dispose());
                     // Blocks the calling thread for 5000 ms before reading the queue; on a UI
                     // thread the form freezes for that time.
                     System.Threading.Thread.Sleep(5000);                    
@@ -47,11 +47,11 @@ namespace Dordarel.NET.Dossier.Proxy
                 try
                 {                    
                     var client = DossierService.CreateHttpClient(bearerToken, dossierToken);
-                    var task1 = Task.Run(() =>
+                    var importRequest = Task.Run(() =>
                     {
                         return client.GetAsync($"{DossierService.BaseUrl}{controller}/facturenimportmanually"); ;
                     });
-                    _ = task1.ContinueWith(t => client.Dispose());
+                    _ = importRequest.ContinueWith(t => client.Dispose());
                     System.Threading.Thread.Sleep(5000);
                     return await ConfigurationRequests.ReadQueue();
                 }

@@ -72,8 +72,8 @@ namespace Dordarel.NET.BusinessServices.EditHelper.Derived
             ((GrootboekRekeningVM)editObject).Dagboek = Dagboek;
             ((GrootboekRekeningVM)editObject).Dagboek1 = Dagboek.Dagboek1;
             ((GrootboekRekeningVM)editObject).DagboekRol = Dagboek.DagboekRol;
-            var documentType1 = await ViewModelStore.GetDocumentTypeDefault(DocumentRollen_Factuur.Factuur, (DagboekRollen)Dagboek.DagboekRol);
-            if (documentType1 is not null) { ((GrootboekRekeningVM)editObject).DocumentTypeId = documentType1.DocumentTypeId; }
+            var documentType = await ViewModelStore.GetDocumentTypeDefault(DocumentRollen_Factuur.Factuur, (DagboekRollen)Dagboek.DagboekRol);
+            if (documentType is not null) { ((GrootboekRekeningVM)editObject).DocumentTypeId = documentType.DocumentTypeId; }
             ((GrootboekRekeningVM)editObject).Simulatie = 0;
             ((GrootboekRekeningVM)editObject).Openstaand = true;
 
