@@ -31,7 +31,7 @@ namespace Dordarel.NET.Business.Edit
         public override void SetDefaultsForNew()
         {
             AankoopFactuurDetail aankoopFactuurDetail = CurrentObjectCasted;
-            Firma firma = (Firma)FactuurEditController.CurrentObjectCasted.Firma;
+            Firma firma = FactuurEditController.CurrentObjectCasted.Firma;
             if (firma?.Kostenplaats != null) { aankoopFactuurDetail.Kostenplaats = firma.Kostenplaats; }
             // The line is linked to the invoice through GrootboekRekening, so the header's edit
             // controller must already hold the invoice.
@@ -75,7 +75,7 @@ namespace Dordarel.NET.Business.Edit
                     // three characters of the due and deductible VAT account numbers.
                     if (IsNieuw == true && aankoopFactuurDetail.BTWcodeVoeten == null && aankoopFactuurDetail.Rekening.Nummer.StartsWith(RekeningDefinition.VerschuldigdeBTW[..3]) == false && aankoopFactuurDetail.Rekening.Nummer.StartsWith(RekeningDefinition.AftrekbareBTW[..3]) == false)
                 {
-                    Firma firma = (Firma)FactuurEditController.CurrentObjectCasted.Firma;
+                    Firma firma = FactuurEditController.CurrentObjectCasted.Firma;
                     aankoopFactuurDetail.BTWcodeVoeten = GetBTWcodeVoetenApplied(firma);
                 }
 

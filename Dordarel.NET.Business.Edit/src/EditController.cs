@@ -509,7 +509,7 @@ namespace Dordarel.NET.Business.Edit {
                             // The key is read from the pre-save values, so a row is still found
                             // when the key itself was edited.
                             object[] primKey = ((IPocoWithKey)(dynamic)originalObject).PrimaryKey;
-                            if (((object[])pk.PrimaryKey).SequenceEqual(primKey)) {
+                            if (pk.PrimaryKey.SequenceEqual(primKey)) {
                                 ((CommonRepository)Repository).Refresh(l[i]);
                                 break;
                             }

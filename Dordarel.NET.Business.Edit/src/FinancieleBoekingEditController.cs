@@ -661,9 +661,9 @@ namespace Dordarel.NET.Business.Edit
             {
                 // An unsaved booking is only detached from the context, never deleted. The details
                 // are copied first because detaching changes the live collection.
-                List<GrootboekRekeningDetail> grbdl = ((FinancieleBoeking)verwijderObject).GrootboekRekeningDetail.ToList();
+                List<GrootboekRekeningDetail> grbdl = verwijderObject.GrootboekRekeningDetail.ToList();
 
-                foreach (var it in ((FinancieleBoeking)verwijderObject).GrootboekRekeningDetail)
+                foreach (var it in verwijderObject.GrootboekRekeningDetail)
                 {
                     UndoNieuwDetailRecord((BoekingDetail)it);
                 }
@@ -1014,7 +1014,7 @@ namespace Dordarel.NET.Business.Edit
                 bool bedragVerschilGecorrigeerd = true;
                 // The header amount is forced to the sum of its details, rounded to 2 decimals,
                 // and the user is told when a difference was corrected.
-                decimal trueBedrag = Decimal.Round(((FinancieleBoeking)finBoeking).GrootboekRekeningDetail.Sum(i => i.BedragSigned), 2); ;
+                decimal trueBedrag = Decimal.Round(finBoeking.GrootboekRekeningDetail.Sum(i => i.BedragSigned), 2); ;
                 if (finBoeking.BedragSigned != trueBedrag)
                 {
                     bedragVerschilGecorrigeerd = false;

@@ -28,7 +28,7 @@ namespace Dordarel.NET.Business.Edit
 		/// </summary>
 		public override void SetDefaultsForNew()
 		{
-			VerkoopFactuurDetail currentObject = (VerkoopFactuurDetail)CurrentObjectCasted;
+			VerkoopFactuurDetail currentObject = CurrentObjectCasted;
 			Firma firma = FactuurEditController.CurrentObjectCasted.Firma;
 			if (firma?.Kostenplaats != null)
 				currentObject.Kostenplaats = firma.Kostenplaats;
