@@ -174,8 +174,8 @@ namespace Dordarel.NET.BusinessServices.EditHelper.Derived
 			{
 				FactuurArtikelsVM fi = factuur.FactuurArtikels.AddNew();
 				OrderInvoiceDetailCopy.Execute(iOrderDetail, fi, ++lastVolgorde);
-                ((FactuurArtikelsVM)fi).OrderTypeId = vorigOrder.OrderTypeId;
-                ((FactuurArtikelsVM)fi).OrderDetailId = iOrderDetail.OrderDetailId;
+                fi.OrderTypeId = vorigOrder.OrderTypeId;
+                fi.OrderDetailId = iOrderDetail.OrderDetailId;
             }
 		
 			factuur.Info = vorigOrder.Info;
@@ -208,7 +208,7 @@ namespace Dordarel.NET.BusinessServices.EditHelper.Derived
 			// month, and stays empty when no active rate is found.
 			foreach (FactuurArtikelsVM iFactuurArtikelVorige in vorigeFactuur.FactuurArtikels)
 			{
-				FactuurArtikelsVM iFactuurArtikel = factuur.FactuurArtikels.AddNew() as FactuurArtikelsVM;
+				FactuurArtikelsVM iFactuurArtikel = factuur.FactuurArtikels.AddNew();
 				OrderInvoiceDetailCopy.Execute(iFactuurArtikelVorige, iFactuurArtikel, ++lastVolgorde);
 
 				BTWcodeVoetenOverviewVM btw = await ViewModelStore.GetActiveBTWcodeVoetenAsync(
@@ -261,7 +261,7 @@ namespace Dordarel.NET.BusinessServices.EditHelper.Derived
             // Without any VAT code there are no rates to look up, so the caller gets null.
             if (BTWcodeId != null)
             {
-                return await ViewModelStore.GetActiveBTWcodeVoetenAsync((DagboekRollen)Dagboek.DagboekRol, BTWcodeId, (DateTime)factuur.Datum);
+                return await ViewModelStore.GetActiveBTWcodeVoetenAsync((DagboekRollen)Dagboek.DagboekRol, BTWcodeId, factuur.Datum);
             }
 
             return null;

@@ -53,7 +53,7 @@ namespace Dordarel.NET.BusinessServices.EditHelper.Derived
 
             // The cost-centre requirement comes from the parent invoice's settings, so every line
             // of one invoice follows the same rule.
-            grootboekRekeningDetail.KostenplaatsRequired = ((EditHelper.Derived.IFactuurEditHelper)FactuurEditHelper).Instelling.KostenplaatsRequired;
+            grootboekRekeningDetail.KostenplaatsRequired = FactuurEditHelper.Instelling.KostenplaatsRequired;
             await Task.CompletedTask;
         }
 
@@ -67,7 +67,7 @@ namespace Dordarel.NET.BusinessServices.EditHelper.Derived
         {
             GrootboekRekeningDetailVM grootboekRekeningDetailVM = (GrootboekRekeningDetailVM)EditObject;
 
-            FactuurVM factuurVM = (FactuurVM)((IFactuurEditHelper)FactuurEditHelper).EditObject;
+            FactuurVM factuurVM = (FactuurVM)FactuurEditHelper.EditObject;
 
             switch (propertyName)
             {

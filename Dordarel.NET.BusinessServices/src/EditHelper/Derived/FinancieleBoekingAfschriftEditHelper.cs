@@ -101,7 +101,7 @@ namespace Dordarel.NET.BusinessServices.EditHelper.Derived
             var currentBoekmaand = await ViewModelStore.GetBoekmaand(instance.DatumAfschrift);
             // A date outside any booking month gives year id 0 for the lookup of the last
             // statement.
-            int currentBoekjaarId = currentBoekmaand != null ? (int)currentBoekmaand.BoekjaarId : 0;
+            int currentBoekjaarId = currentBoekmaand != null ? currentBoekmaand.BoekjaarId : 0;
 
             var last = await FinancieleBoekingAfschriftRequests.Instance.GetLastOrDefault(currentBoekjaarId, Dagboek.Dagboek1);
             if (Dagboek.Genummerd)

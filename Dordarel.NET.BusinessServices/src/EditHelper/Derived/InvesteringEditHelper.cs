@@ -99,7 +99,7 @@ namespace Dordarel.NET.BusinessServices.EditHelper.Derived
                 {
                     // The percentage gives the number of years. For example 20 percent gives 100 /
                     // 20 = 5 years, which is 60 months.
-                    aantalJarenAfschrijving = (Decimal)100 / (Decimal)investering.Percentage;
+                    aantalJarenAfschrijving = (Decimal)100 / investering.Percentage;
                 }
 
                 if (aantalJarenAfschrijving == (Decimal)0)

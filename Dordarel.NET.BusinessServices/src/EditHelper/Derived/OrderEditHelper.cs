@@ -104,7 +104,7 @@ namespace Dordarel.NET.BusinessServices.EditHelper.Derived
           }
         }
 
-        OrderDetailVM lijn = orderType.OrderDetail.AddNew() as OrderDetailVM;
+        OrderDetailVM lijn = orderType.OrderDetail.AddNew();
         // EndNew commits the pending AddNew row; it is called before the order is set, so the
         // order is written on a row the list already holds.
         orderType.OrderDetail.EndNew(orderType.OrderDetail.IndexOf(lijn));
@@ -136,7 +136,7 @@ namespace Dordarel.NET.BusinessServices.EditHelper.Derived
 
       foreach (OrderDetailVM detail in vorigOrder.OrderDetail)
       {
-        OrderDetailVM newDetail = orderType.OrderDetail.AddNew() as OrderDetailVM;
+        OrderDetailVM newDetail = orderType.OrderDetail.AddNew();
         OrderInvoiceDetailCopy.Execute(detail, newDetail, ++volgorde);
 
         // Each copied line gets the VAT code active on this order's date for the old code; when
@@ -173,7 +173,7 @@ namespace Dordarel.NET.BusinessServices.EditHelper.Derived
 
       foreach (OrderDetailVM detail in details)
       {
-        OrderDetailVM newDetail = orderType.OrderDetail.AddNew() as OrderDetailVM;
+        OrderDetailVM newDetail = orderType.OrderDetail.AddNew();
         OrderInvoiceDetailCopy.Execute(detail, newDetail, ++volgorde);
         BTWcodeVoetenOverviewVM vatCodeFooter = await ViewModelStore.GetActiveBTWcodeVoetenAsync(FirmaRollen, detail.BTWcodeVoetenId, orderType.Datum);
         newDetail.BTWcodeVoetenId = vatCodeFooter?.BTWcodeVoetenId;
@@ -204,7 +204,7 @@ namespace Dordarel.NET.BusinessServices.EditHelper.Derived
 
       foreach (FactuurArtikelsVM artikel in vorigeFactuur.FactuurArtikels)
       {
-        OrderDetailVM newDetail = orderType.OrderDetail.AddNew() as OrderDetailVM;
+        OrderDetailVM newDetail = orderType.OrderDetail.AddNew();
 
         OrderInvoiceDetailCopy.Execute(artikel, newDetail, ++volgorde);
         BTWcodeVoetenOverviewVM btw = await ViewModelStore.GetActiveBTWcodeVoetenAsync(FirmaRollen, artikel.BTWcodeVoetenId, orderType.Datum);
