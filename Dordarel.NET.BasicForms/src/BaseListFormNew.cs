@@ -97,7 +97,7 @@ namespace Dordarel.NET.BasicForms
                 // exactly one entry.
                 if (rows.Length == 0)
                 {
-                    var selectedData = gridView.GetRow(gridView.FocusedRowHandle) as object;
+                    var selectedData = gridView.GetRow(gridView.FocusedRowHandle);
                     listObj.Add(selectedData);
                 }
                 else

@@ -400,7 +400,7 @@ public partial class BaseOverviewFormNew0 : RootForm
     {
         try
         {
-            FilterForm frm = (FilterForm)info.NewFilterForm();
+            FilterForm frm = info.NewFilterForm();
             this.SetFilterFormRows(frm, RowsSetEnum.ParentRows);
             new AddFormCommand(frm).Execute();
         }
