@@ -390,7 +390,7 @@ public class RapportenRequests
         // A dagboekRol of exactly 1 selects the customer route. Every other byte value, including
         // 0 and 2, falls through to the supplier route, so callers must pass 1 for customers and
         // nothing else.
-        if (dagboekRol == 1)
+        if (dagboekRol == (byte)DagboekRollen.VerkoopDagboek)
             response = await client.GetAsync($"{DossierService.BaseUrl}Rapporten/klant/vervaldagenbalans");
         else
             response = await client.GetAsync($"{DossierService.BaseUrl}Rapporten/leverancier/vervaldagenbalans");

@@ -5,6 +5,7 @@ using System.Threading.Tasks;
 using Dordarel.NET.BusinessServices.Common;
 using Dordarel.NET.Common;
 using Dordarel.NET.Dossier.Proxy;
+using Dordarel.NET.Dossier.Parameters;
 using Dordarel.NET.Dossier.WebApi.ViewModels;
 
 namespace Dordarel.NET.BusinessServices.EditHelper.Derived
@@ -158,7 +159,7 @@ namespace Dordarel.NET.BusinessServices.EditHelper.Derived
                 // DagboekRol 1 takes the sales price and any other role takes the purchase price.
                 // Quantity defaults, discount, VAT, account and cost centre are set only when the
                 // article has at least one of these prices.
-                if (factuur.Dagboek.DagboekRol == 1)
+                if (factuur.Dagboek.DagboekRol == (byte)DagboekRollen.VerkoopDagboek)
                 {
                     if (artikel.Verkoopprijs != null)
                     {
@@ -225,7 +226,7 @@ namespace Dordarel.NET.BusinessServices.EditHelper.Derived
             }
 
             // Bij verkoopfacturen vullen we het taks rols veld vast bij een BE klant
-            if (factuur.Dagboek.DagboekRol == 1 && factuur.Firma.Adres?.LandIsoCode2 == "BE")
+            if (factuur.Dagboek.DagboekRol == (byte)DagboekRollen.VerkoopDagboek && factuur.Firma.Adres?.LandIsoCode2 == "BE")
             {
                 // Clearing first keeps repeated article changes from piling up taxes; the line
                 // always holds exactly the current article's taxes.

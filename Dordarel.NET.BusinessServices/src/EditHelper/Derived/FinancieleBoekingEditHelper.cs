@@ -1,5 +1,6 @@
 using Dordarel.NET.Dossier.Proxy;
 using Dordarel.NET.Dossier.Proxy.Requests;
+using Dordarel.NET.Dossier.Parameters;
 using Dordarel.NET.Dossier.WebApi.ViewModels;
 using System;
 using System.Collections.Generic;
@@ -17,7 +18,7 @@ public class FinancieleBoekingEditHelper
     /// This is public and mutable static state, so every line created by any instance gets this
     /// value. A change here affects all financial bookings in the process.
     /// </summary>
-    public static byte dagboekRol = 3;
+    public static byte dagboekRol = (byte)DagboekRollen.FinancieelDagboek;
 
     /// <summary> Constructor. </summary>
     /// <param name="financieleBoekingVM"> The <see cref="FinancieleBoekingVM" />. </param>
@@ -94,7 +95,7 @@ public class FinancieleBoekingEditHelper
         {
             decimal bedrag = of.Saldo;
             // Debet is de tegenpost van credit; idem Credit van Debet;
-            if (of.DagboekRol == 2)
+            if (of.DagboekRol == (byte)DagboekRollen.AankoopDagboek)
             {
                 bedrag = -bedrag;
             }

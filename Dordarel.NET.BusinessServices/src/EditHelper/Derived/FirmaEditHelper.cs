@@ -49,8 +49,8 @@ public abstract class FirmaEditHelper : BaseEditHelper<FirmaVM, FirmaOverviewVM>
             LandIsoCode2 = ViewModelStore.GetLandIsoCode_WhereNational(editObject.BTWisoCode1).LandIsoCode2
         };
 
-        editObject.FinancieleKortingType = 2;
-        editObject.DocumentDeliveryMethod = 1;
+        editObject.FinancieleKortingType = (byte)FinancieleKortingTypeRol.Geen;
+        editObject.DocumentDeliveryMethod = (byte)DocumentDeliveryMethodEnum.Mail;
         editObject.TaalId = 1;
 
         if (editObject.Contact == null)
