@@ -545,12 +545,12 @@ namespace Dordarel.NET.GUI
 
             if (resultaat == DialogResult.Yes)
             {
-                var xmlbase64Collection = await FacturatieRequests.Instance.GetInvoices();
+                var invoices = await FacturatieRequests.Instance.GetInvoices();
 
-                foreach (ComaxInvoice raw in xmlbase64Collection)
+                foreach (ComaxInvoice invoice in invoices)
                 {
-                    string xmlbase64 = await FacturatieRequests.Instance.GetInvoiceByInvoiceId(raw.Id);
-                    SaveReport2Disk(raw.SbdIdentifier, raw.Id, xmlbase64, isSales: true, isFailed: false);
+                    string xmlbase64 = await FacturatieRequests.Instance.GetInvoiceByInvoiceId(invoice.Id);
+                    SaveReport2Disk(invoice.SbdIdentifier, invoice.Id, xmlbase64, isSales: true, isFailed: false);
                 }
             }
         }
@@ -562,11 +562,11 @@ namespace Dordarel.NET.GUI
 
             if (resultaat == DialogResult.Yes)
             {
-                var xmlbase64Collection = await AankoopFactuurRequests.Instance.GetInvoices();
-                foreach (ComaxInvoice raw in xmlbase64Collection)
+                var invoices = await AankoopFactuurRequests.Instance.GetInvoices();
+                foreach (ComaxInvoice invoice in invoices)
                 {
-                    string xmlbase64 = await AankoopFactuurRequests.Instance.GetInvoiceByInvoiceId(raw.Id);
-                    SaveReport2Disk(raw.SbdIdentifier, raw.Id, xmlbase64, isSales: false, isFailed: false);
+                    string xmlbase64 = await AankoopFactuurRequests.Instance.GetInvoiceByInvoiceId(invoice.Id);
+                    SaveReport2Disk(invoice.SbdIdentifier, invoice.Id, xmlbase64, isSales: false, isFailed: false);
                 }
             }
         }
@@ -611,12 +611,12 @@ namespace Dordarel.NET.GUI
 
             if (resultaat == DialogResult.Yes)
             {
-                var xmlbase64Collection = await FacturatieRequests.Instance.GetFailedInvoices();
+                var invoices = await FacturatieRequests.Instance.GetFailedInvoices();
 
-                foreach (ComaxInvoice raw in xmlbase64Collection)
+                foreach (ComaxInvoice invoice in invoices)
                 {
-                    string xmlbase64 = await FacturatieRequests.Instance.GetInvoiceByInvoiceId(raw.Id);
-                    SaveReport2Disk(raw.SbdIdentifier, raw.Id, xmlbase64, isSales: true, isFailed: true);
+                    string xmlbase64 = await FacturatieRequests.Instance.GetInvoiceByInvoiceId(invoice.Id);
+                    SaveReport2Disk(invoice.SbdIdentifier, invoice.Id, xmlbase64, isSales: true, isFailed: true);
                 }
             }
         }
