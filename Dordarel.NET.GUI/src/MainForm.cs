@@ -503,9 +503,7 @@ namespace Dordarel.NET.GUI
             List<string> scopes = new List<string> { scope };
             var authResult = await client.AcquireTokenForClient(scopes).ExecuteAsync();
                 
-            var accessToken = await Task.FromResult(authResult.AccessToken);
-
-            return accessToken;
+            return await Task.FromResult(authResult.AccessToken);
         }
 
         private void ConvertPdf2Base64BarButtonItem_ItemClick(object sender, ItemClickEventArgs e)
