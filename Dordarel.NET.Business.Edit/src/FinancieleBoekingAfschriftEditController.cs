@@ -49,8 +49,8 @@ namespace Dordarel.NET.Business.Edit
 
 		public override void SetDefaultsForNew()
 		{
-			FinancieleBoekingAfschrift currenObject = this.CurrentObjectCasted;
-			this.Repository.Detach(currenObject);
+			FinancieleBoekingAfschrift currentObject = this.CurrentObjectCasted;
+			this.Repository.Detach(currentObject);
 
 			this.FinancieleBoekingEditController = new FinancieleBoekingEditController(this, this.Boekjaar);
 			this.FinancieleBoekingEditController.IsNieuwAfschrift = true;
