@@ -711,10 +711,9 @@ namespace Dordarel.NET.Business.Edit
                 // loses its attachment while bookings still point to it.
                 if (cnt == boekingenToDelete.Count)
                 {
-                    FinancieleBoekingAfschrift difw = afschrift;
-                    Repository.Delete<FinancieleBoekingAfschrift>(difw);
+                    Repository.Delete<FinancieleBoekingAfschrift>(afschrift);
                     //- verwijder blob
-                    DeleteBlobAfschrift(difw.BlobName);
+                    DeleteBlobAfschrift(afschrift.BlobName);
                 }
             }
             else
