@@ -42,10 +42,10 @@ namespace Dordarel.NET.BlobStorage
 
         public BlobStorage(BlobContainers blobcontainers, SystemDataContracts.GlobalSettings settings)
         {
-            var convertBlobContainerToString = blobcontainers.GetDescription<BlobContainers>();
+            var containerDescription = blobcontainers.GetDescription<BlobContainers>();
             // Substring throws if DossierNummer has fewer than eight characters. For example,
             // description "docs" and number "AB123456789" give container "docsAB123456".
-            ContainerName = convertBlobContainerToString + settings.Dossier.DossierNummer.Substring(0, 8);
+            ContainerName = containerDescription + settings.Dossier.DossierNummer.Substring(0, 8);
             DossierId = settings.Dossier.Id;
             this.blobcontainers = blobcontainers;
         }
