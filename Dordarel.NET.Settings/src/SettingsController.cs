@@ -76,9 +76,9 @@ namespace Dordarel.NET.Settings
                             // Integer division happens before rounding, so this keeps everything
                             // above the last two digits: "1.2.3" gives 123 and 123 / 100 = 1. A
                             // newer database that only differs in those two digits still opens.
-                            var major = Decimal.Round(versionNr / 100, 0);
-                            var minor = Decimal.Round(dbVersionNr / 100, 0);
-                            if (major != minor)
+                            var versionMajorMinor = Decimal.Round(versionNr / 100, 0);
+                            var dbVersionMajorMinor = Decimal.Round(dbVersionNr / 100, 0);
+                            if (versionMajorMinor != dbVersionMajorMinor)
                             {
                                 MessageBox.Show("Download en installeer versie " + settings.Dossier.DatabaseVersion + " van Valsavan-e.NET. De webpagina wordt zodadelijk geopend.", "", MessageBoxButtons.OK, MessageBoxIcon.Information);
                                 Process.Start(new ProcessStartInfo("https://www.vendor.example/klantenzone/") { UseShellExecute = true });
