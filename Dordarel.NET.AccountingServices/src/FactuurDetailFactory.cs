@@ -470,7 +470,7 @@ namespace Dordarel.NET.AccountingServices
                 // Lines for the same account and VAT rate are merged into one. Info and
                 // Kostenplaats of the merged lines are dropped, and Reduction_Warrant is taken
                 // from the first line of each group.
-                var details2 = details.Where(el => el.BedragSigned != 0).GroupBy(el => new { el.Rekening, el.BTWcodeVoeten })
+                var mergedDetails = details.Where(el => el.BedragSigned != 0).GroupBy(el => new { el.Rekening, el.BTWcodeVoeten })
                     .Select(el =>
                     {
                         var detail = CreateGrootboekRekeningDetail();
@@ -481,7 +481,7 @@ namespace Dordarel.NET.AccountingServices
                         return detail;
                     }).ToList();
 
-                var total = details2.Sum(i => i.BedragSigned);
+                var total = mergedDetails.Sum(i => i.BedragSigned);
 
                 // Rounding per line can leave the grouped total a few cents off the invoice total.
                 // The gap is put on the first non-VAT account without Reduction_Warrant. If no
@@ -489,7 +489,7 @@ namespace Dordarel.NET.AccountingServices
                 if (inclusief != total)
                 {
                     var correction = inclusief - total;
-                    var rek = details2.FirstOrDefault(i => (i.Reduction_Warrant == null || i.Reduction_Warrant == false) && i.Rekening.IsNotBTWRekening());
+                    var rek = mergedDetails.FirstOrDefault(i => (i.Reduction_Warrant == null || i.Reduction_Warrant == false) && i.Rekening.IsNotBTWRekening());
 
                     if (rek != null)
                     {
@@ -497,7 +497,7 @@ namespace Dordarel.NET.AccountingServices
                     }
                 }
 
-                return details2;
+                return mergedDetails;
             }
 
             return null;
