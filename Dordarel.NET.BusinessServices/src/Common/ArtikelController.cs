@@ -52,8 +52,7 @@ namespace Dordarel.NET.BusinessServices.Common
                     // 90; empty lines are kept.
                     while (restMemoRegel.Length > lengthOmschrijving)
                     {
-                        var memo2 = restMemoRegel.Substring(0, lengthOmschrijving);
-                        memoRegelList.Add(memo2);
+                        memoRegelList.Add(restMemoRegel.Substring(0, lengthOmschrijving));
                         restMemoRegel = restMemoRegel.Substring(lengthOmschrijving, restMemoRegel.Length - lengthOmschrijving);
                     }
 
