@@ -225,7 +225,7 @@ public partial class BaseLeveringEdit : BaseEditFormNew01
         }
         else
         {
-            firmaVM = (FirmaVM)editObject.Firma;
+            firmaVM = editObject.Firma;
             Text = (IsSales ? "Verkoop" : "Aankoop") + "leveringen van bestelling: " + editObject.Nummer;
         }
         firmaBindingSource.DataSource = firmaVM;

@@ -343,7 +343,7 @@ public class FacturatieReportControllerNew
         try
         {
 
-            var j = (InvoiceBaseType)XmlHelper.ReadFromMemoryStream(stream);
+            var j = XmlHelper.ReadFromMemoryStream(stream);
             EmbeddedDocumentBinaryObjectType obj = j.AdditionalDocumentReference?.Where(x => x.Attachment?.EmbeddedDocumentBinaryObject?.mimeCode == "application/pdf").Select(x => x.Attachment?.EmbeddedDocumentBinaryObject).FirstOrDefault();
 
             if (obj != null)

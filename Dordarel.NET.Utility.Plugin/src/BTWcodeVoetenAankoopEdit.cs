@@ -37,11 +37,11 @@ namespace Dordarel.NET.Utility.Plugin {
             switch (base.PopupMenuActivator.Name) {
                 case "rekeningVerschuldigdeBTWRxGridLookUpEdit":
 
-                    int? rekeningIdVerschuldigdeBTW = ((RxGridLookUpEdit)this.rekeningVerschuldigdeBTWRxGridLookUpEdit).EditValue.ParseInt();
+                    int? rekeningIdVerschuldigdeBTW = this.rekeningVerschuldigdeBTWRxGridLookUpEdit.EditValue.ParseInt();
                     await this.EditRekening(rekeningIdVerschuldigdeBTW);
                     break;
                 case "rekeningAftrekbareBTWRxGridLookUpEdit":
-                    int? rekeningIdAftrekbareBTW = ((RxGridLookUpEdit)rekeningAftrekbareBTWRxGridLookUpEdit).EditValue.ParseInt();
+                    int? rekeningIdAftrekbareBTW = rekeningAftrekbareBTWRxGridLookUpEdit.EditValue.ParseInt();
                     await this.EditRekening(rekeningIdAftrekbareBTW);
                     break;
             }
