@@ -86,8 +86,7 @@ namespace Dordarel.NET.ReportControllers
             // A row number above 1 is appended in brackets, so "SalesOrder" with number 15 and row
             // 2 gives "SalesOrder15(2).pdf", taking the extension from BlobName.
             if (orderType.RowNumber > 1) { rowNumber = "(" + orderType.RowNumber.ToString() + ")"; }
-            var fileName = description + orderType.Nummer.ToString() + rowNumber + Path.GetExtension(orderType.BlobName);
-            return fileName;
+            return description + orderType.Nummer.ToString() + rowNumber + Path.GetExtension(orderType.BlobName);
         }
 
         public async Task<List<string>> DownloadBlob(bool needUserFriendlyName)

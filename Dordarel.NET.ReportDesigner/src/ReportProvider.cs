@@ -173,8 +173,7 @@ namespace Dordarel.NET.ReportDesigner
 
         private async static System.Threading.Tasks.Task<ReportVM> GetAsync(string naam)
         {
-            ReportVM report = await ViewModelStore.GetReport(naam);
-            return report;
+            return await ViewModelStore.GetReport(naam);
         }
         
         public static bool Save(ReportVM report)

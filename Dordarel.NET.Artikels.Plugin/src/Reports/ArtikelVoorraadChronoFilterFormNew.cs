@@ -125,8 +125,7 @@ namespace Dordarel.NET.Artikels.Plugin.Reports
                 SubTitle = string.Empty;
             }
 
-            IEnumerable? results = await ArtikelRequests.Instance.GetChronoList(parameters);
-            return results;
+            return await ArtikelRequests.Instance.GetChronoList(parameters);
         }
 
 

@@ -362,8 +362,7 @@ namespace Dordarel.NET.Facturatie.Plugin.Facturatie
             var (isAangekocht, isCloudMode) = await FactuurRapportHelper.GetProperties(factuur);
             (string folder, string userFriendlyFileName) = InvoiceBuilder.GetUserFriendlyFileName(factuur, isAangekocht, SettingsController.Instance.Properties.Dossier.Naam);
             string blobName = factuur.BlobName;
-            string document = await DownloadBlob(blobName, folder, userFriendlyFileName, true);
-            return document;
+            return await DownloadBlob(blobName, folder, userFriendlyFileName, true);
 
         }
 

@@ -57,8 +57,7 @@ namespace Dordarel.NET.Start.Plugin.Firma
             var selected = (FirmaStatusOverviewVM)row;
             // The (success, message) tuple from the delete request is passed back unchanged for
             // the base form to handle.
-            var methodResult = await FirmaStatusRequests.Instance.Delete(selected.FirmaStatusId);
-            return methodResult;
+            return await FirmaStatusRequests.Instance.Delete(selected.FirmaStatusId);
         }
         protected override void Dispose(bool disposing)
         {

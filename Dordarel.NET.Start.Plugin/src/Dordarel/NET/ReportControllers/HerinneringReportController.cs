@@ -146,8 +146,7 @@ namespace Dordarel.NET.ReportControllers
             var pos2 = pathAndFileName.IndexOf("_", pos1 + 1);
             // Any other underscore earlier in the path shifts this parse, so it depends on the
             // file path format.
-            var klant = await ViewModelStore.GetKlant(int.Parse(pathAndFileName.Substring(pos1 + 1, pos2 - pos1 - 1)));
-            return klant;
+            return await ViewModelStore.GetKlant(int.Parse(pathAndFileName.Substring(pos1 + 1, pos2 - pos1 - 1)));
         }
 
         private async Task<bool> MailUsingOutlookClient(string pathAndFileName)
