@@ -280,21 +280,21 @@ namespace Dordarel.NET.BaseOrderReporting
 			bool exportAsPdf = true;
 			// exportAsPdf is always true here, so the blob name always ends in ".pdf", for example
 			// master/42.pdf.
-			string extention = exportAsPdf ? ".pdf" : ".xml";
-			return $"master/{orderType.OrderTypeId.ToString()}{extention}";
+			string extension = exportAsPdf ? ".pdf" : ".xml";
+			return $"master/{orderType.OrderTypeId.ToString()}{extension}";
 		}
 
-		public static (string path, string filenameWithoutExtention) GetUserFriendlyFileName(IOrderTypeVM orderType, bool isSales)
+		public static (string path, string filenameWithoutExtension) GetUserFriendlyFileName(IOrderTypeVM orderType, bool isSales)
 		{
 			return Dordarel.NET.Dossier.WebApi.Reports.BaseOrderRapportHelper<Dordarel.NET.BaseOrderReports.OrderRapport>.GetUserFriendlyFileName(orderType, isSales, Dordarel.NET.Settings.SettingsController.Instance.Properties.Dossier.Naam, true);
 		}
 
 		public static (bool fileNeedsToBeLoaded, string pathAndFilename) IsFileAvailableAndUpToDate(OrderTypeVM orderType, bool isSales)
 		{
-			(string path, string filenameWithoutExtention) = GetUserFriendlyFileName(orderType, isSales);
+			(string path, string filenameWithoutExtension) = GetUserFriendlyFileName(orderType, isSales);
 			// The name from GetUserFriendlyFileName already carries the blob's extension, so this
 			// is the full file path.
-			string pathAndFilename = Path.Combine(path, filenameWithoutExtention);
+			string pathAndFilename = Path.Combine(path, filenameWithoutExtension);
 
 			bool fileNeedsToBeLoaded = true;
 			FileInfo fileInfo = new FileInfo(pathAndFilename);

@@ -22,8 +22,8 @@ namespace Dordarel.NET.BaseOrderReporting
 			using (MemoryStream buffer = new MemoryStream(Convert.FromBase64String(base64String)))
 			{
 				buffer.Position = 0;
-				(string location, string filenameWithoutExtention) = GetUserFriendlyFileName(orderType, isSales, Dordarel.NET.Settings.SettingsController.Instance.Properties.Dossier.Naam);
-				fullPathAndFileName = Path.Combine(location, filenameWithoutExtention);
+				(string location, string filenameWithoutExtension) = GetUserFriendlyFileName(orderType, isSales, Dordarel.NET.Settings.SettingsController.Instance.Properties.Dossier.Naam);
+				fullPathAndFileName = Path.Combine(location, filenameWithoutExtension);
 				// The old file is deleted first because OpenOrCreate does not truncate. A shorter
 				// new report would otherwise leave trailing bytes of the old one. File.Delete does
 				// nothing when the file is absent.

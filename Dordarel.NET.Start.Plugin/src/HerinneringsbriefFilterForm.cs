@@ -71,7 +71,7 @@ namespace Dordarel.NET.Start.Plugin
             herinneringsbriefParameters.IsBriefhoofdingVisible = isBriefhoofdingVisibleCheckEdit.Checked;
         }
 
-        private void SetOtherParamaters()
+        private void SetOtherParameters()
         {
             // Unchecked means a single customer. If none is picked, FirmaIds is left unset.
             if (!verschillendeCheckEdit.Checked)
@@ -119,14 +119,14 @@ namespace Dordarel.NET.Start.Plugin
         }
 
         /// <summary>
-        /// The shared fields are set first. SetOtherParamaters then adds the customer or range
+        /// The shared fields are set first. SetOtherParameters then adds the customer or range
         /// filter on top.
         /// </summary>
         protected override async Task<IEnumerable> SetQueryAsync()
         {
             herinneringsbriefParameters = new HerinneringsbriefParameters();
             this.SetMutualParameters();
-            this.SetOtherParamaters();
+            this.SetOtherParameters();
             return await GetReportData();
         }
 

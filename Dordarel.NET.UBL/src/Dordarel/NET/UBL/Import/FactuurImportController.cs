@@ -251,9 +251,9 @@ namespace Dordarel.NET.UBL.Import
 
                 foreach (Tuple<InvoiceBaseType, byte[], string> invoice in salesInvoices)
                 {
-                    bool succes = await verkoopInvoiceImporter.Execute<VerkoopFactuur>(invoice.Item1, invoice.Item2);
+                    bool success = await verkoopInvoiceImporter.Execute<VerkoopFactuur>(invoice.Item1, invoice.Item2);
 
-                    if(succes)
+                    if(success)
                     {
                         await AccountantRequests.DeleteFeedItem(invoice.Item3, SystemHelper.Beheerder.BillitApiKey, SystemHelper.Beheerder.BillitAccountantPartyID);
                     }
@@ -282,9 +282,9 @@ namespace Dordarel.NET.UBL.Import
 
                 foreach (Tuple<InvoiceBaseType, byte[], string> invoice in purchaseInvoices)
                 {
-                    bool succes = await aankoopInvoiceImporter.Execute<AankoopFactuur>(invoice.Item1, invoice.Item2);
+                    bool success = await aankoopInvoiceImporter.Execute<AankoopFactuur>(invoice.Item1, invoice.Item2);
 
-                    if (succes)
+                    if (success)
                     {
                         await AccountantRequests.DeleteFeedItem(invoice.Item3, SystemHelper.Beheerder.BillitApiKey, SystemHelper.Beheerder.BillitAccountantPartyID);
                     }

@@ -1055,11 +1055,11 @@ namespace Dordarel.NET.UBL.Out
             {
                 var blobStorage = new BlobStorage.BlobStorage(BlobContainers.Dordarel_NET, globalSettings);
 
-                bool persisteredAsXml = result.EndsWith(".xml");
+                bool persistedAsXml = result.EndsWith(".xml");
 
                 string base64Pdf = "";
 
-                if (persisteredAsXml)
+                if (persistedAsXml)
                 {
                     InvoiceBaseType invoice = null;
 

@@ -707,7 +707,7 @@ namespace Dordarel.NET.UBL.Invoice
         {
             //filter by country => BTWcodeVoeten.IsoCode5305
             var applicableBtwCodeVoeten = this.BTWcodeVoeten.Where(el => el.IsoCode5305 == id.Value.Clean()).ToList();
-            List<BTWcodeVoeten> applicableBtwCodeVotenByPercentage = new List<BTWcodeVoeten>();
+            List<BTWcodeVoeten> applicableBtwCodeVoetenByPercentage = new List<BTWcodeVoeten>();
             if (applicableBtwCodeVoeten.Count == 0)
             {
                 applicableBtwCodeVoeten = this.BTWcodeVoeten.ToList();
@@ -718,7 +718,7 @@ namespace Dordarel.NET.UBL.Invoice
                 if (percent.Value > 0)
                 {
                     //filter by percentage
-                    applicableBtwCodeVotenByPercentage = applicableBtwCodeVoeten.OrderByDescending(el => el.Geldigheidsdatum).Where(el => percent.Value == el.BTWvoet1 * 100 && el.Geldigheidsdatum <= factuurDatum).ToList();
+                    applicableBtwCodeVoetenByPercentage = applicableBtwCodeVoeten.OrderByDescending(el => el.Geldigheidsdatum).Where(el => percent.Value == el.BTWvoet1 * 100 && el.Geldigheidsdatum <= factuurDatum).ToList();
                 }
                 else
                 {
@@ -735,32 +735,32 @@ namespace Dordarel.NET.UBL.Invoice
                             category = vatBox.Substring(2);
                             vatBox = vatBox.Substring(0, 2);
                         }
-                        applicableBtwCodeVotenByPercentage = applicableBtwCodeVoeten.OrderByDescending(el => el.Geldigheidsdatum).Where(el => el.RoosterFactuur == vatBox && el.Geldigheidsdatum <= factuurDatum).ToList();
-                        if (applicableBtwCodeVotenByPercentage.Count == 0)
+                        applicableBtwCodeVoetenByPercentage = applicableBtwCodeVoeten.OrderByDescending(el => el.Geldigheidsdatum).Where(el => el.RoosterFactuur == vatBox && el.Geldigheidsdatum <= factuurDatum).ToList();
+                        if (applicableBtwCodeVoetenByPercentage.Count == 0)
                         {
                             // Box "NA" falls back to rates that have an empty or blank VAT box.
                             // Any other unmatched box is searched again among all rates, ignoring
                             // the code filter.
                             if (vatBox == "NA")
                             {
-                                applicableBtwCodeVotenByPercentage = applicableBtwCodeVoeten.OrderByDescending(el => el.Geldigheidsdatum).Where(el => (el.RoosterFactuur == "" || el.RoosterFactuur == "  ") && el.Geldigheidsdatum <= factuurDatum).ToList();
+                                applicableBtwCodeVoetenByPercentage = applicableBtwCodeVoeten.OrderByDescending(el => el.Geldigheidsdatum).Where(el => (el.RoosterFactuur == "" || el.RoosterFactuur == "  ") && el.Geldigheidsdatum <= factuurDatum).ToList();
                             }
                             else
                             {
                                 //ga terug naar oorspronkelijke lijst met alle btw voeten om te zoeken op RoosterFactuur
-                                applicableBtwCodeVotenByPercentage = this.BTWcodeVoeten.OrderByDescending(el => el.Geldigheidsdatum).Where(el => el.RoosterFactuur == vatBox && el.Geldigheidsdatum <= factuurDatum).ToList();
+                                applicableBtwCodeVoetenByPercentage = this.BTWcodeVoeten.OrderByDescending(el => el.Geldigheidsdatum).Where(el => el.RoosterFactuur == vatBox && el.Geldigheidsdatum <= factuurDatum).ToList();
                             }
                         }
                         else
                         {
                             // When several rates share the box, the category narrows them down by
                             // IntraCode. The narrowed list is used only when it is not empty.
-                            if (applicableBtwCodeVotenByPercentage.Count > 1)
+                            if (applicableBtwCodeVoetenByPercentage.Count > 1)
                             {
-                                var byCategory = applicableBtwCodeVotenByPercentage.OrderByDescending(el => el.Geldigheidsdatum).Where(el => category.Contains(el.IntraCode) && el.Geldigheidsdatum <= factuurDatum).ToList();
+                                var byCategory = applicableBtwCodeVoetenByPercentage.OrderByDescending(el => el.Geldigheidsdatum).Where(el => category.Contains(el.IntraCode) && el.Geldigheidsdatum <= factuurDatum).ToList();
                                 if (byCategory.Count > 0)
                                 {
-                                    applicableBtwCodeVotenByPercentage = byCategory;
+                                    applicableBtwCodeVoetenByPercentage = byCategory;
                                 }
                             }
                         }
@@ -769,16 +769,16 @@ namespace Dordarel.NET.UBL.Invoice
                     {
                         if (firma.BTWcode != null)
                         {
-                            applicableBtwCodeVotenByPercentage = applicableBtwCodeVoeten.OrderByDescending(el => el.Geldigheidsdatum).Where(el => el.BTWcodeId == firma.BTWcodeId && el.Geldigheidsdatum <= factuurDatum).ToList();
+                            applicableBtwCodeVoetenByPercentage = applicableBtwCodeVoeten.OrderByDescending(el => el.Geldigheidsdatum).Where(el => el.BTWcodeId == firma.BTWcodeId && el.Geldigheidsdatum <= factuurDatum).ToList();
                         }
                     }
                 }
             }
-            if (applicableBtwCodeVotenByPercentage == null || applicableBtwCodeVotenByPercentage.Count == 0)
+            if (applicableBtwCodeVoetenByPercentage == null || applicableBtwCodeVoetenByPercentage.Count == 0)
             {
-                applicableBtwCodeVotenByPercentage = applicableBtwCodeVoeten;
+                applicableBtwCodeVoetenByPercentage = applicableBtwCodeVoeten;
             }
-            return applicableBtwCodeVotenByPercentage.FirstOrDefault();
+            return applicableBtwCodeVoetenByPercentage.FirstOrDefault();
         }
 
         /// <summary>
