@@ -36,7 +36,7 @@ namespace Dordarel.NET.AankoopOrders.Plugin
             // model of the most recent call.
             OrderTypeOverviewVM = vm;
 
-            var omdVm = await ViewModelStore.GetAankoopOrder4Report(vm.OrderTypeId);
+            var orderTypeVM = await ViewModelStore.GetAankoopOrder4Report(vm.OrderTypeId);
             BlobStorage blobStorage = new BlobStorage(BlobContainers.Orders, SettingsController.Instance.Properties);
             IErrorLogService errorLogService = new LogService();
             IReportProvider reportProvider = new ReportProvider();
@@ -65,11 +65,11 @@ namespace Dordarel.NET.AankoopOrders.Plugin
                 // Subscribed before saving so the event raised by the disk save is caught and the
                 // file is uploaded.
                 baseOrderRapportHelper.OrderCreated += OrderRapportHelper_OrderCreated;
-                await baseOrderRapportHelper.CreateReportOnDisk(omdVm, FirmaRollen.Klant);
+                await baseOrderRapportHelper.CreateReportOnDisk(orderTypeVM, FirmaRollen.Klant);
             }
             else
             {
-                await baseOrderRapportHelper.CreateReportWithoutSaving(omdVm, FirmaRollen.Klant);
+                await baseOrderRapportHelper.CreateReportWithoutSaving(orderTypeVM, FirmaRollen.Klant);
             }
 
             // The 'as' cast gives null if the provider is not a ReportProvider.

@@ -21,8 +21,8 @@ namespace Dordarel.NET.AankoopOrders.Plugin
         {
             // Fetches the purchase order type before InitializeOtherData, which needs the loaded
             // type, so the two awaits must stay in this order.
-            OrderTypeVM ot = await ViewModelStore.GetAankoopOrder4Report(orderTypeId);
-            await this.InitializeOtherData(ot);
+            OrderTypeVM orderTypeVM = await ViewModelStore.GetAankoopOrder4Report(orderTypeId);
+            await this.InitializeOtherData(orderTypeVM);
         }
 
     }

@@ -467,9 +467,9 @@ public partial class BaseLeveringEdit : BaseEditFormNew01
             }
             else
             {
-                var tuple2 = await AankoopOrderRequests.Instance.Delete(levering.OrderTypeId);
-                success = tuple2.Item1;
-                error = tuple2.Item2;
+                var tuple = await AankoopOrderRequests.Instance.Delete(levering.OrderTypeId);
+                success = tuple.Item1;
+                error = tuple.Item2;
             }
             if (success)
             {

@@ -343,8 +343,8 @@ public class FacturatieReportControllerNew
         try
         {
 
-            var j = XmlHelper.ReadFromMemoryStream(stream);
-            EmbeddedDocumentBinaryObjectType obj = j.AdditionalDocumentReference?.Where(x => x.Attachment?.EmbeddedDocumentBinaryObject?.mimeCode == "application/pdf").Select(x => x.Attachment?.EmbeddedDocumentBinaryObject).FirstOrDefault();
+            var invoice = XmlHelper.ReadFromMemoryStream(stream);
+            EmbeddedDocumentBinaryObjectType obj = invoice.AdditionalDocumentReference?.Where(x => x.Attachment?.EmbeddedDocumentBinaryObject?.mimeCode == "application/pdf").Select(x => x.Attachment?.EmbeddedDocumentBinaryObject).FirstOrDefault();
 
             if (obj != null)
             {
@@ -539,18 +539,18 @@ public class FacturatieReportControllerNew
            
             int taalId = factuur.Firma_TaalId;
             List<BriefhoofdingOverviewVM> briefhoofdingen = await ViewModelStore.GetBriefhoofdingen_GetWhereDagboek(factuur.Dagboek1);
-            BriefhoofdingOverviewVM oTemp = briefhoofdingen.FirstOrDefault(i => i.TaalId == taalId);
+            BriefhoofdingOverviewVM briefhoofding = briefhoofdingen.FirstOrDefault(i => i.TaalId == taalId);
 
             // If there is no letterhead in the invoice's language, the first letterhead for the
-            // journal is used. If there is none at all, oTemp is null and the error is logged
+            // journal is used. If there is none at all, briefhoofding is null and the error is logged
             // through the catch below, giving an empty message.
-            if (oTemp == null)
+            if (briefhoofding == null)
             {
                 // pak gewoon een random briefhoofding
-                oTemp = briefhoofdingen.FirstOrDefault();
+                briefhoofding = briefhoofdingen.FirstOrDefault();
             }
 
-            if (string.IsNullOrEmpty(oTemp.BegeleidendeTekst))
+            if (string.IsNullOrEmpty(briefhoofding.BegeleidendeTekst))
             {
 
                 // The built-in bilingual text is used when the letterhead has no accompanying
@@ -559,7 +559,7 @@ public class FacturatieReportControllerNew
             }
             else
             {
-                message = oTemp.BegeleidendeTekst;
+                message = briefhoofding.BegeleidendeTekst;
 
                 var OmschrijvingPlaceHolderPrefix = "%FactuurVoorwaarden%";
 

@@ -40,9 +40,9 @@ namespace Dordarel.NET.ReportControllers
 
         public string SaveReport2Disk(string base64String )
         {
-            using (MemoryStream mis = new MemoryStream(Convert.FromBase64String(base64String)))
+            using (MemoryStream memoryStream = new MemoryStream(Convert.FromBase64String(base64String)))
             {
-                mis.Position = 0;
+                memoryStream.Position = 0;
                 string downloadPath = Path.Combine(ApplicationDataFolder.GetDossierDataPath(SettingsController.Instance.Properties.Dossier.Naam), BlobContainers.Orders.GetDescription(), Path.GetFileName(orderType.GetDefaultBlobName()));
                 string downloadFolder = Path.GetDirectoryName(downloadPath);
                 if (!Directory.Exists(downloadFolder))
@@ -56,7 +56,7 @@ namespace Dordarel.NET.ReportControllers
                     File.Delete(downloadPath);
                     using (FileStream fileStream = new FileStream(downloadPath, FileMode.OpenOrCreate, System.IO.FileAccess.ReadWrite))
                     {
-                        mis.CopyTo(fileStream);
+                        memoryStream.CopyTo(fileStream);
                     }
 
                     return downloadPath;

@@ -434,14 +434,14 @@ namespace Dordarel.NET.Start.Plugin.Firma
                 barManager.SetPopupContextMenu(kostenplaatsRxGridLookUpEdit, popupMenuNieuwBewerken);
             }
 
-            var dmel = EnumExtensions.GetDescriptions<DocumentDeliveryMethodEnum>();
+            var documentDeliveryMethods = EnumExtensions.GetDescriptions<DocumentDeliveryMethodEnum>();
             // Two consecutive RemoveAt(2) calls drop the third and fourth descriptions; after the
             // first removal the fourth item has shifted into index 2. Adding or reordering members
             // of DocumentDeliveryMethodEnum changes which two entries disappear from the lookup.
-            dmel.RemoveAt(2);
-            dmel.RemoveAt(2);
+            documentDeliveryMethods.RemoveAt(2);
+            documentDeliveryMethods.RemoveAt(2);
 
-            documentDeliveryMethodEnumBindingSource.DataSource = dmel;
+            documentDeliveryMethodEnumBindingSource.DataSource = documentDeliveryMethods;
 
             financieleKortingTypeImageComboBoxEdit.Properties.Items.AddEnumDescriptions<FinancieleKortingTypeRol>();
             // The handler is attached only after the items are added and the binding is set, so

@@ -351,11 +351,11 @@ namespace Dordarel.NET.UBL.Out
             string documentType = factuur.DocumentType?.DocumentTypeOmschrijving?.FirstOrDefault(i => i.TaalId == taalId)?.Omschrijving ?? "";
             documentType = new System.Text.RegularExpressions.Regex("[^a-zA-Z0-9]").Replace(documentType, "");
 
-            string fileNameAsup = documentType + factuur.Nummer.ToString() + Path.GetExtension(fileName);
+            string userFriendlyFileName = documentType + factuur.Nummer.ToString() + Path.GetExtension(fileName);
 
             if (!Directory.Exists(destinationFolderPath)) Directory.CreateDirectory(destinationFolderPath);
 
-            return (destinationFolderPath, fileNameAsup);
+            return (destinationFolderPath, userFriendlyFileName);
         }
 
         /// <summary>

@@ -1122,19 +1122,19 @@ namespace Dordarel.NET.UBL.Out
             documentType = new System.Text.RegularExpressions.Regex("[^a-zA-Z0-9]").Replace(documentType, "");
             documentType = documentType.Replace(" ", "");
 
-            string fileNameAsup = documentType + factuur.Nummer.ToString() + Path.GetExtension(fileName); ;
+            string userFriendlyFileName = documentType + factuur.Nummer.ToString() + Path.GetExtension(fileName); ;
 
             // The target folder is created here, so later saves do not fail on a missing
             // directory.
             if (!Directory.Exists(destinationFolderPath)) Directory.CreateDirectory(destinationFolderPath);
 
-            return (destinationFolderPath, fileNameAsup);
+            return (destinationFolderPath, userFriendlyFileName);
         }
 
         public bool CreateXml(VerkoopFactuur factuur, bool isCreditNote, string actiefDossier_Naam)
         {
-            var (destinationFolderPath, fileNameAsup) = GetUserFriendlyFileName(factuur, false, actiefDossier_Naam);
-            var completePath = Path.Combine(destinationFolderPath, fileNameAsup);
+            var (destinationFolderPath, userFriendlyFileName) = GetUserFriendlyFileName(factuur, false, actiefDossier_Naam);
+            var completePath = Path.Combine(destinationFolderPath, userFriendlyFileName);
 
             // Must be called after Create, since it serializes the invoiceBase that Create left
             // behind; returns the validation result, and false when the build fails.

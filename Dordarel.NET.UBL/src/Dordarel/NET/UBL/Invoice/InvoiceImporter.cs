@@ -347,8 +347,8 @@ namespace Dordarel.NET.UBL.Invoice
                     }
                 }
 
-                var tie = invoiceBase.LegalMonetaryTotal.TaxInclusiveAmount.Value;
-                factuur.BedragSigned = tie;
+                var inclusiveAmount = invoiceBase.LegalMonetaryTotal.TaxInclusiveAmount.Value;
+                factuur.BedragSigned = inclusiveAmount;
                 if (isCreditNota)
                 {
                     factuur.BedragSigned *= -1;
@@ -358,7 +358,7 @@ namespace Dordarel.NET.UBL.Invoice
                 // amount.
                 if (taxableAmount == decimal.Zero)
                 {
-                    taxableAmount = tie;
+                    taxableAmount = inclusiveAmount;
                 }
 
                 decimal financieleKortingAmount = 0;
@@ -966,15 +966,15 @@ namespace Dordarel.NET.UBL.Invoice
                             if (vatNumber.Length >= 2)
                             {
                                 var buitenlandsBTWisoCode = vatNumber.Substring(0, 2);
-                                var botw = this.Repository.GetBTWisoCode(buitenlandsBTWisoCode);
-                                if (botw != null)
+                                var btwisoCode = this.Repository.GetBTWisoCode(buitenlandsBTWisoCode);
+                                if (btwisoCode != null)
                                 {
                                     firmaIsBTWplichtig = true;
                                     firma.IsBTWplichtig = firmaIsBTWplichtig;
-                                    firma.BTWisoCode = botw;
+                                    firma.BTWisoCode = btwisoCode;
                                     var vatNr = vatNumber.Substring(2);
                                     firma.BTWnummer = vatNr;
-                                    if (botw.BTWisoCode1 == this.Repository.GetBTWisoCode_WhereIsNational().BTWisoCode1)
+                                    if (btwisoCode.BTWisoCode1 == this.Repository.GetBTWisoCode_WhereIsNational().BTWisoCode1)
                                     {
                                         // For the national VAT country, a 9-digit number gets a
                                         // leading zero and is then formatted. For example,
