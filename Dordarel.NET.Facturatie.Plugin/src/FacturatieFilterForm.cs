@@ -69,7 +69,7 @@ namespace Dordarel.NET.Facturatie.Plugin
 
         protected override async void OnLoadForm()
         {
-            dagboekBindingSource.DataSource = await ViewModelStore.GetDagboeken(new DagboekOverviewParameters { DagboekRol = 1, IsGenummerd = true });
+            dagboekBindingSource.DataSource = await ViewModelStore.GetDagboeken(new DagboekOverviewParameters { DagboekRol = (byte)DagboekRollen.VerkoopDagboek, IsGenummerd = true });
             DagboekOverviewVM dagboekDefault = await ViewModelStore.GetDagboekDefault(DagboekRollen.VerkoopDagboek);
             dagboekRxGridLookUpEdit.EditValue = dagboekDefault.Dagboek1;
 

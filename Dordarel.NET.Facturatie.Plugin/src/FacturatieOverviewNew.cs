@@ -120,7 +120,7 @@ namespace Dordarel.NET.Facturatie.Plugin
                     bool hasBlob = row.HasBlob || row?.BlobName != null;
                     // Delivery method 3 enables only the e-invoice button. Mail is then disabled
                     // and the address caption is cleared, even when the row has an e-mail address.
-                    bool peppol = row.DocumentDeliveryMethod == 3;
+                    bool peppol = row.DocumentDeliveryMethod == (int)DocumentDeliveryMethodEnum.Peppol;
 
                     downloadBlobBarButtonItem.Enabled = hasBlob;
                     printBarButtonItem.Enabled = hasBlob;
@@ -156,7 +156,7 @@ namespace Dordarel.NET.Facturatie.Plugin
                 Dagboek = (DagboekOverviewVM)dagboekBarEditItem.EditValue;
                 // Only role 1 counts as sales. Every other role goes to the self-billing requests
                 // here, and in delete, print, mail and e-invoice.
-                this.IsSales = (Dagboek.DagboekRol == 1);
+                this.IsSales = (Dagboek.DagboekRol == (byte)DagboekRollen.VerkoopDagboek);
                 await InitializeData();
             }
         }

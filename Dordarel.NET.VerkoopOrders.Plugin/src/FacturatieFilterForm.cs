@@ -65,7 +65,7 @@ namespace Dordarel.NET.VerkoopOrders.Plugin
 			var dagboeken = await ViewModelStore.GetDagboeken();
 			// Only journals with role 1 are offered. The default is the first one marked default
 			// and numbered; if none matches, the lookup stays empty.
-			var verkoopDagboeken = dagboeken.Where(el => el.DagboekRol == 1).ToList();
+			var verkoopDagboeken = dagboeken.Where(el => el.DagboekRol == (byte)DagboekRollen.VerkoopDagboek).ToList();
 			var verkoopdagboek = verkoopDagboeken.FirstOrDefault(el => el.IsDefault && el.Genummerd);
 			this.dagboekBindingSource.DataSource = verkoopDagboeken;
 			this.dagboekRxGridLookUpEdit.EditValue = verkoopdagboek?.Dagboek1;
