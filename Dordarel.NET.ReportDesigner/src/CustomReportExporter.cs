@@ -30,7 +30,7 @@ namespace Dordarel.NET.ReportDesigner
                 var excelWorkBook = excel.Workbooks.Add(Type.Missing);
 
                 Worksheet excelWorkSheet = (Worksheet) excelWorkBook.Worksheets.Add(Type.Missing, Type.Missing, Type.Missing, Type.Missing);
-                int mainColum = 0;
+                int mainColumn = 0;
                 // The element type is taken from the IEnumerable<T> the collection implements, so
                 // a non-generic IEnumerable gives null here and the next line throws into the catch
                 // below.
@@ -39,11 +39,11 @@ namespace Dordarel.NET.ReportDesigner
 
                 // Rows are written only if every header column could be resolved; otherwise the
                 // workbook is still offered for saving with a partial header row.
-                if (AddColumnHeaders(excelWorkSheet, ref mainColum, myType, mainProps))
+                if (AddColumnHeaders(excelWorkSheet, ref mainColumn, myType, mainProps))
                 {
                     // Row 1 holds the headers, so data starts on row 2.
                     int mainRow = 2;
-                    AddRows(excelWorkSheet, ref mainColum, ref mainRow, myType, data2Export, mainProps);
+                    AddRows(excelWorkSheet, ref mainColumn, ref mainRow, myType, data2Export, mainProps);
                 }
 
                 var dialog = new System.Windows.Forms.SaveFileDialog();
