@@ -309,27 +309,27 @@ namespace Dordarel.NET.UBL.Out
             if (betalingstermijn != null)
                 description = betalingstermijn.Value + " " + description;
 
-            var pgterms = new PaymentTermsType { Note = new NoteType[] { new NoteType { Value = description } } };
+            var paymentTerms = new PaymentTermsType { Note = new NoteType[] { new NoteType { Value = description } } };
 
             financialDiscount = 0;
 
             if (financieleKortingPercent != 0)
             {
                 string munt = factuur.Munt.Munt1;
-                pgterms.SettlementDiscountPercent = new SettlementDiscountPercentType() { Value = financieleKortingPercent };
+                paymentTerms.SettlementDiscountPercent = new SettlementDiscountPercentType() { Value = financieleKortingPercent };
                 financialDiscount = Math.Round(factuur.GrootboekRekeningDetail.FirstOrDefault(el => el.Reduction_Warrant == true).BedragSigned, 2);
                 if (isCreditNote) financialDiscount = -financialDiscount;
 
-                pgterms.Amount = new AmountType2() { currencyID = munt, Value = Math.Round(taxInclusiveAmount, 2) };
-                pgterms.SettlementDiscountAmount = new SettlementDiscountAmountType() { currencyID = munt, Value = Math.Round(financialDiscount, 2) };
-                pgterms.SettlementPeriod = new PeriodType()
+                paymentTerms.Amount = new AmountType2() { currencyID = munt, Value = Math.Round(taxInclusiveAmount, 2) };
+                paymentTerms.SettlementDiscountAmount = new SettlementDiscountAmountType() { currencyID = munt, Value = Math.Round(financialDiscount, 2) };
+                paymentTerms.SettlementPeriod = new PeriodType()
                 {
                     StartDate = new StartDateType() { Value = factuur.Datum },
                     EndDate = new EndDateType() { Value = factuur.VervaldagFinancieleKorting.Value }
                 };
             }
 
-            return pgterms;
+            return paymentTerms;
         }
 
         public static string GetBlobName(FactuurVM factuur, bool exportAsPdf)

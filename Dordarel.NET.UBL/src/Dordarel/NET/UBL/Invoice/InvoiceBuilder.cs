@@ -677,7 +677,7 @@ namespace Dordarel.NET.UBL.Out
                 description = betalingstermijn.Value + " " + description;
             }
 
-            var pgterms = new PaymentTermsType
+            var paymentTerms = new PaymentTermsType
             {
                 Note = new NoteType[]
             {
@@ -692,7 +692,7 @@ namespace Dordarel.NET.UBL.Out
 
             if (financieleKortingPercent != 0)
             {
-                pgterms.SettlementDiscountPercent = new SettlementDiscountPercentType() { Value = financieleKortingPercent };
+                paymentTerms.SettlementDiscountPercent = new SettlementDiscountPercentType() { Value = financieleKortingPercent };
                 // FirstOrDefault then .BedragSigned throws when a discount percent is set but no
                 // row is marked Reduction_Warrant, and VervaldagFinancieleKorting must have a
                 // value for the period below.
@@ -703,26 +703,26 @@ namespace Dordarel.NET.UBL.Out
                     financialDiscount = -financialDiscount;
                 }
 
-                pgterms.Amount = new AmountType2()
+                paymentTerms.Amount = new AmountType2()
                 {
                     currencyID = factuur.Munt.Munt1,
                     Value = Math.Round(taxInclusiveAmount, 2)
                 };
 
-                pgterms.SettlementDiscountAmount = new SettlementDiscountAmountType()
+                paymentTerms.SettlementDiscountAmount = new SettlementDiscountAmountType()
                 {
                     currencyID = factuur.Munt.Munt1,
                     Value = Math.Round(financialDiscount, 2)
                 };
 
-                pgterms.SettlementPeriod = new PeriodType()
+                paymentTerms.SettlementPeriod = new PeriodType()
                 {
                     StartDate = new StartDateType() { Value = factuur.Datum },
                     EndDate = new EndDateType() { Value = factuur.VervaldagFinancieleKorting.Value }
                 };
             }
 
-            return pgterms;
+            return paymentTerms;
         }
 
         /// <summary>
