@@ -342,13 +342,13 @@ namespace Dordarel.NET.AankoopOrders.Plugin.Bestelling
 
             // Deliveries are fetched by OrderId, not by the OrderTypeId used for delete and report
             // data.
-            LeveringCollectionVM ovm = await AankoopOrderRequests.Instance.GetLeveringen(row.OrderId);
+            LeveringCollectionVM leveringenCollection = await AankoopOrderRequests.Instance.GetLeveringen(row.OrderId);
             var detail = new AankoopLeveringEdit();
 
             detail.IsSales = false;
 
             LeveringCollectionEditHelper leveringenEditHelper = new();
-            await leveringenEditHelper.InitializeEditObjectAsync(ovm);
+            await leveringenEditHelper.InitializeEditObjectAsync(leveringenCollection);
 
             await detail.InitializeData(leveringenEditHelper);
 
