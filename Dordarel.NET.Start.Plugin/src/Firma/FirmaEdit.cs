@@ -70,17 +70,17 @@ namespace Dordarel.NET.Start.Plugin.Firma
                 {
                     string gem = gemeenteRxButtonEdit.EditValue.ToString().ToUpper();
                     string postCode = postCodeRxButtonEdit.EditValue?.ToString();
-                    var f = (await ViewModelStore.GetGemeentes()).Where((x) => x.Gemeente1.ToUpper().Contains(gem));
-                    GemeenteOverviewVM gf = null;
+                    var gemeentes = (await ViewModelStore.GetGemeentes()).Where((x) => x.Gemeente1.ToUpper().Contains(gem));
+                    GemeenteOverviewVM gemeente = null;
                     if (string.IsNullOrEmpty(postCode))
                     {
-                        gf = f.FirstOrDefault();
+                        gemeente = gemeentes.FirstOrDefault();
                     }
                     else
                     {
-                        gf = f.FirstOrDefault(el => el.PostCode == postCode);
+                        gemeente = gemeentes.FirstOrDefault(el => el.PostCode == postCode);
                     }
-                    gemeenteRxGridLookUpEdit.EditValue = gf;
+                    gemeenteRxGridLookUpEdit.EditValue = gemeente;
                 }
                 gemeenteRxGridLookUpEdit.Focus();
                 gemeenteRxGridLookUpEdit.ShowPopup();
