@@ -340,7 +340,7 @@ namespace Dordarel.NET.Artikels
         {
         }
 
-        protected override void OnInitializeErrorHandeling()
+        protected override void OnInitializeErrorHandling()
         {
             ErrorProvider.Initialize(this, artikelBindingSource, artikel);
         }

@@ -76,7 +76,7 @@ namespace Dordarel.NET.BasicForms
             {
                 acceptButton.Enabled = !ReadOnly;
                 FormLoadData();
-                OnInitializeErrorHandeling();
+                OnInitializeErrorHandling();
             }
             catch (Exception ex)
             {
@@ -94,7 +94,7 @@ namespace Dordarel.NET.BasicForms
         /// <summary>
         /// Derived forms hand their binding sources to ErrorProvider here.
         /// </summary>
-        protected virtual void OnInitializeErrorHandeling()
+        protected virtual void OnInitializeErrorHandling()
         {
         }
 

@@ -153,7 +153,7 @@ namespace Dordarel.NET.Boekhouding.Plugin
 
         #endregion
 
-        protected override void OnInitializeErrorHandeling()
+        protected override void OnInitializeErrorHandling()
         {
             this.ErrorProvider.Initialize(this, financieleBoekingAfschriftBindingSource, this.afschrift);
         }

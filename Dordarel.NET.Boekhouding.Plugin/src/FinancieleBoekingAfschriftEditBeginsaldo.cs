@@ -49,7 +49,7 @@ public partial class FinancieleBoekingAfschriftEditBeginsaldo : BaseEditForm, IR
             afschrift.DatumAfschrift = beginSaldo.DatumAfschrift;
     }
 
-    protected override void OnInitializeErrorHandeling()
+    protected override void OnInitializeErrorHandling()
     {
         // Runs against the record bound in FormLoadData, so that must have set afschrift first.
         ErrorProvider.Initialize(this, financieleBoekingAfschriftBindingSource, afschrift);

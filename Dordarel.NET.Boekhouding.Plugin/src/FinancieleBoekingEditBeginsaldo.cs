@@ -51,7 +51,7 @@ namespace Dordarel.NET.Boekhouding.Plugin
                 afschrift.DatumAfschrift = beginSaldo.DatumAfschrift;
         }
 
-        protected override void OnInitializeErrorHandeling()
+        protected override void OnInitializeErrorHandling()
         {
             // Needs afschrift, so FormLoadData must have run before this.
             ErrorProvider.Initialize(this, financieleBoekingAfschriftBindingSource, afschrift);

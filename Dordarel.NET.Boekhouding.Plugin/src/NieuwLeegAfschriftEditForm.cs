@@ -50,7 +50,7 @@ namespace Dordarel.NET.Boekhouding.Plugin
             }
         }
 
-        protected override void OnInitializeErrorHandeling()
+        protected override void OnInitializeErrorHandling()
         {
             ErrorProvider.Initialize(this, financieleBoekingAfschriftBindingSource, afschrift);
         }

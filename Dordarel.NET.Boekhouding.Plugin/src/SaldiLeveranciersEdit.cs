@@ -48,7 +48,7 @@ namespace Dordarel.NET.Boekhouding.Plugin
       this.barManager.SetPopupContextMenu(this.firmaRxGridLookUpEdit, popupMenuNieuwBewerken);
     }
 
-    protected override void OnInitializeErrorHandeling()
+    protected override void OnInitializeErrorHandling()
     {
       this.ErrorProvider.Initialize(this, aankoopFactuurBindingSource, factuur);
     }

@@ -46,7 +46,7 @@ namespace Dordarel.NET.Boekhouding.Plugin
 			barManager.SetPopupContextMenu(firmaRxGridLookUpEdit, popupMenuNieuwBewerken);
 		}
 
-		protected override void OnInitializeErrorHandeling()
+		protected override void OnInitializeErrorHandling()
 		{
 			base.ErrorProvider.Initialize(this, verkoopFactuurBindingSource, factuur);
 		}

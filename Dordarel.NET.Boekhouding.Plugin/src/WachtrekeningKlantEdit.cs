@@ -43,7 +43,7 @@ namespace Dordarel.NET.Boekhouding.Plugin
             checkedRepositoryItemCheckEdit.EditValueChanged += new EventHandler(checkedRepositoryItemCheckEdit_EditValueChanged);
 
         }
-        protected override void OnInitializeErrorHandeling()
+        protected override void OnInitializeErrorHandling()
         {
             // Saving stays disabled until a selection balances.
             acceptButton.Enabled = false;

@@ -44,7 +44,7 @@ namespace Dordarel.NET.Boekhouding.Plugin
             // because it reads both.
             checkedRepositoryItemCheckEdit.EditValueChanged += new System.EventHandler(this.checkedRepositoryItemCheckEdit_EditValueChanged);
         }
-        protected override void OnInitializeErrorHandeling()
+        protected override void OnInitializeErrorHandling()
         {
             // Accept starts disabled; only the check-box handler can enable it once the selection
             // balances.

@@ -165,7 +165,7 @@ namespace Dordarel.NET.GUI
             }
         }
         
-        protected override void OnInitializeErrorHandeling()
+        protected override void OnInitializeErrorHandling()
         {
             ErrorProvider.Initialize(this,
                 dossierBindingSource,

@@ -253,7 +253,7 @@ namespace Dordarel.NET.Start.Plugin.Firma {
 		}
 
 
-		protected override void OnInitializeErrorHandeling() {
+		protected override void OnInitializeErrorHandling() {
 			ErrorProvider.Initialize(this, firmaBindingSource, firma,
 			new List<DevExpress.XtraGrid.Views.Grid.GridView>() { firmaRekeningenRxGridViewEdit, contactRxGridViewEdit });
 		}

@@ -122,7 +122,7 @@ namespace Dordarel.NET.Start.Plugin.Firma
             this.ErrorProvider.InitializeGridView(editController.CurrentObject);
         }
 
-        protected override void OnInitializeErrorHandeling()
+        protected override void OnInitializeErrorHandling()
         {
             // The two editable grids are registered here so that validation errors on their rows
             // are shown, not only those on the main binding source.
