@@ -208,6 +208,38 @@ namespace Dordarel.Tests
             }
         }
 
+        /// <summary>The new-dossier dialog, opened as the dossier overview opens it, with the OK button and the error it shows.</summary>
+        private static Task<(bool Ok, string Error)> NieuwDossierAfter(Action<NieuwDossier> steps) => Ui.OnUiThread(() =>
+        {
+            using var dlg = new NieuwDossier();
+            dlg.Show();
+            steps(dlg);
+            return (Ui.Field<SimpleButton>(dlg, "acceptButton").Enabled,
+                Ui.Field<DevExpress.XtraEditors.DXErrorProvider.DXErrorProvider>(dlg, "dxErrorProvider1").GetError(Ui.Field<MemoEdit>(dlg, "connectionstringMemoEdit")));
+        });
+
+        [Fact]
+        public async Task NieuwDossierRefusesANameOfThreeCharactersWithoutALocalServer()
+        {
+            var (ok, error) = await NieuwDossierAfter(dlg => Ui.Type(Ui.Field<RxTextEdit>(dlg, "naamDossierRxTextEdit"), "abc"));
+            Assert.False(ok);
+            Assert.Contains("minstens vier karakters", error);
+        }
+
+        [Fact]
+        public async Task NieuwDossierClearsTheConnectionStringErrorWhenTheLocalServerIsUnticked()
+        {
+            var (ok, error) = await NieuwDossierAfter(dlg =>
+            {
+                Ui.Type(Ui.Field<RxTextEdit>(dlg, "naamDossierRxTextEdit"), "Nieuw dossier");
+                Ui.Field<CheckEdit>(dlg, "onPremCheckEdit").Checked = true;
+                Ui.Type(Ui.Field<MemoEdit>(dlg, "connectionstringMemoEdit"), "Server=sql01");
+                Ui.Field<CheckEdit>(dlg, "onPremCheckEdit").Checked = false;
+            });
+            Assert.True(ok);
+            Assert.Equal("", error);
+        }
+
         /// <summary>
         /// Keeps two new report layouts, each with its name as its script, through ReportRequests.CreateOrUpdate, as the
         /// designer's save (SaveReportLayoutToDatabase) sends them; gives their names.

@@ -41,11 +41,13 @@ namespace Dordarel.NET.GUI.Forms
 
         /// <summary>
         /// The connection string and VM option only apply to a local server. Both start disabled.
+        /// The entries are checked again, as the connection string now counts or no longer does.
         /// </summary>
         private void onPremCheckEdit_CheckedChanged(object sender, EventArgs e)
         {
             connectionstringMemoEdit.Enabled = onPremCheckEdit.Checked;
             azureVmCheckEdit.Enabled = onPremCheckEdit.Checked;
+            connectionstringMemoEdit_Validating(connectionstringMemoEdit, new CancelEventArgs());
         }
 
         private void connectionstringMemoEdit_Validating(object sender, CancelEventArgs e)
@@ -281,6 +283,7 @@ namespace Dordarel.NET.GUI.Forms
             naamDossierRxTextEdit.Size = new Size(752, 20);
             naamDossierRxTextEdit.StyleController = dataLayoutControl1;
             naamDossierRxTextEdit.TabIndex = 4;
+            naamDossierRxTextEdit.Validating += new CancelEventHandler(connectionstringMemoEdit_Validating);
             // 
             // layoutControlItem1
             // 
