@@ -45,11 +45,10 @@ namespace Dordarel.NET.DataLayer.BlobStorage
             var container = blobClient.GetContainerReference(ContainerName);
             container.CreateIfNotExists();
 
-            // Set the permissions so the blobs are public. 
+            // Set the permissions so the blobs are private.
             var bloBcontainerPermissions = new BlobContainerPermissions();
-            // Blob level access lets anyone with a blob's URL read it without a key, but does not
-            // allow listing the container.
-            bloBcontainerPermissions.PublicAccess = BlobContainerPublicAccessType.Blob;
+            // Without public access a blob is only read with the account key or a signed link.
+            bloBcontainerPermissions.PublicAccess = BlobContainerPublicAccessType.Off;
             container.SetPermissions(bloBcontainerPermissions);
 
             return container.GetBlockBlobReference(blobName);
