@@ -493,8 +493,8 @@ namespace Dordarel.NET.GUI
         {
             string authority = "https://login.microsoftonline.com/TENANT-ID"; // obs: Tenant ID string - microsoft tenant => moet een well known authority zijn!
             string scope = "https://tenant.example/systemwebapicoretest/.default";
-            string clientId = "CLIENT-ID";
-            string secret = "SECRET-SECRET";
+            string clientId = Environment.GetEnvironmentVariable("AzureAd_AfUserClientId");
+            string secret = Environment.GetEnvironmentVariable("AzureAd_AfUserClientSecret");
 
             IConfidentialClientApplication client = ConfidentialClientApplicationBuilder.Create(clientId)
                 .WithClientSecret(secret)

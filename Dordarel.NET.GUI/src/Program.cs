@@ -46,6 +46,8 @@ namespace Dordarel.NET.GUI
                        Environment.SetEnvironmentVariable("AzureAd_DossierWebApiUrl", context.Configuration["AzureAd:DossierWebApiUrl"]);
                        Environment.SetEnvironmentVariable("AzureAd_RedirectUri", context.Configuration["AzureAd:RedirectUri"]);
                        Environment.SetEnvironmentVariable("AzureAd_ReportServer", context.Configuration["AzureAd:ReportServer"]);
+                       Environment.SetEnvironmentVariable("AzureAd_AfUserClientId", context.Configuration["AzureAd:AfUserClientId"]);
+                       Environment.SetEnvironmentVariable("AzureAd_AfUserClientSecret", context.Configuration["AzureAd:AfUserClientSecret"]);
 
                    })
                    .Build();
