@@ -1,5 +1,6 @@
 using Dordarel.NET.Common;
 using Dordarel.NET.Dossier.Parameters;
+using System;
 using System.Collections.Generic;
 using System.Data.Entity;
 using System.Linq;
@@ -67,10 +68,10 @@ namespace Dordarel.NET.DataLayer.Dossier
 
 
         /// <summary>
-        /// Merges shared and per-user settings into one entry per Naam. Shared rows are read first,
+        /// Merges shared and the given user's settings into one entry per Naam. Shared rows are read first,
         /// and Naam must be unique among them, since Dictionary.Add throws on a repeat.
         /// </summary>
-        public List<RxPrintInfo> GetReportPrintersInfo()
+        public List<RxPrintInfo> GetReportPrintersInfo(Guid gebruikerId)
         {
             var dic = new Dictionary<string, RxPrintInfo>();
             foreach (ReportPrinters printer in DossierContext.ReportPrinters)
@@ -84,10 +85,9 @@ namespace Dordarel.NET.DataLayer.Dossier
                 });
             }
 
-            // Reads the rows of every user. A user row overrides the printers of a shared entry
-            // but keeps its Copies. A name that has only user rows gets 1 copy. When several user
-            // rows share a Naam, the last one read wins.
-            foreach(ReportGebruikerPrinters rgp in DossierContext.ReportGebruikerPrinters)
+            // Reads the given user's rows. A user row overrides the printers of a shared entry
+            // but keeps its Copies. A name that has only user rows gets 1 copy.
+            foreach(ReportGebruikerPrinters rgp in DossierContext.ReportGebruikerPrinters.Where(i => i.GebruikerID == gebruikerId))
             {
                 if (!dic.ContainsKey(rgp.Naam))
                 {

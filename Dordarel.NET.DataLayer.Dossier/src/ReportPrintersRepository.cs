@@ -93,10 +93,10 @@ namespace Dordarel.NET.DataLayer.Dossier
         }
 
         /// <summary>
-        /// Merges global settings with per-user ones: a user row overrides both printers of a
+        /// Merges global settings with the given user's ones: a user row overrides both printers of a
         /// global row but keeps its copy count, and a report with only a user row gets one copy.
         /// </summary>
-        public List<RxPrintInfo> GetReportPrintersInfo()
+        public List<RxPrintInfo> GetReportPrintersInfo(Guid gebruikerId)
         {
             var result = new Dictionary<string, RxPrintInfo>();
             // Dictionary.Add throws if two global rows share a Naam.
@@ -110,9 +110,8 @@ namespace Dordarel.NET.DataLayer.Dossier
                     Copies = (short)item.Copies
                 });
             }
-            // This reads user rows of every user, not only the current one, so with several users
-            // the last row read wins.
-            foreach (var item in DossierContext.ReportGebruikerPrinters)
+            // Only the given user's rows are read, one per report name.
+            foreach (var item in DossierContext.ReportGebruikerPrinters.Where(i => i.GebruikerID == gebruikerId))
             {
                 if (!result.ContainsKey(item.Naam))
                 {
