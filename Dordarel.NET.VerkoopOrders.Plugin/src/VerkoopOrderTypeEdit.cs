@@ -130,16 +130,6 @@ namespace Dordarel.NET.VerkoopOrders.Plugin {
 		}
 
 		protected override async Task<IModelErrorInfo> Opslaan() {
-			// Removes the earlier report in any format by swapping the extension for a wildcard,
-			// so "Order 12.pdf" becomes "Order 12.*". The directory is set only for orders that
-			// were not new when loaded.
-			if (!string.IsNullOrEmpty(originalDirectory)) {
-				originalFileName = originalFileName.Replace(Path.GetExtension(originalFileName), ".*");
-				foreach (var f in Directory.EnumerateFiles(originalDirectory, originalFileName)) {
-					File.Delete(f);
-				}
-			}
-
 			bool generateReport = false;
 			// If the role cannot be determined, the role from loading is kept and OrderRol is left
 			// as it was.
@@ -169,6 +159,15 @@ namespace Dordarel.NET.VerkoopOrders.Plugin {
 				generateReport = savedObject != null && !EditHelper.EditObject.ModelErrorInfo.Any();
 			}
 			if (generateReport) {
+				// Removes the earlier report in any format by swapping the extension for a wildcard,
+				// so "Order 12.pdf" becomes "Order 12.*". The directory is set only for orders that
+				// were not new when loaded.
+				if (!string.IsNullOrEmpty(originalDirectory)) {
+					originalFileName = originalFileName.Replace(Path.GetExtension(originalFileName), ".*");
+					foreach (var f in Directory.EnumerateFiles(originalDirectory, originalFileName)) {
+						File.Delete(f);
+					}
+				}
 				new VerkoopOrderRapportHelperVM().CreateReportOnDisk(savedObject);
 			}
 			return savedObject;

@@ -98,16 +98,6 @@ namespace Dordarel.NET.AankoopOrders.Plugin.Bestelling
 
         protected override async Task<IModelErrorInfo> Opslaan()
         {
-            // Removes every file sharing the old report's base name, whatever its extension. For
-            // example, "Order 12.pdf" becomes the pattern "Order 12.*". This runs before the save,
-            // so the report written below is never matched.
-            if (!string.IsNullOrEmpty(originalDirectory))
-            {
-                originalFileName = originalFileName.Replace(Path.GetExtension(originalFileName), ".*");
-                foreach (string file in Directory.EnumerateFiles(originalDirectory, originalFileName))
-                    File.Delete(file);
-            }
-
             bool isValid = false;
             OrderTypeVM result = null;
             // If GetOrderRol throws, the role falls back to the one loaded with the order and
@@ -150,6 +140,16 @@ namespace Dordarel.NET.AankoopOrders.Plugin.Bestelling
 
             if (isValid)
             {
+                // Removes every file sharing the old report's base name, whatever its extension. For
+                // example, "Order 12.pdf" becomes the pattern "Order 12.*". This runs before the
+                // report below is written, so that report is never matched.
+                if (!string.IsNullOrEmpty(originalDirectory))
+                {
+                    originalFileName = originalFileName.Replace(Path.GetExtension(originalFileName), ".*");
+                    foreach (string file in Directory.EnumerateFiles(originalDirectory, originalFileName))
+                        File.Delete(file);
+                }
+
                 var route = newRoute;
                 new AankoopOrderRapportHelperVM().CreateReportOnDisk(result);
             }

@@ -47,18 +47,6 @@ namespace Dordarel.NET.AankoopOrders.Plugin.Bestelling
 
         protected override async Task<IModelErrorInfo?> Opslaan()
         {
-            if (!string.IsNullOrEmpty(originalDirectory))
-            {
-                // Matches every extension of the old report, e.g. "Order 12.pdf" becomes "Order
-                // 12.*", so all its report files are removed before a new one is generated.
-                originalFileName = originalFileName.Replace(Path.GetExtension(originalFileName), ".*");
-
-                foreach (string file in Directory.EnumerateFiles(originalDirectory, originalFileName))
-                {
-                    File.Delete(file);
-                }
-            }
-
             // If GetOrderRol throws, the stored role stays and editObject.OrderRol keeps its
             // current value.
             OrderRollen orderRol = this.originalOrderRol;
@@ -86,6 +74,18 @@ namespace Dordarel.NET.AankoopOrders.Plugin.Bestelling
             // has no model errors.
             if (result != null && !EditHelper.EditObject.ModelErrorInfo.Any())
             {
+                if (!string.IsNullOrEmpty(originalDirectory))
+                {
+                    // Matches every extension of the old report, e.g. "Order 12.pdf" becomes "Order
+                    // 12.*", so all its report files are removed before a new one is generated.
+                    originalFileName = originalFileName.Replace(Path.GetExtension(originalFileName), ".*");
+
+                    foreach (string file in Directory.EnumerateFiles(originalDirectory, originalFileName))
+                    {
+                        File.Delete(file);
+                    }
+                }
+
                 await AankoopOrderRapportHelper<AankoopOrderRapport>.CreateReport(result, true);
             }
 
