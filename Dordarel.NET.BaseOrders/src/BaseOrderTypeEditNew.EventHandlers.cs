@@ -21,11 +21,11 @@ namespace Dordarel.NET.BaseOrders
 
         private void BtnVorigeOrders_EditValueChanged(object sender, EventArgs e) => btnVorigeOrders_ItemClick(sender, null);
 
-        private async void OrderDetail_AddingNew(object sender, AddingNewEventArgs e)
+        private void OrderDetail_AddingNew(object sender, AddingNewEventArgs e)
         {
-            await InitializeDetailHelper(null);
+            Task.Run(() => InitializeDetailHelper(null)).GetAwaiter().GetResult();
 
-            // The new grid row is the helper's edit object. The await has to finish before
+            // The new grid row is the helper's edit object. The helper has to be ready before
             // NewObject is read, or the binding source creates a default object.
             e.NewObject = detailEditHelper.EditObject;
         }
