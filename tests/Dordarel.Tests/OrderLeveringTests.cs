@@ -118,6 +118,22 @@ namespace Dordarel.Tests
         }
 
         [Fact]
+        public async Task ADeliverySavedInTheFormIsSentWithItsTotal()
+        {
+            await standIns.MainWindow();
+            using var boxes = new MessageBoxes();
+            var (overview, order) = await EnterOrder(await CreateKlant(), (await CreateArtikel(10m), 10m), (await CreateArtikel(5m), 4m));
+            var edit = await OpenLeveringen(overview, order);
+            await Ui.Click(edit, "nieuwBarButtonItem");
+            await Ui.Click(edit, "compleetBarButtonItem");
+            var levering = Ui.Field<LeveringVM>(edit, "levering");
+
+            await Accept(edit);
+            Ui.WaitFor(() => VerkoopOrderRequests.Instance.GetLeveringen(order.OrderId).Result.Leveringen.FirstOrDefault(l => l.HasBlob), 30, () => string.Join("|", boxes.Texts));
+            Assert.Equal(120m, levering.Totaal);
+        }
+
+        [Fact]
         public async Task PdfDownloadenOfAnOrderOpensItsDocumentOnceADeliveryWasSaved()
         {
             await standIns.MainWindow();

@@ -172,6 +172,7 @@ namespace Dordarel.NET.BusinessServices.EditHelper.Derived
                     }
                 }
             }
+            levering.Totaal = total;
         }
 
     }
