@@ -149,14 +149,14 @@ namespace Dordarel.NET.VerkoopOrders.Plugin {
 				savedObject = await VerkoopOrderRequests.Instance.Create(editObject).ConfigureAwait(continueOnCapturedContext: true);
 				// The report is written only when the save returns an object and reports no model
 				// errors.
-				generateReport = savedObject != null && !EditHelper.EditObject.ModelErrorInfo.Any();
+				generateReport = savedObject != null && !savedObject.ModelErrorInfo.Any();
 				if (generateReport && !editObject.IsNew) {
 					await VerkoopOrderRequests.Instance.Delete(primaryKey.Value).ConfigureAwait(continueOnCapturedContext: true);
 				}
 			} else {
 				OrderEditHelper.GetRoute(orderRol);
 				savedObject = await VerkoopOrderRequests.Instance.Update(editObject).ConfigureAwait(continueOnCapturedContext: true);
-				generateReport = savedObject != null && !EditHelper.EditObject.ModelErrorInfo.Any();
+				generateReport = savedObject != null && !savedObject.ModelErrorInfo.Any();
 			}
 			if (generateReport) {
 				// Removes the earlier report in any format by swapping the extension for a wildcard,

@@ -107,9 +107,9 @@ namespace Dordarel.NET.VerkoopOrders.Plugin
             }
 
 
-            // Report generation runs only when the service returned an order and the edit object
-            // carries no model errors; otherwise the save result is returned without a document.
-            if (result != null && !EditHelper.EditObject.ModelErrorInfo.Any())
+            // Report generation runs only when the service returned an order that carries no model
+            // errors; otherwise the save result is returned without a document.
+            if (result != null && !result.ModelErrorInfo.Any())
             {
                 await CreateReport(result);
             }

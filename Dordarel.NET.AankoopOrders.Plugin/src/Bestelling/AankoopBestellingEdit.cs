@@ -120,7 +120,7 @@ namespace Dordarel.NET.AankoopOrders.Plugin.Bestelling
                 
                 var selOrder = result?.OrderTypeId;
 
-                isValid = result != null && !EditHelper.EditObject.ModelErrorInfo.Any();
+                isValid = result != null && !result.ModelErrorInfo.Any();
 
                 // The old record is deleted only when the create returned a result, raised no
                 // model errors, and the edit object no longer reports IsNew.
@@ -135,7 +135,7 @@ namespace Dordarel.NET.AankoopOrders.Plugin.Bestelling
 
                 var selOrder = result?.OrderTypeId;
 
-                isValid = result != null && !EditHelper.EditObject.ModelErrorInfo.Any();
+                isValid = result != null && !result.ModelErrorInfo.Any();
             }
 
             if (isValid)

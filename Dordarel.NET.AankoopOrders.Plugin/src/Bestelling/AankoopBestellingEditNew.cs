@@ -70,9 +70,9 @@ namespace Dordarel.NET.AankoopOrders.Plugin.Bestelling
                 result = await AankoopOrderRequests.Instance.Update(editObject);
             }
 
-            // The report is regenerated only when the server returned an order and the edit object
-            // has no model errors.
-            if (result != null && !EditHelper.EditObject.ModelErrorInfo.Any())
+            // The report is regenerated only when the server returned an order that has no model
+            // errors.
+            if (result != null && !result.ModelErrorInfo.Any())
             {
                 if (!string.IsNullOrEmpty(originalDirectory))
                 {

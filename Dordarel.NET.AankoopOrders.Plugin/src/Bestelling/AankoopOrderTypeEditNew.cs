@@ -60,7 +60,7 @@ namespace Dordarel.NET.AankoopOrders.Plugin.Bestelling
 			}
 
 			// The report is only created after a successful save with no model errors.
-			if (orderType != null && !EditHelper.EditObject.ModelErrorInfo.Any())
+			if (orderType != null && !orderType.ModelErrorInfo.Any())
 			{
 				await CreateReport(orderType);
 			}
