@@ -176,6 +176,31 @@ namespace Dordarel.Tests
                 .Where(l => l.Dagboek == "DAGONT" && l.Nummer == ontvangst.Nummer).Select(l => (l.Grid, l.RekeningNummer, l.BedragSigned ?? 0m)));
         }
 
+        /// <summary>A Dutch-culture user types grid 61 with a period between thousands and a comma before the cents: the return carries it.</summary>
+        [Fact]
+        public async Task AnAmountTypedWithDutchThousandsAndDecimalSeparatorsIsInTheReturn()
+        {
+            await standIns.MainWindow();
+            var maand = new DateTime(DateTime.Today.Year, 7, 1);
+            await Click(BoekhoudingPluginTests.Controller, "btwAangifteBarButtonItem");
+            var select = Open<BTWaangifteSelectForm>();
+            await Period(select, maand, maand, () =>
+            {
+                var cultuur = Thread.CurrentThread.CurrentCulture;
+                Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo("nl-NL");
+                try
+                {
+                    var r61 = Ui.Field<Control>(select, "r61RxTextEdit");
+                    r61.Text = "1.250,50";
+                    Ui.Call(r61, "OnLeave", EventArgs.Empty);
+                    Ui.Field<SimpleButton>(select, "okButton").PerformClick();
+                }
+                finally { Thread.CurrentThread.CurrentCulture = cultuur; }
+            });
+            var list = Open<BTWaangifteListForm>(f => Source<List<BTWaangifteDetailVM>>(f, "bTWaangifteDetailBindingSource")?.Any() == true);
+            Assert.Equal(1250.50m, Source<List<BTWaangifteDetailVM>>(list, "bTWaangifteDetailBindingSource").SingleOrDefault(d => d.Grid == "61")?.Amount);
+        }
+
         [Fact]
         public async Task TheIntraListingSumsTheIntraPostingsPerEuCustomerAndItsIntervatXmlListsThem()
         {

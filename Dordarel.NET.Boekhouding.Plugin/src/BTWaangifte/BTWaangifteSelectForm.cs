@@ -134,49 +134,57 @@ namespace Dordarel.NET.Boekhouding.Plugin.BTWaangifte
         /// Leaving an amount field turns every "." into the current culture's decimal separator, so
         /// decimal.TryParse in okButton_Click reads it as the decimal point. With "," as separator
         /// and "." as group separator, "1250.50" becomes "1250,50" and parses as 1250.50, not
-        /// 125050. Where the separator is already ".", nothing changes. The other six Leave
-        /// handlers do the same for their own field.
+        /// 125050. Text that already holds the separator keeps its "." as group separators, so
+        /// "1.250,50" stays as typed. Where the separator is already ".", nothing changes. The
+        /// other six Leave handlers do the same for their own field.
         /// </summary>
         private void kwartaalVoorschottenRxTextEdit_Leave(object sender, EventArgs e)
         {
             var culture = System.Globalization.CultureInfo.CurrentCulture.NumberFormat.NumberDecimalSeparator;
-            kwartaalVoorschottenRxTextEdit.Text = kwartaalVoorschottenRxTextEdit.Text.Replace(".", culture);
+            if (!kwartaalVoorschottenRxTextEdit.Text.Contains(culture))
+                kwartaalVoorschottenRxTextEdit.Text = kwartaalVoorschottenRxTextEdit.Text.Replace(".", culture);
         }
 
         private void r62RxTextEdit_Leave(object sender, EventArgs e)
         {
             var culture = System.Globalization.CultureInfo.CurrentCulture.NumberFormat.NumberDecimalSeparator;
-            r62RxTextEdit.Text = r62RxTextEdit.Text.Replace(".", culture);
+            if (!r62RxTextEdit.Text.Contains(culture))
+                r62RxTextEdit.Text = r62RxTextEdit.Text.Replace(".", culture);
         }
 
         private void r91RxTextEdit_Leave(object sender, EventArgs e)
         {
             var culture = System.Globalization.CultureInfo.CurrentCulture.NumberFormat.NumberDecimalSeparator;
-            r91RxTextEdit.Text = r91RxTextEdit.Text.Replace(".", culture);
+            if (!r91RxTextEdit.Text.Contains(culture))
+                r91RxTextEdit.Text = r91RxTextEdit.Text.Replace(".", culture);
         }
 
         private void aftrekbaarSaldoVorigeAangiftenRxTextEdit_Leave(object sender, EventArgs e)
         {
             var culture = System.Globalization.CultureInfo.CurrentCulture.NumberFormat.NumberDecimalSeparator;
-            aftrekbaarSaldoVorigeAangiftenRxTextEdit.Text = aftrekbaarSaldoVorigeAangiftenRxTextEdit.Text.Replace(".", culture);
+            if (!aftrekbaarSaldoVorigeAangiftenRxTextEdit.Text.Contains(culture))
+                aftrekbaarSaldoVorigeAangiftenRxTextEdit.Text = aftrekbaarSaldoVorigeAangiftenRxTextEdit.Text.Replace(".", culture);
         }
 
         private void r61RxTextEdit_Leave(object sender, EventArgs e)
         {
             var culture = System.Globalization.CultureInfo.CurrentCulture.NumberFormat.NumberDecimalSeparator;
-            r61RxTextEdit.Text = r61RxTextEdit.Text.Replace(".", culture);
+            if (!r61RxTextEdit.Text.Contains(culture))
+                r61RxTextEdit.Text = r61RxTextEdit.Text.Replace(".", culture);
         }
 
         private void decemberVoorschotRxTextEdit_Leave(object sender, EventArgs e)
         {
             var culture = System.Globalization.CultureInfo.CurrentCulture.NumberFormat.NumberDecimalSeparator;
-            decemberVoorschotRxTextEdit.Text = decemberVoorschotRxTextEdit.Text.Replace(".", culture);
+            if (!decemberVoorschotRxTextEdit.Text.Contains(culture))
+                decemberVoorschotRxTextEdit.Text = decemberVoorschotRxTextEdit.Text.Replace(".", culture);
         }
 
         private void verschuldigdSaldoVorigeAangiftenRxTextEdit_Leave(object sender, EventArgs e)
         {
             var culture = System.Globalization.CultureInfo.CurrentCulture.NumberFormat.NumberDecimalSeparator;
-            verschuldigdSaldoVorigeAangiftenRxTextEdit.Text = verschuldigdSaldoVorigeAangiftenRxTextEdit.Text.Replace(".", culture);
+            if (!verschuldigdSaldoVorigeAangiftenRxTextEdit.Text.Contains(culture))
+                verschuldigdSaldoVorigeAangiftenRxTextEdit.Text = verschuldigdSaldoVorigeAangiftenRxTextEdit.Text.Replace(".", culture);
         }
     }
 }
