@@ -183,7 +183,7 @@ namespace Dordarel.NET.Boekhouding.Plugin
             var item = (FactuurOverviewVM)row;
             // GrootboekRekeningId is the value shown in the ID column.
             if (item != null)
-                return await VerkoopFactuurRequests.Instance.Delete(item.GrootboekRekeningId);
+                return await DagontvangstenRequests.Instance.Delete(item.GrootboekRekeningId);
             return (false, "Er kan geen factuur verwijderd worden");
         }
     }

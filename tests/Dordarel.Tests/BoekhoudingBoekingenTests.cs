@@ -126,6 +126,27 @@ namespace Dordarel.Tests
             Assert.All(stored, f => Assert.Equal("DAGONT", f.Dagboek1));
         }
 
+        /// <summary>A daily receipt selected in its overview and deleted there is gone from its journal.</summary>
+        [Fact]
+        public async Task ADailyReceiptDeletedInItsOverviewIsGoneFromItsJournal()
+        {
+            await standIns.MainWindow();
+            var klant = await DailyReceiptsCustomer();
+            var ontvangst = await DagontvangstenRequests.Instance.Create(new FactuurVM { IsNew = true, Dagboek1 = "DAGONT", DagboekRol = 1, FirmaId = klant.FirmaId, Datum = DateTime.Today,
+                Boekmaand = await ViewModelStore.GetBoekmaand(DateTime.Today), MuntId = 1, Koers = 1, DocumentTypeId = 1, BedragSigned = 60.5m,
+                GrootboekRekeningDetail = { new GrootboekRekeningDetailVM { RekeningId = 8, BTWcodeVoetenId = 1, BedragSigned = 60.5m } } });
+            using var boxes = new MainWindowTests.YesBoxes();
+            await Click(BoekhoudingPluginTests.Controller, "dagontvangstenBarButtonItem");
+            var overview = Open<DagontvangstenOverview>();
+            await Click(overview, "refreshBarButtonItem");
+            var grid = Ui.Field<GridView>(overview, "rxGridView0");
+            int Row() => Enumerable.Range(0, grid.DataRowCount).Where(i => ((FactuurOverviewVM)grid.GetRow(i)).GrootboekRekeningId == ontvangst.GrootboekRekeningId).DefaultIfEmpty(-1).First();
+            Ui.WaitFor(() => Ui.OnUiThread(Row).Result >= 0 ? "" : null, 30);
+            await Ui.OnUiThread(() => { grid.FocusedRowHandle = Row(); Ui.Field<BarItem>(overview, "barButtonItemVerwijderen").PerformClick(); return 0; });
+            Ui.WaitFor(() => Ui.OnUiThread(Row).Result < 0 ? "" : null, 30, () => string.Join("|", boxes.Texts));
+            Assert.DoesNotContain((await DagontvangstenRequests.Instance.Get(new FactuurOverviewParameters())).Items, f => f.GrootboekRekeningId == ontvangst.GrootboekRekeningId);
+        }
+
         /// <summary>Picks a value in an editor and leaves it: the editor validates, its binding writes the value. On the UI thread.</summary>
         private static void Pick(Control edit, string editor, object value)
         {
