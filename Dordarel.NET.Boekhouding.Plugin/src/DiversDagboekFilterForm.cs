@@ -44,7 +44,7 @@ namespace Dordarel.NET.Boekhouding.Plugin
             // journal.
             if (RowsSet == RowsSetEnum.ReportRows)
             {
-                parameters.Ids = Rows.Cast<DiverseBoekingVM>().Select(i => ((GrootboekRekeningOverviewVM)i).GrootboekRekeningId).ToList();               
+                parameters.Ids = Rows.Cast<GrootboekRekeningOverviewVM>().Select(i => i.GrootboekRekeningId).ToList();               
             }
             else
             {

@@ -44,7 +44,7 @@ namespace Dordarel.NET.Boekhouding.Plugin
             if (RowsSet == RowsSetEnum.ReportRows)
             {
                 // De huidige geselecteerde rekening
-                factuurReportParameters.GrootboekRekeningIds = Rows.Cast<FactuurVM>().Select(i => ((GrootboekRekeningOverviewVM)i).GrootboekRekeningId).ToList();
+                factuurReportParameters.GrootboekRekeningIds = Rows.Cast<GrootboekRekeningOverviewVM>().Select(i => i.GrootboekRekeningId).ToList();
             }
             else
             {

@@ -55,7 +55,7 @@ namespace Dordarel.NET.Boekhouding.Plugin
             if (this.RowsSet == RowsSetEnum.ParentRows)
             {
                 parameters.GrootboekRekeningIds =
-                     this.Rows.Cast<FactuurVM>().Select(i => i.GrootboekRekeningId).ToList();
+                     this.Rows.Cast<GrootboekRekeningOverviewVM>().Select(i => i.GrootboekRekeningId).ToList();
             }
             else
             {

@@ -28,15 +28,15 @@ namespace Dordarel.Tests
         public BoekhoudingDagboekRapportenTests(StandIns standIns) => this.standIns = standIns;
 
         /// <summary>
-        /// Opens the report's filter form from its ribbon menu, lets <paramref name="fill"/> set it once it has loaded (true when
-        /// done; on the UI thread), previews the report and returns the rows the report was given.
+        /// Opens the report's filter form from its ribbon menu (or <paramref name="owner"/>'s), lets <paramref name="fill"/> set it once it has
+        /// loaded (true when done; on the UI thread), previews the report and returns the rows the report was given.
         /// </summary>
-        private static async Task<List<T>> Report<T>(string menu, string caption, Func<FilterForm, bool> fill)
+        private static async Task<List<T>> Report<T>(string menu, string caption, Func<FilterForm, bool> fill, object owner = null)
         {
             using var boxes = new MessageBoxes();
             await Ui.OnUiThread(() =>
             {
-                Ui.Field<PopupMenu>(BoekhoudingPluginTests.Controller, menu).ItemLinks.Cast<BarItemLink>().Select(l => l.Item).OfType<BarButtonItem>().Single(i => i.Caption == caption).PerformClick();
+                Ui.Field<PopupMenu>(owner ?? BoekhoudingPluginTests.Controller, menu).ItemLinks.Cast<BarItemLink>().Select(l => l.Item).OfType<BarButtonItem>().Single(i => i.Caption == caption).PerformClick();
                 return 0;
             });
             var filter = Ui.WaitFor(() => Application.OpenForms.OfType<FilterForm>().LastOrDefault(f => !f.IsDisposed));
@@ -119,6 +119,25 @@ namespace Dordarel.Tests
             Assert.Equal(("V21", 100m, 50m), btw.Select(r => (r.BTWcode1, r.TotaalFactuur, r.TotaalCreditnota)).Single());
 
             Assert.Null(await Report<Centralisatie>(menu, "Verkoopboek - gecentraliseerd", nummers("tot")));
+        }
+
+        /// <summary>The sales journal report printed from the sales invoices overview lists the invoice selected there.</summary>
+        [Fact]
+        public async Task TheSalesJournalReportPrintedFromTheInvoicesOverviewListsTheSelectedInvoice()
+        {
+            await standIns.MainWindow();
+            var factuur = await NewVerkoopfactuur((await NewKlant()).FirmaId, 121m, new GrootboekRekeningDetailVM { RekeningId = 8, BedragSigned = 100m, BTWcodeVoetenId = 1 },
+                                                  new GrootboekRekeningDetailVM { RekeningId = 4, BedragSigned = 21m });
+            await Click(BoekhoudingPluginTests.Controller, "barButtonItemVerkoopFactuur");
+            var overview = Ui.WaitFor(() => Application.OpenForms.OfType<VerkoopFactuurOverview>().LastOrDefault(f => !f.IsDisposed));
+            await Click(overview, "refreshBarButtonItem");
+            var grid = Ui.Field<DevExpress.XtraGrid.Views.Grid.GridView>(overview, "rxGridView0");
+            int Row() => Enumerable.Range(0, grid.DataRowCount).Where(i => ((FactuurOverviewVM)grid.GetRow(i)).GrootboekRekeningId == factuur.GrootboekRekeningId).DefaultIfEmpty(-1).First();
+            Ui.WaitFor(() => Ui.OnUiThread(Row).Result >= 0 ? "" : null, 30);
+            await Ui.OnUiThread(() => grid.FocusedRowHandle = Row());
+
+            var rapport = await Report<FacturenGedetailleerdReportVM>("popupMenuPrint", "Verkoopboek - gedetailleerd", f => Loaded(f), overview);
+            Assert.Equal(new[] { factuur.GrootboekRekeningId }, rapport?.Select(r => r.GrootboekRekeningId));
         }
 
         [Fact]
