@@ -23,7 +23,7 @@ namespace Dordarel.NET.BasicForms.Extensions
 
         /// <summary>
         /// Walks the public properties of the controller type and calls each getter through a
-        /// delegate bound to a fresh AppearanceObject.
+        /// delegate bound to the controller.
         /// </summary>
         private static void IterateProperties(Type baseType, BarAndDockingController bac)
         {
@@ -34,10 +34,9 @@ namespace Dordarel.NET.BasicForms.Extensions
                     if (pi.MemberType == MemberTypes.Property)
                     {
                         MethodInfo getMethod = pi.GetGetMethod(true);
-                        AppearanceObject getVariable = new AppearanceObject();
                         // CreateDelegate throws when a getter does not fit Func<AppearanceObject>;
                         // the empty catch then ends the whole loop silently.
-                        Func<AppearanceObject> getDelegate = (Func<AppearanceObject>)Delegate.CreateDelegate(typeof(Func<AppearanceObject>), getVariable, getMethod);
+                        Func<AppearanceObject> getDelegate = (Func<AppearanceObject>)Delegate.CreateDelegate(typeof(Func<AppearanceObject>), bac, getMethod);
                         getDelegate();
                     }
                 }
