@@ -1,11 +1,13 @@
 using DevExpress.XtraEditors;
 using Dordarel.NET.Business.Edit;
+using Dordarel.NET.BusinessServices.EditHelper.Derived;
 using Dordarel.NET.Business.Repository;
 using Dordarel.NET.DataLayer;
 using Dordarel.NET.DataLayer.Dossier;
 using Dordarel.NET.Plugin.Command;
 using System.Windows.Forms;
 using Dordarel.NET.Dossier.WebApi;
+using Dordarel.NET.Dossier.WebApi.ViewModels;
 
 namespace Dordarel.NET.Artikels
 {
@@ -37,10 +39,13 @@ namespace Dordarel.NET.Artikels
             EditItem();
         }
 
-        static void EditItem()
+        static async void EditItem()
         {
             var editForm = new ArtikelEenheidEdit();
-            editForm.InitializeData(ctrl);
+            // The form edits through a helper: a blank unit when new, else the unit loaded by its id.
+            var editHelper = new ArtikelEenheidEditHelper();
+            await editHelper.InitializeEditObjectAsync(ctrl.IsNieuw ? null : new ArtikelEenheidOverviewVM { ArtikelEenheidId = ctrl.CurrentObjectCasted.ArtikelEenheidId });
+            await editForm.InitializeData(editHelper);
             var cmd = new AddFormCommand(editForm);
             cmd.Execute();
         }
