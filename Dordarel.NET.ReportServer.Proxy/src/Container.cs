@@ -29,8 +29,8 @@ namespace Dordarel.NET.ReportServer.Proxy
     /// <summary>
     /// Every method here catches all exceptions, including token, network, status and
     /// deserialization failures. Create methods then return an empty ReportCreated, Get methods
-    /// return null and CreateHerinneringRapporten returns an empty list, so callers must check the
-    /// result rather than catch.
+    /// return null and CreateHerinneringRapporten returns a list of one empty ReportCreated, so
+    /// callers must check the result rather than catch.
     /// </summary>
     public class RapportRequests
     {
@@ -213,9 +213,8 @@ namespace Dordarel.NET.ReportServer.Proxy
             }
             catch (Exception)
             {
-                // An empty list here cannot be told apart from a successful reply that held no
-                // reports.
-                return new List<ReportCreated>();
+                // One empty ReportCreated marks the failure, as the single Create methods return.
+                return new List<ReportCreated> { new ReportCreated() };
             }
         }
 
