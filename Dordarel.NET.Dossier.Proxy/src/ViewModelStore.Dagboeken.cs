@@ -476,9 +476,8 @@ namespace Dordarel.NET.Dossier.Proxy
                 foreach (DocumentTypeVM documenttype in documenttypes)
                     if (documenttype.DagboekRol == parameters.DagboekRol)
                     {
-                        // When NotDocumentRol is set, DocumentRol is excluded instead of required;
-                        // when it is not set, DocumentRol is ignored entirely.
-                        if (parameters.NotDocumentRol && parameters.DocumentRol == documenttype.DocumentRol)
+                        // When NotDocumentRol is set, DocumentRol is excluded instead of required.
+                        if (parameters.DocumentRol.HasValue && parameters.NotDocumentRol == (parameters.DocumentRol == documenttype.DocumentRol))
                             continue;
                         DocumentTypesSelection.Add(documenttype);
                     }

@@ -361,6 +361,17 @@ namespace Dordarel.Tests
         }
 
         [Fact]
+        public async Task DocumentTypesAskedForOneRoleAreOnlyThoseOfThatRole()
+        {
+            await standIns.MainWindow();
+
+            var types = await ViewModelStore.GetDocumentTypes(new DocumentTypeOverviewParameters { DagboekRol = 1, DocumentRol = 2 });
+
+            Assert.Contains(types, t => t.Code == "C");
+            Assert.All(types, t => Assert.Equal(2, t.DocumentRol));
+        }
+
+        [Fact]
         public async Task AnEasCodeIsOnlySavedWithADescription()
         {
             await standIns.MainWindow();
