@@ -1,11 +1,13 @@
 using DevExpress.XtraEditors;
 using Dordarel.NET.Business.Edit;
+using Dordarel.NET.BusinessServices.EditHelper.Derived;
 using Dordarel.NET.Business.Repository;
 using Dordarel.NET.DataLayer;
 using Dordarel.NET.DataLayer.Dossier;
 using Dordarel.NET.Plugin.Command;
 using System.Windows.Forms;
 using Dordarel.NET.Dossier.WebApi;
+using Dordarel.NET.Dossier.WebApi.ViewModels;
 
 namespace Dordarel.NET.Artikels
 {
@@ -13,7 +15,7 @@ namespace Dordarel.NET.Artikels
     {
         /// <summary>
         /// Every form this helper opens shares this field. Each Execute replaces it before EditItem
-        /// reads it, so a form gets the controller set just before it opens.
+        /// reads it, so a form edits the group of the controller set just before it opens.
         /// </summary>
         static ArtikelGroepEditController ctrl;
 
@@ -37,10 +39,13 @@ namespace Dordarel.NET.Artikels
             EditItem();
         }
 
-        static void EditItem()
+        static async void EditItem()
         {
             var editForm = new ArtikelGroepEdit();
-            editForm.InitializeData(ctrl);
+            // The form edits through a helper: a blank group when new, else the group loaded by its id.
+            var editHelper = new ArtikelGroepEditHelper();
+            await editHelper.InitializeEditObjectAsync(ctrl.IsNieuw ? null : new ArtikelGroepOverviewVM { ArtikelGroepId = ctrl.CurrentObjectCasted.ArtikelGroepId });
+            await editForm.InitializeData(editHelper);
             var cmd = new AddFormCommand(editForm);
             cmd.Execute();
         }
