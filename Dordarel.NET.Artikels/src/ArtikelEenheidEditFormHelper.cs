@@ -15,7 +15,7 @@ namespace Dordarel.NET.Artikels
     {
         /// <summary>
         /// Every form this helper opens shares this field. Each Execute replaces it before EditItem
-        /// reads it, so a form gets the controller set just before it opens.
+        /// reads it, so a form edits the unit of the controller set just before it opens.
         /// </summary>
         static ArtikelEenheidEditController ctrl;
 
