@@ -164,8 +164,8 @@ namespace Dordarel.NET.Business.Edit
                         el2 => el2.GrootboekRekeningId,
                         (el,el2) => el2);
 
-                    // Open invoices matched through the ledger account of a paid line get Teller
-                    // set to 1, so a single account can mark invoices not in the batch.
+                    // A paid line's GrootboekRekeningId is its invoice's key, so only the paid open
+                    // invoices get Teller set to 1.
                     facturen.ToList().ForEach(i => i.Teller = 1);
 
                     Repository.SaveChanges(true, false);

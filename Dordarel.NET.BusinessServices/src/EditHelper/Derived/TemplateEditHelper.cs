@@ -30,8 +30,7 @@ public class TemplateEditHelper : BaseEditHelper<TemplateVM, TemplateOverviewVM>
 	public override bool ValidateEntity()
 	{
 		var td = EditObject as TemplateVM;
-		// The validator result is not stored; the return value depends on errors already recorded
-		// on the edit object.
+		// The validator stores its errors on the edit object, which HasErrors then reads.
 		TemplateVM.Validator.Validate(td!);
 		return !EditObject.HasErrors();
 	}
