@@ -264,7 +264,6 @@ namespace Dordarel.NET.DataLayer.Dossier
                  * lijkt me niet relevant voor deze filter ze komen allemaal verzameld uit SolrData /AIX
                  */
                 query.ForEach(i => i.Order.OrderDetail.RemoveAll(d => d.Artikel == null || !d.Artikel.ArtikelFirmas.Any(f => f.Firma.Naam.CompareTo(parameters.VanLeverancier) >= 0 && f.Firma.Naam.CompareTo(parameters.TotLeverancier) <= 0)));
-                query.ForEach(i => i.Order.OrderDetail.RemoveAll(d => d.Artikel == null || !d.Artikel.ArtikelFirmas.Any(f => f.Firma.Naam.CompareTo(parameters.TotLeverancier) <= 0)));
 
                 query = query.Where(i => i.Order.OrderDetail.Count > 0);
             }
