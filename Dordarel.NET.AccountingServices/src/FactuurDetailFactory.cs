@@ -730,6 +730,7 @@ namespace Dordarel.NET.AccountingServices
 
         public List<GrootboekRekeningDetail> GroupFactuurArtikelsAndBerekenBTW(VerkoopFactuur factuur, bool isCreditNote)
         {
+            Factuur = factuur;
             details = GroupFactuurArtikelsByRekeningAndBTWcodeAndKostenplaats(factuur).ToList<GrootboekRekeningDetail>();
             var kob = new Kosten_OpbrengstenRekeningController(DagboekRollen.VerkoopDagboek, Repository, details, isCreditNote);
             var lBTWlist = kob.BerekenBTW();

@@ -50,6 +50,24 @@ namespace Dordarel.Tests
         }
 
         [Fact]
+        public void GroupedSalesLinesAndTheirVatLinePointToTheGivenInvoice()
+        {
+            var omzet = new Rekening { Nummer = "700000" };
+            var dossier = new DossierContext
+            {
+                Rekening = new Rows<Rekening>(omzet, new Rekening { Nummer = "451000" }, new Rekening { Nummer = "709000" }, new Rekening { Nummer = "756000" }),
+                Instelling = new Rows<Instelling>(new Instelling { BTWberekening1 = BTWberekeningRol.Exclusief }),
+                TaksRol = new Rows<TaksRol>(),
+            };
+            var factuur = new VerkoopFactuur { Dagboek = new Dagboek { DagboekRol = (byte)DagboekRollen.VerkoopDagboek }, FinancieleKortingType1 = FinancieleKortingTypeRol.Geen };
+            factuur.FactuurArtikels.Add(new FactuurArtikels { Totaal = 100m, BTWcodeVoeten = new BTWcodeVoeten { BTWcodeVoetenId = 1, BTWvoet1 = 0.21m } });
+
+            var details = new FactuurDetailFactory(new CommonRepository(dossier), true, omzet, null).GroupFactuurArtikelsAndBerekenBTW(factuur, false);
+
+            Assert.Equal(new[] { (100m, true), (21m, true) }, details.Select(d => (d.BedragSigned, d.GrootboekRekening == factuur)));
+        }
+
+        [Fact]
         public void AStoredPurchaseLineOnAnAccountWithAPrivateShareIsTakenAsItsBusinessShareForTheVat()
         {
             var kosten = new Rekening { Nummer = "610000", PrivePercent = 0.25m, BTWAftrekbaarPercent = 1m };
