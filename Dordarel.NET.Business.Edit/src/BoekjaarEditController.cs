@@ -42,8 +42,9 @@ namespace Dordarel.NET.Business.Edit
 
                 if (boekjaar != null)
                 {
-                    // StartBoekmaand is the lowest month value. With months 4 to 12 and 1 to 3
-                    // stored, StartBoekmaand becomes 1 and AantalMaand becomes 12.
+                    // StartBoekmaand is the earliest month date. With April to December and then
+                    // January to March of the next year stored, StartBoekmaand becomes April and
+                    // AantalMaand becomes 12.
                     var boekmaanden = boekjaar.Boekmaand.OrderBy(el => el.Boekmaand1);
                     var boekmaand = boekmaanden.FirstOrDefault();
                     // A year with no months keeps its current StartBoekmaand and AantalMaand.
