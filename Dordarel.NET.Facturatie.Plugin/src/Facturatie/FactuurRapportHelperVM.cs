@@ -148,7 +148,7 @@ namespace Dordarel.NET.Facturatie.Plugin.Facturatie
                 // true, so the file is always uploaded.
                 if (gelukt)
                 {
-                    FacturatieRequests.UploadBlobFromDiskFile(factuur.GrootboekRekeningId, pathAndFileName, ExportAsPdf);
+                    await FacturatieRequests.UploadBlobFromDiskFile(factuur.GrootboekRekeningId, pathAndFileName, ExportAsPdf);
                 }
                 reportHelper.Dispose();
             }
