@@ -55,9 +55,9 @@ namespace Dordarel.NET.Dossier.Proxy
                 }
                 else
                 {
-                    // For any other failure, the message is shown only when the body is non-empty,
-                    // so an empty body fails silently.
-                    if (!String.IsNullOrEmpty(responseString))
+                    // For any other failure the message is shown, also for an error status with an
+                    // empty body; only a success status with an empty body stays silent.
+                    if (!response.IsSuccessStatusCode || !String.IsNullOrEmpty(responseString))
                     {
                         MessageBox.Show(ex.Message);
                     }
