@@ -279,8 +279,9 @@ public partial class BaseLeveringEdit : BaseEditFormNew01
                 // after clearing, then the row is redrawn.
                 if (((DevExpress.XtraGrid.Views.Base.ColumnView)detailRxGridViewEditNew).IsValidRowHandle(selectedCell.RowHandle) && selectedCell.Column == colOmschrijving)
                 {
-                    levering.OrderDetail[selectedCell.RowHandle].Omschrijving = default(string);
-                    await leveringCollectionEditHelper.ValidateDetailOfOrderDetail(levering.OrderDetail[selectedCell.RowHandle]);
+                    LeveringDetailVM detail = (LeveringDetailVM)detailRxGridViewEditNew.GetRow(selectedCell.RowHandle);
+                    detail.Omschrijving = default(string);
+                    await leveringCollectionEditHelper.ValidateDetailOfOrderDetail(detail);
                     ((DevExpress.XtraGrid.Views.Base.BaseView)detailRxGridViewEditNew).RefreshRow(selectedCell.RowHandle);
                 }
             }

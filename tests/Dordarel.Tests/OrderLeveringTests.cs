@@ -203,6 +203,27 @@ namespace Dordarel.Tests
         }
 
         [Fact]
+        public async Task DeleteOnADescriptionCellOfTheDeliveryClearsThatDeliveryLine()
+        {
+            await standIns.MainWindow();
+            using var boxes = new MessageBoxes();
+            var (overview, order) = await EnterOrder(await CreateKlant(), (await CreateArtikel(10m), 2m), (await CreateArtikel(5m), 3m));
+            var edit = await OpenLeveringen(overview, order);
+            await Ui.Click(edit, "nieuwBarButtonItem");
+
+            var lines = await Ui.OnUiThread(() =>
+            {
+                var grid = Ui.Field<GridView>(edit, "detailRxGridViewEditNew");
+                grid.FocusedRowHandle = 1;
+                grid.FocusedColumn = Ui.Field<DevExpress.XtraGrid.Columns.GridColumn>(edit, "colOmschrijving");
+                Ui.Call(grid.GridControl.Controls.OfType<DataGridView>().Single(), "OnKeyDown", new KeyEventArgs(Keys.Delete));
+                return Enumerable.Range(0, grid.DataRowCount).Select(i => ((LeveringDetailVM)grid.GetRow(i)).Omschrijving).ToList();
+            });
+            Assert.NotNull(lines[0]);
+            Assert.Null(lines[1]);
+        }
+
+        [Fact]
         public async Task AProgressStatementOfAnOrderEnteredInTheFormCarriesItsLines()
         {
             await standIns.MainWindow();

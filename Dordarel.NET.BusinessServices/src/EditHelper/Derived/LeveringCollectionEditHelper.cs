@@ -138,7 +138,7 @@ namespace Dordarel.NET.BusinessServices.EditHelper.Derived
         /// <summary>
         /// Validates a line again after it was changed in the delivery grid.
         /// </summary>
-        public Task ValidateDetailOfOrderDetail(OrderDetailVM detail)
+        public Task ValidateDetailOfOrderDetail(LeveringDetailVM detail)
         {
             detail.Validate();
             return Task.CompletedTask;
